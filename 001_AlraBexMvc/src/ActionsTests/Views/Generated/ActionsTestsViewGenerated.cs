@@ -1,0 +1,45 @@
+using System;
+using Vortal.CommonLibrary.MvcBase;
+using Vortal.CommonLibrary.MvcBase.Enums;
+using Vortal.CommonLibrary.MvcBase.ValueWrappers;
+using Vortal.CommonLibrary.MvcLib.Views;
+using Vortal.CommonLibrary.MvcLib.Expressions;
+using AlraBex.Mvc.ActionsTests.Models;
+using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
+using Vortal.CommonLibrary.MvcLib.ViewElements;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+using System.Web.UI;
+
+//This file is generated automatically. DO NOT EDIT!!! 
+//Enum value changes must be done directly in the xml!
+
+namespace AlraBex.Mvc.ActionsTests.Views.Generated
+{
+	/// <summary>
+	/// View class ActionsTestsView
+	/// </summary>
+	public abstract class ActionsTestsViewGenerated : MVCCommonViewPage<ActionsTestsModel>
+	{
+		#region Protected element prepared vars
+		protected MVCViewForm _frmMainForm;
+		protected MVCViewFieldSet _frmMainFormFdsPostElementsFieldSet;
+		protected MVCViewFieldSet _frmMainFormFdsViewModelElementsFieldSet;
+		#endregion
+
+		#region Methods
+		// -- Init Controls -- //
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+			this.InitControls();
+		}
+		
+		protected virtual void InitControls()
+		{
+           _frmMainForm = (MVCViewForm)(base.ViewData["frmMainForm"]);
+           _frmMainFormFdsPostElementsFieldSet = (MVCViewFieldSet)(base.ViewData["fdsPostElementsFieldSet"]);
+           _frmMainFormFdsViewModelElementsFieldSet = (MVCViewFieldSet)(base.ViewData["fdsViewModelElementsFieldSet"]);
+		}
+		#endregion
+	}
+}//Generated namespace AlraBex.Mvc.ActionsTests.Views.Generated

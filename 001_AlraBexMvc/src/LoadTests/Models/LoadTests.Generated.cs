@@ -1,0 +1,28 @@
+using System;
+using System.Linq.Expressions;
+using System.Security.Principal;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.ExtObject.General;
+using Fenlalio.CommonLibrary.Common.ExtType.General;
+using Fenlalio.CommonLibrary.Common.ExtNaming.Repair;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.EntityAttr;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Validation;
+
+namespace AlraBex.Mvc.LoadTests.Models
+{
+    /// <summary>
+    /// Start actions for the LoadTests page; Index is the only member.
+    /// </summary>
+    public enum LoadTestsInitActionEnum {
+        Index,
+    }
+    /// <summary>
+    /// LoadTests offers a single perspective, Default.
+    /// </summary>
+    public enum LoadTestsPerspectiveEnum {
+        Default,
+    }
+}

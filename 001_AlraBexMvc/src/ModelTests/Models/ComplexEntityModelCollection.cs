@@ -1,0 +1,14 @@
+using System;
+using AlraBex.Mvc.ModelTests.Models.Generated;
+
+
+namespace AlraBex.Mvc.ModelTests.Models
+{
+	/// <summary>
+	/// Extension point over the generated collection.
+	/// </summary>
+	[Serializable]
+	public class ComplexEntityModelCollection : ComplexEntityModelCollectionGenerated
+	{
+	}
+}

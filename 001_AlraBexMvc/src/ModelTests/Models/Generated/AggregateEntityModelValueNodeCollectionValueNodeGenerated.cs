@@ -1,0 +1,13 @@
+using System;
+using Vortal.CommonLibrary.MvcLib.Models;
+
+namespace AlraBex.Mvc.ModelTests.Models.Generated
+{
+	/// <summary>
+	/// Value node holding a list of wrapped aggregate entities; raises add and remove item events.
+	/// </summary>
+	[Serializable]
+	public abstract class AggregateEntityModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<AggregateEntityModelValueNode, AggregateEntityModel>
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlraBex.Mvc.ModelTests.Models.Generated
+{
+	/// <summary>
+	/// Typed node list of complex entities.
+	/// </summary>
+	[Serializable]
+	public abstract class ComplexEntityModelCollectionGenerated : NodeBase<ComplexEntityModel>
+	{
+	}
+}

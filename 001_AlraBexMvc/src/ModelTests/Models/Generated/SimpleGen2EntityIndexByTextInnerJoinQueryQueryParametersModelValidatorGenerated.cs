@@ -1,0 +1,20 @@
+using System;
+
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlraBex.Mvc.ModelTests.Models.Generated
+{
+    [Serializable]
+    public abstract class SimpleGen2EntityIndexByTextInnerJoinQueryQueryParametersModelValidatorGenerated : NodeValidator<SimpleGen2EntityIndexByTextInnerJoinQueryQueryParametersModel>
+    {
+        //defauld generated validator 
+        protected override bool OnValidate(SimpleGen2EntityIndexByTextInnerJoinQueryQueryParametersModel node)
+        {
+            var retVal = true;
+
+            return retVal;
+        }
+
+    }
+}

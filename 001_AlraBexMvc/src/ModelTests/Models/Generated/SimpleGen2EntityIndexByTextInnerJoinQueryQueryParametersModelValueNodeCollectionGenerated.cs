@@ -1,0 +1,26 @@
+using System;
+
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Vortal.CommonLibrary.MvcLib.Models;
+
+namespace AlraBex.Mvc.ModelTests.Models.Generated
+{
+	/// <summary>
+	/// This is a tree node typed on the model itself. The second class below holds a list of
+	/// value-node wrappers instead.
+	/// </summary>
+	[Serializable]
+    public abstract class SimpleGen2EntityIndexByTextInnerJoinQueryQueryParametersModelCollectionGenerated : NodeBase<SimpleGen2EntityIndexByTextInnerJoinQueryQueryParametersModel>
+    {
+    }
+
+
+	/// <summary>
+	/// Its elements are the wrapper nodes, not the bare models.
+	/// </summary>
+	[Serializable]
+    public abstract class SimpleGen2EntityIndexByTextInnerJoinQueryQueryParametersModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<SimpleGen2EntityIndexByTextInnerJoinQueryQueryParametersModelValueNode, SimpleGen2EntityIndexByTextInnerJoinQueryQueryParametersModel>
+    {
+    }
+}

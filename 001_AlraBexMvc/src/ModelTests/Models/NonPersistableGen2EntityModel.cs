@@ -1,0 +1,26 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Useful;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlraBex.Mvc.ModelTests.Models.Generated;
+using AlraBex.Mvc.ModelTests.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlraBex.Mvc.ModelTests.Models
+{
+	/// <summary>
+	/// You do not need to modify the pregenerated code, since that will be overwritten. Instead simply use the opportunity to write extension methods on your model or Nodevalidator.
+	/// </summary>
+	[Serializable]
+	public partial class NonPersistableGen2EntityModel : NonPersistableGen2EntityModelGenerated
+	{
+		/// <summary>
+		/// Parameterless constructor; the generated base constructor builds the field nodes and
+		/// validator first.
+		/// </summary>
+		public NonPersistableGen2EntityModel()
+		{
+			
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+
+using AlraBex.Mvc.ModelTests.Models.Generated;
+
+namespace AlraBex.Mvc.ModelTests.Models
+{
+    [Serializable]
+    public class SimpleGen2EntityIndexByTextQueryParametersModel : SimpleGen2EntityIndexByTextQueryParametersModelGenerated    
+    {
+
+        #region Init Model
+        /// <summary>
+        /// All set-up of nodes and the validator happens in the base constructor.
+        /// </summary>
+        public  SimpleGen2EntityIndexByTextQueryParametersModel() : base()  { }
+        #endregion
+
+    }
+}

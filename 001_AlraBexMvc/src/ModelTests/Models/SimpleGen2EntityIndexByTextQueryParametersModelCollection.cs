@@ -1,0 +1,17 @@
+using System;
+
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Vortal.CommonLibrary.MvcLib.Models;
+
+using AlraBex.Mvc.ModelTests.Models.Generated;
+
+namespace AlraBex.Mvc.ModelTests.Models
+{
+	/// <summary>
+	/// This is the editable layer. It adds nothing to the base collection.
+	/// </summary>
+	[Serializable]
+    public class SimpleGen2EntityIndexByTextQueryParametersModelCollection: SimpleGen2EntityIndexByTextQueryParametersModelCollectionGenerated    
+    {
+    }
+}

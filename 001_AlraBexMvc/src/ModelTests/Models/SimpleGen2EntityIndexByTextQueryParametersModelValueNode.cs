@@ -1,0 +1,21 @@
+using System;
+
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Vortal.CommonLibrary.MvcLib.Models;
+
+using AlraBex.Mvc.ModelTests.Models.Generated;
+
+namespace AlraBex.Mvc.ModelTests.Models
+{ 
+	/// <summary>
+	/// This is the editable layer over the wrapper. Both constructors only forward to the base, so
+	/// an empty node stays possible.
+	/// </summary>
+	[Serializable]
+    public class SimpleGen2EntityIndexByTextQueryParametersModelValueNode : SimpleGen2EntityIndexByTextQueryParametersModelValueNodeGenerated    
+    {
+        public  SimpleGen2EntityIndexByTextQueryParametersModelValueNode() : base() { }
+        public  SimpleGen2EntityIndexByTextQueryParametersModelValueNode(SimpleGen2EntityIndexByTextQueryParametersModel value) : base(value) { }
+    }
+}

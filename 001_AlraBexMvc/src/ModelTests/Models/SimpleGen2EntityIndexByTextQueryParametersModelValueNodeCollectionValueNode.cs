@@ -1,0 +1,18 @@
+using System;
+
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Vortal.CommonLibrary.MvcLib.Models;
+
+using AlraBex.Mvc.ModelTests.Models.Generated;
+
+namespace AlraBex.Mvc.ModelTests.Models
+{
+	/// <summary>
+	/// This is the editable layer for the list of wrapper nodes.
+	/// </summary>
+	[Serializable]
+    public class SimpleGen2EntityIndexByTextQueryParametersModelValueNodeCollectionValueNode: SimpleGen2EntityIndexByTextQueryParametersModelValueNodeCollectionValueNodeGenerated    
+    {
+
+    }
+}

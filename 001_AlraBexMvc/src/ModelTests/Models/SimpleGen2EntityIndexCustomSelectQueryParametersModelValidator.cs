@@ -1,0 +1,12 @@
+using System;
+
+using AlraBex.Mvc.ModelTests.Models.Generated;
+
+namespace AlraBex.Mvc.ModelTests.Models
+{
+    //Editable Custom Validator for Model
+    [Serializable]
+    public class SimpleGen2EntityIndexCustomSelectQueryParametersModelValidator : SimpleGen2EntityIndexCustomSelectQueryParametersModelValidatorGenerated
+    {  
+    }
+}

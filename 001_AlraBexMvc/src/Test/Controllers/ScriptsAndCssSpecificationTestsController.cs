@@ -1,0 +1,17 @@
+using AlraBex.Mvc.Test.Controllers.Generated;
+using Vortal.CommonLibrary.Localization;
+using AlraBex.Services.Contracts.Resources;
+using System.Web.Mvc;
+using System.Web.Routing;
+using AlraBex.Services.Contracts.Test;
+using AlraBex.Mvc.Test.Models;
+
+namespace AlraBex.Mvc.Test.Controllers
+{
+  /// <summary>
+  /// Concrete controller; all behavior comes from the generated base.
+  /// </summary>
+  public class ScriptsAndCssSpecificationTestsController : ScriptsAndCssSpecificationTestsControllerGenerated
+  {
+  }
+}

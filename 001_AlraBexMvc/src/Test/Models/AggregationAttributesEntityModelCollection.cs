@@ -1,0 +1,11 @@
+namespace AlraBex.Mvc.Test.Models
+{
+	/// <summary>
+	/// A tree node whose children are models of this type.
+	/// </summary>
+	[System.Serializable()]
+	public class AggregationAttributesEntityModelCollection : AlraBex.Mvc.Test.Models.Generated.AggregationAttributesEntityModelCollectionGenerated
+	{
+		
+	}
+}

@@ -1,0 +1,10 @@
+namespace AlraBex.Mvc.Test.Models
+{
+	/// <summary>
+	/// Place for hand-written rules; the generated base passes every model.
+	/// </summary>
+	[System.Serializable()]
+	public class AggregationAttributesEntityModelValidator : AlraBex.Mvc.Test.Models.Generated.AggregationAttributesEntityModelValidatorGenerated
+	{
+	}
+}

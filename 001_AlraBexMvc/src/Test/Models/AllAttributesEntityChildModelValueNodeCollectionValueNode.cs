@@ -1,0 +1,10 @@
+namespace AlraBex.Mvc.Test.Models
+{
+	/// <summary>
+	/// Holds a collection of wrapped models as one value node.
+	/// </summary>
+	[System.Serializable()]
+	public class AllAttributesEntityChildModelValueNodeCollectionValueNode : AlraBex.Mvc.Test.Models.Generated.AllAttributesEntityChildModelValueNodeCollectionValueNodeGenerated
+	{		
+	}
+}

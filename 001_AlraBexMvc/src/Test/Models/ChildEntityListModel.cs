@@ -1,0 +1,26 @@
+namespace AlraBex.Mvc.Test.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+	using AlraBex.Mvc.Test.Models.Generated;
+	
+    /// <summary>
+    /// Concrete list child model; all behaviour comes from the generated base, which leaves room
+    /// for hand-written additions.
+    /// </summary>
+    [Serializable]
+    public class ChildEntityListModel : ChildEntityListModelGenerated
+    {
+        /// <summary>
+        /// Default Constructor
+        /// </summary>
+        public ChildEntityListModel()
+        {
+        }
+    }
+
+}

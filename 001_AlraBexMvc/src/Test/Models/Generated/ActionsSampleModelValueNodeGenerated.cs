@@ -1,0 +1,33 @@
+using System;
+using Vortal.CommonLibrary.Collections;
+using Vortal.CommonLibrary.Common;
+using Vortal.CommonLibrary.Common.Generated;
+using Vortal.CommonLibrary.MvcLib.Models;
+using Vortal.CommonLibrary.MvcLib;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlraBex.Mvc.Test.Models.Generated
+{
+	/// <summary>
+	/// ActionsSampleModel value node class core implementation.
+	/// </summary>
+	[Serializable]
+	public abstract class ActionsSampleModelValueNodeGenerated : MVCModelValueNodeBase<ActionsSampleModel>
+	{
+		/// <summary>
+		/// Holds no model until one is assigned.
+		/// </summary>
+		public ActionsSampleModelValueNodeGenerated()
+			: base()
+		{
+		}
+
+		/// <summary>
+		/// Wraps an existing model as this node's value.
+		/// </summary>
+		public ActionsSampleModelValueNodeGenerated(ActionsSampleModel value)
+			: base(value)
+		{
+		}
+	}
+}

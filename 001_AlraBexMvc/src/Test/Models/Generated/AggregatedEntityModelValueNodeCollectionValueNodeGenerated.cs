@@ -1,0 +1,18 @@
+using System;
+using Vortal.CommonLibrary.Collections;
+using Vortal.CommonLibrary.Common;
+using Vortal.CommonLibrary.Common.Generated;
+using Vortal.CommonLibrary.MvcLib.Models;
+using Vortal.CommonLibrary.MvcLib;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlraBex.Mvc.Test.Models.Generated
+{
+	/// <summary>
+	/// Collection of AggregatedEntityModel value nodes.
+	/// </summary>
+	[Serializable]
+	public abstract class AggregatedEntityModelValueNodeCollectionValueNodeGenerated : MVCEntityModelValueNodeCollectionBase<AggregatedEntityModelValueNode, AggregatedEntityModel>
+	{
+	}
+}

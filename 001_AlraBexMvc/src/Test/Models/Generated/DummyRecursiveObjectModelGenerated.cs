@@ -1,0 +1,259 @@
+		using System;
+		using System.Web;
+		using System.Web.Mvc;
+
+		using Fenlalio.CommonLibrary.MvcLib.Models;
+		using Fenlalio.CommonLibrary.MvcLib.Results;
+		using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+		using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+		using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueResolverNodes;
+		using Fenlalio.CommonLibrary.MvcLib.Utils.StorageService;
+		using AlraBex.Mvc.Test.Models;
+		using AlraBex.Services.Contracts.Test;
+		using AlraBex.Services.Contracts;
+		using AlraBex.Services.Contracts.Default;
+		using AlneDex.Services.Community.Contracts.DocumentService;
+		using AlneDex.CommonBusiness.Services.Contracts.Process;
+		using Fenlalio.Translator.Services.Contracts;
+		using AlneDex.Services.Community.Contracts;
+		using Fenlalio.CommonLibrary.Common.Core;
+		using Fenlalio.CommonLibrary.Common.ServiceIdentification;
+		using Fenlalio.CommonLibrary.Common.Configuration;
+		using Fenlalio.CommonLibrary.Common.Security;
+		using Fenlalio.CommonLibrary.Common.Operations;
+		using Fenlalio.CommonLibrary.Services.Contracts.ProxyGeneration;
+		using Fenlalio.CommonLibrary.Services.Contracts.ErrorManagement;
+		using Fenlalio.CommonLibrary.Services.Contracts.ErrorManagement.Core;
+		using Fenlalio.CommonLibrary.Services.Contracts.Composition;
+		using Fenlalio.CommonLibrary.Services.Contracts.BackgroundTask;
+		using Fenlalio.CommonLibrary.Services.Contracts.Cache;
+		using Fenlalio.CommonLibrary.Services.Contracts.Cache.Cache;
+		using Fenlalio.CommonLibrary.Services.Contracts.Castle;
+		using Fenlalio.CommonLibrary.Services.Contracts.ServiceLocator;
+		using Fenlalio.CommonLibrary.Services.Contracts.ServiceLocator.ServiceCatalog;
+		using Fenlalio.CommonLibrary.Services.Contracts.ThreadScope;
+		using Fenlalio.CommonLibrary.Services.Contracts.Validations;
+		using Fenlalio.CommonLibrary.Services.Contracts.VisualElements;
+		using Fenlalio.CommonLibrary.Services.Contracts.VisualElements.CurrentView;
+		using Fenlalio.CommonLibrary.Services.Contracts.VisualElements.Document;
+		using Fenlalio.CommonLibrary.Services.Contracts.VisualElements.FileStorage;
+		using Fenlalio.CommonLibrary.Services.Contracts.VisualElements.Media;
+		using AlneDex.Services.Community.Contracts.DocumentService.Connectors;
+		using AlneDex.Services.Community.Contracts.DocumentService.Converters;
+		using Fenlalio.Translator.Services.Contracts.CoreTranslation;
+		using Fenlalio.CommonLibrary.Common.Logging;
+		using Fenlalio.ReferenceData.Mvc.Client.Models;
+		using AlneDex.Preferences.Mvc.Client.Models;
+		using Fenlalio.ReferenceData.Mvc;
+		using AlneDex.CommonBusiness.Mvc;
+
+namespace AlraBex.Mvc.Test.Models.Generated
+{
+    /// <summary>
+    /// DummyRecursiveObjectModelGenerated model generated with T4 template
+	/// Original Domain Entity Name: DummyRecursiveObjectModel
+    /// </summary>
+    [Serializable]
+    public abstract class DummyRecursiveObjectModelGenerated 
+		: MVCEntityModelBase
+    {
+        #region Members
+
+        private StringValueNode _name;
+        private StringValueNode _label;
+        /// <summary>
+        /// The Children list holds models of this same type, so both cloning and dirty checks go
+        /// down the nesting through it.
+        /// </summary>
+        private DummyRecursiveObjectModelValueNodeCollectionValueNode _children;
+        private Int64ValueNode _dummyRecursiveObjectChildrenId;
+        private Int64ValueNode _dummyRecursiveListId;
+
+        #endregion //Members
+
+        #region Properties
+
+        public virtual StringValueNode Name
+        {
+            get
+            {
+                return _name;
+            }
+            protected set
+            {
+                _name = value;
+            }
+        }
+
+        public virtual StringValueNode Label
+        {
+            get
+            {
+                return _label;
+            }
+            protected set
+            {
+                _label = value;
+            }
+        }
+
+        public virtual DummyRecursiveObjectModelValueNodeCollectionValueNode Children
+        {
+            get
+            {
+                return _children;
+            }
+            protected set
+            {
+                // Assigning the same collection again does nothing, which avoids attaching the
+                // handlers a second time.
+                if (_children != value)
+                {
+                    if (_children != null)
+                    {
+                        // The handlers are removed from the old collection so that it no longer
+                        // sets links on its children for this model.
+                        _children.AddedValueItem -= ChildrenOnAddedValueItem;
+                        _children.RemovedValueItem -= ChildrenOnRemovedValueItem;
+                    }
+
+                    _children = value;
+
+                    if (_children != null)
+                    {
+                        _children.AddedValueItem += ChildrenOnAddedValueItem;
+                        _children.RemovedValueItem += ChildrenOnRemovedValueItem;
+                    }
+                }
+            }
+        }
+        
+        /// <summary>
+        /// A removed child loses its parent link. DummyRecursiveObjectChildrenId becomes null.
+        /// </summary>
+        private void ChildrenOnRemovedValueItem(DummyRecursiveObjectModelValueNode childNode)
+        {
+            childNode.Value.DummyRecursiveObjectChildrenId.Value = default(Int64?);
+        }
+        
+        /// <summary>
+        /// The child is linked to the parent's current Id. If the parent's Id is reassigned later,
+        /// this value is not updated.
+        /// </summary>
+        private void ChildrenOnAddedValueItem(DummyRecursiveObjectModelValueNode childNode)
+        {
+            childNode.Value.DummyRecursiveObjectChildrenId.Value = Id.Value;
+        }                        
+
+        public virtual Int64ValueNode DummyRecursiveObjectChildrenId
+        {
+            get
+            {
+                return _dummyRecursiveObjectChildrenId;
+            }
+            protected set
+            {
+                _dummyRecursiveObjectChildrenId = value;
+            }
+        }
+
+        public virtual Int64ValueNode DummyRecursiveListId
+        {
+            get
+            {
+                return _dummyRecursiveListId;
+            }
+            protected set
+            {
+                _dummyRecursiveListId = value;
+            }
+        }
+
+        #endregion //Properties
+		
+		public override bool IsDirty
+		{
+			get
+			{
+			    // The dirty check covers the Children collection, and through it any nested
+			    // changes the collection reports.
+			    return base.IsDirty || _name.IsDirty || _label.IsDirty || _children.IsDirty || _dummyRecursiveObjectChildrenId.IsDirty || _dummyRecursiveListId.IsDirty;
+			}
+		}
+		
+        #region Construction
+        public DummyRecursiveObjectModelGenerated()
+        {
+            Name = new StringValueNode();
+			AddChildNode(Name);
+			
+            Label = new StringValueNode();
+			AddChildNode(Label);
+			
+            // The collection is set before AddChildNode, so children added later always trigger
+            // the link handlers.
+            Children = new DummyRecursiveObjectModelValueNodeCollectionValueNode();
+			AddChildNode(Children);
+			
+            DummyRecursiveObjectChildrenId = new Int64ValueNode();
+			AddChildNode(DummyRecursiveObjectChildrenId);
+			
+            DummyRecursiveListId = new Int64ValueNode();
+			AddChildNode(DummyRecursiveListId);
+			    
+            Validator = new AlraBex.Mvc.Test.Models.DummyRecursiveObjectModelValidator();			
+        }
+		
+        #endregion //Construction
+	
+		
+		public override object Clone()
+		{
+		    return Clone(false);
+		}
+		
+		/// <summary>
+		/// The clone recurses through Children. Each level calls Clone(markAsNew) on its own
+		/// children.
+		/// </summary>
+		public virtual AlraBex.Mvc.Test.Models.DummyRecursiveObjectModel Clone(bool markAsNew)
+		{
+		    var target = new AlraBex.Mvc.Test.Models.DummyRecursiveObjectModel();
+		    
+			target.Name.Value = Name.Value;
+						
+			target.Label.Value = Label.Value;
+						
+            // When the Children list is missing or empty, the target keeps the fresh collection
+            // its constructor created.
+            if (Children.HasValue && Children.Value.ChildNodesCount > 0)
+            {
+                target.Children.Value = new NodeBase<AlraBex.Mvc.Test.Models.DummyRecursiveObjectModelValueNode>();
+                foreach(var childNode in Children.Value)
+                {
+                    // Adding the cloned child sets its DummyRecursiveObjectChildrenId to
+                    // target.Id, which has not yet been copied from the source at this point.
+                    target.Children.Value.AddChildNode(new AlraBex.Mvc.Test.Models.DummyRecursiveObjectModelValueNode(childNode.Value.Clone(markAsNew)));
+                }
+            }
+			
+			// The Id is copied only after the children have been added, and the two parent-link
+			// Ids below are then copied from the source.
+			target.Id.Value = Id.Value;
+						
+			target.DummyRecursiveObjectChildrenId.Value = DummyRecursiveObjectChildrenId.Value;
+						
+			target.DummyRecursiveListId.Value = DummyRecursiveListId.Value;
+						
+		    if (markAsNew)
+		    {
+				target.MarkNew();
+				// A new copy gets a random Id, but the children cloned above still carry the link
+				// values written while they were being added.
+				target.Id = MVCEntityModelBase.GenerateRandomId();
+		    }
+
+		    return target;
+		}
+    }	
+}

@@ -1,0 +1,25 @@
+using System;
+using AlraBex.Services.Contracts.Test;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.ReferenceData.Models.ReferenceData.Costab;
+
+namespace AlraBex.Mvc.Test.Models.Generated
+{
+	/// <summary>
+	/// Generated value node over JoinEntityModel. It is used as the item type of the join entity
+	/// collection value node.
+	/// </summary>
+	[Serializable]
+	public abstract class JoinEntityModelValueNodeGenerated : MVCEntityModelValueNodeBase<JoinEntityModel>
+	{
+		public JoinEntityModelValueNodeGenerated()
+		{
+		}
+		public JoinEntityModelValueNodeGenerated(JoinEntityModel value) : base(value)
+		{
+
+		}
+	}
+}

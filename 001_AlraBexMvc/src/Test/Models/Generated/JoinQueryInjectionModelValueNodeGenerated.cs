@@ -1,0 +1,25 @@
+using System;
+using AlraBex.Services.Contracts.Test;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.ReferenceData.Models.ReferenceData.Costab;
+
+namespace AlraBex.Mvc.Test.Models.Generated
+{
+	/// <summary>
+	/// Generated value node over JoinQueryInjectionModel. It has a default constructor and a
+	/// constructor that takes a value.
+	/// </summary>
+	[Serializable]
+	public abstract class JoinQueryInjectionModelValueNodeGenerated : MVCEntityModelValueNodeBase<JoinQueryInjectionModel>
+	{
+		public JoinQueryInjectionModelValueNodeGenerated()
+		{
+		}
+		public JoinQueryInjectionModelValueNodeGenerated(JoinQueryInjectionModel value) : base(value)
+		{
+
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using AlraBex.Services.Contracts.Test;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.ReferenceData.Models.ReferenceData.Costab;
+
+namespace AlraBex.Mvc.Test.Models.Generated
+{
+	/// <summary>
+	/// Generated value node over the list-by-date parameter model. It has a default constructor and
+	/// a constructor that takes a value.
+	/// </summary>
+	[Serializable]
+	public abstract class ListByDateQueryParametersModelValueNodeGenerated : MVCModelValueNodeBase<ListByDateQueryParametersModel>
+	{
+		public ListByDateQueryParametersModelValueNodeGenerated()
+		{
+		}
+		public ListByDateQueryParametersModelValueNodeGenerated(ListByDateQueryParametersModel value) : base(value)
+		{
+
+		}
+	}
+}

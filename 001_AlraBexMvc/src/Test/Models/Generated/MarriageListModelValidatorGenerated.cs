@@ -1,0 +1,24 @@
+using System;
+using AlraBex.Services.Contracts.Test;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.ReferenceData.Models.ReferenceData.Costab;
+
+namespace AlraBex.Mvc.Test.Models.Generated
+{
+	[Serializable]
+	public abstract class MarriageListModelValidatorGenerated : NodeValidator<MarriageListModel>
+	{
+
+		/// <summary>
+		/// This generated check has no rules. It always returns true, so every MarriageListModel
+		/// passes.
+		/// </summary>
+		protected override bool OnValidate(MarriageListModel node)
+		{
+			bool invalidated = true;
+			return invalidated;
+		}
+	}
+}

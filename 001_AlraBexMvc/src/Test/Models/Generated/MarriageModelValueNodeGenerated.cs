@@ -1,0 +1,33 @@
+using System;
+using Fenlalio.CommonLibrary.Common.Attributes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.MvcLib.Metadata;
+using Fenlalio.CommonLibrary.MvcLib.Globalization.HtmlHelpers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+
+namespace AlraBex.Mvc.Test.Models.Generated 
+{
+    [Serializable()]
+    public abstract partial class MarriageModelValueNodeGenerated : MVCEntityModelValueNodeBase<MarriageModel>
+    {
+
+        #region Constructors
+        /// <summary>
+        /// The parameterless constructor leaves the wrapped model unset; the other passes it to the
+        /// base.
+        /// </summary>
+        public MarriageModelValueNodeGenerated()
+        {
+        }
+
+        public MarriageModelValueNodeGenerated(MarriageModel value)
+            : base(value)
+        {
+        }
+        #endregion
+    }
+
+}

@@ -1,0 +1,31 @@
+using System;
+using Fenlalio.CommonLibrary.Common.Attributes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.MvcLib.Metadata;
+using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
+using Fenlalio.CommonLibrary.MvcLib.Globalization.HtmlHelpers;
+using Fenlalio.ReferenceData.Mvc;
+
+namespace AlraBex.Mvc.Test.Models.Generated 
+{
+    /// <summary>
+    /// This is the class is used by the Reference Data system to display values in a collection, to display a human readable value for simple public class like Cars and Companies
+    /// </summary>
+    [Serializable()]
+    public abstract partial class MessageFromDBQueryResultSetModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<MessageFromDBQueryResultSetModelValueNode, MessageFromDBQueryResultSetModel>
+    {
+        #region Constructors
+        /// <summary>
+        /// Protected so the concrete subclass is the only public way to build it.
+        /// </summary>
+        protected MessageFromDBQueryResultSetModelValueNodeCollectionValueNodeGenerated()
+        {
+        }
+        #endregion
+    }
+}

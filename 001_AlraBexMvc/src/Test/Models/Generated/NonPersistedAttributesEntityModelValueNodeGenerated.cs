@@ -1,0 +1,32 @@
+using System;
+using Fenlalio.CommonLibrary.Common.Attributes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.MvcLib.Metadata;
+using Fenlalio.CommonLibrary.MvcLib.Globalization.HtmlHelpers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+
+namespace AlraBex.Mvc.Test.Models.Generated 
+{
+    [Serializable()]
+    public abstract partial class NonPersistedAttributesEntityModelValueNodeGenerated : MVCEntityModelValueNodeBase<NonPersistedAttributesEntityModel>
+    {
+
+        #region Constructors
+        /// <summary>
+        /// Leaves the wrapped entity model unset.
+        /// </summary>
+        public NonPersistedAttributesEntityModelValueNodeGenerated()
+        {
+        }
+
+        public NonPersistedAttributesEntityModelValueNodeGenerated(NonPersistedAttributesEntityModel value)
+            : base(value)
+        {
+        }
+        #endregion
+    }
+
+}

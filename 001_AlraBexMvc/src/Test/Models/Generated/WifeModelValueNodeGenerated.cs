@@ -1,0 +1,25 @@
+using System;
+using Vortal.CommonLibrary.MvcLib.Models;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlraBex.Mvc.Test.Models.Generated
+{
+    	/// <summary>
+	/// Represent MVC model value for WifeModel model class. This class is auto generated and should not been changed. But you are able to override methods marked as virtual in WifeModelValueNode class.
+	/// </summary>
+	[Serializable]
+	public abstract class WifeModelValueNodeGenerated : MVCEntityModelValueNodeBase<WifeModel>
+	{
+		/// <summary>
+		/// Creates a value node with no model; callers assign Value later.
+		/// </summary>
+		public WifeModelValueNodeGenerated()
+		{
+		}
+		
+		public WifeModelValueNodeGenerated(WifeModel value)
+			: base(value)
+		{
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System;
+using AlraBex.Services.Contracts.Test;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.ReferenceData.Models.ReferenceData.Costab;
+
+namespace AlraBex.Mvc.Test.Models
+{
+	/// <summary>
+	/// Collection value node of JoinQueryInjectionModel value nodes, with no added members.
+	/// </summary>
+	[Serializable]
+	public class JoinQueryInjectionModelValueNodeCollectionValueNode : AlraBex.Mvc.Test.Models.Generated.JoinQueryInjectionModelValueNodeCollectionValueNodeGenerated
+	{
+	}
+}

@@ -1,0 +1,27 @@
+using System;
+using AlraBex.Mvc.Test.Models.Generated;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Attributes;
+
+namespace AlraBex.Mvc.Test.Models 
+{
+    /// <summary>
+    /// This class is user managed and will be created once, then subsequent script regenerations will not replace it, you can implement your own methods here
+    /// </summary>
+    [Serializable()]
+    public partial class MarriageModel : MarriageModelGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// All child nodes and the validator come from the generated base constructor.
+        /// </summary>
+        public MarriageModel()
+            : base()
+        {
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeCollections;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Attributes;
+using AlraBex.Mvc.Test.Models.Generated;
+
+namespace AlraBex.Mvc.Test.Models 
+{
+    /// <summary>
+    /// This class is user managed and will be created once, then subsequent script regenerations will not replace it, you can implement your own methods here
+    /// </summary>
+    [Serializable()]
+    public partial class MessageFromDBQueryResultSetModelCollection : MessageFromDBQueryResultSetModelCollectionGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Public entry point for the protected generated constructor.
+        /// </summary>
+        public MessageFromDBQueryResultSetModelCollection()
+            : base()
+        {
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Data;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.EventArgs;
+using Fenlalio.CommonLibrary.Services.Contracts.DataMessages;
+
+using Fenlalio.Translator.Services.Contracts.ContractInterfaces;
+using AlneDex.ReferenceData.Mvc.Release.Models;
+
+using AlraBex.Mvc.Test.Models.Generated;
+using AlraBex.Services.Contracts.ContractInterfaces;
+using AlneDex.Services.Community.Base.DataMessages.Common;
+using AlneDex.Services.Community.Contracts.ContractInterfaces.Common;
+
+namespace AlraBex.Mvc.Test.Models
+{ 
+    /// <summary>
+    /// Hand-editable search criteria model. The base constructor builds its child nodes and
+    /// attaches the validator.
+    /// </summary>
+    [Serializable()]
+    public class QuickSearchQueryParametersModel : QuickSearchQueryParametersModelGenerated
+    {
+        // Default constructor
+        public QuickSearchQueryParametersModel() : base()
+        {
+        }
+    }
+    
+    /// <summary>
+    /// Hand-editable value node for the search criteria model.
+    /// </summary>
+    [Serializable()]
+    public class QuickSearchQueryParametersModelValueNode : QuickSearchQueryParametersModelValueNodeGenerated
+    {
+        public QuickSearchQueryParametersModelValueNode() : base()
+        {
+        }
+        public QuickSearchQueryParametersModelValueNode(QuickSearchQueryParametersModel value)
+            : base(value)
+        {
+        }
+    }
+    
+    /// <summary>
+    /// Hand-editable collection of search criteria models.
+    /// </summary>
+    [Serializable()]
+    public class QuickSearchQueryParametersModelCollection : QuickSearchQueryParametersModelCollectionGenerated
+    {
+        public QuickSearchQueryParametersModelCollection() : base() 
+        {
+        }
+    }
+    
+    /// <summary>
+    /// Hand-editable collection value node for the search criteria model.
+    /// </summary>
+    [Serializable()]
+    public class QuickSearchQueryParametersModelValueNodeCollectionValueNode : QuickSearchQueryParametersModelValueNodeCollectionValueNodeGenerated
+    {
+        public QuickSearchQueryParametersModelValueNodeCollectionValueNode() : base() 
+        {
+        }
+    }
+    /// <summary>
+    /// The generated constructor creates this type. Rules overridden here apply to every search
+    /// criteria model.
+    /// </summary>
+    [Serializable()]
+    public class QuickSearchQueryParametersModelValidator : QuickSearchQueryParametersModelValidatorGenerated
+    {
+        public QuickSearchQueryParametersModelValidator() : base() 
+        {
+        }
+    }
+}

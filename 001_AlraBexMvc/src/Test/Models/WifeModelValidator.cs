@@ -1,0 +1,18 @@
+using System;
+using Vortal.CommonLibrary.MvcLib;
+using Vortal.CommonLibrary.MvcLib.Translator;
+using Vortal.CommonLibrary.MvcLib.ViewElements;
+using Vortal.CommonLibrary.Services.Contracts.FiltrationAndSorting;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlraBex.Mvc.Test.Models
+{
+    	/// <summary>
+	/// Custom validator for WifeModel. If validation logic need to be changed, rather than changing generated file, please add this
+	/// class (WifeModelValidator) into Models folder.
+	/// </summary>
+	[Serializable]
+	public class WifeModelValidator : Generated.WifeModelValidatorGenerated
+	{
+	}
+}

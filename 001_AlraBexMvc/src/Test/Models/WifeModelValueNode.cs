@@ -1,0 +1,29 @@
+using System;
+using Vortal.CommonLibrary.MvcLib.Models;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Vortal.CommonLibrary.MvcLib.ViewElements;
+
+namespace AlraBex.Mvc.Test.Models
+{
+    	/// <summary>
+	/// Represent MVC model value for WifeModel model class. 
+	/// </summary>
+	[Serializable]
+	public class WifeModelValueNode : Generated.WifeModelValueNodeGenerated
+	{
+		/// <summary>
+		/// Empty node; Value is assigned later.
+		/// </summary>
+		public WifeModelValueNode()
+		{
+		}
+		
+		/// <summary>
+		/// Wraps an existing model as this node's value.
+		/// </summary>
+		public WifeModelValueNode(WifeModel value)
+			: base(value)
+		{
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using Vortal.CommonLibrary.MvcLib.Models;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlraBex.Mvc.ViewElements.Models
+{
+	/// <summary>
+	/// Partial class that inherits all flat tree node behaviour from the generated base and adds
+	/// nothing of its own.
+	/// </summary>
+	[Serializable]
+	public class FlatTreeTestsModelValueNode : AlraBex.Mvc.ViewElements.Models.Generated.FlatTreeTestsModelValueNodeGenerated
+	{
+		/// <summary>
+		/// Parameterless constructor, kept for callers that build the node first and set its value
+		/// later.
+		/// </summary>
+		public FlatTreeTestsModelValueNode()
+		{
+		}
+
+		/// <summary>
+		/// Wraps an existing FlatTreeTestsModel as the node's value.
+		/// </summary>
+		public FlatTreeTestsModelValueNode(FlatTreeTestsModel value)
+			: base(value)
+		{
+		}
+	}
+}

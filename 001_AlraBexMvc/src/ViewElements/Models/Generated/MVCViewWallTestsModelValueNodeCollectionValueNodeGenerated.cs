@@ -1,0 +1,15 @@
+#pragma warning disable 1591
+#pragma warning disable 0169
+namespace AlraBex.Mvc.ViewElements.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Core;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    [Serializable()]
+	abstract public partial class MVCViewWallTestsModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<MVCViewWallTestsModelValueNode, MVCViewWallTestsModel> 
+	{	
+	}
+}
+#pragma warning restore 1591

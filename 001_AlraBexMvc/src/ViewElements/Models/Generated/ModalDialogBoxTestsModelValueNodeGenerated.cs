@@ -1,0 +1,24 @@
+using System;
+using Vortal.CommonLibrary.MvcLib.Models;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlraBex.Mvc.ViewElements.Models.Generated
+{
+	/// <summary>
+	/// Wraps a ModalDialogBoxTestsModel as a typed tree value.
+	/// </summary>
+	[Serializable]
+	public abstract class ModalDialogBoxTestsModelValueNodeGenerated : MVCModelValueNodeBase<ModalDialogBoxTestsModel>
+	{
+		public ModalDialogBoxTestsModelValueNodeGenerated() : base()
+		{
+		}
+		
+		/// <summary>
+		/// Stores the given dialog model as the node's value.
+		/// </summary>
+		public ModalDialogBoxTestsModelValueNodeGenerated(ModalDialogBoxTestsModel value) : base(value)
+		{
+		}
+	}
+}

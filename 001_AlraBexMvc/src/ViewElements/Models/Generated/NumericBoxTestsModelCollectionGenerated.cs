@@ -1,0 +1,14 @@
+namespace AlraBex.Mvc.ViewElements.Models.Generated {
+    using System;
+    using AlraBex.Mvc.ViewElements.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    
+    /// <summary>
+    /// Typed node base for collections of numeric box models; it adds no members.
+    /// </summary>
+    [Serializable()]
+    public abstract class NumericBoxTestsModelCollectionGenerated : NodeBase<NumericBoxTestsModel> {
+    }
+}
+#pragma warning restore 1591

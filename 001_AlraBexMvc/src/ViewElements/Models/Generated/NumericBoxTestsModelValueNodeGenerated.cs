@@ -1,0 +1,22 @@
+namespace AlraBex.Mvc.ViewElements.Models.Generated {
+    using System;
+    using AlraBex.Mvc.ViewElements.Models;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    
+    /// <summary>
+    /// Wraps a whole NumericBoxTestsModel as a single value node in the tree.
+    /// </summary>
+    [Serializable()]
+    public abstract class NumericBoxTestsModelValueNodeGenerated : MVCModelValueNodeBase<NumericBoxTestsModel> {
+        public NumericBoxTestsModelValueNodeGenerated() {
+            
+        }
+        /// <summary>
+        /// Passes the model on to the base value node unchanged.
+        /// </summary>
+        public NumericBoxTestsModelValueNodeGenerated(NumericBoxTestsModel value) : 
+                base(value) {
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,23 @@
+using System;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Vortal.CommonLibrary.MvcBase;
+using AlraBex.Mvc.Test.Models;
+using Vortal.CommonLibrary.MvcLib.Models;
+
+namespace AlraBex.Mvc.ViewElements.Models
+{
+	/// <summary>
+	/// Partial home page model; defaults and validator come from the generated base.
+	/// </summary>
+	[Serializable]
+	public class HomePageModel : AlraBex.Mvc.ViewElements.Models.Generated.HomePageModelGenerated
+	{
+		/// <summary>
+		/// Passes both nullable arguments through unchanged.
+		/// </summary>
+		public HomePageModel(HomePageInitActionEnum? initAction, HomePagePerspectiveEnum? initPerspective) : base(initAction, initPerspective)
+		{
+		}
+	}
+}

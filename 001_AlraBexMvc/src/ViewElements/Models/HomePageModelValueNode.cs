@@ -1,0 +1,25 @@
+using System;
+using Vortal.CommonLibrary.MvcLib.Models;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlraBex.Mvc.ViewElements.Models
+{
+	/// <summary>
+	/// Partial value node for the home page model.
+	/// </summary>
+	[Serializable]
+	public class HomePageModelValueNode : AlraBex.Mvc.ViewElements.Models.Generated.HomePageModelValueNodeGenerated
+	{
+		public HomePageModelValueNode()
+		{
+		}
+
+		/// <summary>
+		/// Stores the given model as the node's value.
+		/// </summary>
+		public HomePageModelValueNode(HomePageModel value)
+			: base(value)
+		{
+		}
+	}
+}

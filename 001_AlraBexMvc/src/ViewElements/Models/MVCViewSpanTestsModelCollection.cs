@@ -1,0 +1,23 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlraBex.Mvc.ViewElements.Models
+{
+    using Fenlalio.CommonLibrary.MvcLib.Core;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    
+    using Generated = AlraBex.Mvc.ViewElements.Models.Generated;
+
+    [Serializable()]
+    public partial class MVCViewSpanTestsModelCollection : Generated.MVCViewSpanTestsModelCollectionGenerated
+    {
+		// Start of user code additional constructors (locale=default)
+		
+		// End of user code
+
+		// Start of user code additional members (locale=default)
+
+		// End of user code
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+
+namespace AlraBex.Mvc.ViewElements.Models
+{
+    using Fenlalio.CommonLibrary.MvcLib.Core;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.Models.ExtensionMethods;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    
+    using Generated = AlraBex.Mvc.ViewElements.Models.Generated;
+
+    [Serializable()]
+    public partial class MVCViewWallTestsModelValueNode : Generated.MVCViewWallTestsModelValueNodeGenerated
+    {
+		/// <summary>
+		/// Creates an empty wrapper, for use where a value node must exist before its model does.
+		/// </summary>
+		public MVCViewWallTestsModelValueNode():base(){}
+
+		/// <summary>
+		/// Wraps an existing model; the base constructor takes the value as given.
+		/// </summary>
+		public MVCViewWallTestsModelValueNode(MVCViewWallTestsModel value):base(value){}
+		
+		// Start of user code additional constructors (locale=default)
+	
+		// End of user code
+
+		// Start of user code additional members (locale=default)
+
+		// End of user code
+	}
+}

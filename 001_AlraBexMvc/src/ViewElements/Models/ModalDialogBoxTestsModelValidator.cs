@@ -1,0 +1,16 @@
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+using System;
+
+namespace AlraBex.Mvc.ViewElements.Models
+{
+	/// <summary>
+	/// Accepts every state, because the generated base has no rules.
+	/// </summary>
+	[Serializable]
+	public class ModalDialogBoxTestsModelValidator : AlraBex.Mvc.ViewElements.Models.Generated.ModalDialogBoxTestsModelValidatorGenerated
+	{
+		public ModalDialogBoxTestsModelValidator() : base()
+		{
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+using Vortal.CommonLibrary.MvcLib.Models;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+
+namespace AlraBex.Mvc.ViewElements.Models
+{
+	/// <summary>
+	/// Partial value node for the dialog model.
+	/// </summary>
+	[Serializable]
+	public class ModalDialogBoxTestsModelValueNode : AlraBex.Mvc.ViewElements.Models.Generated.ModalDialogBoxTestsModelValueNodeGenerated
+	{
+		public ModalDialogBoxTestsModelValueNode()
+		{
+		}
+
+		/// <summary>
+		/// Stores the given model as the node's value.
+		/// </summary>
+		public ModalDialogBoxTestsModelValueNode(ModalDialogBoxTestsModel value)
+			: base(value)
+		{
+		}
+	}
+}

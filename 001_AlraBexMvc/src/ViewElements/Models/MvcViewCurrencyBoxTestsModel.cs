@@ -1,0 +1,21 @@
+using System;
+using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Vortal.CommonLibrary.MvcBase.Common.Models;
+
+namespace AlraBex.Mvc.ViewElements.Models
+{
+	/// <summary>
+	/// Partial currency box model; children, defaults and validator come from the generated base.
+	/// </summary>
+	[Serializable]
+	public class MvcViewCurrencyBoxTestsModel : AlraBex.Mvc.ViewElements.Models.Generated.MvcViewCurrencyBoxTestsModelGenerated
+	{
+		/// <summary>
+		/// Passes both nullable arguments through unchanged.
+		/// </summary>
+		public MvcViewCurrencyBoxTestsModel(MvcViewCurrencyBoxTestsInitActionEnum? initAction, MvcViewCurrencyBoxTestsPerspectiveEnum? initPerspective) : base(initAction, initPerspective)
+		{
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Web.Mvc;
+using System.Web.Script.Serialization;
+using System.Web.UI.WebControls;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Container;
+using AlraBex.Mvc.ViewElements.Models;
+
+namespace AlraBex.Mvc.ViewElements.Views.Generated
+{
+	/// <summary>
+	/// Page base for the performance test page. Its form and one table come from view data.
+	/// </summary>
+	public abstract class ViewElementsPerformanceTestsViewGenerated: MVCCommonViewPage<ViewElementsPerformanceTestsModel>
+	{
+		protected MVCViewForm _frmMainForm;
+		protected MVCViewTable _frmMainFormTblMainForm;
+
+
+
+
+		protected override void OnInit(EventArgs e)
+		{
+			base.OnInit(e);
+			InitControls();
+		}
+
+		/// <summary>
+		/// This runs after the base init. A missing key gives a null field, and a value of the
+		/// wrong type throws on the cast.
+		/// </summary>
+		protected virtual void InitControls()
+		{
+			_frmMainForm = ((MVCViewForm)(ViewData["frmMainForm"]));
+			_frmMainFormTblMainForm = ((MVCViewTable)(ViewData["tblMainForm"]));
+		}
+	}
+}

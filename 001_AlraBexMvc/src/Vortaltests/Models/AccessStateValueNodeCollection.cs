@@ -1,0 +1,14 @@
+namespace AlraBex.Mvc.Vortaltests.Models
+{
+ using AlraBex.Services.Contracts.Vortaltests;
+ using System;
+ using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+/// <summary>
+/// Class that Represents AccessState Value Node collection.
+/// </summary>
+[Serializable]
+public class AccessStateValueNodeCollection : PrimitiveValueNodeCollectionBase<AccessStateValueNode, AccessStateDataContract?>
+{
+}
+}

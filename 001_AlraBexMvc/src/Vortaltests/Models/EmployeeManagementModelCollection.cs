@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Common.CustomException;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlraBex.Mvc.Vortaltests.Models
+{
+/// <summary>
+/// Edit the file: EmployeeManagementModelCollection.cs to change the base implementation for this node type
+/// </summary>
+[Serializable]
+public class EmployeeManagementModelCollection : AlraBex.Mvc.Vortaltests.Models.Generated.EmployeeManagementModelCollectionGenerated
+{
+}
+}

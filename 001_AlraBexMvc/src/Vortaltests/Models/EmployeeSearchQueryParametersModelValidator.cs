@@ -1,0 +1,14 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlraBex.Mvc.Vortaltests.Models
+{
+/// <summary>
+/// Edit the file: EmployeeSearchQueryParametersModelValidator.cs to change the base implementation for this node type
+/// </summary>
+[Serializable]
+public class EmployeeSearchQueryParametersModelValidator : AlraBex.Mvc.Vortaltests.Models.Generated.EmployeeSearchQueryParametersModelValidatorGenerated
+{
+}
+}

@@ -1,0 +1,15 @@
+namespace AlraBex.Mvc.Vortaltests.Models.Generated
+{
+ using System;
+ using AlraBex.Mvc.Vortaltests.Models;
+ using Vortal.CommonLibrary.MvcLib.TreeModel;
+
+/// <summary>
+///     Container For AccessModelCollection
+///     File is automatically genarated by Vortal Entity Framework
+/// </summary>
+[Serializable]
+public abstract class AccessModelCollectionGenerated : NodeBase<AccessModel>
+{
+}
+}

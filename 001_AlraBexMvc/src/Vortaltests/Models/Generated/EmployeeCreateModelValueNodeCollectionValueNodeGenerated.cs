@@ -1,0 +1,16 @@
+namespace AlraBex.Mvc.Vortaltests.Models.Generated
+{
+ using System;
+ using AlraBex.Mvc.Vortaltests.Models;
+ using Vortal.CommonLibrary.MvcLib.Models;
+ using Vortal.CommonLibrary.MvcLib.TreeModel;
+
+/// <summary>
+///     Container For EmployeeCreateModelValueNodeCollection
+///     File is automatically genarated by Vortal Entity Framework
+/// </summary>
+[Serializable]
+public abstract class EmployeeCreateModelValueNodeCollectionValueNodeGenerated : MVCModelValueNodeCollectionBase<EmployeeCreateModelValueNode, EmployeeCreateModel>
+{
+}
+}

@@ -1,0 +1,15 @@
+namespace AlraBex.Mvc.Vortaltests.Models.Generated
+{
+ using System;
+ using AlraBex.Mvc.Vortaltests.Models;
+ using Vortal.CommonLibrary.MvcLib.TreeModel;
+
+/// <summary>
+///     Container For EmployeeEditModelCollection
+///     File is automatically genarated by Vortal Entity Framework
+/// </summary>
+[Serializable]
+public abstract class EmployeeEditModelCollectionGenerated : NodeBase<EmployeeEditModel>
+{
+}
+}

@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcBase.Common.CustomException;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlraBex.Mvc.Vortaltests.Models.Generated
+{
+/// <summary>
+/// Empty generated base; members go in EmployeeSearchQueryParametersModelCollection.
+/// </summary>
+[Serializable]
+public abstract class EmployeeSearchQueryParametersModelCollectionGenerated : NodeBase<EmployeeSearchQueryParametersModel>
+{
+}
+}

@@ -1,0 +1,15 @@
+using System;
+using AlraBex.Mvc.Vortaltests.Models.Generated;
+namespace AlraBex.Mvc.Vortaltests.Models
+{
+    /// <summary>
+    /// Collection value node of role value nodes for use as a model field.
+    /// </summary>
+    [Serializable()]
+    public class RoleModelValueNodeCollectionValueNode : RoleModelValueNodeCollectionValueNodeGenerated
+    {
+        public RoleModelValueNodeCollectionValueNode()
+        {
+        }
+    }
+}

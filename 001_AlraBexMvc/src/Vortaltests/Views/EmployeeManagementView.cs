@@ -1,0 +1,16 @@
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Language.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Interfaces;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+
+namespace AlraBex.Mvc.Vortaltests.Views
+{
+    /// <summary>
+    /// This class was automatically generated to initiate/create elements, which are defined on the employee management view
+    /// Change this class, as this is the code library file and not automatically generated code file 
+    /// </summary>
+    public class EmployeeManagementView : AlraBex.Mvc.Vortaltests.Views.Generated.EmployeeManagementViewGenerated
+    {
+    }
+}

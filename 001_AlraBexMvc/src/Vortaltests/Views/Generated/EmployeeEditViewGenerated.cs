@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+using AlraBex.Mvc.Vortaltests.Utility.Templates;
+using AlraBex.Services.Contracts;
+using AlraBex.Services.Contracts.Vortaltests;
+using AlraBex.Mvc.Vortaltests.Models;
+
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Language;
+using Fenlalio.CommonLibrary.Language.Constants;
+using Fenlalio.CommonLibrary.Language.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Interfaces;
+using Fenlalio.CommonLibrary.MvcLib.Constants;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Interfaces;
+using Fenlalio.CommonLibrary.Validation;
+using Fenlalio.CommonLibrary.MvcLib.Interfaces;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Templates;
+using Fenlalio.CommonLibrary.MvcLib.Templates.Vie;
+namespace AlraBex.Mvc.Vortaltests.Views.Generated
+{
+    /// <summary>
+    /// Acts as base class for Employee edit view class that is automatically generated
+    /// </summary>    
+    public abstract class EmployeeEditViewGenerated : MVCCommonViewPage<AlraBex.Mvc.Vortaltests.Models.EmployeeEditModel>
+    {        
+        /// <summary>
+        /// Represents a views element of type Form,
+        /// used on the view
+        /// </summary>
+        protected MVCViewForm _frmMainForm;
+        
+        /// <summary>
+        /// Represents a views element of type Table,
+        /// used on the view
+        /// </summary>
+        protected MVCViewTable _frmMainFormTblMainTable;
+        
+        /// <summary>
+        /// Represents a views element of type Label,
+        /// A label
+        /// used on the view
+        /// </summary>
+        protected MVCViewLabel _lblStepManager;
+        
+        /// <summary>
+        /// Represents a views element of type StepManager,
+        /// used on the view
+        /// </summary>
+        protected MVCViewStepManager _stpmStepManager;
+        
+        
+        /// <summary>
+        /// Initializes all of the views elements
+        /// </summary>
+        /// <param name="e">Argument, which triggered this method to be called</param>
+        protected override void OnInit(EventArgs e)
+	    {
+            // The base page must initialise first so ViewData is ready before the elements are
+            // read from it.
+            base.OnInit(e);
+            
+            InitControls();
+	    }
+
+        /// <summary>
+        /// Fetches view elements from ViewData dictionary into class properties for easier use in the future
+        /// You can still access elements by their ID. NOTE: ViewData dictionary is accessed by ID (ID is not altered at all)
+        /// </summary>
+        protected virtual void InitControls()
+        {
+            // Keys are the unaltered element IDs; a missing key leaves the field null, and a wrong
+            // element type makes the cast throw.
+            _frmMainForm = (MVCViewForm)ViewData["frmMainForm"];
+            
+            // The table is stored under its own ID, not under a key prefixed with the form name.
+            _frmMainFormTblMainTable = (MVCViewTable)ViewData["tblMainTable"];
+            
+            _lblStepManager = (MVCViewLabel)ViewData["lblStepManager"];
+            
+            _stpmStepManager = (MVCViewStepManager)ViewData["stpmStepManager"];
+            
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Cache;
+using Vortal.CommonLibrary.Collections;
+using Vortal.CommonLibrary.Common;
+using Vortal.CommonLibrary.Core;
+using Vortal.CommonLibrary.EntitiesBase.Entities;
+using Vortal.CommonLibrary.EntitiesBase.Helpers;
+using Vortal.CommonLibrary.Exceptions;
+using Vortal.CommonLibrary.PaginationAndFilters;
+
+using Vortal.ReferenceData.Entities;
+using Vortal.ReferenceData.Entities.ReferenceData;
+
+using NextWay.ReferenceData.Entities;
+using NextWay.CommonBusiness.Entities.Client;
+using NextWay.CommonBusiness.Entities.Common;
+using NextWay.CommonBusiness.Entities.ViewModels;
+using AlraBex.Entities.ActionsTests.ViewModels;
+
+namespace AlraBex.Entities.ActionsTests.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point over the generated base; the base constructors already call SetEventInfo, so
+	/// every constructor here calls it twice.
+	/// </summary>
+	public class InitActionsTestsModelBusinessTransaction
+		: InitActionsTestsModelBusinessTransactionGenerated
+	{
+		#region Constructors
+
+		public InitActionsTestsModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base(applicationInfo, sessionInfo, processInfo)
+		{
+			this.SetEventInfo();
+		}
+
+		/// <summary>
+		/// Takes application, session and process info from parent, so parent must not be null, but
+		/// the name and billing flag are the fixed defaults.
+		/// </summary>
+		public InitActionsTestsModelBusinessTransaction(BusinessTransaction parent)
+			: base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			
+			this.SetEventInfo();
+		}
+
+		/// <summary>
+		/// Passes a caller-chosen name and billing flag straight to the generated base.
+		/// </summary>
+		public InitActionsTestsModelBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable):
+	base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+			this.SetEventInfo();
+		}
+
+		#endregion
+		
+	}
+}

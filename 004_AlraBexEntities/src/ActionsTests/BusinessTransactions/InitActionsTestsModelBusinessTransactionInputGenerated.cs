@@ -1,0 +1,14 @@
+using NextWay.ReferenceData.Entities;
+
+namespace AlraBex.Entities.ActionsTests.BusinessTransactions
+{
+	public class InitActionsTestsModelBusinessTransactionInputGenerated
+	{
+
+		/// <summary>
+		/// Name of the calling action; nothing shown here reads it.
+		/// </summary>
+		public string ControllerInitActionName{get;set;}
+
+	}
+}

@@ -1,0 +1,10 @@
+namespace AlraBex.Entities.ActionsTests.BusinessTransactions
+{
+	/// <summary>
+	/// Extension point for input members added outside the generated file.
+	/// </summary>
+	public class InitPostActionTestsModelBusinessTransactionInput
+		: InitPostActionTestsModelBusinessTransactionInputGenerated
+	{
+	}
+}

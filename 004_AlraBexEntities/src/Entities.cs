@@ -1,0 +1,7 @@
+using AlraBex.Entities.ModelTests;
+namespace AlraBex.Entities{
+	namespace ModelTests {
+		namespace Keys {
+		}
+	}
+}

@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Common;
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+
+using Fenlalio.CommonLibrary.Common.Wcf;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using System.Data.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.Translator.Services.Contracts;
+
+
+namespace AlraBex.Entities.ModelTests.BusinessTransactions 
+{
+	/// <summary>
+	/// Represents the generated base for the CUDCompositeEntity business transaction.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("Progress MDA Engine","1.0.0.0")]
+	public abstract class CUDCompositeEntityBusinessTransactionGenerated : BusinessTransaction
+	{
+
+	    #region Constructors
+
+
+
+        /// <summary>
+        /// Initializes the business transaction.
+        /// </summary>
+        public CUDCompositeEntityBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) 
+            : base("AlraBex.ModelTests.CUDCompositeEntity", applicationInfo, sessionInfo, processInfo, false) //if BT name is changed, changes also on special constructor.
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Initializes the business transaction.
+        /// </summary>
+        public CUDCompositeEntityBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+		#endregion
+
+
+
+
+
+
+
+
+
+        public new CUDCompositeEntityBusinessTransactionInput Input { get; set; }
+        public new CUDCompositeEntityBusinessTransactionOuput Output { get; set; }
+
+        protected override void ExecuteInternal()
+        {
+			EntityList<CompositeEntity> entitiesList = new EntityList<CompositeEntity>();
+            if(Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
+            {
+                entitiesList.AddRange(Input.EntitiesToCreate);
+            }
+            if (Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0)
+            {
+                entitiesList.AddRange(Input.EntitiesToUpdate);
+            }
+            if (Input.EntitiesToDelete != null && Input.EntitiesToDelete.Count > 0)
+            {
+                entitiesList.RemovedIds.AddRange(Input.EntitiesToDelete);
+            }
+
+            CompositeEntityGenerated.Repository.Save(entitiesList);
+
+            Output = new CUDCompositeEntityBusinessTransactionOuput();
+
+            if (Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0)
+            {
+                Output.CreatedEntities = new CustomList<CompositeEntity>();
+                Output.CreatedEntities.AddRange(Input.EntitiesToCreate);
+            }
+            if (Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0)
+            {
+                Output.UpdatedEntities = new CustomList<CompositeEntity>();
+                Output.UpdatedEntities.AddRange(Input.EntitiesToUpdate);
+            }
+        }
+
+        protected override void CreditQueueManagement()
+        {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+
+        #region Finalize
+		#endregion
+
+    }
+
+
+
+
+
+
+
+
+    /// <summary>
+    /// Represents the entry point for the CUDCompositeEntity business transaction.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Progress MDA Engine","1.0.0.0")]
+    public partial class CUDCompositeEntityBusinessTransaction : CUDCompositeEntityBusinessTransactionGenerated
+    {
+
+		#region Constructors
+
+
+
+        /// <summary>
+        /// Initializes the business transaction with a new process info.
+        /// </summary>
+        public CUDCompositeEntityBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) 
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Initializes the business transaction with the parent process info.
+        /// </summary>
+        public CUDCompositeEntityBusinessTransaction(BusinessTransaction parent) 
+            : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Initializes the business transaction.
+        /// </summary>
+        public CUDCompositeEntityBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+		#endregion
+
+    }
+}

@@ -1,0 +1,26 @@
+using Vortal.CommonLibrary.EntitiesBase.Criteria;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Common;
+using Vortal.ReferenceData.Entities.Repositories.Base;
+using NextWay.ReferenceData.Entities;
+using NextWay.ReferenceData.Entities.Repositories;
+
+namespace AlraBex.Entities.ModelTests.BusinessTransactions
+{
+    /// <summary>
+    /// Generated BusinessTransaction. However, changes made to this file will not be overwritten.</summary>
+    /// <remarks>Customization of query conditions can be done on this class.</remarks>
+    public class LargeSimpleEntityGetAllBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Nullable and passed to GetAll unchanged, so the repository decides what an unset value
+        /// means.
+        /// </summary>
+        public bool? GetAuditFields { get; set; }
+
+    }
+
+    public class LargeSimpleEntityGetAllBusinessTransactionInput : LargeSimpleEntityGetAllBusinessTransactionInputGenerated
+    {
+    }
+}

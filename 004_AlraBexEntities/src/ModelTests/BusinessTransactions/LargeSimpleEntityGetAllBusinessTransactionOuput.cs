@@ -1,0 +1,23 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Collections;
+using Vortal.ReferenceData.Entities.Repositories.Base;
+using NextWay.ReferenceData.Entities;
+using NextWay.ReferenceData.Entities.Repositories;
+
+namespace AlraBex.Entities.ModelTests.BusinessTransactions
+{
+  /// <summary>
+  /// Generated BusinessTransaction. However, changes made to this file will not be overwritten.
+  /// </summary>
+  public class LargeSimpleEntityGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+        /// <summary>
+        /// Holds whatever GetAll returns. It stays null if the call throws.
+        /// </summary>
+        public CustomList<LargeSimpleEntity> QueryResult { get; set; }
+	}
+
+  public class LargeSimpleEntityGetAllBusinessTransactionOuput : LargeSimpleEntityGetAllBusinessTransactionOuputGenerated
+  {
+  }
+}

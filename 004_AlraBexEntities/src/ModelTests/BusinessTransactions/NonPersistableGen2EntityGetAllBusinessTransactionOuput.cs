@@ -1,0 +1,23 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Collections;
+using Vortal.ReferenceData.Entities.Repositories.Base;
+using NextWay.ReferenceData.Entities;
+using NextWay.ReferenceData.Entities.Repositories;
+
+namespace AlraBex.Entities.ModelTests.BusinessTransactions
+{
+  /// <summary>
+  /// Generated BusinessTransaction. However, changes made to this file will not be overwritten.
+  /// </summary>
+  public class NonPersistableGen2EntityGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+        /// <summary>
+        /// Holds the list from GetAll, or null if that call throws.
+        /// </summary>
+        public CustomList<NonPersistableGen2Entity> QueryResult { get; set; }
+	}
+
+  public class NonPersistableGen2EntityGetAllBusinessTransactionOuput : NonPersistableGen2EntityGetAllBusinessTransactionOuputGenerated
+  {
+  }
+}

@@ -1,0 +1,29 @@
+using Vortal.CommonLibrary.EntitiesBase.Criteria;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Common;
+using Vortal.ReferenceData.Entities.Repositories.Base;
+using NextWay.ReferenceData.Entities;
+using NextWay.ReferenceData.Entities.Repositories;
+
+namespace AlraBex.Entities.ModelTests.BusinessTransactions
+{
+    /// <summary>
+    /// Generated BusinessTransaction. However, changes made to this file will not be overwritten.</summary>
+    /// <remarks>Customization of query conditions can be done on this class.</remarks>
+    public class NonPersistableGen2EntityGetByIdBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Not nullable, so an unset Id reaches GetById as 0.
+        /// </summary>
+        public long Id { get; set; }
+        /// <summary>
+        /// Nullable, and forwarded unchanged to the repository.
+        /// </summary>
+        public bool? GetAuditFields { get; set; }
+
+    }
+
+    public class NonPersistableGen2EntityGetByIdBusinessTransactionInput : NonPersistableGen2EntityGetByIdBusinessTransactionInputGenerated
+    {
+    }
+}

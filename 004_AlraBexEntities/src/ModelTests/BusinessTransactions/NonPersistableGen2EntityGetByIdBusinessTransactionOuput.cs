@@ -1,0 +1,22 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.ReferenceData.Entities.Repositories.Base;
+using NextWay.ReferenceData.Entities;
+using NextWay.ReferenceData.Entities.Repositories;
+
+namespace AlraBex.Entities.ModelTests.BusinessTransactions
+{
+  /// <summary>
+  /// Generated BusinessTransaction. However, changes made to this file will not be overwritten.
+  /// </summary>
+  public class NonPersistableGen2EntityGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+        /// <summary>
+        /// Holds the GetById result as returned, with no null check here.
+        /// </summary>
+        public NonPersistableGen2Entity QueryResult { get; set; }
+	}
+
+  public class NonPersistableGen2EntityGetByIdBusinessTransactionOuput : NonPersistableGen2EntityGetByIdBusinessTransactionOuputGenerated
+  {
+  }
+}

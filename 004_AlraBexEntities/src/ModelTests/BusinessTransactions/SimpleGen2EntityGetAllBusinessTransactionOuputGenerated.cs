@@ -1,0 +1,13 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Collections;
+
+namespace AlraBex.Entities.ModelTests.BusinessTransactions
+{ 
+    public class SimpleGen2EntityGetAllBusinessTransactionOuputGenerated :  BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Holds every record the get-all query returns; stays null until the transaction executes.
+        /// </summary>
+        public CustomList<SimpleGen2Entity> QueryResult { get; set; }
+    }
+}

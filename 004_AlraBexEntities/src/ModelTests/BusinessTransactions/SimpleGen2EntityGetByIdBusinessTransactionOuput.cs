@@ -1,0 +1,11 @@
+using Vortal.CommonLibrary.Collections;
+
+namespace AlraBex.Entities.ModelTests.BusinessTransactions
+{ 
+    /// <summary>
+    /// Extension point over the generated output.
+    /// </summary>
+    public class SimpleGen2EntityGetByIdBusinessTransactionOuput :  SimpleGen2EntityGetByIdBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Collections;
+
+namespace AlraBex.Entities.ModelTests.BusinessTransactions
+{ 
+    public class SimpleGen2EntityGetByIdBusinessTransactionOuputGenerated :  BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Entity loaded for Input.Id, set by ExecuteInternal.
+        /// </summary>
+        public SimpleGen2Entity QueryResult { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlraBex.Entities.ModelTests.BusinessTransactions
+{ 
+    /// <summary>
+    /// Extension point over the generated input.
+    /// </summary>
+    public class SimpleGen2EntityIndexByTextInnerJoinQueryBusinessTransactionInput :  SimpleGen2EntityIndexByTextInnerJoinQueryBusinessTransactionInputGenerated
+    {
+    	
+    }
+}

@@ -1,0 +1,33 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlraBex.Entities.ModelTests.BusinessTransactions
+{ 
+    /// <summary>
+    /// Hand-written side of the custom-select transaction; constructors repeat SetEventInfo after
+    /// the base.
+    /// </summary>
+    public class SimpleGen2EntityIndexCustomSelectBusinessTransaction :  SimpleGen2EntityIndexCustomSelectBusinessTransactionGenerated
+    {
+		public SimpleGen2EntityIndexCustomSelectBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base(applicationInfo, sessionInfo, processInfo)
+		{
+            SetEventInfo();
+		}
+		
+		/// <summary>
+		/// Runs in the parent's application, session and process context.
+		/// </summary>
+		public SimpleGen2EntityIndexCustomSelectBusinessTransaction(BusinessTransaction parent)
+			: base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+		{
+			SetEventInfo();
+		}
+		
+		public SimpleGen2EntityIndexCustomSelectBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Xml.Serialization;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.Serialization;
+
+namespace AlraBex.Entities.ModelTests{
+	/// <summary>
+	/// Domain entity for ComplexEntity entity
+	/// </summary>
+	[Serializable]
+	public class ComplexEntity : ComplexEntityGenerated
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Initializes a new instance of the ComplexEntity class
+		/// </summary>
+		public ComplexEntity() : base()
+		{
+
+		}
+        #endregion Constructors
+	}
+
+}

@@ -1,0 +1,23 @@
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.ReferenceData.Entities.Client;
+
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.Translator.Services.Contracts;
+
+namespace AlraBex.Entities.ModelTests
+{
+	/// <summary>
+	/// Empty subclass of the generated class, so members can be added here without touching the
+	/// generated file.
+	/// </summary>
+	public class GetAllSimpleEntityIdsQueryResultSet : GetAllSimpleEntityIdsQueryResultSetGenerated
+	{
+	}
+}

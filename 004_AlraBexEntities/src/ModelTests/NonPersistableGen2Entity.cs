@@ -1,0 +1,15 @@
+using System;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.Common;
+
+namespace AlraBex.Entities.ModelTests
+{
+    /// <summary>
+    /// Serializable so instances can be copied across boundaries; all members come from the
+    /// generated base.
+    /// </summary>
+    [Serializable]
+    public class NonPersistableGen2Entity : NonPersistableGen2EntityGenerated
+    {
+    }
+}

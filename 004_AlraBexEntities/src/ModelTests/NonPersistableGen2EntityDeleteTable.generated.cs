@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using Vortal.CommonLibrary.Entities;
+
+namespace AlraBex.Entities.ModelTests
+{
+    /// <summary>
+    /// Class to be used for bulk delete of NonPersistableGen2Entity entities.
+    /// </summary>
+    public class NonPersistableGen2EntityDeleteTable : DeleteTable
+    {
+        /// <summary>
+        /// Carries only ids; no column layout is defined here.
+        /// </summary>
+        public NonPersistableGen2EntityDeleteTable(IEnumerable<long> items) : base(items){}
+    }
+}

@@ -1,0 +1,17 @@
+using System.Security.Cryptography;
+
+using Vortal.CommonLibrary.Common;
+using Vortal.CommonLibrary.ExceptionManagment;
+
+namespace AlraBex.Entities.ModelTests
+{
+	/// <summary>
+	/// No description for SimpleEnumEnum
+	/// </summary>
+	public enum SimpleEnumEnum {
+			/// <summary>
+			/// Implicit values start at zero, so FirstValue is 0 and SecondValue is 1.
+			/// </summary>
+			FirstValue,
+			SecondValue}
+}

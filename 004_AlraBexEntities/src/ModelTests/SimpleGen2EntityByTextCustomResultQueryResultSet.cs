@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Exceptions;
+using Fenlalio.CommonLibrary.Entities.Search;
+using AlneDex.CommonBusiness.BOLayer ;
+using AlneDex.ReferenceData.Entities.Client ;
+
+namespace AlraBex.Entities.ModelTests
+{ 
+	/// <summary>
+	/// Empty subclass that takes all mapping from the generated partial class.
+	/// </summary>
+	public class SimpleGen2EntityByTextCustomResultQueryResultSet : SimpleGen2EntityByTextCustomResultQueryResultSetGenerated
+	{
+			
+	}
+}

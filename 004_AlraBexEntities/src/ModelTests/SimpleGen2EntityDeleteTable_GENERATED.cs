@@ -1,0 +1,16 @@
+using System.Data.SqlClient; 
+using System.Collections.Generic; 
+using System.Collections; 
+using Microsoft.SqlServer.Server;
+using AlneDex.ReferenceData.Entities.Client; 
+using Fenlalio.CommonLibrary.Entities ;
+
+namespace AlraBex.Entities.ModelTests
+{
+    public partial class SimpleGen2EntityDeleteTable : DeleteTable
+    {
+		public SimpleGen2EntityDeleteTable(IEnumerable<long> items) : base(items)
+        {
+		}
+    }
+}

@@ -1,0 +1,58 @@
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+using System.Data.SqlClient;
+using AlraBex.Entities.Sybetec;
+using Vortal.CommonLibrary.Collections;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.Control;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.EntitiesBase.Helpers;
+/// <summary>
+/// This is the main class used to execute the Access_GetAll stored procedure.
+/// Before calling execute ensure that you have:
+/// Populated the Input.
+/// Example:
+/// AccessGetAllBusinessTransaction btx = new AccessGetAllBusinessTransaction();
+/// btx.Input.Variable = inputVariable;
+/// btx.Execute(); // OR  btx.ExecuteThreaded();
+/// var result = btx.Output.BlaBla;
+/// </summary>
+public class AccessGetAllBusinessTransaction : AccessGetAllBusinessTransactionGenerated
+{
+	#region Constructors
+	/// <summary>
+	/// Public constructor which initializes the input and output parameter
+	/// objects.
+	/// </summary>
+	public AccessGetAllBusinessTransaction(ApplicationInfo applicationInfo,  SessionInfo sessionInfo, ProcessInfo processInfo)
+		: base(applicationInfo,  sessionInfo,  processInfo) 
+	{
+		// SetEventInfo also runs in the base constructor, so it runs twice for each instance built
+		// here.
+		SetEventInfo();
+	}
+	/// <summary>
+	/// Public constructor which initializes the input and output parameter objects.
+	/// </summary>
+	public AccessGetAllBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) 
+	{
+		SetEventInfo();
+	}
+	/// <summary>
+	/// Public constructor which initializes the input and output parameter
+	/// objects.
+	/// This constructor specifies a name for the BusinessTransaction. This should be used
+	/// when you wish to run BusinessTransactions side by side in the same process and need to differentiate between them.
+	/// </summary>
+	public AccessGetAllBusinessTransaction(string btName,
+		ApplicationInfo applicationInfo, 
+		SessionInfo sessionInfo, 
+		ProcessInfo processInfo,
+		bool isBillable)
+		: base(btName, applicationInfo,  sessionInfo,  processInfo,  isBillable)
+	{
+		SetEventInfo();
+	}
+	#endregion
+}
+}

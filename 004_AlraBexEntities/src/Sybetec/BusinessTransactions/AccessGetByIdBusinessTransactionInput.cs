@@ -1,0 +1,18 @@
+using System.Transactions;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.EntitiesBase.Infra;
+using PropertyKeys = AlraBex.Entities.AccessProperties.PropertyKeys;
+
+
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+	/// <summary>
+	/// Input type for the Access get-by-id transaction; it adds nothing to the generated base, so
+	/// members belong there.
+	/// </summary>
+	public class AccessGetByIdBusinessTransactionInput : AccessGetByIdBusinessTransactionInputGenerated
+	{
+	}
+}

@@ -1,0 +1,25 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using System.Transactions;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.EntitiesBase.Infra;
+using PropertyKeys = AlraBex.Entities.AccessProperties.PropertyKeys;
+
+
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+	/// <summary>
+	/// Output type for the Access get-by-id transaction; the parameterless constructor only
+	/// forwards to the generated base.
+	/// </summary>
+	public class AccessGetByIdBusinessTransactionOuput : AccessGetByIdBusinessTransactionOuputGenerated
+	{
+		/// <summary>
+		/// Kept parameterless so transactions can create the output with a plain new.
+		/// </summary>
+		public AccessGetByIdBusinessTransactionOuput() : base()
+		{
+		}
+	}
+}

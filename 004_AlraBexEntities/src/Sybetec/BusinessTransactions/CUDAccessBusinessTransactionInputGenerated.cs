@@ -1,0 +1,24 @@
+using System.Transactions;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.EntitiesBase.Infra;
+using PropertyKeys = AlraBex.Entities.AccessProperties.PropertyKeys;
+
+
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+	/// <summary>
+	/// Three independent batches for one Save; each may be null or empty, in which case it is
+	/// skipped.
+	/// </summary>
+	public class CUDAccessBusinessTransactionInputGenerated
+	{
+		public Vortal.CommonLibrary.Collections.CustomList<Access> EntitiesToCreate { get; set; }
+		public Vortal.CommonLibrary.Collections.CustomList<Access> EntitiesToUpdate { get; set; }
+		/// <summary>
+		/// Records to delete, given only by id.
+		/// </summary>
+		public Vortal.CommonLibrary.Collections.CustomList<long> EntitiesToDelete { get; set; }
+	}
+}

@@ -1,0 +1,21 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using System.Transactions;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.EntitiesBase.Infra;
+using PropertyKeys = AlraBex.Entities.AccessProperties.PropertyKeys;
+
+
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+	/// <summary>
+	/// Output type for the Access transaction; the constructor only forwards to the base.
+	/// </summary>
+	public class CUDAccessBusinessTransactionOuput : CUDAccessBusinessTransactionOuputGenerated
+	{
+		public CUDAccessBusinessTransactionOuput() : base()
+		{
+		}
+	}
+}

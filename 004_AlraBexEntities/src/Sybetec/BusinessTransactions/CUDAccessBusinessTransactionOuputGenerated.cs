@@ -1,0 +1,21 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using System.Transactions;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Collections;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.EntitiesBase.Infra;
+using PropertyKeys = AlraBex.Entities.AccessProperties.PropertyKeys;
+
+
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+	/// <summary>
+	/// Echoes the created and updated entities; each list is null when its input was null or empty.
+	/// </summary>
+	public class CUDAccessBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		public CustomList<Access> CreatedEntities { get; set; }
+		public CustomList<Access> UpdatedEntities { get; set; }
+	}
+}

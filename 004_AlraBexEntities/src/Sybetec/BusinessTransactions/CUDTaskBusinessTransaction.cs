@@ -1,0 +1,36 @@
+using System.Transactions;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.EntitiesBase.Infra;
+using PropertyKeys = AlraBex.Entities.TaskProperties.PropertyKeys;
+
+
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+	/// <summary>
+	/// Concrete Task create/update/delete transaction; SetEventInfo runs twice per construction.
+	/// </summary>
+	public class CUDTaskBusinessTransaction : CUDTaskBusinessTransactionGenerated
+	{
+
+		public CUDTaskBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+		: base(applicationInfo, sessionInfo, processInfo)
+		{
+			SetEventInfo();
+		}
+
+		/// <summary>
+		/// Inherits the parent's application, session and process info.
+		/// </summary>
+		public CUDTaskBusinessTransaction(BusinessTransaction parent)
+		: base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo){ 
+			SetEventInfo();
+		}
+		public CUDTaskBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+		: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+	}
+}

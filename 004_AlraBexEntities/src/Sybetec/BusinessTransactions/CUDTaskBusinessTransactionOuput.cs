@@ -1,0 +1,21 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using System.Transactions;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.EntitiesBase.Infra;
+using PropertyKeys = AlraBex.Entities.TaskProperties.PropertyKeys;
+
+
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+	/// <summary>
+	/// Output type for the Task transaction.
+	/// </summary>
+	public class CUDTaskBusinessTransactionOuput : CUDTaskBusinessTransactionOuputGenerated
+	{
+		public CUDTaskBusinessTransactionOuput() : base()
+		{
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.Collections;
+
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+    /// <summary>
+    /// Output of the get-all transaction; the result list stays null until the transaction sets it.
+    /// </summary>
+    public class EmpGetAllBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        public CustomList<Emp> QueryResult
+        {
+            get;
+            set;
+        }
+
+    }
+}

@@ -1,0 +1,27 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.Collections;
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+    /// <summary>
+    /// Id is a non-nullable long, so an unset Id reaches the repository as 0.
+    /// </summary>
+    public class EmpGetByIdBusinessTransactionInputGenerated
+    {
+		public long Id
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Passed through unchanged to the repository's GetById.
+        /// </summary>
+        public bool? GetAuditFields
+        {
+            get;
+            set;
+        }
+    }
+}

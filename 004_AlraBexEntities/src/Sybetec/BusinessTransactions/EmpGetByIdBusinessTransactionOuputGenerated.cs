@@ -1,0 +1,20 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.Collections;
+
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+    /// <summary>
+    /// QueryResult is whatever the repository returned for the id.
+    /// </summary>
+    public class EmpGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {      
+        public Emp QueryResult
+        {
+            get;
+            set;
+        }
+
+    }
+}

@@ -1,0 +1,18 @@
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Collections;
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+    /// <summary>
+    /// Paging and ordering for the search travel in QueryParameters.
+    /// </summary>
+    public class EmployeeSearchBusinessTransactionInputGenerated
+    {
+		public EmployeeSearchQueryParameters QueryParameters
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Collections;
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+    /// <summary>
+    /// A null Id means "create"; a value means "load that employee".
+    /// </summary>
+    public class InitEmployeeCreateModelBusinessTransactionInputGenerated
+    {
+
+		public long? Id
+        {
+            get;
+            set;
+        }
+
+
+		public string ControllerInitActionName
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.Collections;
+using AlraBex.Entities.Sybetec.BusinessTransactions;
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+    /// <summary>
+    /// Hand-written extension point for the create-model output.
+    /// </summary>
+    public class InitEmployeeCreateModelBusinessTransactionOuput : InitEmployeeCreateModelBusinessTransactionOuputGenerated
+    {
+
+    }
+}

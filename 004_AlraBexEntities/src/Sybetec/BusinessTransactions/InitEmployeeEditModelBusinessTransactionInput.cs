@@ -1,0 +1,12 @@
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Collections;
+using AlraBex.Entities.Sybetec.BusinessTransactions;
+
+namespace AlraBex.Entities.Sybetec.BusinessTransactions
+{
+    public class InitEmployeeEditModelBusinessTransactionInput : InitEmployeeEditModelBusinessTransactionInputGenerated
+    {
+
+    }
+}

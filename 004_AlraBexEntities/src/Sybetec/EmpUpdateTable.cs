@@ -1,0 +1,60 @@
+#pragma warning disable 1591
+
+namespace AlraBex.Entities.Sybetec
+{
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Data;
+    using Microsoft.SqlServer.Server;
+    using Vortal.CommonLibrary.Entities;
+    
+    /// <summary>
+    /// UpdateTable type specific for Emp. Used in BulkUpdate method.
+    /// </summary>
+    public class EmpUpdateTable : UpdateTable<Emp>, IEnumerable<SqlDataRecord>
+    {
+        private int counter = 0;
+    
+        public EmpUpdateTable() : base() { }
+    
+        public EmpUpdateTable(IEnumerable<Emp> list) : base(list) { }
+    
+        IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+        {
+            // Column order must match the update table type; Id and VersionNumber come after the
+            // data columns.
+            var recordDefinition = new List<SqlMetaData>();
+            recordDefinition.Add( new SqlMetaData("Name",SqlDbType.NVarChar, 30L));
+            recordDefinition.Add( new SqlMetaData("UserName",SqlDbType.NVarChar, 50L));
+            recordDefinition.Add( new SqlMetaData("Password",SqlDbType.VarBinary, SqlMetaData.Max));
+            recordDefinition.Add( new SqlMetaData("CurrentRole",SqlDbType.BigInt));
+            recordDefinition.Add( new SqlMetaData("Id",SqlDbType.BigInt));
+            // VersionNumber is sent with each row, so the procedure can compare it against the
+            // stored version.
+            recordDefinition.Add( new SqlMetaData("VersionNumber",SqlDbType.Int));
+            // RowIdx numbers the rows in the order they are sent.
+            recordDefinition.Add( new SqlMetaData("RowIdx",SqlDbType.Int));
+            // One record is reused for every row, so each row overwrites the previous values
+            // before it is yielded.
+            var record = new SqlDataRecord(recordDefinition.ToArray());
+        
+            foreach (var item in this)
+            {
+                record.SetString(0, item.Name);
+                record.SetString(1, item.UserName);
+                // Password must not be null, because its Length is read here.
+                record.SetBytes(2, 0, item.Password, 0, item.Password.Length);
+                record.SetInt64(3, item.CurrentRoleId);
+                record.SetInt64(4, item.Id);
+                record.SetInt32(5, item.VersionNumber);
+                // The counter is a field, not reset per enumeration, so a second enumeration
+                // continues from the last index; the first pass yields 0, 1, 2.
+                record.SetInt32(6, counter++);
+                item.PrepareDataRecord(record);
+                yield return record;
+        }
+        }
+    }
+}
+
+#pragma warning restore 1591

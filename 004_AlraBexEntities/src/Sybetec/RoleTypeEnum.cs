@@ -1,0 +1,23 @@
+using System.Security.Cryptography;
+
+using Vortal.CommonLibrary.Common;
+using Vortal.CommonLibrary.ExceptionManagment;
+using System.Xml.Serialization;
+
+namespace AlraBex.Entities.Sybetec
+{
+	/// <summary>
+	/// No description for RoleTypeEnum
+	/// </summary>
+    public enum RoleTypeEnum {
+        
+        /// <summary>
+        ///  No description for Admin
+        /// </summary>
+		Admin,
+        
+        /// <summary>
+        ///  No description for User
+        /// </summary>
+		User}
+}

@@ -1,0 +1,20 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// Class holding the input arguments of type AggregatedEntityAll
+    /// </summary>
+    public class AggregatedEntityAllBusinessTransactionInputGenerated
+    {
+        #region Properties
+
+        /// <summary>
+        /// If true will return the audit fields of the entity_CreatedBy, entity_CreatedDate, entity_UpdatedBy and entity_UpdateDate.
+        /// Default is false which means they will be null.
+        /// </summary>
+        public bool? GetAuditFields {get; set;}
+
+        #endregion Properties
+    }
+}

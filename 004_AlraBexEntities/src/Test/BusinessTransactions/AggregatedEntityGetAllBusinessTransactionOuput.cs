@@ -1,0 +1,12 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// Class holding the output of type AggregatedEntityGetAll
+    /// </summary>
+    public class AggregatedEntityGetAllBusinessTransactionOuput : AggregatedEntityGetAllBusinessTransactionOuputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,12 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// Class holding the input arguments of type AggregatedEntityGetById
+    /// </summary>
+    public class AggregatedEntityGetByIdBusinessTransactionInput : AggregatedEntityGetByIdBusinessTransactionInputGenerated
+    {
+
+    }
+}

@@ -1,0 +1,36 @@
+using AlraBex.Entities;
+using RA.ReferenceData.Client.Repository.Contracts;
+using Fenlalio.CommonLibrary.BusinessComponent;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions.Templates;
+using Fenlalio.CommonLibrary.CommonEntities;
+using Fenlalio.CommonLibrary.Configuration;
+using Fenlalio.CommonLibrary.Configuration.FileWatcher;
+using Fenlalio.CommonLibrary.Data.Extensions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.RepositoryBase.SqlServer;
+
+namespace AlraBex.Entities.Test.BusinessTransactions {
+    /// <summary>
+    /// Concrete by-id transaction; SetEventInfo runs in both the base and this constructor.
+    /// </summary>
+    public class AllAttributesEntityMultipleChildGetByIdBusinessTransaction : AllAttributesEntityMultipleChildGetByIdBusinessTransactionGenerated {   
+
+        public AllAttributesEntityMultipleChildGetByIdBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo) {  
+            SetEventInfo();
+        }
+           
+	    /// <summary>
+	    /// Child transaction that shares the parent's context under the default name.
+	    /// </summary>
+	    public AllAttributesEntityMultipleChildGetByIdBusinessTransaction (BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) {
+            SetEventInfo();
+        }
+
+		public AllAttributesEntityMultipleChildGetByIdBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable){            
+          SetEventInfo();
+        }                     
+    }
+}

@@ -1,0 +1,18 @@
+using AlraBex.Entities.Test;
+using AlraBex.Entities.Test.BusinessTransactions;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Collections;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+	/// <summary>
+	/// A list is null when the matching input list was null or empty.
+	/// </summary>
+	public class CUDAggregationEntityBusinessTransactionOuputGenerated : BusinessTransactionOutput
+	{
+		public CustomList<AggregationEntity> CreatedEntities { get; set; }
+		public CustomList<AggregationEntity> UpdatedEntities { get; set; }
+	}
+	
+	
+}

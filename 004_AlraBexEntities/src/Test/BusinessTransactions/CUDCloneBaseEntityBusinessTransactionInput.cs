@@ -1,0 +1,10 @@
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// Represents the input for the business transaction CUDCloneBaseEntityBusinessTransaction 
+    /// </summary>
+    public class CUDCloneBaseEntityBusinessTransactionInput : CUDCloneBaseEntityBusinessTransactionInputGenerated
+    {
+
+    }
+}

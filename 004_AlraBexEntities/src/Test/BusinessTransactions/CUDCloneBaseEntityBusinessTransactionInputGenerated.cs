@@ -1,0 +1,25 @@
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    using Fenlalio.CommonLibrary.Collections;
+
+    /// <summary>
+    /// Represents the base for the input of the business transaction CUDCloneBaseEntityBusinessTransaction 
+    /// </summary>
+    public class CUDCloneBaseEntityBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Gets or sets the list of CloneBaseEntity to create
+        /// </summary>
+        public CustomList<AlraBex.Entities.CloneBaseEntity> EntitiesToCreate { get; set; }
+
+        /// <summary>
+        /// Gets or sets the list of CloneBaseEntity to update
+        /// </summary>
+        public CustomList<AlraBex.Entities.CloneBaseEntity> EntitiesToUpdate { get; set; }
+
+        /// <summary>
+        /// Gets or sets the list of CloneBaseEntity to delete
+        /// </summary>
+        public CustomList<long> EntitiesToDelete { get; set; }
+    }
+}

@@ -1,0 +1,30 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{	
+	/// <summary>  
+	/// Define a partial class for CUDHouseBusinessTransaction to extend code manually
+	/// </summary>
+	public partial class CUDHouseBusinessTransaction: CUDHouseBusinessTransactionGenerated
+	{
+		#region Add Extended Constructors / Methods / Properties here:
+		
+		/// <summary>
+		/// SetEventInfo runs here after the base constructor has already called it, so it runs
+		/// twice per instance and must stay safe to repeat.
+		/// </summary>
+		public CUDHouseBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo) { SetEventInfo(); }
+		
+		/// <summary>
+		/// Copies only application, session and process info from the parent. Input and Output are
+		/// not carried over.
+		/// </summary>
+		public CUDHouseBusinessTransaction(BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) { SetEventInfo(); }
+
+		public CUDHouseBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable) { SetEventInfo(); }
+
+		#endregion
+	}
+}

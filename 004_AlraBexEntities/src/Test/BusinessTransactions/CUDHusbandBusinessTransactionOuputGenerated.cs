@@ -1,0 +1,36 @@
+using System.Data.Common;
+using Fenlalio.CommonLibrary.ApplicationExceptions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Repositories;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.ValidationCommands;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// Gets or sets the output class of BTs
+    /// </summary>
+    public partial class CUDHusbandBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        #region Public Properties
+        /// <summary>
+        /// Gets or sets the created entities of the current transaction
+        /// </summary>
+        public CustomList<Husband> CreatedEntities { get; set; }        
+        /// <summary>
+        /// Gets or sets the updated entities of the current transaction
+        /// </summary>
+        public CustomList<Husband> UpdatedEntities { get; set; }        
+        #endregion        
+    }
+    /// <summary>
+    /// Concrete output type. A result list stays null when the matching input was null or empty.
+    /// </summary>
+    public class CUDHusbandBusinessTransactionOuput : CUDHusbandBusinessTransactionOuputGenerated
+    {
+    }
+}

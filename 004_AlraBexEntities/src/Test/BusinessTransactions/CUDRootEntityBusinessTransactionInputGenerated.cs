@@ -1,0 +1,29 @@
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    #region Imports
+
+    using Fenlalio.CommonLibrary.Collections;
+
+    #endregion
+
+    /// <summary>
+    /// Input of the Create Business Transaction that will create one instance of RootEntity.
+    /// </summary>
+    public class CUDRootEntityBusinessTransactionInputGenerated
+    {
+        /// <summary>
+        /// Create Entities
+        /// </summary>
+        public CustomList<RootEntity> EntitiesToCreate { get; set; }
+
+        /// <summary>
+        /// Update Entities
+        /// </summary>
+        public CustomList<RootEntity> EntitiesToUpdate { get; set; }
+
+        /// <summary>
+        /// Delete Entities
+        /// </summary>
+        public CustomList<long> EntitiesToDelete { get; set; }
+    }
+}

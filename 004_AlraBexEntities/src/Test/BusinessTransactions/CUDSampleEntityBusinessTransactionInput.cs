@@ -1,0 +1,10 @@
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+	/// <summary>
+	/// Input of the Create Business Transaction that will create one instance of SampleEntity.
+	/// </summary>
+	public class CUDSampleEntityBusinessTransactionInput : CUDSampleEntityBusinessTransactionInputGenerated
+	{
+
+	}
+}

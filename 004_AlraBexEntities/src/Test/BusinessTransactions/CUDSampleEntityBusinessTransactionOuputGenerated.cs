@@ -1,0 +1,24 @@
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    #region Imports
+
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Collections;
+
+    #endregion
+
+    /// <summary>
+    /// Output of the CUD Business Transaction that will create entities.
+    /// </summary>
+    public class CUDSampleEntityBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// Created Entities.
+        /// </summary>
+        public CustomList<SampleEntity> CreatedEntities { get; set; }
+        /// <summary>
+        /// Updated Entities.
+        /// </summary>
+        public CustomList<SampleEntity> UpdatedEntities { get; set; }
+    }
+}

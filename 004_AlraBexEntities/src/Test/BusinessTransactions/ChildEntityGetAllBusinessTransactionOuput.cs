@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+
+
+namespace AlraBex.Entities.Test.BusinessTransactions {
+    /// <summary>
+    /// Extension point over the generated output.
+    /// </summary>
+    public class ChildEntityGetAllBusinessTransactionOuput: ChildEntityGetAllBusinessTransactionOuputGenerated {
+    }
+}

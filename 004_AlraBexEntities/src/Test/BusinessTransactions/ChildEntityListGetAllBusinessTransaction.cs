@@ -1,0 +1,36 @@
+using AlraBex.Entities;
+using RA.ReferenceData.Client.Repository.Contracts;
+using Fenlalio.CommonLibrary.BusinessComponent;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions.Templates;
+using Fenlalio.CommonLibrary.CommonEntities;
+using Fenlalio.CommonLibrary.Configuration;
+using Fenlalio.CommonLibrary.Configuration.FileWatcher;
+using Fenlalio.CommonLibrary.Data.Extensions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.RepositoryBase.SqlServer;
+
+namespace AlraBex.Entities.Test.BusinessTransactions {
+    /// <summary>
+    /// Concrete ChildEntityList GetAll transaction; SetEventInfo runs twice during construction.
+    /// </summary>
+    public class ChildEntityListGetAllBusinessTransaction : ChildEntityListGetAllBusinessTransactionGenerated {   
+
+        public ChildEntityListGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base(applicationInfo, sessionInfo, processInfo) {  
+            SetEventInfo();
+        }
+           
+	    /// <summary>
+	    /// Child transaction that shares the parent's context under the default name.
+	    /// </summary>
+	    public ChildEntityListGetAllBusinessTransaction (BusinessTransaction parent) : base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo) {
+            SetEventInfo();
+        }
+
+		public ChildEntityListGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable){            
+          SetEventInfo();
+        }                     
+    }
+}

@@ -1,0 +1,10 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+
+namespace AlraBex.Entities.Test.BusinessTransactions {
+    /// <summary>
+    /// Extension point over the generated input.
+    /// </summary>
+    public class CloneBaseEntityGetAllBusinessTransactionInput: CloneBaseEntityGetAllBusinessTransactionInputGenerated {
+    }
+}

@@ -1,0 +1,22 @@
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.EntitiesBase.BusinessEntity;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    #region CloneBaseEntityGetByIdBusinessTransactionOuputGenerated
+    /// <summary>
+    /// QueryResult holds whatever the repository returns, including null when no row matches.
+    /// </summary>
+    public class CloneBaseEntityGetByIdBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        public CloneBaseEntity QueryResult { get; set; }
+    }
+    #endregion CloneBaseEntityGetByIdBusinessTransactionOuputGenerated
+
+    #region CloneBaseEntityGetByIdBusinessTransactionOuput
+    public class CloneBaseEntityGetByIdBusinessTransactionOuput : CloneBaseEntityGetByIdBusinessTransactionOuputGenerated
+    {
+    }
+    #endregion CloneBaseEntityGetByIdBusinessTransactionOuput
+
+}

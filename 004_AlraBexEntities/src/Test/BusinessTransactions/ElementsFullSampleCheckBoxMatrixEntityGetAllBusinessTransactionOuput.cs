@@ -1,0 +1,9 @@
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for hand-written output members.
+    /// </summary>
+    public class ElementsFullSampleCheckBoxMatrixEntityGetAllBusinessTransactionOuput : ElementsFullSampleCheckBoxMatrixEntityGetAllBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Fenlalio.CommonLibrary.CommonBy.General;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// Extension point for hand-written input members.
+    /// </summary>
+    public class ElementsFullSampleGridEntityGetByIdBusinessTransactionInput : ElementsFullSampleGridEntityGetByIdBusinessTransactionInputGenerated
+    {
+    }
+}

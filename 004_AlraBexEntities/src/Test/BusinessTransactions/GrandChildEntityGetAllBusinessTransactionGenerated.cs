@@ -1,0 +1,38 @@
+#region using
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+#endregion using
+namespace AlraBex.Entities.Test.BusinessTransactions {
+    /// <summary>
+    /// Base for the GrandChildEntity get-all operation. The short constructor makes it
+    /// non-billable.
+    /// </summary>
+    public abstract class GrandChildEntityGetAllBusinessTransactionGenerated: BusinessTransaction {
+        //CTS
+        public GrandChildEntityGetAllBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo) : base("AlraBex.Test.GrandChildEntityGetAll", applicationInfo, sessionInfo, processInfo, false){ SetEventInfo(); }
+        public GrandChildEntityGetAllBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable) : base(btName, applicationInfo, sessionInfo, processInfo, isBillable){ SetEventInfo(); }
+        #region Properties
+        /// <summary>
+        /// Must be set before execution, because it is read without a null check.
+        /// </summary>
+        public GrandChildEntityGetAllBusinessTransactionInput Input { get; set; }
+        public GrandChildEntityGetAllBusinessTransactionOuput Output { get; set; }
+        #endregion Properties
+        #region Methods
+        /// <summary>
+        /// Builds a fresh Output on each run and fills it from the repository.
+        /// </summary>
+        protected override void ExecuteInternal() {
+Output = new GrandChildEntityGetAllBusinessTransactionOuput();
+Output.QueryResult = AlraBex.Entities.GrandChildEntityGenerated.Repository.GetAll(this.Input.GetAuditFields);
+        }
+
+        /// <summary>
+        /// Credit event handling, using the same blank-detail fallback to UniqueId.
+        /// </summary>
+        protected override void CreditQueueManagement() {
+            EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+        }
+        #endregion Methods
+    }
+}

@@ -1,0 +1,19 @@
+#region using
+using System;
+
+#endregion using
+namespace AlraBex.Entities.Test.BusinessTransactions {
+    /// <summary>
+    /// Serializable input base for the GrandChildListEntity get-all operation.
+    /// </summary>
+    [Serializable()]
+    public class GrandChildListEntityGetAllBusinessTransactionInputGenerated {
+        /// <summary>
+        /// When unset, this is passed to the repository as null.
+        /// </summary>
+        public bool? GetAuditFields { get; set; }
+
+        //CTS
+        public GrandChildListEntityGetAllBusinessTransactionInputGenerated() { }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// Partial half of the output type; it adds nothing to the generated base, so hand-written
+    /// members belong here and survive regeneration.
+    /// </summary>
+    public class GrandChildListEntityGetAllBusinessTransactionOuput : GrandChildListEntityGetAllBusinessTransactionOuputGenerated
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+	/// <summary>
+	/// Business transaction input parameters HouseUpdateHousesForSaleStatus.
+	/// </summary>
+	public class HouseUpdateHousesForSaleStatusBusinessTransactionInput : HouseUpdateHousesForSaleStatusBusinessTransactionInputGenerated
+	{
+	}
+}

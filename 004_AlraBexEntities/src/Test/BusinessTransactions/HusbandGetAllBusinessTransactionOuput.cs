@@ -1,0 +1,9 @@
+namespace AlraBex.Entities.Test.BusinessTransactions
+{    
+    /// <summary>
+    /// Extension point for the get-all output.
+    /// </summary>
+    public class HusbandGetAllBusinessTransactionOuput : HusbandGetAllBusinessTransactionOuputGenerated
+    {
+    }
+}

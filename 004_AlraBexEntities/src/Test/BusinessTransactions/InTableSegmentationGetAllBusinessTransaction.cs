@@ -1,0 +1,60 @@
+using Vortal.CommonLibrary.EntitiesBase;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.Exceptions;
+using Vortal.CommonLibrary.Collections;
+using NextWay.CommonBusiness.Entities;
+using Vortal.CommonLibrary.Common;
+using NextWay.ReferenceData.Entities.Client;
+
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// The generated base fixes the name "AlraBex.Test.InTableSegmentationGetAll" and sets
+    /// billable to false, unless the ad hoc constructor overrides them.
+    /// </summary>
+    public class InTableSegmentationGetAllBusinessTransaction : InTableSegmentationGetAllBusinessTransactionGenerated
+    {
+        #region CONSTRUCTORS
+        
+        /// <summary>
+        /// Constructor Usage :
+        /// Generally Used for Controller BusinessTransactions
+        /// </summary>
+        /// <param name="applicationInfo">The ApplicationInfo object containing Application specific information.</param>
+        /// <param name="sessionInfo">The SessionInfo object containing the Session context in which the Process is running.</param>
+        /// <param name="processInfo">The Processinfo object containing the Business Process context in which the BT is running.</param>
+       public InTableSegmentationGetAllBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base (applicationInfo, sessionInfo, processInfo)
+        {
+            base.SetEventInfo();
+        }
+
+       /// <summary>
+       /// Constructor Usage : 
+       /// Generally Used for Controller BusinessTransactions
+       /// </summary>
+       /// <param name="parent">The BT's parent Businesstransaction , it passes down application info, processinfo and sessionInfo references to the child BTs</param>
+       public InTableSegmentationGetAllBusinessTransaction(BusinessTransaction parent)
+           : base (parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            base.SetEventInfo();   
+        }
+        
+        #endregion
+
+        #region Adhoc BT Constructors
+
+        /// <summary>
+        /// btName becomes base.Name, so it also becomes the credited event name with "Event"
+        /// appended.
+        /// </summary>
+        public InTableSegmentationGetAllBusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            base.SetEventInfo();
+        }
+        
+        #endregion
+    }
+}

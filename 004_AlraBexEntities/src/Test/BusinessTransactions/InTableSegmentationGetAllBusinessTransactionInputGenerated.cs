@@ -1,0 +1,19 @@
+using System;
+using Vortal.CommonLibrary.Collections;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// RequiredAttribute and NullableAttribute are never read by ExecuteInternal. Only
+    /// GetAuditFields reaches the repository.
+    /// </summary>
+    public class InTableSegmentationGetAllBusinessTransactionInputGenerated
+    {
+       public string RequiredAttribute { get; set; }
+       public string NullableAttribute { get; set; }
+       /// <summary>
+       /// A null value is passed through unchanged. The repository decides what null means.
+       /// </summary>
+       public Boolean? GetAuditFields { get; set; }
+    }
+}

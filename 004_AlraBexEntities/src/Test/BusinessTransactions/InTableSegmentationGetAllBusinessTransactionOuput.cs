@@ -1,0 +1,23 @@
+using Vortal.CommonLibrary.Common;
+using Vortal.CommonLibrary.Collections;
+using NextWay.CommonBusiness.Entities;
+using NextWay.ReferenceData.Entities.Client;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// The parameterless constructor lets ExecuteInternal create a fresh output on each run.
+    /// </summary>
+    public class InTableSegmentationGetAllBusinessTransactionOuput : InTableSegmentationGetAllBusinessTransactionOuputGenerated
+    {
+        #region CONSTRUCTORS
+        
+        /// <summary>
+        /// Parameterless Constructor Usage :
+        /// Generally Used for Output Instantiation in BT Execute Methods
+        /// </summary>
+        public InTableSegmentationGetAllBusinessTransactionOuput() : base() { }
+        
+        #endregion
+    }
+}

@@ -1,0 +1,23 @@
+using Vortal.CommonLibrary.Common;
+using Vortal.CommonLibrary.Collections;
+using NextWay.CommonBusiness.Entities;
+using NextWay.ReferenceData.Entities.Client;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// A fresh output is created on each run.
+    /// </summary>
+    public class InTableSegmentationJoinGetAllBusinessTransactionOuput : InTableSegmentationJoinGetAllBusinessTransactionOuputGenerated
+    {
+        #region CONSTRUCTORS
+        
+        /// <summary>
+        /// Parameterless Constructor Usage :
+        /// Generally Used for Output Instantiation in BT Execute Methods
+        /// </summary>
+        public InTableSegmentationJoinGetAllBusinessTransactionOuput() : base() { }
+        
+        #endregion
+    }
+}

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+
+using Fenlalio.CommonLibrary.Core;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlraBex.Entities.Test.BusinessTransactions    
+{
+    /// <summary>
+    /// Base for the block-UI sample. It has no execute override, so whatever runs comes from
+    /// BusinessTransaction.
+    /// </summary>
+    public abstract class InitBlockUISampleModelBusinessTransactionGenerated : BusinessTransaction
+    {
+		#region Constructor
+		
+		public InitBlockUISampleModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: base("AlraBex.Test.InitBlockUISampleModel",  applicationInfo, sessionInfo, processInfo, false)
+		{
+			SetEventInfo();
+		}
+
+		public InitBlockUISampleModelBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+			: base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+		{
+			SetEventInfo();
+		}
+		
+		#endregion
+		
+		#region Input/Output
+
+		public InitBlockUISampleModelBusinessTransactionInput Input { get; set; }
+		
+		public InitBlockUISampleModelBusinessTransactionOuput Output { get; set; }
+				
+		#endregion
+		
+		#region Credit Queue Management
+		
+		/// <summary>
+		/// One credit per run, using UniqueId when CreditInfoDetail is blank.
+		/// </summary>
+		protected override void CreditQueueManagement()
+		{
+			Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+		}
+		
+		#endregion
+	}
+}

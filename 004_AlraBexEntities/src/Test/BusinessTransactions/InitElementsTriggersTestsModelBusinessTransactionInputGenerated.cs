@@ -1,0 +1,16 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{	
+	public class InitElementsTriggersTestsModelBusinessTransactionInputGenerated
+	{
+		/// <summary>
+		/// Not read by the shown execute step.
+		/// </summary>
+		public string ControllerInitActionName{ get; set; }
+
+		public InitElementsTriggersTestsModelBusinessTransactionInputGenerated()
+		{
+		}
+	}	
+}

@@ -1,0 +1,9 @@
+namespace AlraBex.Entities.Test.BusinessTransactions
+{	
+	/// <summary>
+	/// Extension point for the trigger-tests output.
+	/// </summary>
+	public class InitElementsTriggersTestsModelBusinessTransactionOuput : InitElementsTriggersTestsModelBusinessTransactionOuputGenerated
+	{
+	}
+}

@@ -1,0 +1,22 @@
+using Vortal.CommonLibrary.Common;
+using Vortal.CommonLibrary.Collections;
+using Vortal.CommonLibrary.BusinessRules;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// ExecuteInternal creates a fresh instance on each run.
+    /// </summary>
+    public class InterfaceEntityBusinessTransactionBusinessTransactionOuput : InterfaceEntityBusinessTransactionBusinessTransactionOuputGenerated
+    {
+        #region CONSTRUCTORS
+        
+        /// <summary>
+        /// Parameterless Constructor Usage :
+        /// Generally Used for Output Instantiation in BT Execute Methods
+        /// </summary>
+        public InterfaceEntityBusinessTransactionBusinessTransactionOuput() : base() { }
+        
+        #endregion
+    }
+}

@@ -1,0 +1,18 @@
+using Vortal.CommonLibrary.EntitiesBase;
+using Vortal.CommonLibrary.Common;
+using Vortal.CommonLibrary.Collections;
+using Vortal.CommonLibrary.BusinessTransactions;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// OutputCloneEntity holds the dummy wrapper entity, not the input entity itself.
+    /// </summary>
+    public class InterfaceEntityBusinessTransactionBusinessTransactionOuputGenerated : BusinessTransactionOutput
+    {
+        /// <summary>
+        /// This is null until ExecuteInternal runs.
+        /// </summary>
+        public CloneBaseEntity OutputCloneEntity { get; set; }
+    }
+}

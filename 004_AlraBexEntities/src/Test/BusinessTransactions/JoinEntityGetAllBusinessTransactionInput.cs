@@ -1,0 +1,26 @@
+using System;
+using Vortal.CommonLibrary.Collections;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// Only the parameterless constructor exists.
+    /// </summary>
+    public class JoinEntityGetAllBusinessTransactionInput : JoinEntityGetAllBusinessTransactionInputGenerated
+    {
+        #region CONSTRUCTORS
+
+        #region Controller Action Input Contructor
+        
+        /// <summary>
+        /// Constructor Usage: 
+        /// Typically used in Controller Action BT's.
+        /// Constructor for instantiating the Input if the input is defined in a Controller Action BT.
+        /// </summary>
+        public JoinEntityGetAllBusinessTransactionInput() { }
+
+        #endregion
+
+        #endregion
+    }
+}

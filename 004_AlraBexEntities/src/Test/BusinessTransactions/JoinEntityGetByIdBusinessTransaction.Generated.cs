@@ -1,0 +1,67 @@
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.BusinessTransactions;
+using Vortal.CommonLibrary.EntitiesBase.Helpers;
+using Vortal.CommonLibrary.Exceptions;
+using Vortal.CommonLibrary.Collections;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// This class is generated and contains schema definition of the BusinessTransaction in the form of Input,Output and Interface.
+    /// Any changes should be performed in the derived class created in a separate file.
+    /// In this part no changes should be performed.
+    /// </summary>
+    public abstract class JoinEntityGetByIdBusinessTransactionGenerated : BusinessTransaction
+    {
+        #region CONSTRUCTORS
+
+        /// <summary>
+        /// With this name, the credited event is "AlraBex.Test.JoinEntityGetByIdEvent".
+        /// </summary>
+        public JoinEntityGetByIdBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base("AlraBex.Test.JoinEntityGetById", applicationInfo, sessionInfo, processInfo, false)
+        {
+            base.SetEventInfo();
+        }
+
+        /// <summary>
+        /// This overload takes the caller's name and billing flag.
+        /// </summary>
+        public JoinEntityGetByIdBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+            : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            base.SetEventInfo();
+        }
+
+        #endregion
+
+        /// <summary>
+        /// A null Input makes ExecuteInternal throw.
+        /// </summary>
+        public JoinEntityGetByIdBusinessTransactionInput Input { get; set; }
+
+        public JoinEntityGetByIdBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Implement BusinessTransaction logic in this method.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+			// A new output is created each run.
+			Output = new JoinEntityGetByIdBusinessTransactionOuput();
+			// The Id goes through unchecked, including the default 0.
+			Output.QueryResult = JoinEntityGenerated.Repository.GetById(Input.Id, Input.GetAuditFields);
+        }
+
+        /// <summary>
+        /// Credits the event raised by this BusinessTransaction.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            // Whitespace or null detail falls back to the UniqueId string.
+            string creditDetail = string.IsNullOrWhiteSpace(base.CreditInfoDetail) ? base.UniqueId.ToString() : base.CreditInfoDetail;
+            // The event is named Name plus "Event".
+            EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), base.Name + "Event", base.Name, creditDetail);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using Vortal.CommonLibrary.Collections;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    /// <summary>
+    /// Id defaults to 0 when it is not set.
+    /// </summary>
+    public class JoinEntityGetByIdBusinessTransactionInputGenerated
+    {
+       public long Id { get; set; }
+       /// <summary>
+       /// A null value reaches the repository unchanged.
+       /// </summary>
+       public Boolean? GetAuditFields { get; set; }
+    }
+}

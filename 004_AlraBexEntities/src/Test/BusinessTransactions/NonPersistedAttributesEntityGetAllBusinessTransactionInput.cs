@@ -1,0 +1,55 @@
+using System;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    #region AlraBex.Test.NonPersistedAttributesEntityGetAll
+    ///<summary>
+    /// The parameters for the Input class of the Business transaction "NonPersistedAttributesEntityGetAll" wihch can be found in the GeneratedModels/MRDModel/MRDModel.ms file.     
+    ///<para>Description: "Gets all Non persisted attributes Entity records".</para>
+    /// <para>Version: 2.6</para>
+    /// <para>This class was generated automatically, do not change by hand. Any changes made to the model should be done by updating the 
+    /// model in the suite applicaton - IMPORTANT!</para>
+    /// </summary>
+    ///
+	public class NonPersistedAttributesEntityGetAllBusinessTransactionInputGenerated
+    {
+        #region Properties
+        
+        /// <summary>
+        /// Gets or sets the GetAuditFields parameter.
+        /// <para>Description: "Defines if audit fields are retreived".</para>
+        /// <para>Format: Boolean Nullable</para>
+        /// </summary>
+        public System.Nullable<Boolean> GetAuditFields { get; set; }
+        #endregion
+
+        #region Constructors
+        
+        ///<summary>
+		/// Constructor for the Input class of the Business transaction "NonPersistedAttributesEntityGetAll". </summary>
+        ///
+        public NonPersistedAttributesEntityGetAllBusinessTransactionInputGenerated()
+        {
+        }
+        #endregion
+    }
+	/// <summary>
+	/// Hand-written subclass of the generated input; GetAuditFields comes from the base.
+	/// </summary>
+	public class NonPersistedAttributesEntityGetAllBusinessTransactionInput : NonPersistedAttributesEntityGetAllBusinessTransactionInputGenerated
+	{
+		#region Constructors
+
+	
+		/// <summary>
+		/// GetAuditFields defaults to null, and the transaction passes that null to the repository
+		/// unchanged.
+		/// </summary>
+		public NonPersistedAttributesEntityGetAllBusinessTransactionInput ():base()
+		{
+            
+		}
+		#endregion
+    }
+}
+#endregion

@@ -1,0 +1,23 @@
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+    using NextWay.CommonBusiness.Entities.ViewModels;
+
+    /// <summary>
+    /// This class contains the methods, that will not be generated.
+    /// Any modification made to the methods of this class will never be overwritten, 
+    /// i.e. the next time this class is generated it will not do it.
+    /// </summary>
+    public class ValidationEntityGetAllBusinessTransactionOuput : ValidationEntityGetAllBusinessTransactionOuputGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Has no members of its own; the result list comes from the generated base.
+        /// </summary>
+        public ValidationEntityGetAllBusinessTransactionOuput()
+        {
+        }
+
+        #endregion Constructors
+    }
+}

@@ -1,0 +1,78 @@
+using System;
+using System.Transactions;
+using System.Xml.Serialization;
+using AlraBex.Entities.Test;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using NextWay.CommonBusiness.Entities.TaskModels;
+using Fenlalio.CommonLibrary.Auditing;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Repositories;
+using Fenlalio.CommonLibrary.Rules;
+
+namespace AlraBex.Entities.Test.BusinessTransactions
+{
+   /// <summary>
+   /// This class contains the generated method, for edition purpose.
+   /// Classes inherited by this class cannot be generated and are dependent of the specification files of this class.
+   /// Any modification made to the generated methods of this class will never be overwritten, 
+   /// i.e. the next time this class is generated it will do it skipping the methods already defined on this class.
+   /// </summary>
+   public abstract class WifeGetByIdBusinessTransactionGenerated : BusinessTransaction
+   {
+      /// <summary>
+      /// Registers under the fixed name "AlraBex.Test.WifeGetById" with billing off.
+      /// </summary>
+      public WifeGetByIdBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+         : base("AlraBex.Test.WifeGetById", applicationInfo, sessionInfo, processInfo, false)
+      {
+         SetEventInfo();
+      }
+
+      /// <summary>
+      /// Lets a subclass choose the transaction name and the billing setting.
+      /// </summary>
+      public WifeGetByIdBusinessTransactionGenerated(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
+         : base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+      {
+         SetEventInfo();
+      }
+
+      #region Input/Output
+
+      public WifeGetByIdBusinessTransactionInput Input { get; set; }
+
+      public WifeGetByIdBusinessTransactionOuput Output { get; set; }
+
+      #endregion
+
+      #region Execution Methods
+
+      /// <summary>
+      /// Output is replaced on each run. Input must be set before execution.
+      /// </summary>
+      protected override void ExecuteInternal()
+      {
+         Output = new WifeGetByIdBusinessTransactionOuput();
+
+         // The cast to Int64 does not change the id, which is already a long.
+         Output.QueryResult = WifeGenerated.Repository.GetById((System.Int64)Input.Id, Input.GetAuditFields);
+      }
+
+      #endregion
+
+
+      #region Credit Management
+
+      /// <summary>
+      /// Credit event name is Name plus "Event". A blank detail falls back to UniqueId.
+      /// </summary>
+      protected override void CreditQueueManagement()
+      {
+         Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), Name + "Event", Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? UniqueId.ToString() : CreditInfoDetail);
+      }
+      #endregion
+   }
+}

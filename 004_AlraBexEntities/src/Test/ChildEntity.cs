@@ -1,0 +1,18 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel.DataAnnotations;
+
+
+namespace AlraBex.Entities.Test
+{
+    /// <summary>
+    /// SerializableAttribute is not inherited, so each derived class must redeclare it.
+    /// </summary>
+    [Serializable()]
+    public class ChildEntity : ChildEntityGenerated
+    {
+        public ChildEntity()
+            : base()
+        { }
+    }
+}

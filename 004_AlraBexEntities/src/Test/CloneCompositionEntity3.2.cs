@@ -1,0 +1,99 @@
+using MdaTest;
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Data;
+using System.Data.SqlClient;
+using System.Data.Common;
+using System.Xml.Serialization;
+using System.Transactions;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.Common;
+using Vortal.CommonLibrary.OqlParser;
+using Microsoft.Practices.EnterpriseLibrary.Data;
+using Vortal.CommonLibrary.Serialization;
+using Vortal.CommonLibrary.Collections;
+using System.CodeDom.Compiler;
+using Vortal.ReferenceData.Entities;
+using Microsoft.SqlServer.Server;
+using AlraBex.Entities;
+#pragma warning disable 1591
+namespace AlraBex.Entities.Test
+{
+	#region CloneCompositionEntity3InsertTable
+	public class CloneCompositionEntity3InsertTable : InsertTable<CloneCompositionEntity3>, IEnumerable<SqlDataRecord>, IEnumerable
+	{
+		#region Constructor
+		public CloneCompositionEntity3InsertTable() : base() { }
+		
+		public CloneCompositionEntity3InsertTable(IEnumerable<CloneCompositionEntity3> list) : base (list) { }
+		#endregion
+		
+		#region IEnumerable<SqlDataRecord> Members
+		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+		{
+			// Column order and types here must match the table type on the server; the Set calls
+			// below address columns by these positions.
+			SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 100),
+				new SqlMetaData("PersistOrder", SqlDbType.Int));
+			
+			foreach (CloneCompositionEntity3 e in this)
+			{
+				record.SetString(0, e.Name);
+				record.SetInt32(1, e.PersistOrder);
+				e.PrepareDataRecord(record);
+				// The same record instance is refilled and yielded for every entity, so a consumer
+				// must read each row before advancing; holding references keeps only the last
+				// row's values.
+				yield return record;
+			}
+		}
+		#endregion
+	}
+	#endregion
+	
+	#region CloneCompositionEntity3UpdateTable
+	public class CloneCompositionEntity3UpdateTable : UpdateTable<CloneCompositionEntity3>, IEnumerable<SqlDataRecord>, IEnumerable
+	{
+		#region Constructor
+		public CloneCompositionEntity3UpdateTable() : base() { }
+		
+		public CloneCompositionEntity3UpdateTable(IEnumerable<CloneCompositionEntity3> list) : base (list) { }
+		#endregion
+
+		private int counter = 0;
+		#region IEnumerable<SqlDataRecord> Members
+		
+		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
+		{
+			// Update rows carry Id and VersionNumber so the server can match each row and check
+			// its version.
+			SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 100),
+				new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int)
+				);
+			
+			foreach (CloneCompositionEntity3 e in this)
+			{
+				record.SetString(0, e.Name);
+				record.SetInt64(1, e.Id);
+				record.SetInt32(2, e.VersionNumber);
+				// RowIdx numbers rows in enumeration order from the field, which is never reset,
+				// so a second enumeration of the same table continues from the last value instead
+				// of restarting at zero.
+				record.SetInt32(3, this.counter++);
+				e.PrepareDataRecord(record);
+				yield return record;
+			}
+		}
+
+		#endregion
+	}
+	#endregion
+	
+	#region CloneCompositionEntity3DeleteTable
+	public class CloneCompositionEntity3DeleteTable : DeleteTable
+	{
+		public CloneCompositionEntity3DeleteTable(IEnumerable<Int64> items) : base (items) { }
+	}
+	#endregion
+}

@@ -1,0 +1,14 @@
+namespace AlraBex.Entities.Test
+{
+    using System;
+    using Vortal.CommonLibrary.Entities;
+
+    /// <summary>
+    /// This type represents the database entity  with the corresponding name.
+    /// It contains the entity specific business methods which you need to provide yourself.
+    /// </summary>
+    [Serializable()]
+    public class CloneCompositionEntity3 : CloneCompositionEntity3Generated
+    {
+    }
+}

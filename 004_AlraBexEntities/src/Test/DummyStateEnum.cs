@@ -1,0 +1,23 @@
+using System.Security.Cryptography;
+
+using Vortal.CommonLibrary.Common;
+using Vortal.CommonLibrary.ExceptionManagment;
+using System.Xml.Serialization;
+
+namespace AlraBex.Entities.Test
+{
+	/// <summary>
+	/// No description for DummyStateEnum
+	/// </summary>
+    public enum DummyStateEnum {
+        
+        /// <summary>
+        ///  No description for Inactive
+        /// </summary>
+		Inactive,
+        
+        /// <summary>
+        ///  No description for Active
+        /// </summary>
+		Active}
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Data.Common;
+using System.Transactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Messaging;
+using AlraBex.Entities.Test;
+
+namespace AlraBex.Entities.Test
+{
+	/// <summary>
+	///	Represents InTableSegmentationJoin
+	/// </summary>
+	[Serializable()]
+	public class InTableSegmentationJoin : InTableSegmentationJoinGenerated
+	{
+
+	}//InTableSegmentationJoin
+
+
+}//AlraBex.Entities.Test

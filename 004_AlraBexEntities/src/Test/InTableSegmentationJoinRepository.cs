@@ -1,0 +1,31 @@
+using System.Data.Common;
+using Vortal.CommonLibrary.Constants;
+using Vortal.CommonLibrary.Logging;
+using Vortal.CommonLibrary.Collections;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.EntitiesBase;
+namespace AlraBex.Entities.Test
+{
+  /// <summary>
+  /// Manages the persistence of InTableSegmentationJoin entity objects.
+  /// </summary>
+  public class InTableSegmentationJoinRepository : InTableSegmentationJoinRepositoryGenerated
+  {
+    /// <summary>
+    /// The default constructor.
+    /// </summary>
+    public InTableSegmentationJoinRepository(string databaseName) : base(databaseName)
+    {
+    }
+    
+  #region Public methods    
+  
+  
+  #endregion
+  
+  #region Private methods    
+
+#endregion
+
+  }
+}

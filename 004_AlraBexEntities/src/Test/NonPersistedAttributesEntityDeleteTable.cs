@@ -1,0 +1,23 @@
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.Serialization;
+using Vortal.CommonLibrary;
+using Vortal.CommonLibrary.Serialization.Binary;
+using System.Collections;
+using System.Collections.Generic;
+using Microsoft.SqlServer.Server;
+using AlraBex.Entities.Test;
+
+namespace AlraBex.Entities.Test
+{
+	/// <summary>
+	/// Passes the Ids of the entities to delete straight to the base table with nothing added.
+	/// </summary>
+	public class NonPersistedAttributesEntityDeleteTable : DeleteTable
+	{
+
+		public NonPersistedAttributesEntityDeleteTable(IEnumerable<long> items)
+			: base(items)
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.Serialization;
+using Vortal.CommonLibrary;
+using Vortal.CommonLibrary.Serialization.Binary;
+using AlraBex.Entities.Test;
+
+namespace AlraBex.Entities.Test
+{
+    /// <summary>
+    /// Object representation of PrefixSegmentation.
+    /// </summary>
+    [Serializable()]
+    public class PrefixSegmentation : PrefixSegmentationGenerated
+    {
+        /// <summary>
+        /// Hand-written part of the entity; custom members go here, not in the generated base
+        /// class.
+        /// </summary>
+        public PrefixSegmentation()
+        {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace AlraBex.Entities.Test
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Xml.Serialization;
+
+    using Vortal.CommonLibrary.Entities;
+    using Vortal.CommonLibrary.Entities.Data;
+    using Data = Vortal.CommonLibrary.Entities.Data;
+    using Entities = Vortal.CommonLibrary.EntitiesBase.Entities;
+    using Vortal.CommonLibrary.Common;
+    using Microsoft.SqlServer.Server;
+    using System.Data.SqlClient;
+    using Vortal.CommonLibrary.Collections;
+    using System.Data.Common;
+    using Microsoft.Practices.EnterpriseLibrary.Data;
+
+
+	/// <summary>
+	/// Entity type whose generated base supplies the fields; kept serializable so instances can
+	/// cross serialization boundaries with the generated state.
+	/// </summary>
+	[Serializable]
+	public class PrimitiveAttributesEntity : PrimitiveAttributesEntityGenerated
+	{
+        /// <summary>
+        /// Adds no state; construction is entirely the generated base's.
+        /// </summary>
+        public PrimitiveAttributesEntity()
+            : base()
+        {
+        }
+  }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Xml.Serialization;
+using System.ServiceModel;
+using Vortal.CommonLibrary.Entities;
+using Vortal.CommonLibrary.Collections;
+using Vortal.CommonLibrary.Entities.Indexing;
+using Vortal.CommonLibrary.Serialization;
+using Vortal.CommonLibrary.Exceptions;
+using System.Xml.Schema;
+using Vortal.CommonLibrary.Search;
+using System.Transactions;
+using System.CodeDom.Compiler;
+
+namespace AlraBex.Entities.Test
+{
+	/// <summary>
+	/// This class is part of the Mda.Domain framework technology.
+	/// Root of parent child tests
+	/// </summary>
+	[Serializable]
+	public class RootEntityWithSingleComposition : RootEntityWithSingleCompositionGenerated
+	{
+		/// <summary>
+		/// Public parameterless constructor used by Clone to create copies; the generated base
+		/// constructor is protected, so this is the instantiable type.
+		/// </summary>
+		public RootEntityWithSingleComposition()
+		{
+		}
+	}
+}

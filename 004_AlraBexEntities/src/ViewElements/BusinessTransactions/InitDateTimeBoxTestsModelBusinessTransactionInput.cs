@@ -1,0 +1,23 @@
+namespace AlraBex.Entities.ViewElements.BusinessTransactions
+{
+    using NextWay.CommonBusiness.Entities.ViewModels;
+
+    /// <summary>
+    /// This class contains the methods, that will not be generated.
+    /// Any modification made to the methods of this class will never be overwritten, 
+    /// i.e. the next time this class is generated it will not do it.
+    /// </summary>
+    public class InitDateTimeBoxTestsModelBusinessTransactionInput : InitDateTimeBoxTestsModelBusinessTransactionInputGenerated
+    {
+        #region Constructors
+
+        /// <summary>
+        /// Has no members of its own; its single property comes from the generated base.
+        /// </summary>
+        public InitDateTimeBoxTestsModelBusinessTransactionInput()
+        {
+        }
+
+        #endregion Constructors
+    }
+}

@@ -1,0 +1,43 @@
+namespace AlraBex.Entities.ViewElements.BusinessTransactions
+{
+    /// <summary>
+    /// Generated base for the home page, using a fixed transaction name and isBillable false.
+    /// </summary>
+    public abstract class InitHomePageModelBusinessTransactionGenerated : Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction
+    {
+        public InitHomePageModelBusinessTransactionGenerated(Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+            base("AlraBex.ViewElements.InitHomePageModel", applicationInfo, sessionInfo, processInfo, false)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// Overrides the default name and billing flag.
+        /// </summary>
+        public InitHomePageModelBusinessTransactionGenerated(string btName, Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+            base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        public InitHomePageModelBusinessTransactionInput Input { get; set; }
+
+        public InitHomePageModelBusinessTransactionOuput Output { get; set; }
+
+        /// <summary>
+        /// Output has no members, so this only makes sure a non-null Output exists.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            Output = new InitHomePageModelBusinessTransactionOuput();
+        }
+
+        /// <summary>
+        /// Credits usage as name plus "Event", using the UniqueId when CreditInfoDetail is blank.
+        /// </summary>
+        protected override void CreditQueueManagement()
+        {
+            Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), base.Name + "Event", base.Name, string.IsNullOrWhiteSpace(base.CreditInfoDetail) ? base.UniqueId.ToString() : base.CreditInfoDetail);
+        }
+    }
+}

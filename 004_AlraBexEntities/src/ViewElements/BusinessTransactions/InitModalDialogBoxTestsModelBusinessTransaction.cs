@@ -1,0 +1,27 @@
+namespace AlraBex.Entities.ViewElements.BusinessTransactions
+{
+    /// <summary>
+    /// Concrete modal dialog step with no overrides, so the output stays at its defaults.
+    /// </summary>
+    public class InitModalDialogBoxTestsModelBusinessTransaction : InitModalDialogBoxTestsModelBusinessTransactionGenerated
+    {
+        public InitModalDialogBoxTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+            base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Inherits the parent transaction's application, session and process info.
+        /// </summary>
+        public InitModalDialogBoxTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
+            base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+        public InitModalDialogBoxTestsModelBusinessTransaction(string btName, Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+            base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+    }
+}

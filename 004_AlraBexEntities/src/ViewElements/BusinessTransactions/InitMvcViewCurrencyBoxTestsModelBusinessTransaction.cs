@@ -1,0 +1,52 @@
+namespace AlraBex.Entities.ViewElements.BusinessTransactions
+{
+    /// <summary>
+    /// Currency box step that seeds the selected code and the option list.
+    /// </summary>
+    public class InitMvcViewCurrencyBoxTestsModelBusinessTransaction : InitMvcViewCurrencyBoxTestsModelBusinessTransactionGenerated
+    {
+        public InitMvcViewCurrencyBoxTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+            base(applicationInfo, sessionInfo, processInfo)
+        {
+            SetEventInfo();
+        }
+        /// <summary>
+        /// Shares the parent transaction's context.
+        /// </summary>
+        public InitMvcViewCurrencyBoxTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
+            base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
+        {
+            SetEventInfo();
+        }
+        public InitMvcViewCurrencyBoxTestsModelBusinessTransaction(string btName, Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+            base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
+        {
+            SetEventInfo();
+        }
+
+        /// <summary>
+        /// The base call comes first because it creates Output; without it the assignments below
+        /// would throw a null reference.
+        /// </summary>
+        protected override void ExecuteInternal()
+        {
+            base.ExecuteInternal();
+
+            // The preselected code must appear as a Key in the list below, or the selector has no
+            // matching entry.
+            Output.CurrencyCode = "COP";
+
+            // Key and Value are identical, so each option shows its own ISO code as the label. COP
+            // is the sixth entry, matching the default above.
+            Output.CurrencyCodes = new Vortal.CommonLibrary.Collections.CustomList<Vortal.CommonLibrary.Entities.Common.KeyValuePair>
+            {
+                new Vortal.CommonLibrary.Entities.Common.KeyValuePair { Key = "EUR", Value = "EUR" },
+                new Vortal.CommonLibrary.Entities.Common.KeyValuePair { Key = "USD", Value = "USD" },
+                new Vortal.CommonLibrary.Entities.Common.KeyValuePair { Key = "GBP", Value = "GBP" },
+                new Vortal.CommonLibrary.Entities.Common.KeyValuePair { Key = "JPY", Value = "JPY" },
+                new Vortal.CommonLibrary.Entities.Common.KeyValuePair { Key = "CZK", Value = "CZK" },
+                new Vortal.CommonLibrary.Entities.Common.KeyValuePair { Key = "COP", Value = "COP" }
+            };
+        }
+    }
+}
