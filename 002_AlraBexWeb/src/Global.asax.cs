@@ -23,9 +23,11 @@ namespace AlraBex.Web
 
             RegisterArea(routes, "Test", null, null);
             RegisterArea(routes, "LoadTests", null, null);
-            RegisterArea(routes, "FenlalioTests", null, null);
+            RegisterArea(routes, "Vortaltests", null, null);
             RegisterArea(routes, "ViewElements", null, null);
             RegisterArea(routes, "ActionsTests", null, null);
+            RegisterArea(routes, "ModelTests", null, null);
+            RegisterArea(routes, "Tests", null, null);
             // Unlike the other areas, Common takes an explicit controller and namespace.
             RegisterArea(routes, "Common", "NextGlobalActions", "AlraBex.Mvc.ViewElements.Controllers");
         }

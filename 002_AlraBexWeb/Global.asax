@@ -1,0 +1,1 @@
+<%@ Application Inherits="AlraBex.Web.Global" Language="C#" %>
