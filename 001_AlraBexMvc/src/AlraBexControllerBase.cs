@@ -1,4 +1,4 @@
-namespace AlraBex.Mvc { using global::NextWay.Services.Community.Contracts; using global::Vortal.CommonLibrary.MvcBase.Controllers; using global::Vortal.CommonLibrary.MvcLib.Models; using global::Vortal.CommonLibrary.MvcLib.ModelStorage; using global::Vortal.CommonLibrary.MvcLib.TreeModel; using global::Vortal.CommonLibrary.SOA; using System; using System.IO; using System.Web.UI; 
+namespace AlraBex.Mvc { using global::NextWay.Services.Community.Contracts; using global::Fenlalio.CommonLibrary.MvcBase.Controllers; using global::Fenlalio.CommonLibrary.MvcLib.Models; using global::Fenlalio.CommonLibrary.MvcLib.ModelStorage; using global::Fenlalio.CommonLibrary.MvcLib.TreeModel; using global::Fenlalio.CommonLibrary.SOA; using System; using System.IO; using System.Web.UI; 
 
     /// <summary>
     /// AlraBex Controller Base
@@ -88,7 +88,7 @@ namespace AlraBex.Mvc { using global::NextWay.Services.Community.Contracts; usin
             try
             {
                 writer.WriteLine("<td id=CommonLibrary.ICommonService>CommonLibrary.ICommonService</td>");
-                using (Vortal.CommonLibrary.Services.Contracts.Common.CommonServiceClient serviceClient = new Vortal.CommonLibrary.Services.Contracts.Common.CommonServiceClient())
+                using (Fenlalio.CommonLibrary.Services.Contracts.Common.CommonServiceClient serviceClient = new Fenlalio.CommonLibrary.Services.Contracts.Common.CommonServiceClient())
                 {
                      serviceClient.Ping();
                 }
@@ -104,7 +104,7 @@ namespace AlraBex.Mvc { using global::NextWay.Services.Community.Contracts; usin
             try
             {
                 writer.WriteLine("<td id=CommonLibrary.IAppProfilesService>CommonLibrary.IAppProfilesService</td>");
-                using (Vortal.CommonLibrary.Services.Contracts.AppProfiles.AppProfilesServiceClient serviceClient = new Vortal.CommonLibrary.Services.Contracts.AppProfiles.AppProfilesServiceClient())
+                using (Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.AppProfilesServiceClient serviceClient = new Fenlalio.CommonLibrary.Services.Contracts.AppProfiles.AppProfilesServiceClient())
                 {
                      serviceClient.Ping();
                 }
@@ -120,7 +120,7 @@ namespace AlraBex.Mvc { using global::NextWay.Services.Community.Contracts; usin
             try
             {
                 writer.WriteLine("<td id=Translator.ICoreService>Translator.ICoreService</td>");
-                using (Vortal.Translator.Services.Contracts.Core.CoreServiceClient serviceClient = new Vortal.Translator.Services.Contracts.Core.CoreServiceClient())
+                using (Fenlalio.Translator.Services.Contracts.Core.CoreServiceClient serviceClient = new Fenlalio.Translator.Services.Contracts.Core.CoreServiceClient())
                 {
                      serviceClient.Ping();
                 }

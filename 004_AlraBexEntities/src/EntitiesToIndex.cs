@@ -4,8 +4,8 @@ using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.ExceptionManagment;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.ExceptionManagment;
 
 namespace AlraBex.Entities
 {

@@ -1,7 +1,7 @@
-using Vortal.CommonLibrary.MvcBase;
-using Vortal.CommonLibrary.MvcBase.ValueWrappers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlraBex.Mvc.Helpers
 {

@@ -3,7 +3,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.ReferenceData.Mvc.Client.Helpers;
+using Fenlalio.ReferenceData.Mvc.Client.Helpers;
 
 namespace AlraBex.Mvc.Services
 {

@@ -1,12 +1,12 @@
 using System;
 using System.Data.Common;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Security;
-using Vortal.CommonLibrary.Security.Extensions;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.ReferenceData.Entities;
-using NextWay.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Security;
+using Fenlalio.CommonLibrary.Security.Extensions;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Client;
 
 
 namespace AlraBex.Entities.ModelTests

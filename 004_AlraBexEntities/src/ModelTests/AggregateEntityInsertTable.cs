@@ -3,8 +3,8 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Collections.Generic;
 using System.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
 
 
 

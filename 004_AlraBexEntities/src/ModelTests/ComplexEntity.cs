@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlraBex.Entities.ModelTests{
 	/// <summary>

@@ -7,11 +7,11 @@ using System.Transactions;
 using System.Xml.Serialization;
 using System.Xml;
 using System.IO;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Serialization;
 using NextWay.CommonBusiness.Entities;
-using Vortal.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common;
 
 #region VersionNumber 1
 namespace AlraBex.Entities.ModelTests{
@@ -24,7 +24,7 @@ namespace AlraBex.Entities.ModelTests{
 		XmlElementName = AlraBex.Entities.ModelTests.ComplexEntityGenerated.CLASS_NAME
 	)]
 	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class ComplexEntityGenerated : Vortal.CommonLibrary.Entities.BaseEntity{
+	public abstract class ComplexEntityGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity{
 		#region Constants
 		public const string CLASS_NAME = "AlraBex.Entities.ModelTests.ComplexEntity";
 		public const string ENTITY_NAME = "ComplexEntity";
@@ -359,7 +359,7 @@ namespace AlraBex.Entities.ModelTests{
 			if (configuration.MarkAsNew)
 			{
 				result.MarkNew();
-				result.Id = Vortal.CommonLibrary.Entities.BaseEntity.GenerateRandomId(); ;
+				result.Id = Fenlalio.CommonLibrary.Entities.BaseEntity.GenerateRandomId(); ;
 			}
 
 			return result;
@@ -432,7 +432,7 @@ namespace AlraBex.Entities.ModelTests{
 		/// <param name="br">Binary Reader instance for current deserialization</param>
 		protected override void DeserializeFieldsFromBinary(BinaryReader br)
 		{
-			for (short tokenTypeCode = br.ReadInt16(); tokenTypeCode != Vortal.CommonLibrary.Entities.BaseEntity.END_OF_OBJECT_SERIALIZATION_TOKEN && tokenTypeCode != Vortal.CommonLibrary.Entities.BaseEntity.END_OF_SERIALIZATION_STREAM_TOKEN; tokenTypeCode = br.ReadInt16())
+			for (short tokenTypeCode = br.ReadInt16(); tokenTypeCode != Fenlalio.CommonLibrary.Entities.BaseEntity.END_OF_OBJECT_SERIALIZATION_TOKEN && tokenTypeCode != Fenlalio.CommonLibrary.Entities.BaseEntity.END_OF_SERIALIZATION_STREAM_TOKEN; tokenTypeCode = br.ReadInt16())
 			{
 				switch (tokenTypeCode)
 				{
@@ -448,7 +448,7 @@ namespace AlraBex.Entities.ModelTests{
 							Aggregations = new EntityList<AggregateEntity>(count);
 							for (int i = 0; i < count; i++)
 							{
-								Aggregations.Add(Vortal.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<AlraBex.Entities.ModelTests.AggregateEntity>(br));
+								Aggregations.Add(Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<AlraBex.Entities.ModelTests.AggregateEntity>(br));
 							}
 							for (int i = 0; i < removedCount; i++)
 							{
@@ -463,7 +463,7 @@ namespace AlraBex.Entities.ModelTests{
 							Compositions = new EntityList<CompositeEntity>(count);
 							for (int i = 0; i < count; i++)
 							{
-								Compositions.Add(Vortal.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<AlraBex.Entities.ModelTests.CompositeEntity>(br));
+								Compositions.Add(Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<AlraBex.Entities.ModelTests.CompositeEntity>(br));
 							}
 							for (int i = 0; i < removedCount; i++)
 							{
@@ -509,7 +509,7 @@ namespace AlraBex.Entities.ModelTests{
 		/// <param name="config">Serialization configuration. Defines the XML desired output format</param>
 		/// <param name="fieldName">Field name to be serialized</param>
 		/// <param name="attributeName">Attribute name string representation to serialize</param>
-		protected override void SerializeFieldAsXmlAttributeExtended(Dictionary<string, Vortal.CommonLibrary.Entities.BaseEntityToSerialize> aggregatedEntities,
+		protected override void SerializeFieldAsXmlAttributeExtended(Dictionary<string, Fenlalio.CommonLibrary.Entities.BaseEntityToSerialize> aggregatedEntities,
 			string currentPath,
 			XmlWriter writer,
 			AttributeXmlSerializationConfig config,
@@ -563,7 +563,7 @@ namespace AlraBex.Entities.ModelTests{
 		/// <param name="elemConfig">Element serialization configuration. Defines the XML desired output format</param>
 		/// <param name="fieldName">Field name to be serialized</param>
 		/// <param name="elementName">Element name string representation to serialize</param>
-		protected override void SerializeFieldAsXmlElementExtended(Dictionary<string, Vortal.CommonLibrary.Entities.BaseEntityToSerialize> aggregatedEntities,
+		protected override void SerializeFieldAsXmlElementExtended(Dictionary<string, Fenlalio.CommonLibrary.Entities.BaseEntityToSerialize> aggregatedEntities,
 			string currentPath,
 			XmlWriter writer,
 			ElementXmlSerializationConfig elemConfig,

@@ -6,8 +6,8 @@ using System.Xml.Serialization;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
-using AlneDex.CommonBusiness.Entities;
-using AlneDex.ReferenceData.Entities.Client;
+using NextWay.CommonBusiness.Entities;
+using Fenlalio.ReferenceData.Entities.Client;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities;

@@ -5,17 +5,17 @@ using System.Data.Common;
 using System.Data.SqlTypes;
 using System.Linq;
 using System.Globalization;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.ReferenceData.Entities;
-using NextWay.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Client;
 using NextWay.CommonBusiness.Entities;
 
 namespace AlraBex.Entities.ModelTests
 {
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-    public abstract class IndexEntityRepositoryGenerated : Vortal.CommonLibrary.Entities.EntityRepository<IndexEntity>
+    public abstract class IndexEntityRepositoryGenerated : Fenlalio.CommonLibrary.Entities.EntityRepository<IndexEntity>
     {
 
         public const string PROC_INSERT = "dbo.IndexEntityInsert";
@@ -213,24 +213,24 @@ namespace AlraBex.Entities.ModelTests
             return "[dbo].[IndexEntityBulkCUD]";
         }
 
-        public virtual Vortal.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexByText()
+        public virtual Fenlalio.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexByText()
         {
             return SimpleGen2EntityIndexByText(null);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexByText(SimpleGen2EntityIndexByTextQueryParameters args)
+        public virtual Fenlalio.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexByText(SimpleGen2EntityIndexByTextQueryParameters args)
         {
             return SimpleGen2EntityIndexByText(args, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexByText(SimpleGen2EntityIndexByTextQueryParameters args, bool ignoreCaches)
+        public virtual Fenlalio.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexByText(SimpleGen2EntityIndexByTextQueryParameters args, bool ignoreCaches)
         {
             if ((args == null))
             {
                 args = new SimpleGen2EntityIndexByTextQueryParameters();
             }
-            Vortal.CommonLibrary.Entities.PagedList<IndexEntity> retVal;
-            Vortal.CommonLibrary.Entities.RepositoryParameterCollection param = new Vortal.CommonLibrary.Entities.RepositoryParameterCollection();
+            Fenlalio.CommonLibrary.Entities.PagedList<IndexEntity> retVal;
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection param = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
             param.AddInParameter("SearchText", System.Data.DbType.String, GetDbValue(args.SearchText, args.AddJokerCharToTextFields));
             param.AddInParameter("AllWords2Search", System.Data.DbType.String, GetDbValueForFullTextSearch(args.AllWords2Search, false));
             if ((args.AllWords2Search == null))
@@ -245,24 +245,24 @@ namespace AlraBex.Entities.ModelTests
         }
 
 
-        public virtual Vortal.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexByTextInnerJoinQuery()
+        public virtual Fenlalio.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexByTextInnerJoinQuery()
         {
             return SimpleGen2EntityIndexByTextInnerJoinQuery(null);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexByTextInnerJoinQuery(SimpleGen2EntityIndexByTextInnerJoinQueryQueryParameters args)
+        public virtual Fenlalio.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexByTextInnerJoinQuery(SimpleGen2EntityIndexByTextInnerJoinQueryQueryParameters args)
         {
             return SimpleGen2EntityIndexByTextInnerJoinQuery(args, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexByTextInnerJoinQuery(SimpleGen2EntityIndexByTextInnerJoinQueryQueryParameters args, bool ignoreCaches)
+        public virtual Fenlalio.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexByTextInnerJoinQuery(SimpleGen2EntityIndexByTextInnerJoinQueryQueryParameters args, bool ignoreCaches)
         {
             if ((args == null))
             {
                 args = new SimpleGen2EntityIndexByTextInnerJoinQueryQueryParameters();
             }
-            Vortal.CommonLibrary.Entities.PagedList<IndexEntity> retVal;
-            Vortal.CommonLibrary.Entities.RepositoryParameterCollection param = new Vortal.CommonLibrary.Entities.RepositoryParameterCollection();
+            Fenlalio.CommonLibrary.Entities.PagedList<IndexEntity> retVal;
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection param = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
             param.AddInParameter("SearchText", System.Data.DbType.String, GetDbValue(args.SearchText, args.AddJokerCharToTextFields));
             param.AddInParameter("AllWords2Search", System.Data.DbType.String, GetDbValueForFullTextSearch(args.AllWords2Search, false));
             if ((args.AllWords2Search == null))
@@ -277,24 +277,24 @@ namespace AlraBex.Entities.ModelTests
         }
 
 
-        public virtual Vortal.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexCustomSelect()
+        public virtual Fenlalio.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexCustomSelect()
         {
             return SimpleGen2EntityIndexCustomSelect(null);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexCustomSelect(SimpleGen2EntityIndexCustomSelectQueryParameters args)
+        public virtual Fenlalio.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexCustomSelect(SimpleGen2EntityIndexCustomSelectQueryParameters args)
         {
             return SimpleGen2EntityIndexCustomSelect(args, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexCustomSelect(SimpleGen2EntityIndexCustomSelectQueryParameters args, bool ignoreCaches)
+        public virtual Fenlalio.CommonLibrary.Entities.PagedList<IndexEntity> SimpleGen2EntityIndexCustomSelect(SimpleGen2EntityIndexCustomSelectQueryParameters args, bool ignoreCaches)
         {
             if ((args == null))
             {
                 args = new SimpleGen2EntityIndexCustomSelectQueryParameters();
             }
-            Vortal.CommonLibrary.Entities.PagedList<IndexEntity> retVal;
-            Vortal.CommonLibrary.Entities.RepositoryParameterCollection param = new Vortal.CommonLibrary.Entities.RepositoryParameterCollection();
+            Fenlalio.CommonLibrary.Entities.PagedList<IndexEntity> retVal;
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection param = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
             param.AddInParameter("SearchText", System.Data.DbType.String, GetDbValue(args.SearchText, args.AddJokerCharToTextFields));
             param.AddInParameter("StartIdx", System.Data.DbType.Int64, GetDbValue(args.StartIdx != null ? args.StartIdx : 1, args.AddJokerCharToTextFields));
             param.AddInParameter("EndIdx", System.Data.DbType.Int64, GetDbValue(args.EndIdx != null ? args.EndIdx : Int64.MaxValue, args.AddJokerCharToTextFields));
@@ -325,7 +325,7 @@ namespace AlraBex.Entities.ModelTests
         public override IndexEntity GetById(long Id, Nullable<bool> GetAuditFields, bool ignoreCaches)
         {
             IndexEntity retVal;
-            Vortal.CommonLibrary.Entities.RepositoryParameterCollection param = new Vortal.CommonLibrary.Entities.RepositoryParameterCollection();
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection param = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
             param.AddInParameter("Id", System.Data.DbType.Int64, GetDbValue(Id));
             if ((GetAuditFields.GetValueOrDefault() == true))
             {
@@ -339,20 +339,20 @@ namespace AlraBex.Entities.ModelTests
         }
 
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<IndexEntity> GetByIds(Vortal.CommonLibrary.Collections.EntityIdListDataRecord IndexEntityIds)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<IndexEntity> GetByIds(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord IndexEntityIds)
         {
             return GetByIds(IndexEntityIds, null);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<IndexEntity> GetByIds(Vortal.CommonLibrary.Collections.EntityIdListDataRecord IndexEntityIds, Nullable<bool> GetAuditFields)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<IndexEntity> GetByIds(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord IndexEntityIds, Nullable<bool> GetAuditFields)
         {
             return GetByIds(IndexEntityIds, GetAuditFields, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<IndexEntity> GetByIds(Vortal.CommonLibrary.Collections.EntityIdListDataRecord IndexEntityIds, Nullable<bool> GetAuditFields, bool ignoreCaches)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<IndexEntity> GetByIds(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord IndexEntityIds, Nullable<bool> GetAuditFields, bool ignoreCaches)
         {
-            Vortal.CommonLibrary.Entities.EntityList<IndexEntity> retVal;
-            Vortal.CommonLibrary.Entities.RepositoryParameterCollection param = new Vortal.CommonLibrary.Entities.RepositoryParameterCollection();
+            Fenlalio.CommonLibrary.Entities.EntityList<IndexEntity> retVal;
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection param = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
             param.AddInParameter("IndexEntityIds", System.Data.DbType.Object, GetDbValue(IndexEntityIds));
             if ((IndexEntityIds == null))
             {
@@ -370,20 +370,20 @@ namespace AlraBex.Entities.ModelTests
         }
 
 
-        public virtual Vortal.CommonLibrary.Entities.PagedList<GetAllIndexEntityIdsQueryResultSet> GetAllIndexEntityIds()
+        public virtual Fenlalio.CommonLibrary.Entities.PagedList<GetAllIndexEntityIdsQueryResultSet> GetAllIndexEntityIds()
         {
             return GetAllIndexEntityIds(null, null);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.PagedList<GetAllIndexEntityIdsQueryResultSet> GetAllIndexEntityIds(Nullable<long> StartIdx, Nullable<long> EndIdx)
+        public virtual Fenlalio.CommonLibrary.Entities.PagedList<GetAllIndexEntityIdsQueryResultSet> GetAllIndexEntityIds(Nullable<long> StartIdx, Nullable<long> EndIdx)
         {
             return GetAllIndexEntityIds(StartIdx, EndIdx, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.PagedList<GetAllIndexEntityIdsQueryResultSet> GetAllIndexEntityIds(Nullable<long> StartIdx, Nullable<long> EndIdx, bool ignoreCaches)
+        public virtual Fenlalio.CommonLibrary.Entities.PagedList<GetAllIndexEntityIdsQueryResultSet> GetAllIndexEntityIds(Nullable<long> StartIdx, Nullable<long> EndIdx, bool ignoreCaches)
         {
-            Vortal.CommonLibrary.Entities.PagedList<GetAllIndexEntityIdsQueryResultSet> retVal;
-            Vortal.CommonLibrary.Entities.RepositoryParameterCollection param = new Vortal.CommonLibrary.Entities.RepositoryParameterCollection();
+            Fenlalio.CommonLibrary.Entities.PagedList<GetAllIndexEntityIdsQueryResultSet> retVal;
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection param = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
             param.AddInParameter("StartIdx", System.Data.DbType.Int64, GetDbValue(StartIdx != null ? StartIdx : 1));
             param.AddInParameter("EndIdx", System.Data.DbType.Int64, GetDbValue(EndIdx != null ? EndIdx : Int64.MaxValue));
             retVal = GetCustomList<GetAllIndexEntityIdsQueryResultSet>(param, "[dbo].[IndexEntityGetAllIndexEntityIds]", ignoreCaches);
@@ -391,19 +391,19 @@ namespace AlraBex.Entities.ModelTests
         }
 
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<IndexEntity> GetAll()
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<IndexEntity> GetAll()
         {
             return GetAll(null);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<IndexEntity> GetAll(Nullable<bool> GetAuditFields)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<IndexEntity> GetAll(Nullable<bool> GetAuditFields)
         {
             return GetAll(GetAuditFields, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<IndexEntity> GetAll(Nullable<bool> GetAuditFields, bool ignoreCaches)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<IndexEntity> GetAll(Nullable<bool> GetAuditFields, bool ignoreCaches)
         {
-            Vortal.CommonLibrary.Entities.EntityList<IndexEntity> retVal;
+            Fenlalio.CommonLibrary.Entities.EntityList<IndexEntity> retVal;
             if ((GetAuditFields.GetValueOrDefault() == true))
             {
                 retVal = GetCustomList("[dbo].[IndexEntityGetAll]", ignoreCaches, true);
@@ -416,20 +416,20 @@ namespace AlraBex.Entities.ModelTests
         }
 
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<IndexEntity> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord IndexEntityIds, Nullable<long> StartIdx, Nullable<long> EndIdx)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<IndexEntity> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord IndexEntityIds, Nullable<long> StartIdx, Nullable<long> EndIdx)
         {
             return BulkLoad(IndexEntityIds, StartIdx, EndIdx, null);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<IndexEntity> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord IndexEntityIds, Nullable<long> StartIdx, Nullable<long> EndIdx, Nullable<bool> GetAuditFields)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<IndexEntity> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord IndexEntityIds, Nullable<long> StartIdx, Nullable<long> EndIdx, Nullable<bool> GetAuditFields)
         {
             return BulkLoad(IndexEntityIds, StartIdx, EndIdx, GetAuditFields, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<IndexEntity> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord IndexEntityIds, Nullable<long> StartIdx, Nullable<long> EndIdx, Nullable<bool> GetAuditFields, bool ignoreCaches)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<IndexEntity> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord IndexEntityIds, Nullable<long> StartIdx, Nullable<long> EndIdx, Nullable<bool> GetAuditFields, bool ignoreCaches)
         {
-            Vortal.CommonLibrary.Entities.EntityList<IndexEntity> retVal;
-            Vortal.CommonLibrary.Entities.RepositoryParameterCollection param = new Vortal.CommonLibrary.Entities.RepositoryParameterCollection();
+            Fenlalio.CommonLibrary.Entities.EntityList<IndexEntity> retVal;
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection param = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
             param.AddInParameter("IndexEntityIds", System.Data.DbType.Object, GetDbValue(IndexEntityIds));
             if ((IndexEntityIds == null))
             {
@@ -480,7 +480,7 @@ namespace AlraBex.Entities.ModelTests
         public string AllWords2Search { get; set; }
     }
 
-    public class GetAllIndexEntityIdsQueryResultSetGenerated : BaseEntity4Search, Vortal.CommonLibrary.Entities.IFillable
+    public class GetAllIndexEntityIdsQueryResultSetGenerated : BaseEntity4Search, Fenlalio.CommonLibrary.Entities.IFillable
     {
         public virtual long Id
         {
@@ -506,7 +506,7 @@ namespace AlraBex.Entities.ModelTests
     {
     }
 
-    public class IndexEntityInsertTable : Vortal.CommonLibrary.Entities.InsertTable<IndexEntity>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
+    public class IndexEntityInsertTable : Fenlalio.CommonLibrary.Entities.InsertTable<IndexEntity>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         public IndexEntityInsertTable()
             : base()

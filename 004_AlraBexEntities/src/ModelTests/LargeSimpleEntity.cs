@@ -1,14 +1,14 @@
 using System;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;
 using Microsoft.SqlServer.Server;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Common.Instrumentation;
-using Vortal.CommonLibrary.Common.WcfClientEntities;
-using Vortal.CommonLibrary.Common.Utils;
-using Vortal.CommonLibrary.EntitiesBase.DallavexBaseEntity;
-using NextWay.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Instrumentation;
+using Fenlalio.CommonLibrary.Common.WcfClientEntities;
+using Fenlalio.CommonLibrary.Common.Utils;
+using Fenlalio.CommonLibrary.EntitiesBase.DallavexBaseEntity;
+using Fenlalio.ReferenceData.Entities.Client;
 
 namespace AlraBex.Entities.ModelTests
 {

@@ -1,18 +1,18 @@
 using System;
 using System.Data;
 using System.Resources;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.DataAccess;
-using Vortal.CommonLibrary.Strings;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.EntityFramework;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.BusinessRulesExceptions;
-using Vortal.CommonLibrary.Resources;
-using Vortal.CommonLibrary.Rules;
-using Vortal.CommonLibrary.ValidationRules;
-using Vortal.ObjectTranslator.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.Strings;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntityFramework;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.BusinessRulesExceptions;
+using Fenlalio.CommonLibrary.Resources;
+using Fenlalio.CommonLibrary.Rules;
+using Fenlalio.CommonLibrary.ValidationRules;
+using Fenlalio.ObjectTranslator.Entities;
 
 namespace AlraBex.Entities.ModelTests
 {

@@ -1,6 +1,6 @@
 using System;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Common;
 
 namespace AlraBex.Entities.ModelTests
 {

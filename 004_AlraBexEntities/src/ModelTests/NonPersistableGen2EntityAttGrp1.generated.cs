@@ -1,6 +1,6 @@
 using System.Text;
 using System.Data;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlraBex.Entities.ModelTests
 {

@@ -9,14 +9,14 @@ namespace AlraBex.Entities.ModelTests {
     using System.Transactions;
     using System.Data;
     using System.Linq;
-    using Vortal.CommonLibrary.Common.ModelsQuery;
-    using Vortal.CommonLibrary.Common.QueriesExecution;
-    using Vortal.CommonLibrary.Common.ValidationRules;
-    using Vortal.CommonLibrary.Entities;
-    using Vortal.CommonLibrary.Entities.Interfaces;
-    using Vortal.CommonLibrary.Exceptions.Entities;
-    using Vortal.CommonLibrary.Serialization;
-    using Vortal.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Common.ModelsQuery;
+    using Fenlalio.CommonLibrary.Common.QueriesExecution;
+    using Fenlalio.CommonLibrary.Common.ValidationRules;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Interfaces;
+    using Fenlalio.CommonLibrary.Exceptions.Entities;
+    using Fenlalio.CommonLibrary.Serialization;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 using Microsoft.SqlServer.Server;
 
 namespace AlraBex.Entities.ModelTests

@@ -1,9 +1,9 @@
 using System.Data.Common;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.DataAccessLayer;
-using Vortal.CommonLibrary.Enums;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.DataAccessLayer;
+using Fenlalio.CommonLibrary.Enums;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Entities.ModelTests
 {

@@ -4,11 +4,11 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Globalization;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Enums;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Extensions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Enums;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Extensions;
 using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;
 

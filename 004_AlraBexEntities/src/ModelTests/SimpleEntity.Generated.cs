@@ -12,17 +12,17 @@ namespace AlraBex.Entities.ModelTests {
     
     using System.Linq;
     using System.Transactions;
-    using Vortal.CommonLibrary.Collections;
-    using Vortal.CommonLibrary.Data;
-    using Vortal.CommonLibrary.Entities;
-    using Vortal.CommonLibrary.Serialization;
-    using Vortal.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Data;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Serialization;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     
     /// <summary>
     /// Generated class definition for <c>SimpleEntity</c>
     /// </summary>
     [global::System.SerializableAttribute()]
-    [global::Vortal.CommonLibrary.Entities.BaseEntityMetaDataAttribute(XmlElementName="AlraBex.Entities.ModelTests.SimpleEntity", TypeCode=-1095207564)]
+    [global::Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(XmlElementName="AlraBex.Entities.ModelTests.SimpleEntity", TypeCode=-1095207564)]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract class SimpleEntityGenerated : BaseEntity
     {

@@ -1,9 +1,9 @@
 using System;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Criteria;
-using Vortal.CommonLibrary.Entities;
-using Vortal.ReferenceData.Entities;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Criteria;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.Translator.Services.Contracts;
 
 namespace AlraBex.Entities.ModelTests
 {

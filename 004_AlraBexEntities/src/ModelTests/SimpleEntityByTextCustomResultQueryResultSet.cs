@@ -1,13 +1,13 @@
 using System;
 using System.Data;
 using System.CodeDom.Compiler;
-using Vortal.ReferenceData.Entities;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities.Criteria;
-using Vortal.CommonLibrary.Criteria;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Criteria;
+using Fenlalio.CommonLibrary.Criteria;
 using System.Xml.Serialization;
-using Vortal.Common.Entities;
+using Fenlalio.Common.Entities;
 using System.Linq.Expressions;
 using AlraBex.Entities.ModelTests;
 

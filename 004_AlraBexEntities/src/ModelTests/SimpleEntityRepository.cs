@@ -1,9 +1,9 @@
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Transactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Criteria;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Criteria;
+using Fenlalio.CommonLibrary.Collections;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace AlraBex.Entities.ModelTests

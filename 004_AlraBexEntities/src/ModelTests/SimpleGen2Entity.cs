@@ -1,14 +1,14 @@
 using System;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Rules;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.DataAccess;
-using Vortal.CommonLibrary.WCFBaseClasses;
-using Vortal.CommonLibrary.ValidationRules;
-using Vortal.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Rules;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.WCFBaseClasses;
+using Fenlalio.CommonLibrary.ValidationRules;
+using Fenlalio.CommonLibrary.Exceptions;
 using System.Transactions;
-using Vortal.CommonLibrary.BusinessRulesExceptions;
+using Fenlalio.CommonLibrary.BusinessRulesExceptions;
 
 using AlraBex.Entities.AttributeRules;
 

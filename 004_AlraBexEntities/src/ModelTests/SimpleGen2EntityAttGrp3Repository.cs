@@ -3,7 +3,7 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities.Search;
 using Fenlalio.CommonLibrary.Entities.Exceptions;
 using System.Data.Common;
-using AlneDex.CommonBusiness.BOLayer ;
+using NextWay.CommonBusiness.BOLayer ;
 
 namespace AlraBex.Entities.ModelTests
 { 

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities.Search;
 using Fenlalio.CommonLibrary.Entities.Exceptions;
-using AlneDex.CommonBusiness.BOLayer ;
+using NextWay.CommonBusiness.BOLayer ;
 
 namespace AlraBex.Entities.ModelTests
 {

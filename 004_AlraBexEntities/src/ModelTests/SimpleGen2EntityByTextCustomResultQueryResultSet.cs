@@ -1,8 +1,8 @@
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Search;
-using AlneDex.CommonBusiness.BOLayer ;
-using AlneDex.ReferenceData.Entities.Client ;
+using NextWay.CommonBusiness.BOLayer ;
+using Fenlalio.ReferenceData.Entities.Client ;
 
 namespace AlraBex.Entities.ModelTests
 { 

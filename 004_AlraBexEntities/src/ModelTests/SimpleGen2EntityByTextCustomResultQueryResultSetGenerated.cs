@@ -3,7 +3,7 @@ using System.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Search;
-using AlneDex.CommonBusiness.BOLayer ;
+using NextWay.CommonBusiness.BOLayer ;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlraBex.Entities.ModelTests

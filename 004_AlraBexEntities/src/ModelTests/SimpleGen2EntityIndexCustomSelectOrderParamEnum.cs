@@ -1,6 +1,6 @@
 using System.Security.Cryptography;
 
-using Vortal.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common;
 using AlraBex.Entities;
 
 namespace AlraBex.Entities.ModelTests

@@ -2,7 +2,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Exceptions;
 using Fenlalio.CommonLibrary.Entities.Search;
 using System.Data.SqlClient ;
-using AlneDex.CommonBusiness.BOLayer ;
+using NextWay.CommonBusiness.BOLayer ;
 
 namespace AlraBex.Entities.ModelTests
 { 

@@ -6,16 +6,16 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.webservices;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.webservices;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 
 namespace AlraBex.Entities.ModelTests
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class SimpleGen2EntityRepositoryGenerated : Vortal.CommonLibrary.Entities.EntityRepository<SimpleGen2Entity> {
+	public abstract class SimpleGen2EntityRepositoryGenerated : Fenlalio.CommonLibrary.Entities.EntityRepository<SimpleGen2Entity> {
 		public const string PROC_INSERT = "dbo.SimpleGen2EntityInsert";
 		public const string PROC_UPDATE = "dbo.SimpleGen2EntityUpdate";
 		public const string PROC_DELETE = "dbo.SimpleGen2EntityDelete";
@@ -201,13 +201,13 @@ namespace AlraBex.Entities.ModelTests
 		}
 		
 		/// <summary>Override of CreateInsertTable that creates a temporal instance of the InsertTable specific for SimpleGen2Entity.</summary>
-		protected override Vortal.CommonLibrary.Entities.InsertTable<SimpleGen2Entity> CreateInsertTable() {
+		protected override Fenlalio.CommonLibrary.Entities.InsertTable<SimpleGen2Entity> CreateInsertTable() {
 			var result = new SimpleGen2EntityInsertTable();
 			return result;
 		}
 		
 		/// <summary>Override of CreateUpdateTable that creates a temporal instance of the UpdateTable specific for SimpleGen2Entity.</summary>
-		protected override Vortal.CommonLibrary.Entities.UpdateTable<SimpleGen2Entity> CreateUpdateTable() {
+		protected override Fenlalio.CommonLibrary.Entities.UpdateTable<SimpleGen2Entity> CreateUpdateTable() {
 			var result = new SimpleGen2EntityUpdateTable();
 			return result;
 		}
@@ -243,20 +243,20 @@ namespace AlraBex.Entities.ModelTests
 		}
 		
 		/// <summary>Queries all SimpleGen2EntityAttGrp3.</summary>
-		public virtual Vortal.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> SimpleGen2EntityByTextAttGrp3List() {
+		public virtual Fenlalio.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> SimpleGen2EntityByTextAttGrp3List() {
 			return SimpleGen2EntityByTextAttGrp3List(default(String));
 		}
 		
 		/// <summary>Queries all SimpleGen2EntityAttGrp3 with the given SearchText.</summary>
 		/// <param name="SearchText">The search text.</param>
-		public virtual Vortal.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> SimpleGen2EntityByTextAttGrp3List(String SearchText) {
+		public virtual Fenlalio.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> SimpleGen2EntityByTextAttGrp3List(String SearchText) {
 			return SimpleGen2EntityByTextAttGrp3List(SearchText, default(Boolean));
 		}
 		
 		/// <summary>Queries all SimpleGen2EntityAttGrp3 with the given SearchText.</summary>
 		/// <param name="SearchText">The search text.</param>
-		public virtual Vortal.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> SimpleGen2EntityByTextAttGrp3List(String SearchText, Boolean ignoreCaches) {
-			Vortal.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> result;
+		public virtual Fenlalio.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> SimpleGen2EntityByTextAttGrp3List(String SearchText, Boolean ignoreCaches) {
+			Fenlalio.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> result;
 			RepositoryParameterCollection repositoryParameters = new RepositoryParameterCollection();
 			
 			repositoryParameters.AddInParameter("SearchText", System.Data.DbType.String, GetDbValue(SearchText));
@@ -265,20 +265,20 @@ namespace AlraBex.Entities.ModelTests
 		}
 		
 		/// <summary>Queries all SimpleGen2EntityByTextCustomResult.</summary>
-		public virtual Vortal.CommonLibrary.Entities.PagedList<SimpleGen2EntityByTextCustomResultQueryResultSet> SimpleGen2EntityByTextCustomResult() {
+		public virtual Fenlalio.CommonLibrary.Entities.PagedList<SimpleGen2EntityByTextCustomResultQueryResultSet> SimpleGen2EntityByTextCustomResult() {
 			return SimpleGen2EntityByTextCustomResult(default(String));
 		}
 		
 		/// <summary>Queries all SimpleGen2EntityByTextCustomResult with the given SearchText.</summary>
 		/// <param name="SearchText">The search text.</param>
-		public virtual Vortal.CommonLibrary.Entities.PagedList<SimpleGen2EntityByTextCustomResultQueryResultSet> SimpleGen2EntityByTextCustomResult(String SearchText) {
+		public virtual Fenlalio.CommonLibrary.Entities.PagedList<SimpleGen2EntityByTextCustomResultQueryResultSet> SimpleGen2EntityByTextCustomResult(String SearchText) {
 			return SimpleGen2EntityByTextCustomResult(SearchText, default(Boolean));
 		}
 		
 		/// <summary>Queries all SimpleGen2EntityByTextCustomResult with the given SearchText.</summary>
 		/// <param name="SearchText">The search text.</param>
-		public virtual Vortal.CommonLibrary.Entities.PagedList<SimpleGen2EntityByTextCustomResultQueryResultSet> SimpleGen2EntityByTextCustomResult(String SearchText, Boolean ignoreCaches) {
-			Vortal.CommonLibrary.Entities.PagedList<SimpleGen2EntityByTextCustomResultQueryResultSet> result;
+		public virtual Fenlalio.CommonLibrary.Entities.PagedList<SimpleGen2EntityByTextCustomResultQueryResultSet> SimpleGen2EntityByTextCustomResult(String SearchText, Boolean ignoreCaches) {
+			Fenlalio.CommonLibrary.Entities.PagedList<SimpleGen2EntityByTextCustomResultQueryResultSet> result;
 			RepositoryParameterCollection repositoryParameters = new RepositoryParameterCollection();
 			
 			repositoryParameters.AddInParameter("SearchText", System.Data.DbType.String, GetDbValue(SearchText));
@@ -316,7 +316,7 @@ namespace AlraBex.Entities.ModelTests
 			repositoryParameters.AddInParameter("VersionCompanyCode", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.LoginCompanyCode));
 			repositoryParameters.AddInParameter("VersionDate", DbType.DateTime2, GetDbValue(BusinessTransaction.CurrentContext.ClientApplicationDateTime));
 			repositoryParameters.AddInParameter("VersionSubstitute", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.RepresentativeUser));
-			repositoryParameters.AddInParameter("VersionSubstituteRole", DbType.Int32, GetDbValue(!Object.Equals(BusinessTransaction.CurrentContext.LoginUserRole, null) ? BusinessTransaction.CurrentContext.LoginUserRole : default(Vortal.CommonLibrary.BusinessTransactions.LoginUserRoleEnum?)));
+			repositoryParameters.AddInParameter("VersionSubstituteRole", DbType.Int32, GetDbValue(!Object.Equals(BusinessTransaction.CurrentContext.LoginUserRole, null) ? BusinessTransaction.CurrentContext.LoginUserRole : default(Fenlalio.CommonLibrary.BusinessTransactions.LoginUserRoleEnum?)));
 			repositoryParameters.AddInParameter("VersionAppName", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.ClientApplicationName));
 			repositoryParameters.AddInParameter("VersionTransactionId", DbType.Guid, GetDbValue(BusinessTransaction.CurrentContext.UniqueId));
 			result = ExecuteUpdateCustom(repositoryParameters, "[dbo].[SimpleGen2EntitySimpleGen2EntityCustomUpdate]", ignoreCaches, GetAuditFields ?? false);
@@ -386,7 +386,7 @@ namespace AlraBex.Entities.ModelTests
 			repositoryParameters.AddInParameter("VersionCompanyCode", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.LoginCompanyCode));
 			repositoryParameters.AddInParameter("VersionDate", DbType.DateTime2, GetDbValue(BusinessTransaction.CurrentContext.ClientApplicationDateTime));
 			repositoryParameters.AddInParameter("VersionSubstitute", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.RepresentativeUser));
-			repositoryParameters.AddInParameter("VersionSubstituteRole", DbType.Int32, GetDbValue(!Object.Equals(BusinessTransaction.CurrentContext.LoginUserRole, null) ? BusinessTransaction.CurrentContext.LoginUserRole : default(Vortal.CommonLibrary.BusinessTransactions.LoginUserRoleEnum?)));
+			repositoryParameters.AddInParameter("VersionSubstituteRole", DbType.Int32, GetDbValue(!Object.Equals(BusinessTransaction.CurrentContext.LoginUserRole, null) ? BusinessTransaction.CurrentContext.LoginUserRole : default(Fenlalio.CommonLibrary.BusinessTransactions.LoginUserRoleEnum?)));
 			repositoryParameters.AddInParameter("VersionAppName", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.ClientApplicationName));
 			repositoryParameters.AddInParameter("VersionTransactionId", DbType.Guid, GetDbValue(BusinessTransaction.CurrentContext.UniqueId));
 			result = ExecuteUpdateCustom(repositoryParameters, "[dbo].[SimpleGen2EntityAttGrp1Update]", ignoreCaches, GetAuditFields ?? false);
@@ -395,14 +395,14 @@ namespace AlraBex.Entities.ModelTests
 		
 		/// <summary>Queries all SimpleGen2EntityAttGrp3 with the given SimpleGen2EntityId.</summary>
 		/// <param name="SimpleGen2EntityId">The simple gen2 entity id.</param>
-		public virtual Vortal.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> BySimpleGen2EntityAttGrp3SimpleCompositionOne2Many(Int64 SimpleGen2EntityId) {
+		public virtual Fenlalio.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> BySimpleGen2EntityAttGrp3SimpleCompositionOne2Many(Int64 SimpleGen2EntityId) {
 			return BySimpleGen2EntityAttGrp3SimpleCompositionOne2Many(SimpleGen2EntityId, default(Boolean));
 		}
 		
 		/// <summary>Queries all SimpleGen2EntityAttGrp3 with the given SimpleGen2EntityId.</summary>
 		/// <param name="SimpleGen2EntityId">The simple gen2 entity id.</param>
-		public virtual Vortal.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> BySimpleGen2EntityAttGrp3SimpleCompositionOne2Many(Int64 SimpleGen2EntityId, Boolean ignoreCaches) {
-			Vortal.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> result;
+		public virtual Fenlalio.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> BySimpleGen2EntityAttGrp3SimpleCompositionOne2Many(Int64 SimpleGen2EntityId, Boolean ignoreCaches) {
+			Fenlalio.CommonLibrary.Collections.CustomList<SimpleGen2EntityAttGrp3> result;
 			RepositoryParameterCollection repositoryParameters = new RepositoryParameterCollection();
 			
 			repositoryParameters.AddInParameter("SimpleGen2EntityId", System.Data.DbType.Int64, GetDbValue(SimpleGen2EntityId));
@@ -461,7 +461,7 @@ namespace AlraBex.Entities.ModelTests
 			repositoryParameters.AddInParameter("VersionCompanyCode", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.LoginCompanyCode));
 			repositoryParameters.AddInParameter("VersionDate", DbType.DateTime2, GetDbValue(BusinessTransaction.CurrentContext.ClientApplicationDateTime));
 			repositoryParameters.AddInParameter("VersionSubstitute", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.RepresentativeUser));
-			repositoryParameters.AddInParameter("VersionSubstituteRole", DbType.Int32, GetDbValue(!Object.Equals(BusinessTransaction.CurrentContext.LoginUserRole, null) ? BusinessTransaction.CurrentContext.LoginUserRole : default(Vortal.CommonLibrary.BusinessTransactions.LoginUserRoleEnum?)));
+			repositoryParameters.AddInParameter("VersionSubstituteRole", DbType.Int32, GetDbValue(!Object.Equals(BusinessTransaction.CurrentContext.LoginUserRole, null) ? BusinessTransaction.CurrentContext.LoginUserRole : default(Fenlalio.CommonLibrary.BusinessTransactions.LoginUserRoleEnum?)));
 			repositoryParameters.AddInParameter("VersionAppName", DbType.String, GetDbValue(BusinessTransaction.CurrentContext.ClientApplicationName));
 			repositoryParameters.AddInParameter("VersionTransactionId", DbType.Guid, GetDbValue(BusinessTransaction.CurrentContext.UniqueId));
 			result = ExecuteUpdateCustom(repositoryParameters, "[dbo].[SimpleGen2EntityAttGrp3Update]", ignoreCaches, GetAuditFields ?? false);
@@ -533,22 +533,22 @@ namespace AlraBex.Entities.ModelTests
 		
 		/// <summary>Queries all SimpleGen2Entity with the given SimpleGen2EntityId.</summary>
 		/// <param name="SimpleGen2EntityId">The simple gen2 entity id.</param>
-		public virtual Vortal.CommonLibrary.Entities.EntityList<SimpleGen2Entity> BySimpleGen2EntitySimpleCompositionOne2Many(Int64 SimpleGen2EntityId) {
+		public virtual Fenlalio.CommonLibrary.Entities.EntityList<SimpleGen2Entity> BySimpleGen2EntitySimpleCompositionOne2Many(Int64 SimpleGen2EntityId) {
 			return BySimpleGen2EntitySimpleCompositionOne2Many(SimpleGen2EntityId, default(System.Boolean?), default(Boolean));
 		}
 		
 		/// <summary>Queries all SimpleGen2Entity with the given SimpleGen2EntityId.</summary>
 		/// <param name="SimpleGen2EntityId">The simple gen2 entity id.</param>
 		/// <param name="GetAuditFields">get audit fields.</param>
-		public virtual Vortal.CommonLibrary.Entities.EntityList<SimpleGen2Entity> BySimpleGen2EntitySimpleCompositionOne2Many(Int64 SimpleGen2EntityId, System.Boolean? GetAuditFields) {
+		public virtual Fenlalio.CommonLibrary.Entities.EntityList<SimpleGen2Entity> BySimpleGen2EntitySimpleCompositionOne2Many(Int64 SimpleGen2EntityId, System.Boolean? GetAuditFields) {
 			return BySimpleGen2EntitySimpleCompositionOne2Many(SimpleGen2EntityId, GetAuditFields, default(Boolean));
 		}
 		
 		/// <summary>Queries all SimpleGen2Entity with the given SimpleGen2EntityId.</summary>
 		/// <param name="SimpleGen2EntityId">The simple gen2 entity id.</param>
 		/// <param name="GetAuditFields">get audit fields.</param>
-		public virtual Vortal.CommonLibrary.Entities.EntityList<SimpleGen2Entity> BySimpleGen2EntitySimpleCompositionOne2Many(Int64 SimpleGen2EntityId, System.Boolean? GetAuditFields, Boolean ignoreCaches) {
-			Vortal.CommonLibrary.Entities.EntityList<SimpleGen2Entity> result;
+		public virtual Fenlalio.CommonLibrary.Entities.EntityList<SimpleGen2Entity> BySimpleGen2EntitySimpleCompositionOne2Many(Int64 SimpleGen2EntityId, System.Boolean? GetAuditFields, Boolean ignoreCaches) {
+			Fenlalio.CommonLibrary.Entities.EntityList<SimpleGen2Entity> result;
 			RepositoryParameterCollection repositoryParameters = new RepositoryParameterCollection();
 			
 			repositoryParameters.AddInParameter("SimpleGen2EntityId", System.Data.DbType.Int64, GetDbValue(SimpleGen2EntityId));
@@ -561,20 +561,20 @@ namespace AlraBex.Entities.ModelTests
 		}
 		
 		/// <summary>Queries all SimpleGen2Entity .</summary>
-		public virtual Vortal.CommonLibrary.Entities.EntityList<SimpleGen2Entity> GetAll() {
+		public virtual Fenlalio.CommonLibrary.Entities.EntityList<SimpleGen2Entity> GetAll() {
 			return GetAll(default(System.Boolean?), default(Boolean));
 		}
 		
 		/// <summary>Queries all SimpleGen2Entity .</summary>
 		/// <param name="GetAuditFields">get audit fields.</param>
-		public virtual Vortal.CommonLibrary.Entities.EntityList<SimpleGen2Entity> GetAll(System.Boolean? GetAuditFields) {
+		public virtual Fenlalio.CommonLibrary.Entities.EntityList<SimpleGen2Entity> GetAll(System.Boolean? GetAuditFields) {
 			return GetAll(GetAuditFields, default(Boolean));
 		}
 		
 		/// <summary>Queries all SimpleGen2Entity .</summary>
 		/// <param name="GetAuditFields">get audit fields.</param>
-		public virtual Vortal.CommonLibrary.Entities.EntityList<SimpleGen2Entity> GetAll(System.Boolean? GetAuditFields, Boolean ignoreCaches) {
-			Vortal.CommonLibrary.Entities.EntityList<SimpleGen2Entity> result;
+		public virtual Fenlalio.CommonLibrary.Entities.EntityList<SimpleGen2Entity> GetAll(System.Boolean? GetAuditFields, Boolean ignoreCaches) {
+			Fenlalio.CommonLibrary.Entities.EntityList<SimpleGen2Entity> result;
 			if (GetAuditFields != null && GetAuditFields == true) {
 				result = this.GetCustomList("[dbo].[SimpleGen2EntityGetAll]", ignoreCaches, true);
 			} else {
@@ -587,7 +587,7 @@ namespace AlraBex.Entities.ModelTests
 		/// <param name="SimpleGen2EntityIds">The simple gen2 entity ids.</param>
 		/// <param name="StartIdx">The start idx.</param>
 		/// <param name="EndIdx">The end idx.</param>
-		public virtual Vortal.CommonLibrary.Entities.EntityList<SimpleGen2Entity> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord SimpleGen2EntityIds, System.Int64? StartIdx, System.Int64? EndIdx) {
+		public virtual Fenlalio.CommonLibrary.Entities.EntityList<SimpleGen2Entity> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord SimpleGen2EntityIds, System.Int64? StartIdx, System.Int64? EndIdx) {
 			return BulkLoad(SimpleGen2EntityIds, StartIdx, EndIdx, default(System.Boolean?), default(Boolean));
 		}
 		
@@ -596,7 +596,7 @@ namespace AlraBex.Entities.ModelTests
 		/// <param name="StartIdx">The start idx.</param>
 		/// <param name="EndIdx">The end idx.</param>
 		/// <param name="GetAuditFields">get audit fields.</param>
-		public virtual Vortal.CommonLibrary.Entities.EntityList<SimpleGen2Entity> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord SimpleGen2EntityIds, System.Int64? StartIdx, System.Int64? EndIdx, System.Boolean? GetAuditFields) {
+		public virtual Fenlalio.CommonLibrary.Entities.EntityList<SimpleGen2Entity> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord SimpleGen2EntityIds, System.Int64? StartIdx, System.Int64? EndIdx, System.Boolean? GetAuditFields) {
 			return BulkLoad(SimpleGen2EntityIds, StartIdx, EndIdx, GetAuditFields, default(Boolean));
 		}
 		
@@ -605,8 +605,8 @@ namespace AlraBex.Entities.ModelTests
 		/// <param name="StartIdx">The start idx.</param>
 		/// <param name="EndIdx">The end idx.</param>
 		/// <param name="GetAuditFields">get audit fields.</param>
-		public virtual Vortal.CommonLibrary.Entities.EntityList<SimpleGen2Entity> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord SimpleGen2EntityIds, System.Int64? StartIdx, System.Int64? EndIdx, System.Boolean? GetAuditFields, Boolean ignoreCaches) {
-			Vortal.CommonLibrary.Entities.EntityList<SimpleGen2Entity> result;
+		public virtual Fenlalio.CommonLibrary.Entities.EntityList<SimpleGen2Entity> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord SimpleGen2EntityIds, System.Int64? StartIdx, System.Int64? EndIdx, System.Boolean? GetAuditFields, Boolean ignoreCaches) {
+			Fenlalio.CommonLibrary.Entities.EntityList<SimpleGen2Entity> result;
 			RepositoryParameterCollection repositoryParameters = new RepositoryParameterCollection();
 			
 			repositoryParameters.AddInParameter("SimpleGen2EntityIds", System.Data.DbType.Object, GetDbValue(SimpleGen2EntityIds));

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 using System.Collections.Generic; 
 using System.Collections; 
 using Microsoft.SqlServer.Server;
-using AlneDex.ReferenceData.Entities.Client; 
+using Fenlalio.ReferenceData.Entities.Client; 
 using Fenlalio.CommonLibrary.Entities ;
 
 namespace AlraBex.Entities.ModelTests

@@ -1,8 +1,8 @@
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.CommonLibrary.SOA;
-using Vortal.ReferenceData.Entities.Core;
-using Vortal.Translator.Services.Contracts.Core;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.ReferenceData.Entities.Core;
+using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlraBex.Entities.Services
 {
@@ -38,7 +38,7 @@ namespace AlraBex.Entities.Services
         public string GetTimeZoneRefDataDescriptionByCode(string timeZoneCode, string languageCode)
         {
             // An unknown code may leave timeZone null, and the next line would then throw.
-            var timeZone = NextWay.ReferenceData.Entities.Client.Helpers.TimeZoneRefDataCache.Instance.Get(timeZoneCode);
+            var timeZone = Fenlalio.ReferenceData.Entities.Client.Helpers.TimeZoneRefDataCache.Instance.Get(timeZoneCode);
             return timeZone.Description.GetValueFromCulture(languageCode);
         }
 

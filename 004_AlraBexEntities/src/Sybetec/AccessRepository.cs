@@ -4,9 +4,9 @@ using System.Linq;
 using System.Data;
 using System.Data.Common;
 
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.CodeDom.Compiler;

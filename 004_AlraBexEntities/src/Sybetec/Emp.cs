@@ -10,11 +10,11 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Security.Permissions;
 using System.IO.Compression;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Exceptions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Collections.ObjectModel;
 
@@ -27,7 +27,7 @@ namespace AlraBex.Entities.Sybetec
 		[BaseEntityMetaData(XmlElementName = CLASS_NAME, TypeCode = 161181994)]
 	    [Serializable]
 	    [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-		public abstract class EmpGenerated : Vortal.CommonLibrary.Entities.BaseEntity
+		public abstract class EmpGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	    {
 	        public const String CLASS_NAME = "AlraBex.Entities.Vortaltests.Emp";
 	        public const String ENTITY_NAME = "Emp";
@@ -924,7 +924,7 @@ namespace AlraBex.Entities.Sybetec
 			#endregion
 			
 			#region Sql Repository
-			public override Vortal.CommonLibrary.Entities.Repository GetRepository() 
+			public override Fenlalio.CommonLibrary.Entities.Repository GetRepository() 
 			{ 
 				return EmpGenerated.Repository; 
 			}

@@ -1,7 +1,7 @@
 namespace AlraBex.Entities.Sybetec
 {
     using System.Collections.Generic;
-    using Vortal.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities;
     
     /// <summary>
     /// DeleteTable specific for Emp Table. Used in BulkDelete method.

@@ -6,7 +6,7 @@ namespace AlraBex.Entities.Sybetec
     using System.Collections.Generic;
     using System.Data;
     using Microsoft.SqlServer.Server;
-    using Vortal.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities;
     
     /// <summary>
     /// InsertTable type specific for Emp. Used in BulkInsert method.

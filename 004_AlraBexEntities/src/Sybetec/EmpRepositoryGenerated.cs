@@ -7,9 +7,9 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using Microsoft.SqlServer.Server;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlraBex.Entities.Sybetec
 {

@@ -1,7 +1,7 @@
 namespace AlraBex.Entities.Sybetec
 {
-    using Vortal.CommonLibrary.BusinessTransactions;
-    using Vortal.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Entities;
     
     /// <summary>
     /// Employee search input parameters container.

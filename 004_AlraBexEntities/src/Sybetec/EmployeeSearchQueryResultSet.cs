@@ -1,6 +1,6 @@
 namespace AlraBex.Entities.Sybetec
 {
-    using Vortal.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities;
         
     /// <summary>
     /// ResultSet of query EmployeeSearch.

@@ -5,8 +5,8 @@ namespace AlraBex.Entities.Sybetec
     using System.Data;
     using System.Linq;
     using System.Text;
-    using Vortal.CommonLibrary.BusinessTransactions;
-    using Vortal.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Entities;
     
     /// <summary>
     /// GeneratedCode EmployeeSearchQueryResultSetGenerated.

@@ -4,8 +4,8 @@ namespace AlraBex.Entities.Sybetec
 {
     using System.Data;
     using System.Linq;
-    using Vortal.CommonLibrary.BusinessTransactions;
-    using Vortal.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.BusinessTransactions;
+    using Fenlalio.CommonLibrary.Entities;
     
     /// <summary>
     /// GeneratedCode GetAllEmpIdsQueryResultSetGenerated.

@@ -2,8 +2,8 @@ namespace AlraBex.Entities.Sybetec
 {
 using System.Data;
 using System.Data.SqlClient;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
 using AlraBex.Entities.Sybetec;
 using Microsoft.SqlServer.Server;
 /// <summary>

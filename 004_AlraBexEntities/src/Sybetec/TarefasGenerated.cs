@@ -8,11 +8,11 @@ using System.Data.Common;
 using System.Transactions;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.EntitiesBase.Logging;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.Xml;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Logging;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Xml;
 
 using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;

@@ -7,8 +7,8 @@ using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;
 
 
-using Vortal.CommonLibrary.EntitiesBase.Logging;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Logging;
+using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
 
 #endregion

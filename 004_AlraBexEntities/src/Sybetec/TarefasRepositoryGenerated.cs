@@ -9,8 +9,8 @@ using System.Collections.Generic;
 using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;
 
-using Vortal.CommonLibrary.EntitiesBase.Logging;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Logging;
+using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
 
 #endregion
@@ -227,17 +227,17 @@ namespace AlraBex.Entities.Sybetec
 			return result;
 		}
 
-		public virtual EntityList<Tarefas> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord TarefasIds, long? StartIdx, long? EndIdx)
+		public virtual EntityList<Tarefas> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord TarefasIds, long? StartIdx, long? EndIdx)
 		{
 			return this.BulkLoad(TarefasIds, StartIdx, EndIdx, null, false);
 		}
 
-		public virtual EntityList<Tarefas> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord TarefasIds, long? StartIdx, long? EndIdx, bool? GetAuditFields)
+		public virtual EntityList<Tarefas> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord TarefasIds, long? StartIdx, long? EndIdx, bool? GetAuditFields)
 		{
 			return this.BulkLoad(TarefasIds, StartIdx, EndIdx, GetAuditFields, false);
 		}
 
-		public virtual EntityList<Tarefas> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord TarefasIds, long? StartIdx, long? EndIdx, bool? GetAuditFields, bool ignoreCaches)
+		public virtual EntityList<Tarefas> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord TarefasIds, long? StartIdx, long? EndIdx, bool? GetAuditFields, bool ignoreCaches)
 		{
 			EntityList<Tarefas> result;
 			RepositoryParameterCollection parameters = new RepositoryParameterCollection();

@@ -1,7 +1,7 @@
 using System.Security.Cryptography;
 
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.ExceptionManagment;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.ExceptionManagment;
 using System.Xml.Serialization;
 
 namespace AlraBex.Entities.Sybetec

@@ -11,8 +11,8 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Transactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
 namespace AlraBex.Entities.Sybetec {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     [Serializable()]

@@ -1,6 +1,6 @@
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 using AlraBex.Entities.Sybetec;
 using Microsoft.SqlServer.Server;
 namespace AlraBex.Entities.Sybetec

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;
 using System.Data;
 using System.Linq;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 using AlraBex.Entities.Sybetec;
 using Microsoft.SqlServer.Server;
 namespace AlraBex.Entities.Sybetec

@@ -1,8 +1,8 @@
 namespace AlraBex.Entities.Test {
     using System;
     using System.Xml.Serialization;
-    using Vortal.CommonLibrary.Entities;
-    using Vortal.CommonLibrary.Serialization;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Serialization;
     
     [Serializable()]
     public class AggregatedEntity : AggregatedEntityGenerated, ITestEntity {

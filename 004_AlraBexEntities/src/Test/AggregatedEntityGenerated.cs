@@ -7,13 +7,13 @@ namespace AlraBex.Entities.Test {
     using System.Collections.Generic;
     using System.Transactions;
     using System.CodeDom.Compiler;
-    using Vortal.CommonLibrary.Entities;
-    using Vortal.CommonLibrary.Serialization;
-    using Vortal.CommonLibrary.Components;
-    using Vortal.ReferenceData.Entities;
-    using Vortal.ReferenceData.Entities.Enums;
-    using Vortal.ReferenceData.Entities.Validation;
-    using Vortal.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Serialization;
+    using Fenlalio.CommonLibrary.Components;
+    using Fenlalio.ReferenceData.Entities;
+    using Fenlalio.ReferenceData.Entities.Enums;
+    using Fenlalio.ReferenceData.Entities.Validation;
+    using Fenlalio.CommonLibrary.Collections;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using System.Data;
     

@@ -2,8 +2,8 @@ namespace AlraBex.Entities.Test {
     using System.Data.Common;
     using System.CodeDom.Compiler;
     using Microsoft.Practices.EnterpriseLibrary.Data;
-    using Vortal.CommonLibrary.Collections;
-    using Vortal.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
     
     /// <summary>
     /// The shared instance is created lazily by AggregatedEntityGenerated.Repository with database

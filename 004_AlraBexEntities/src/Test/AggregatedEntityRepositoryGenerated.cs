@@ -6,8 +6,8 @@ namespace AlraBex.Entities.Test {
     using System.Collections.Generic;
     using System.CodeDom.Compiler;
     using Microsoft.Practices.EnterpriseLibrary.Data;
-    using Vortal.CommonLibrary.Collections;
-    using Vortal.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Entities;
     
     [GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
     public abstract class AggregatedEntityRepositoryGenerated : EntityRepository<AggregatedEntity> {

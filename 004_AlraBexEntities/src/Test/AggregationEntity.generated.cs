@@ -4,11 +4,11 @@ using System.Data;
 using System.IO;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
 using System.CodeDom.Compiler;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlraBex.Entities.Test
 {
@@ -326,7 +326,7 @@ namespace AlraBex.Entities.Test
 	}
 
 	[Serializable]
-	public class AggregationEntity : AggregationEntityGenerated, Vortal.CommonLibrary.LatePersist.ILatePersistable
+	public class AggregationEntity : AggregationEntityGenerated, Fenlalio.CommonLibrary.LatePersist.ILatePersistable
 	{
 		public string GetLatePersistId() {
 			return CLASS_NAME + this.Name;

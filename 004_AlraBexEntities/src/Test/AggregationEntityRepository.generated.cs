@@ -7,8 +7,8 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
 using AlraBex.Entities.Test;
-using Vortal.CommonLibrary.Entities;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.Translator.Services.Contracts;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.SqlServer.Server;
 using System.CodeDom.Compiler;
@@ -132,15 +132,15 @@ namespace AlraBex.Entities.Test
 			return result;
 		}
 		
-		public virtual EntityList<AggregationEntity> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord AggregationEntityIds, long? StartIdx, long? EndIdx) {
+		public virtual EntityList<AggregationEntity> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord AggregationEntityIds, long? StartIdx, long? EndIdx) {
 			return BulkLoad(AggregationEntityIds, StartIdx, EndIdx, null, false);
 		}
 		
-		public virtual EntityList<AggregationEntity> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord AggregationEntityIds, long? StartIdx, long? EndIdx, bool? GetAuditFields) {
+		public virtual EntityList<AggregationEntity> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord AggregationEntityIds, long? StartIdx, long? EndIdx, bool? GetAuditFields) {
 			return BulkLoad(AggregationEntityIds, StartIdx, EndIdx, GetAuditFields, false);
 		}
 		
-		public virtual EntityList<AggregationEntity> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord AggregationEntityIds, long? StartIdx, long? EndIdx, bool? GetAuditFields, bool ignoreCaches) {
+		public virtual EntityList<AggregationEntity> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord AggregationEntityIds, long? StartIdx, long? EndIdx, bool? GetAuditFields, bool ignoreCaches) {
 			EntityList<AggregationEntity> result;
 			RepositoryParameterCollection parameters = new RepositoryParameterCollection();
 			parameters.AddInParameter("AggregationEntityIds", DbType.Object, GetDbValue(AggregationEntityIds));

@@ -4,54 +4,54 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Data;
 using System.Globalization;
-using Vortal.CommonLibrary;
-using Vortal.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Helpers;
 using System.Transactions;
-using Vortal.CommonLibrary.Caching;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.CommonLibrary.Entities.Helpers;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.EntitiesBase.Serialization;
-using Vortal.CommonLibrary.EntitiesBase.Localizable;
-using Vortal.CommonLibrary.EntitiesBase.Profiles;
-using Vortal.CommonLibrary.EntitiesBase.MDA;
+using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities.Helpers;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Serialization;
+using Fenlalio.CommonLibrary.EntitiesBase.Localizable;
+using Fenlalio.CommonLibrary.EntitiesBase.Profiles;
+using Fenlalio.CommonLibrary.EntitiesBase.MDA;
 using NextWay.CommonBusiness.Entities.Client.Helpers;
 using NextWay.CommonBusiness.Entities.Client;
-using Vortal.ReferenceData.Entities.Core.ApplicationLifeCycle;
-using Vortal.ReferenceData.Entities.Core.BusinessProcessSetting;
-using Vortal.ReferenceData.Entities.Core.Catalog;
-using Vortal.ReferenceData.Entities.Core.Consent;
-using Vortal.ReferenceData.Entities.Core.Contract;
-using Vortal.ReferenceData.Entities.Core;
-using Vortal.ReferenceData.Entities.Core.Currency;
-using Vortal.ReferenceData.Entities.Core.CVProfile;
-using Vortal.ReferenceData.Entities.Core.Invoice;
-using Vortal.ReferenceData.Entities.Core.Location;
-using Vortal.ReferenceData.Entities.Core.Organization;
-using Vortal.ReferenceData.Entities.Core.Party;
-using Vortal.ReferenceData.Entities.Core.PaymentTerms;
-using Vortal.ReferenceData.Entities.Core.Phone;
-using Vortal.ReferenceData.Entities.Core.PostAddress;
-using Vortal.ReferenceData.Entities.Core.Procurement;
-using Vortal.ReferenceData.Entities.Core.Project;
-using Vortal.ReferenceData.Entities.Core.Questionnaire;
-using Vortal.ReferenceData.Entities.Core.Rating;
-using Vortal.ReferenceData.Entities.Core.Sourcing;
-using Vortal.ReferenceData.Entities.Core.Survey;
-using Vortal.ReferenceData.Entities.Core.Task;
-using Vortal.ReferenceData.Entities.Core.UOM;
-using Vortal.ReferenceData.Entities.Core.WorkFlow;
+using Fenlalio.ReferenceData.Entities.Core.ApplicationLifeCycle;
+using Fenlalio.ReferenceData.Entities.Core.BusinessProcessSetting;
+using Fenlalio.ReferenceData.Entities.Core.Catalog;
+using Fenlalio.ReferenceData.Entities.Core.Consent;
+using Fenlalio.ReferenceData.Entities.Core.Contract;
+using Fenlalio.ReferenceData.Entities.Core;
+using Fenlalio.ReferenceData.Entities.Core.Currency;
+using Fenlalio.ReferenceData.Entities.Core.CVProfile;
+using Fenlalio.ReferenceData.Entities.Core.Invoice;
+using Fenlalio.ReferenceData.Entities.Core.Location;
+using Fenlalio.ReferenceData.Entities.Core.Organization;
+using Fenlalio.ReferenceData.Entities.Core.Party;
+using Fenlalio.ReferenceData.Entities.Core.PaymentTerms;
+using Fenlalio.ReferenceData.Entities.Core.Phone;
+using Fenlalio.ReferenceData.Entities.Core.PostAddress;
+using Fenlalio.ReferenceData.Entities.Core.Procurement;
+using Fenlalio.ReferenceData.Entities.Core.Project;
+using Fenlalio.ReferenceData.Entities.Core.Questionnaire;
+using Fenlalio.ReferenceData.Entities.Core.Rating;
+using Fenlalio.ReferenceData.Entities.Core.Sourcing;
+using Fenlalio.ReferenceData.Entities.Core.Survey;
+using Fenlalio.ReferenceData.Entities.Core.Task;
+using Fenlalio.ReferenceData.Entities.Core.UOM;
+using Fenlalio.ReferenceData.Entities.Core.WorkFlow;
 using AlraBex.Entities.Test;
 using AlraBex.Entities;
 using Vortal;
 namespace AlraBex.Entities.Test {
-	[Vortal.CommonLibrary.Entities.BaseEntityMetaData(TypeCode = -118289856, XmlElementName = "AlraBex.Entities.Test.AllAttributesEntity")]
+	[Fenlalio.CommonLibrary.Entities.BaseEntityMetaData(TypeCode = -118289856, XmlElementName = "AlraBex.Entities.Test.AllAttributesEntity")]
 	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	[Serializable]
-	public abstract class AllAttributesEntityGenerated : Vortal.CommonLibrary.Entities.BaseEntity  {
+	public abstract class AllAttributesEntityGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity  {
 		public const string CLASS_NAME = "AlraBex.Entities.Test.AllAttributesEntity";
 		public const string ENTITY_NAME = "AllAttributesEntity";
 		public override string ClassName { get { return CLASS_NAME; } }
@@ -79,14 +79,14 @@ namespace AlraBex.Entities.Test {
 		private EntityList<AggregatedEntity> _AddRemoveAggregation;
 		private AllAttributesEntityChild _Composition;
 		private EntityList<AllAttributesEntityMultipleChild> _MultipleComposition;
-		private Vortal.ReferenceData.Entities.Core.CommercialTermRefData _CommercialTerm;
-		private Vortal.ReferenceData.Entities.Core.LocationRefData _Country;
-		private Vortal.ReferenceData.Entities.Core.LocationRefData _CountryDivision;
-		private Vortal.ReferenceData.Entities.Core.LocationRefData _CountrySubDivision;
-		private Vortal.ReferenceData.Entities.Core.CurrencyRefData _Currency;
-		private Vortal.ReferenceData.Entities.Core.LanguageRefData _Language;
-		private Vortal.ReferenceData.Entities.Core.TimeZoneRefData _TimeZone;
-		private Vortal.ReferenceData.Entities.Core.CultureRefData _Culture;
+		private Fenlalio.ReferenceData.Entities.Core.CommercialTermRefData _CommercialTerm;
+		private Fenlalio.ReferenceData.Entities.Core.LocationRefData _Country;
+		private Fenlalio.ReferenceData.Entities.Core.LocationRefData _CountryDivision;
+		private Fenlalio.ReferenceData.Entities.Core.LocationRefData _CountrySubDivision;
+		private Fenlalio.ReferenceData.Entities.Core.CurrencyRefData _Currency;
+		private Fenlalio.ReferenceData.Entities.Core.LanguageRefData _Language;
+		private Fenlalio.ReferenceData.Entities.Core.TimeZoneRefData _TimeZone;
+		private Fenlalio.ReferenceData.Entities.Core.CultureRefData _Culture;
 		private string _CommercialTermCode;
 		private string _CommercialTermVersion;
 		private string _CommercialTermNorm;
@@ -496,10 +496,10 @@ namespace AlraBex.Entities.Test {
 			get { return _MultipleComposition != null && _MultipleComposition.RemovedIds.Count > 0; }
 		}
 		[XmlIgnore()]
-		public virtual Vortal.ReferenceData.Entities.Core.CommercialTermRefData CommercialTerm {
+		public virtual Fenlalio.ReferenceData.Entities.Core.CommercialTermRefData CommercialTerm {
 			get {				if(_CommercialTerm == null) {
 					if(!string.IsNullOrEmpty(_CommercialTermCode) && !string.IsNullOrEmpty(_CommercialTermVersion) && !string.IsNullOrEmpty(_CommercialTermNorm)) {
-						_CommercialTerm = NextWay.ReferenceData.Entities.Client.Helpers.CommercialTermRefDataCache.Instance.Get(_CommercialTermCode, _CommercialTermVersion, _CommercialTermNorm);
+						_CommercialTerm = Fenlalio.ReferenceData.Entities.Client.Helpers.CommercialTermRefDataCache.Instance.Get(_CommercialTermCode, _CommercialTermVersion, _CommercialTermNorm);
 					}
 				}
 				return _CommercialTerm;
@@ -514,10 +514,10 @@ namespace AlraBex.Entities.Test {
 			}
 		}
 		[XmlIgnore()]
-		public virtual Vortal.ReferenceData.Entities.Core.LocationRefData Country {
+		public virtual Fenlalio.ReferenceData.Entities.Core.LocationRefData Country {
 			get {				if(_Country == null) {
 					if(!string.IsNullOrEmpty(_CountryCode) && !string.IsNullOrEmpty(_CountryVersion) && !string.IsNullOrEmpty(_CountryNorm)) {
-						_Country = NextWay.ReferenceData.Entities.Client.Helpers.LocationRefDataCache.Instance.Get(_CountryCode, _CountryVersion, _CountryNorm);
+						_Country = Fenlalio.ReferenceData.Entities.Client.Helpers.LocationRefDataCache.Instance.Get(_CountryCode, _CountryVersion, _CountryNorm);
 					}
 				}
 				return _Country;
@@ -532,10 +532,10 @@ namespace AlraBex.Entities.Test {
 			}
 		}
 		[XmlIgnore()]
-		public virtual Vortal.ReferenceData.Entities.Core.LocationRefData CountryDivision {
+		public virtual Fenlalio.ReferenceData.Entities.Core.LocationRefData CountryDivision {
 			get {				if(_CountryDivision == null) {
 					if(!string.IsNullOrEmpty(_CountryDivisionCode) && !string.IsNullOrEmpty(_CountryDivisionVersion) && !string.IsNullOrEmpty(_CountryDivisionNorm)) {
-						_CountryDivision = NextWay.ReferenceData.Entities.Client.Helpers.LocationRefDataCache.Instance.Get(_CountryDivisionCode, _CountryDivisionVersion, _CountryDivisionNorm);
+						_CountryDivision = Fenlalio.ReferenceData.Entities.Client.Helpers.LocationRefDataCache.Instance.Get(_CountryDivisionCode, _CountryDivisionVersion, _CountryDivisionNorm);
 					}
 				}
 				return _CountryDivision;
@@ -550,10 +550,10 @@ namespace AlraBex.Entities.Test {
 			}
 		}
 		[XmlIgnore()]
-		public virtual Vortal.ReferenceData.Entities.Core.LocationRefData CountrySubDivision {
+		public virtual Fenlalio.ReferenceData.Entities.Core.LocationRefData CountrySubDivision {
 			get {				if(_CountrySubDivision == null) {
 					if(!string.IsNullOrEmpty(_CountrySubDivisionCode) && !string.IsNullOrEmpty(_CountrySubDivisionVersion) && !string.IsNullOrEmpty(_CountrySubDivisionNorm)) {
-						_CountrySubDivision = NextWay.ReferenceData.Entities.Client.Helpers.LocationRefDataCache.Instance.Get(_CountrySubDivisionCode, _CountrySubDivisionVersion, _CountrySubDivisionNorm);
+						_CountrySubDivision = Fenlalio.ReferenceData.Entities.Client.Helpers.LocationRefDataCache.Instance.Get(_CountrySubDivisionCode, _CountrySubDivisionVersion, _CountrySubDivisionNorm);
 					}
 				}
 				return _CountrySubDivision;
@@ -568,10 +568,10 @@ namespace AlraBex.Entities.Test {
 			}
 		}
 		[XmlIgnore()]
-		public virtual Vortal.ReferenceData.Entities.Core.CurrencyRefData Currency {
+		public virtual Fenlalio.ReferenceData.Entities.Core.CurrencyRefData Currency {
 			get {				if(_Currency == null) {
 					if(!string.IsNullOrEmpty(_CurrencyCode)) {
-						_Currency = NextWay.ReferenceData.Entities.Client.Helpers.CurrencyRefDataCache.Instance.Get(_CurrencyCode);
+						_Currency = Fenlalio.ReferenceData.Entities.Client.Helpers.CurrencyRefDataCache.Instance.Get(_CurrencyCode);
 					}
 				}
 				return _Currency;
@@ -584,10 +584,10 @@ namespace AlraBex.Entities.Test {
 			}
 		}
 		[XmlIgnore()]
-		public virtual Vortal.ReferenceData.Entities.Core.LanguageRefData Language {
+		public virtual Fenlalio.ReferenceData.Entities.Core.LanguageRefData Language {
 			get {				if(_Language == null) {
 					if(!string.IsNullOrEmpty(_LanguageCode) && !string.IsNullOrEmpty(_LanguageVersion) && !string.IsNullOrEmpty(_LanguageNorm)) {
-						_Language = NextWay.ReferenceData.Entities.Client.Helpers.LanguageRefDataCache.Instance.Get(_LanguageCode, _LanguageVersion, _LanguageNorm);
+						_Language = Fenlalio.ReferenceData.Entities.Client.Helpers.LanguageRefDataCache.Instance.Get(_LanguageCode, _LanguageVersion, _LanguageNorm);
 					}
 				}
 				return _Language;
@@ -602,10 +602,10 @@ namespace AlraBex.Entities.Test {
 			}
 		}
 		[XmlIgnore()]
-		public virtual Vortal.ReferenceData.Entities.Core.TimeZoneRefData TimeZone {
+		public virtual Fenlalio.ReferenceData.Entities.Core.TimeZoneRefData TimeZone {
 			get {				if(_TimeZone == null) {
 					if(!string.IsNullOrEmpty(_TimeZoneCode)) {
-						_TimeZone = NextWay.ReferenceData.Entities.Client.Helpers.TimeZoneRefDataCache.Instance.Get(_TimeZoneCode);
+						_TimeZone = Fenlalio.ReferenceData.Entities.Client.Helpers.TimeZoneRefDataCache.Instance.Get(_TimeZoneCode);
 					}
 				}
 				return _TimeZone;
@@ -618,10 +618,10 @@ namespace AlraBex.Entities.Test {
 			}
 		}
 		[XmlIgnore()]
-		public virtual Vortal.ReferenceData.Entities.Core.CultureRefData Culture {
+		public virtual Fenlalio.ReferenceData.Entities.Core.CultureRefData Culture {
 			get {				if(_Culture == null) {
 					if(!string.IsNullOrEmpty(_CultureCode)) {
-						_Culture = NextWay.ReferenceData.Entities.Client.Helpers.CultureRefDataCache.Instance.Get(_CultureCode);
+						_Culture = Fenlalio.ReferenceData.Entities.Client.Helpers.CultureRefDataCache.Instance.Get(_CultureCode);
 					}
 				}
 				return _Culture;
@@ -1414,7 +1414,7 @@ namespace AlraBex.Entities.Test {
 			}
 			else if(string.Equals(fieldName, "CurrencyValue")) {
 				if(CurrencyValue != null)
-					writer.WriteAttributeString(attributeName, ((decimal)_CurrencyValue).ToString("N", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+					writer.WriteAttributeString(attributeName, ((decimal)_CurrencyValue).ToString("N", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 			}
 			else if(string.Equals(fieldName, "Date")) {
 				if(Date != null)
@@ -1422,11 +1422,11 @@ namespace AlraBex.Entities.Test {
 			}
 			else if(string.Equals(fieldName, "DecimalValue")) {
 				if(DecimalValue != null)
-					writer.WriteAttributeString(attributeName, ((decimal)_DecimalValue).ToString("N", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+					writer.WriteAttributeString(attributeName, ((decimal)_DecimalValue).ToString("N", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 			}
 			else if(string.Equals(fieldName, "Double")) {
 				if(Double != null)
-					writer.WriteAttributeString(attributeName, ((double)_Double).ToString("R", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+					writer.WriteAttributeString(attributeName, ((double)_Double).ToString("R", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 			}
 			else if(string.Equals(fieldName, "Enum")) {
 				if(Enum != null)
@@ -1434,7 +1434,7 @@ namespace AlraBex.Entities.Test {
 			}
 			else if(string.Equals(fieldName, "Float")) {
 				if(Float != null)
-					writer.WriteAttributeString(attributeName, ((float)_Float).ToString("R", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+					writer.WriteAttributeString(attributeName, ((float)_Float).ToString("R", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 			}
 			else if(string.Equals(fieldName, "Integer")) {
 				if(Integer != null)
@@ -1575,7 +1575,7 @@ namespace AlraBex.Entities.Test {
 			}
 			else if(string.Equals(fieldName, "CurrencyValue")) {
 				if(CurrencyValue != null)
-					writer.WriteAttributeString(attributeName, ((decimal)_CurrencyValue).ToString("N", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+					writer.WriteAttributeString(attributeName, ((decimal)_CurrencyValue).ToString("N", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 			}
 			else if(string.Equals(fieldName, "Date")) {
 				if(Date != null)
@@ -1583,11 +1583,11 @@ namespace AlraBex.Entities.Test {
 			}
 			else if(string.Equals(fieldName, "DecimalValue")) {
 				if(DecimalValue != null)
-					writer.WriteAttributeString(attributeName, ((decimal)_DecimalValue).ToString("N", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+					writer.WriteAttributeString(attributeName, ((decimal)_DecimalValue).ToString("N", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 			}
 			else if(string.Equals(fieldName, "Double")) {
 				if(Double != null)
-					writer.WriteAttributeString(attributeName, ((double)_Double).ToString("R", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+					writer.WriteAttributeString(attributeName, ((double)_Double).ToString("R", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 			}
 			else if(string.Equals(fieldName, "Enum")) {
 				if(Enum != null)
@@ -1595,7 +1595,7 @@ namespace AlraBex.Entities.Test {
 			}
 			else if(string.Equals(fieldName, "Float")) {
 				if(Float != null)
-					writer.WriteAttributeString(attributeName, ((float)_Float).ToString("R", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+					writer.WriteAttributeString(attributeName, ((float)_Float).ToString("R", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 			}
 			else if(string.Equals(fieldName, "Integer")) {
 				if(Integer != null)
@@ -1736,7 +1736,7 @@ namespace AlraBex.Entities.Test {
 				}
 				else if(string.Equals(fieldName, "CurrencyValue")) {
 					if(CurrencyValue != null)
-						writer.WriteElementString(elementName, CurrencyValue.Value.ToString("N", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+						writer.WriteElementString(elementName, CurrencyValue.Value.ToString("N", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 				}
 				else if(string.Equals(fieldName, "Date")) {
 					if(Date != null)
@@ -1744,11 +1744,11 @@ namespace AlraBex.Entities.Test {
 				}
 				else if(string.Equals(fieldName, "DecimalValue")) {
 					if(DecimalValue != null)
-						writer.WriteElementString(elementName, DecimalValue.Value.ToString("N", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+						writer.WriteElementString(elementName, DecimalValue.Value.ToString("N", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 				}
 				else if(string.Equals(fieldName, "Double")) {
 					if(Double != null)
-						writer.WriteElementString(elementName, Double.Value.ToString("R", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+						writer.WriteElementString(elementName, Double.Value.ToString("R", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 				}
 				else if(string.Equals(fieldName, "Enum")) {
 					if(Enum != null)
@@ -1756,7 +1756,7 @@ namespace AlraBex.Entities.Test {
 				}
 				else if(string.Equals(fieldName, "Float")) {
 					if(Float != null)
-						writer.WriteElementString(elementName, Float.Value.ToString("R", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+						writer.WriteElementString(elementName, Float.Value.ToString("R", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 				}
 				else if(string.Equals(fieldName, "Integer")) {
 					if(Integer != null)
@@ -1917,7 +1917,7 @@ namespace AlraBex.Entities.Test {
 				}
 				else if(string.Equals(fieldName, "CurrencyValue")) {
 					if(CurrencyValue != null)
-						writer.WriteElementString(elementName, CurrencyValue.Value.ToString("N", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+						writer.WriteElementString(elementName, CurrencyValue.Value.ToString("N", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 				}
 				else if(string.Equals(fieldName, "Date")) {
 					if(Date != null)
@@ -1925,11 +1925,11 @@ namespace AlraBex.Entities.Test {
 				}
 				else if(string.Equals(fieldName, "DecimalValue")) {
 					if(DecimalValue != null)
-						writer.WriteElementString(elementName, DecimalValue.Value.ToString("N", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+						writer.WriteElementString(elementName, DecimalValue.Value.ToString("N", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 				}
 				else if(string.Equals(fieldName, "Double")) {
 					if(Double != null)
-						writer.WriteElementString(elementName, Double.Value.ToString("R", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+						writer.WriteElementString(elementName, Double.Value.ToString("R", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 				}
 				else if(string.Equals(fieldName, "Enum")) {
 					if(Enum != null)
@@ -1937,7 +1937,7 @@ namespace AlraBex.Entities.Test {
 				}
 				else if(string.Equals(fieldName, "Float")) {
 					if(Float != null)
-						writer.WriteElementString(elementName, Float.Value.ToString("R", Vortal.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
+						writer.WriteElementString(elementName, Float.Value.ToString("R", Fenlalio.CommonLibrary.EntitiesBase.Helpers.CultureHelper.DecimalPlacesConfig));
 				}
 				else if(string.Equals(fieldName, "Integer")) {
 					if(Integer != null)

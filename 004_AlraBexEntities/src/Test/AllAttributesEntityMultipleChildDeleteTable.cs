@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 namespace AlraBex.Entities.Test
 {
     /// <summary>

@@ -1,11 +1,11 @@
 using System.Data.Common;
 using System.Transactions;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Logging;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
 namespace AlraBex.Entities.Test

@@ -1,7 +1,7 @@
 using System.Data;
 using System.Collections.Generic;
 using Microsoft.SqlServer.Server;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 namespace AlraBex.Entities.Test
 {
     /// <summary>

@@ -4,19 +4,19 @@ namespace AlraBex.Entities.Test
     using System.Linq;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.Entities;
-    using Vortal.CommonLibrary.Validation;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Validation;
     using System.Xml.Serialization;
     using System.IO;
     using System.Xml;
-    using Vortal.CommonLibrary.Serialization;
-    using Vortal.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Serialization;
+    using Fenlalio.CommonLibrary.Collections;
 
     [Serializable]
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	[BaseEntityMetaDataAttribute(TypeCode = 2011273056, XmlElementName = CLASS_NAME)]
-    public abstract partial class RootEntityGenerated: Vortal.CommonLibrary.Entities.BaseEntity
+    public abstract partial class RootEntityGenerated: Fenlalio.CommonLibrary.Entities.BaseEntity
     {
         public const string CLASS_NAME = "AlraBex.Entities.Test.RootEntity";
         public const string ENTITY_NAME = "RootEntity";

@@ -4,15 +4,15 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Xml;
 using System.IO;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions;
 using System.Data;
 using System.Linq.Expressions;
-using Vortal.CommonLibrary.Data;
-using ExceptionResources = Vortal.CommonLibrary.Resources.ExceptionMessages;
+using Fenlalio.CommonLibrary.Data;
+using ExceptionResources = Fenlalio.CommonLibrary.Resources.ExceptionMessages;
 using System.Transactions;
 using System.CodeDom.Compiler;
 
@@ -23,7 +23,7 @@ namespace AlraBex.Entities.Test
      /// This class holds all the properties associated with the database object.The repository methods that provide persistency on this class are located in the {@link #AlraBex.Entities.Test.ChildEntityRepository} class.
      /// </summary>
      [Serializable()]
-    [global::Vortal.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode = -2048948348, XmlElementName = "AlraBex.Entities.Test.ChildEntity")]
+    [global::Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode = -2048948348, XmlElementName = "AlraBex.Entities.Test.ChildEntity")]
     [GeneratedCode("MdaStudio.EntityCodeGenerator","1.0.0.0")]
     public abstract class ChildEntityGenerated : BaseEntity
     {

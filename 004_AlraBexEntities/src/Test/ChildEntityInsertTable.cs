@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Data;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Common;
 using Microsoft.SqlServer.Server;
 
 namespace AlraBex.Entities.Test

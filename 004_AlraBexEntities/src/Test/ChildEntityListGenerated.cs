@@ -14,7 +14,7 @@ namespace AlraBex.Entities.Test
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Serialization;
-	using NextWay.ReferenceData.Entities.Client;
+	using Fenlalio.ReferenceData.Entities.Client;
 
 	/// <summary>
 	/// The abstract entity object providing the generated properties and methods for the <see cref="ChildEntityList"/> type.

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;
 using System.Data;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
 using NextWay.CommonBusiness.EntitiesBase;
 using Microsoft.SqlServer.Server;
 

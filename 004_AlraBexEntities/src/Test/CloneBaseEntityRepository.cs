@@ -1,7 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services.Providers;
-using AlneDex.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities;
 
 namespace AlraBex.Entities.Test
 {

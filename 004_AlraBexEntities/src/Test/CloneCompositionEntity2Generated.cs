@@ -9,17 +9,17 @@ namespace AlraBex.Entities.Test
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using System.Data.SqlTypes;
-	using Vortal.CommonLibrary.Common;
-	using Vortal.CommonLibrary.Entities;
-	using Vortal.CommonLibrary.Search;
-	using Vortal.CommonLibrary.Exceptions;
-	using Vortal.CommonLibrary.Serialization;
-	using Vortal.CommonLibrary.Indexing;
-	using Vortal.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Search;
+	using Fenlalio.CommonLibrary.Exceptions;
+	using Fenlalio.CommonLibrary.Serialization;
+	using Fenlalio.CommonLibrary.Indexing;
+	using Fenlalio.CommonLibrary.Collections;
 	using Microsoft.SqlServer.Server;
 	using System.Data.Common;
-	using Vortal.CommonLibrary.Data.Mapping;
-	using Vortal.ReferenceData.Entities.Client;
+	using Fenlalio.CommonLibrary.Data.Mapping;
+	using Fenlalio.ReferenceData.Entities.Client;
 	using System.Transactions;
 
 	// ## Contains the types: CloneCompositionEntity2UpdateTable, CloneCompositionEntity2DeleteTable ##

@@ -2,11 +2,11 @@ namespace AlraBex.Entities.Test
 {
 	using System.Data.SqlClient;
 
-	using Vortal.CommonLibrary.Data;
-	using Vortal.CommonLibrary.Entities;
-	using Vortal.CommonLibrary.Collections;
-	using Vortal.CommonLibrary.Common;
-	using Vortal.CommonLibrary.Search;
+	using Fenlalio.CommonLibrary.Data;
+	using Fenlalio.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Search;
 	using System.Data.Common;
 
 	using Microsoft.Practices.EnterpriseLibrary.Data;

@@ -16,11 +16,11 @@ namespace AlraBex.Entities.Test
 	using System.Data.Common;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Vortal.CommonLibrary.Data;
-	using Vortal.CommonLibrary.Entities;
-	using Vortal.CommonLibrary.Collections;
-	using Vortal.CommonLibrary.Common;
-	using Vortal.CommonLibrary.Search;
+	using Fenlalio.CommonLibrary.Data;
+	using Fenlalio.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Search;
 	using Microsoft.Practices.EnterpriseLibrary.Data;
 	using System.Data.SqlClient;
 
@@ -174,12 +174,12 @@ namespace AlraBex.Entities.Test
 			
 		}
 
-		protected override Vortal.CommonLibrary.Entities.InsertTable<CloneCompositionEntity3> CreateInsertTable()
+		protected override Fenlalio.CommonLibrary.Entities.InsertTable<CloneCompositionEntity3> CreateInsertTable()
 		{
 			return new CloneCompositionEntity3InsertTable();
 		}
 
-		protected override Vortal.CommonLibrary.Entities.UpdateTable<CloneCompositionEntity3> CreateUpdateTable()
+		protected override Fenlalio.CommonLibrary.Entities.UpdateTable<CloneCompositionEntity3> CreateUpdateTable()
 		{
 			return new CloneCompositionEntity3UpdateTable();
 		}

@@ -7,14 +7,14 @@ using System.Data.Common;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Transactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.OqlParser;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.OqlParser;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Collections;
 using System.CodeDom.Compiler;
-using Vortal.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities;
 using AlraBex.Entities;
 #pragma warning disable 1591
 namespace AlraBex.Entities.Test
@@ -407,7 +407,7 @@ namespace AlraBex.Entities.Test
 		#endregion
 		
 		#region SetAggregationValue
-        public override void SetAggregationValue(string fieldName, Vortal.CommonLibrary.Entities.BaseEntity value)
+        public override void SetAggregationValue(string fieldName, Fenlalio.CommonLibrary.Entities.BaseEntity value)
         {
             throw new System.NotSupportedException(String.Format("Unknown Aggregation field: {0}!", fieldName));
 		} 
@@ -550,7 +550,7 @@ namespace AlraBex.Entities.Test
 		#endregion
 
 		#region GetRepository
-		public override Vortal.CommonLibrary.Entities.Repository GetRepository() {
+		public override Fenlalio.CommonLibrary.Entities.Repository GetRepository() {
      	    return Repository;
         }
 		#endregion

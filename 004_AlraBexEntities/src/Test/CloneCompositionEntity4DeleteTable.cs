@@ -2,10 +2,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
-using Vortal.CommonLibrary;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
 
 
 namespace AlraBex.Entities.Test

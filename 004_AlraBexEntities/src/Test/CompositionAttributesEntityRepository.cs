@@ -1,14 +1,14 @@
 using System.Data.Common; 
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common; 
-using Vortal.CommonLibrary.Entities; 
-using Vortal.CommonLibrary.Services; 
-using Vortal.CommonLibrary.Threading; 
-using Vortal.CommonLibrary.Exceptions; 
-using Vortal.CommonLibrary.Conversion; 
-using Vortal.CommonLibrary.ReferenceDataEntities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common; 
+using Fenlalio.CommonLibrary.Entities; 
+using Fenlalio.CommonLibrary.Services; 
+using Fenlalio.CommonLibrary.Threading; 
+using Fenlalio.CommonLibrary.Exceptions; 
+using Fenlalio.CommonLibrary.Conversion; 
+using Fenlalio.CommonLibrary.ReferenceDataEntities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using NextWay.ReferenceData.Entities.Client;
+using Fenlalio.ReferenceData.Entities.Client;
 
 namespace AlraBex.Entities.Test 
 {

@@ -8,11 +8,11 @@ using System.Collections;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlTypes;
 using Microsoft.SqlServer.Server;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.Translator.Services.Contracts;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlraBex.Entities.Test
 {

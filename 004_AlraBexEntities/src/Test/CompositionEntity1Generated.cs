@@ -6,17 +6,17 @@ using System.ComponentModel;
 using System.Linq; 
 using System.Xml; 
 using System.CodeDom.Compiler; 
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common; 
-using Vortal.CommonLibrary.Entities; 
-using Vortal.CommonLibrary.Services; 
-using Vortal.CommonLibrary.Threading; 
-using Vortal.CommonLibrary.Exceptions; 
-using Vortal.CommonLibrary.Conversion; 
-using Vortal.CommonLibrary.ReferenceDataEntities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common; 
+using Fenlalio.CommonLibrary.Entities; 
+using Fenlalio.CommonLibrary.Services; 
+using Fenlalio.CommonLibrary.Threading; 
+using Fenlalio.CommonLibrary.Exceptions; 
+using Fenlalio.CommonLibrary.Conversion; 
+using Fenlalio.CommonLibrary.ReferenceDataEntities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using NextWay.ReferenceData.Entities.Client;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary.Serialization;
 namespace AlraBex.Entities.Test 
 {
 	///<summary>Entity GENERATED super class for type CompositionEntity1</summary>

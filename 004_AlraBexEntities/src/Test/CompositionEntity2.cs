@@ -1,7 +1,7 @@
 using System;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Serialization;
 using System.ServiceModel;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlraBex.Entities.Test
 {

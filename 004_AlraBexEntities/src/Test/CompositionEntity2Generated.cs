@@ -9,11 +9,11 @@ using System.IO;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.SqlTypes;
 using Microsoft.SqlServer.Server;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.Translator.Services.Contracts;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
 using System.CodeDom.Compiler;
 
 namespace AlraBex.Entities.Test

@@ -4,7 +4,7 @@ using System.Data;
 
 using Microsoft.SqlServer.Server;
 
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlraBex.Entities.Test
 {
@@ -122,7 +122,7 @@ namespace AlraBex.Entities.Test
 	/// <summary>
 	/// Provides access operations for deleting a list of the <see cref="CompositionEntity2" /> class.
 	/// </summary>
-	public partial class CompositionEntity2DeleteTable : Vortal.CommonLibrary.Entities.DeleteTable
+	public partial class CompositionEntity2DeleteTable : Fenlalio.CommonLibrary.Entities.DeleteTable
 	{
 	    /// <summary>
 	    /// Initialises a new CompositionEntity2DeleteTable.

@@ -6,8 +6,8 @@ using System.Linq;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Entities.Test
 {

@@ -5,11 +5,11 @@ using System.Data;
 using System.Data.Common;
 using System.Collections;
 using System.Collections.Generic;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Helpers;
-using Vortal.CommonLibrary.Validation;
-using Vortal.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Validation;
+using Fenlalio.CommonLibrary.Common;
 using AlraBex.Entities;
 using AlraBex.Entities.TestClasses;
 

@@ -6,8 +6,8 @@ using System.Data.Common;
 using System.Linq;
 using NextWay.CommonBusiness.Entities;
 using Microsoft.SqlServer.Server;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
 using System.Globalization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
@@ -28,7 +28,7 @@ namespace AlraBex.Entities.Test
 
         #endregion
 
-        #region Required Methods as given by Vortal.CommonLibrary.Entities.EntityRepository
+        #region Required Methods as given by Fenlalio.CommonLibrary.Entities.EntityRepository
 
         protected override String InsertProc { get { return PROC_INSERT; } }
         protected override String UpdateProc { get { return PROC_UPDATE; } }

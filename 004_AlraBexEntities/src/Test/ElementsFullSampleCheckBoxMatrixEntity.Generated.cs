@@ -6,16 +6,16 @@ using System.Xml;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Transactions;
-using Vortal.CommonLibrary.Interfaces;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Interfaces.ReferenceData;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Entities.ReferenceData;
-using Vortal.CommonLibrary.Repositories.ReferenceData;
-using Vortal.CommonLibrary.Repositories;
-using Vortal.Commons.Common.Exceptions;
+using Fenlalio.CommonLibrary.Interfaces;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Interfaces.ReferenceData;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.ReferenceData;
+using Fenlalio.CommonLibrary.Repositories.ReferenceData;
+using Fenlalio.CommonLibrary.Repositories;
+using Fenlalio.Commons.Common.Exceptions;
 
 namespace AlraBex.Entities.Test
 {
@@ -80,7 +80,7 @@ namespace AlraBex.Entities.Test
 		/// <summary>
 		/// The Field Answer
 		/// </summary>
-		public virtual global::Vortal.CommonLibrary.Collections.CustomList<string> Answer
+		public virtual global::Fenlalio.CommonLibrary.Collections.CustomList<string> Answer
 		{
 			get
 			{
@@ -258,7 +258,7 @@ namespace AlraBex.Entities.Test
 				else if (readerCode == 1)
 				{
 					int counterAnswer = br.ReadInt32();
-					Answer = new global::Vortal.CommonLibrary.Collections.CustomList<string>(counterAnswer);
+					Answer = new global::Fenlalio.CommonLibrary.Collections.CustomList<string>(counterAnswer);
 					for (int i = 0; i < counterAnswer; i ++)
 					{
 						Answer[i] = br.ReadString();
@@ -648,7 +648,7 @@ namespace AlraBex.Entities.Test
 
 		#region GetById
 
-		/// <exception cref="Vortal.Commons.Common.Exceptions.PersistentObjectNotFoundException">
+		/// <exception cref="Fenlalio.Commons.Common.Exceptions.PersistentObjectNotFoundException">
 		/// If the Entity you are looking for doesn't exist.
 		/// </exception>
 		public override ElementsFullSampleCheckBoxMatrixEntity GetById(long Id)
@@ -680,19 +680,19 @@ namespace AlraBex.Entities.Test
 		/// <summary>
 		/// This class represents the Get for all elements.
 		/// </summary>
-		public virtual global::Vortal.CommonLibrary.Entities.EntityList<ElementsFullSampleCheckBoxMatrixEntity> GetAll()
+		public virtual global::Fenlalio.CommonLibrary.Entities.EntityList<ElementsFullSampleCheckBoxMatrixEntity> GetAll()
 		{
 			return this.GetAll(null, false);
 		}
 
-		public virtual global::Vortal.CommonLibrary.Entities.EntityList<ElementsFullSampleCheckBoxMatrixEntity> GetAll(bool? GetAuditFields)
+		public virtual global::Fenlalio.CommonLibrary.Entities.EntityList<ElementsFullSampleCheckBoxMatrixEntity> GetAll(bool? GetAuditFields)
 		{
 			return this.GetAll(GetAuditFields, false);
 		}
 
-		public virtual global::Vortal.CommonLibrary.Entities.EntityList<ElementsFullSampleCheckBoxMatrixEntity> GetAll(bool? GetAuditFields, bool ignoreCaches)
+		public virtual global::Fenlalio.CommonLibrary.Entities.EntityList<ElementsFullSampleCheckBoxMatrixEntity> GetAll(bool? GetAuditFields, bool ignoreCaches)
 		{
-			global::Vortal.CommonLibrary.Entities.EntityList<ElementsFullSampleCheckBoxMatrixEntity> result;
+			global::Fenlalio.CommonLibrary.Entities.EntityList<ElementsFullSampleCheckBoxMatrixEntity> result;
 			if (GetAuditFields.HasValue && GetAuditFields.Value)
 				result = base.GetCustomList("[dbo].[ElementsFullSampleCheckBoxMatrixEntityGetAll]", ignoreCaches, true);
 			else

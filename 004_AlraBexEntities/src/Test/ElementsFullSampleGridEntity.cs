@@ -2,15 +2,15 @@ using System;
 using System.Xml.Schema;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Translator.Services.Contracts;
-using Vortal.CommonLibrary.ReferenceData.Entities;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntityProvider;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntityProvider;
+using Fenlalio.CommonLibrary.Serialization;
 using System.Transactions;
 using NextWayC=NextWay.CommonBusiness.Entities;
-using NextWayRDE=NextWay.ReferenceData.Entities.Client;
+using NextWayRDE=Fenlalio.ReferenceData.Entities.Client;
 using AlraBex.Entities.Test;
 
 namespace AlraBex.Entities.Test

@@ -1,13 +1,13 @@
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Xml;
-using Vortal.CommonLibrary.Translator.Services.Contracts;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Xml;
+using Fenlalio.CommonLibrary.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Serialization;
 using System.Xml.Schema;
 using NextWayC=NextWay.CommonBusiness.Entities;
-using NextWayRDE=NextWay.ReferenceData.Entities.Client;
+using NextWayRDE=Fenlalio.ReferenceData.Entities.Client;
 using AlraBex.Entities.Test;
 namespace AlraBex.Entities.Test
 {

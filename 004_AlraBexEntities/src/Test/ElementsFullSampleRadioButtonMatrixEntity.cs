@@ -2,34 +2,29 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.IO;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Serialization;
 using System.Transactions;
 using NextWayC=NextWay.CommonBusiness.Entities;
-using NextWayRDE=NextWay.ReferenceData.Entities.Client;
+using NextWayRDE=Fenlalio.ReferenceData.Entities.Client;
 using AlraBex.Entities.Test;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Configuration;
-using Vortal.CommonLibrary.Serialization;
-using System.Xml;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Configuration;
 using System.Xml.Schema;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Vortal.CommonLibrary.Xml;
-using Vortal.ReferenceData.Entities;
-using System.Collections.Generic;
-using System.IO;
-using Vortal.CommonLibrary.Translator.Services.Contracts;
-using Vortal.CommonLibrary.EntityProvider;
-using AlraBex.Entities.Test;
+using Fenlalio.CommonLibrary.Xml;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.EntityProvider;
 namespace AlraBex.Entities.Test
 {
 	#region ElementsFullSampleRadioButtonMatrixEntityGenerated
 	
 	[System.Serializable()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	[Vortal.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode=-111621178, XmlElementName="AlraBex.Entities.Test.ElementsFullSampleRadioButtonMatrixEntity")]
-	public abstract class ElementsFullSampleRadioButtonMatrixEntityGenerated : Vortal.CommonLibrary.Entities.BaseEntity
+	[Fenlalio.CommonLibrary.Entities.BaseEntityMetaDataAttribute(TypeCode=-111621178, XmlElementName="AlraBex.Entities.Test.ElementsFullSampleRadioButtonMatrixEntity")]
+	public abstract class ElementsFullSampleRadioButtonMatrixEntityGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 		public const string CLASS_NAME = "AlraBex.Entities.Test.ElementsFullSampleRadioButtonMatrixEntity";
 		public const string ENTITY_NAME = "ElementsFullSampleRadioButtonMatrixEntity";
@@ -162,7 +157,7 @@ namespace AlraBex.Entities.Test
 			if (configuration.MarkAsNew)
 			{
 				toReturn.MarkNew();
-				toReturn.Id = Vortal.CommonLibrary.Entities.BaseEntity.GenerateRandomId();
+				toReturn.Id = Fenlalio.CommonLibrary.Entities.BaseEntity.GenerateRandomId();
 			}
 			return toReturn;
 		}
@@ -189,13 +184,13 @@ namespace AlraBex.Entities.Test
 				bw.Write((short)3);
 				bw.Write(this._Content);
 			}
-			bw.Write(Vortal.CommonLibrary.Entities.BaseEntity.GO_TO_BASE_SERIALIZATION_TOKEN);
+			bw.Write(Fenlalio.CommonLibrary.Entities.BaseEntity.GO_TO_BASE_SERIALIZATION_TOKEN);
 			base.SerializeFields(bw);
 		}
 		
 		protected override void DeserializeFieldsFromBinary(System.IO.BinaryReader br)
 		{
-            for (short typeCode = br.ReadInt16(); typeCode != Vortal.CommonLibrary.Entities.BaseEntity.END_OF_OBJECT_SERIALIZATION_TOKEN && typeCode != Vortal.CommonLibrary.Entities.BaseEntity.END_OF_SERIALIZATION_STREAM_TOKEN; typeCode = br.ReadInt16())
+            for (short typeCode = br.ReadInt16(); typeCode != Fenlalio.CommonLibrary.Entities.BaseEntity.END_OF_OBJECT_SERIALIZATION_TOKEN && typeCode != Fenlalio.CommonLibrary.Entities.BaseEntity.END_OF_SERIALIZATION_STREAM_TOKEN; typeCode = br.ReadInt16())
 			{
 				switch(typeCode)
 				{
@@ -218,7 +213,7 @@ namespace AlraBex.Entities.Test
 			}
 		}
 		
-		protected override void SerializeFieldAsXmlAttribute(System.Xml.XmlWriter writer, Vortal.CommonLibrary.Serialization.AttributeXmlSerializationConfig config, string fieldName, string attributeName)
+		protected override void SerializeFieldAsXmlAttribute(System.Xml.XmlWriter writer, Fenlalio.CommonLibrary.Serialization.AttributeXmlSerializationConfig config, string fieldName, string attributeName)
 		{
 			if (string.Equals(fieldName, "Answer"))
 			{
@@ -237,7 +232,7 @@ namespace AlraBex.Entities.Test
 			}
 		}
 		
-		protected override void SerializeFieldAsXmlAttributeExtended(System.Collections.Generic.Dictionary<string, Vortal.CommonLibrary.Entities.BaseEntityToSerialize> aggregatedEntities, string currentPath, System.Xml.XmlWriter writer, Vortal.CommonLibrary.Serialization.AttributeXmlSerializationConfig config, string fieldName, string attributeName)
+		protected override void SerializeFieldAsXmlAttributeExtended(System.Collections.Generic.Dictionary<string, Fenlalio.CommonLibrary.Entities.BaseEntityToSerialize> aggregatedEntities, string currentPath, System.Xml.XmlWriter writer, Fenlalio.CommonLibrary.Serialization.AttributeXmlSerializationConfig config, string fieldName, string attributeName)
 		{
 			if (string.Equals(fieldName, "Answer"))
 			{
@@ -256,7 +251,7 @@ namespace AlraBex.Entities.Test
 			}
 		}
 		
-		protected override void SerializeFieldAsXmlElement(System.Xml.XmlWriter writer, Vortal.CommonLibrary.Serialization.ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
+		protected override void SerializeFieldAsXmlElement(System.Xml.XmlWriter writer, Fenlalio.CommonLibrary.Serialization.ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
 		{
 			if (string.Equals(fieldName, "Answer"))
 			{
@@ -275,7 +270,7 @@ namespace AlraBex.Entities.Test
 			}
 		}
 		
-		protected override void SerializeFieldAsXmlElementExtended(System.Collections.Generic.Dictionary<string, Vortal.CommonLibrary.Entities.BaseEntityToSerialize> aggregatedEntities, string currentPath, System.Xml.XmlWriter writer, Vortal.CommonLibrary.Serialization.ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
+		protected override void SerializeFieldAsXmlElementExtended(System.Collections.Generic.Dictionary<string, Fenlalio.CommonLibrary.Entities.BaseEntityToSerialize> aggregatedEntities, string currentPath, System.Xml.XmlWriter writer, Fenlalio.CommonLibrary.Serialization.ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
 		{
 			if (string.Equals(fieldName, "Answer"))
 			{
@@ -294,7 +289,7 @@ namespace AlraBex.Entities.Test
 			}
 		}
 
-		protected override void DeserializeFieldFromXmlElement(System.Xml.XmlReader reader, string fieldName, Vortal.CommonLibrary.Serialization.ElementXmlSerializationConfig elemConfig)
+		protected override void DeserializeFieldFromXmlElement(System.Xml.XmlReader reader, string fieldName, Fenlalio.CommonLibrary.Serialization.ElementXmlSerializationConfig elemConfig)
 		{
 			if (string.Equals(fieldName, "Answer"))
 			{
@@ -326,12 +321,12 @@ namespace AlraBex.Entities.Test
 			}
 		}
 		
-		public override void SetAggregationValue(string fieldName, Vortal.CommonLibrary.Entities.BaseEntity value)
+		public override void SetAggregationValue(string fieldName, Fenlalio.CommonLibrary.Entities.BaseEntity value)
 		{
 			throw (new System.NotSupportedException("Unknown Aggregation field: " + fieldName + "!"));
 		}
 		
-		public override System.Collections.Generic.List<Vortal.CommonLibrary.Entities.AggregationPropertyInformation> GetAggregationsInfo()
+		public override System.Collections.Generic.List<Fenlalio.CommonLibrary.Entities.AggregationPropertyInformation> GetAggregationsInfo()
 		{
 			System.Collections.Generic.List<AggregationPropertyInformation> aggrFields = new System.Collections.Generic.List<AggregationPropertyInformation>();
             return aggrFields;
@@ -342,8 +337,8 @@ namespace AlraBex.Entities.Test
 		}
 
 		private static object _xmlConfigLockObj = new object();
-		private static Vortal.CommonLibrary.Serialization.XmlSerializationConfig _defaultXmlConfig = null;
-		public override Vortal.CommonLibrary.Serialization.XmlSerializationConfig GetDefaultXmlSerializationConfiguration()
+		private static Fenlalio.CommonLibrary.Serialization.XmlSerializationConfig _defaultXmlConfig = null;
+		public override Fenlalio.CommonLibrary.Serialization.XmlSerializationConfig GetDefaultXmlSerializationConfiguration()
 		{
 			if (_defaultXmlConfig == null)
 			{
@@ -351,9 +346,9 @@ namespace AlraBex.Entities.Test
 				{
 					if (_defaultXmlConfig == null)
 					{
-						Vortal.CommonLibrary.Serialization.XmlSerializationConfig config = new Vortal.CommonLibrary.Serialization.XmlSerializationConfig();
-						Vortal.CommonLibrary.Serialization.AttributeXmlSerializationConfig attConfig = new Vortal.CommonLibrary.Serialization.AttributeXmlSerializationConfig();
-						Vortal.CommonLibrary.Serialization.ElementXmlSerializationConfig elemConfig = new Vortal.CommonLibrary.Serialization.ElementXmlSerializationConfig();
+						Fenlalio.CommonLibrary.Serialization.XmlSerializationConfig config = new Fenlalio.CommonLibrary.Serialization.XmlSerializationConfig();
+						Fenlalio.CommonLibrary.Serialization.AttributeXmlSerializationConfig attConfig = new Fenlalio.CommonLibrary.Serialization.AttributeXmlSerializationConfig();
+						Fenlalio.CommonLibrary.Serialization.ElementXmlSerializationConfig elemConfig = new Fenlalio.CommonLibrary.Serialization.ElementXmlSerializationConfig();
 						config.AddFieldSerialization("Id", attConfig);
 						config.AddFieldSerialization("VersionNumber", attConfig);
 						config.AddFieldSerialization("Answer", attConfig);
@@ -375,19 +370,19 @@ namespace AlraBex.Entities.Test
             return base.GetHashCode();
         }
 
-		public bool Equals(ElementsFullSampleRadioButtonMatrixEntity other, Vortal.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList)
+		public bool Equals(ElementsFullSampleRadioButtonMatrixEntity other, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList)
 		{
 			return this.Equals(other, compareOptionsList, null);
 		}
 		
-		public bool Equals(ElementsFullSampleRadioButtonMatrixEntity other, Vortal.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList, Vortal.CommonLibrary.Entities.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
+		public bool Equals(ElementsFullSampleRadioButtonMatrixEntity other, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler)
 		{
 			bool hasEquals = true;
 			if (compareHandler == null || compareHandler(this, other))
 			{
 				if (other != null)
 				{
-					Vortal.CommonLibrary.Entities.BaseEntityComparisonOptions compareOptions = (compareOptionsList != null ? compareOptionsList.GetOptionsForType(this.GetType()) : null);
+					Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptions compareOptions = (compareOptionsList != null ? compareOptionsList.GetOptionsForType(this.GetType()) : null);
 					bool shouldCompareAll = (compareOptions == null || compareOptions.CompareAllValues);
 					if (hasEquals)
 					{
@@ -441,7 +436,7 @@ namespace AlraBex.Entities.Test
 			return hasEquals;
 		}
 		
-		public override Vortal.CommonLibrary.Entities.Repository GetRepository()
+		public override Fenlalio.CommonLibrary.Entities.Repository GetRepository()
 		{
 			return Repository;
 		}

@@ -8,14 +8,14 @@ using System.Xml.Serialization;
 using System.Linq;
 using System.Data.Common;
 using System.Xml;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
-using NextWay.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.ReferenceData.Entities;
 using NextWay.CommonBusiness.Entities;
-using Vortal.CommonLibrary.Common.Util.Encryption;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Common.Math;
-using Vortal.CommonLibrary.Common.Util;
+using Fenlalio.CommonLibrary.Common.Util.Encryption;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Math;
+using Fenlalio.CommonLibrary.Common.Util;
 namespace AlraBex.Entities.Test
 {
 	/// <summary>
@@ -26,7 +26,7 @@ namespace AlraBex.Entities.Test
 	[Serializable()]
 	[XmlInclude(typeof(EntityWithoutDefaultOperationsAtServiceModel))]
 	[global::System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	[global::Vortal.CommonLibrary.Entities.BaseEntityMetaData(XmlElementName="AlraBex.Entities.Test.EntityWithoutDefaultOperationsAtServiceModel", TypeCode=767237322)]
+	[global::Fenlalio.CommonLibrary.Entities.BaseEntityMetaData(XmlElementName="AlraBex.Entities.Test.EntityWithoutDefaultOperationsAtServiceModel", TypeCode=767237322)]
 	public abstract class EntityWithoutDefaultOperationsAtServiceModelGenerated : BaseEntity
 	{
 		public  const string CLASS_NAME = "AlraBex.Entities.Test.EntityWithoutDefaultOperationsAtServiceModel";

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Security.Principal;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Data.QueryBuilder;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Data.QueryBuilder;
 using NextWay.CommonBusiness.Entities;
 using System.ServiceModel;
 using Microsoft.SqlServer.Server;

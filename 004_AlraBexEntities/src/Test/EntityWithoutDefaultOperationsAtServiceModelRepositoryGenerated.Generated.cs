@@ -4,10 +4,10 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using System.Security.Principal;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Data.QueryBuilder;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Data.QueryBuilder;
 namespace AlraBex.Entities.Test
 {
 	/// <summary>

@@ -7,14 +7,14 @@ using System.Xml;
 using System.Xml.Serialization;
 using Microsoft.SqlServer.Server;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Vortal.CommonLibrary.Configuration;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Configuration;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
 using System.CodeDom.Compiler;
 
 using System.IO;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Serialization;
 
 
 namespace AlraBex.Entities.Test

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using Microsoft.SqlServer.Server;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlraBex.Entities.Test
 {

@@ -4,12 +4,12 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 
 using Microsoft.SqlServer.Server;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 using System.CodeDom.Compiler;
 
 

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Serialization;
 using AlraBex.Entities.Test;
 
 namespace AlraBex.Entities.Test
@@ -198,7 +198,7 @@ namespace AlraBex.Entities.Test
         /// Creates a new insert table
         /// </summary>
         /// <returns></returns>
-        protected override Vortal.CommonLibrary.Entities.InsertTable<GrandChildListEntity> CreateInsertTable()
+        protected override Fenlalio.CommonLibrary.Entities.InsertTable<GrandChildListEntity> CreateInsertTable()
         {
             return new GrandChildListEntityInsertTable();
         }
@@ -207,7 +207,7 @@ namespace AlraBex.Entities.Test
         /// Creates a new update table
         /// </summary>
         /// <returns></returns>
-        protected override Vortal.CommonLibrary.Entities.UpdateTable<GrandChildListEntity> CreateUpdateTable()
+        protected override Fenlalio.CommonLibrary.Entities.UpdateTable<GrandChildListEntity> CreateUpdateTable()
         {
             return new GrandChildListEntityUpdateTable();
         }
@@ -237,7 +237,7 @@ namespace AlraBex.Entities.Test
         public override GrandChildListEntity GetById(long Id, bool? GetAuditFields, bool ignoreCaches)
         {
             GrandChildListEntity result;
-            Vortal.CommonLibrary.Entities.RepositoryParameterCollection searchParameters = new Vortal.CommonLibrary.Entities.RepositoryParameterCollection();
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection searchParameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
             searchParameters.AddInParameter("Id", DbType.Int64, GetDbValue(Id));
             if (GetAuditFields != null && (bool)GetAuditFields)
                 result = GetCustom(searchParameters, "[dbo].[GrandChildListEntityGetById]", ignoreCaches, true);
@@ -246,20 +246,20 @@ namespace AlraBex.Entities.Test
             return result;
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<GrandChildListEntity> ByChildEntityListChildren(long ChildEntityListId)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<GrandChildListEntity> ByChildEntityListChildren(long ChildEntityListId)
         {
             return this.ByChildEntityListChildren(ChildEntityListId, null, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<GrandChildListEntity> ByChildEntityListChildren(long ChildEntityListId, bool? GetAuditFields)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<GrandChildListEntity> ByChildEntityListChildren(long ChildEntityListId, bool? GetAuditFields)
         {
             return this.ByChildEntityListChildren(ChildEntityListId, GetAuditFields, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<GrandChildListEntity> ByChildEntityListChildren(long ChildEntityListId, bool? GetAuditFields, bool ignoreCaches)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<GrandChildListEntity> ByChildEntityListChildren(long ChildEntityListId, bool? GetAuditFields, bool ignoreCaches)
         {
-            Vortal.CommonLibrary.Entities.EntityList<GrandChildListEntity> result;
-            Vortal.CommonLibrary.Entities.RepositoryParameterCollection searchParameters = new Vortal.CommonLibrary.Entities.RepositoryParameterCollection();
+            Fenlalio.CommonLibrary.Entities.EntityList<GrandChildListEntity> result;
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection searchParameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
             searchParameters.AddInParameter("ChildEntityListId", DbType.Int64, GetDbValue(ChildEntityListId));
             if (GetAuditFields != null && (bool)GetAuditFields)
                 result = GetCustomList(searchParameters, "[dbo].[GrandChildListEntityByChildEntityListChildren]", ignoreCaches, true);
@@ -268,19 +268,19 @@ namespace AlraBex.Entities.Test
             return result;
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<GrandChildListEntity> GetAll()
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<GrandChildListEntity> GetAll()
         {
             return this.GetAll(null, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<GrandChildListEntity> GetAll(bool? GetAuditFields)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<GrandChildListEntity> GetAll(bool? GetAuditFields)
         {
             return this.GetAll(GetAuditFields, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<GrandChildListEntity> GetAll(bool? GetAuditFields, bool ignoreCaches)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<GrandChildListEntity> GetAll(bool? GetAuditFields, bool ignoreCaches)
         {
-            Vortal.CommonLibrary.Entities.EntityList<GrandChildListEntity> result;
+            Fenlalio.CommonLibrary.Entities.EntityList<GrandChildListEntity> result;
             if (GetAuditFields != null && (bool)GetAuditFields)
                 result = GetCustomList("[dbo].[GrandChildListEntityGetAll]", ignoreCaches, true);
             else
@@ -288,20 +288,20 @@ namespace AlraBex.Entities.Test
             return result;
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<GrandChildListEntity> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord GrandChildListEntityIds, long? StartIdx, long? EndIdx)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<GrandChildListEntity> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord GrandChildListEntityIds, long? StartIdx, long? EndIdx)
         {
             return this.BulkLoad(GrandChildListEntityIds, StartIdx, EndIdx, null, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<GrandChildListEntity> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord GrandChildListEntityIds, long? StartIdx, long? EndIdx, bool? GetAuditFields)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<GrandChildListEntity> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord GrandChildListEntityIds, long? StartIdx, long? EndIdx, bool? GetAuditFields)
         {
             return this.BulkLoad(GrandChildListEntityIds, StartIdx, EndIdx, GetAuditFields, false);
         }
 
-        public virtual Vortal.CommonLibrary.Entities.EntityList<GrandChildListEntity> BulkLoad(Vortal.CommonLibrary.Collections.EntityIdListDataRecord GrandChildListEntityIds, long? StartIdx, long? EndIdx, bool? GetAuditFields, bool ignoreCaches)
+        public virtual Fenlalio.CommonLibrary.Entities.EntityList<GrandChildListEntity> BulkLoad(Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord GrandChildListEntityIds, long? StartIdx, long? EndIdx, bool? GetAuditFields, bool ignoreCaches)
         {
-            Vortal.CommonLibrary.Entities.EntityList<GrandChildListEntity> result;
-            Vortal.CommonLibrary.Entities.RepositoryParameterCollection searchParameters = new Vortal.CommonLibrary.Entities.RepositoryParameterCollection();
+            Fenlalio.CommonLibrary.Entities.EntityList<GrandChildListEntity> result;
+            Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection searchParameters = new Fenlalio.CommonLibrary.Entities.RepositoryParameterCollection();
             searchParameters.AddInParameter("GrandChildListEntityIds", DbType.Object, GetDbValue(GrandChildListEntityIds));
             if (GrandChildListEntityIds == null)
             {

@@ -7,9 +7,9 @@ using System.Transactions;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlraBex.Entities.Test
 {
@@ -85,7 +85,7 @@ namespace AlraBex.Entities.Test
                 // Lazy load of the parent. It is skipped for partially filled entities and when
                 // the id is null or not positive, so those return the cached reference, which may
                 // be null.
-                if (RuntimeState != Vortal.CommonLibrary.Entities.BaseEntityStateEnum.RT_WasFilledPartially && _ChildEntityListChildren == null && _ChildEntityListChildrenId.HasValue && _ChildEntityListChildrenId > 0)
+                if (RuntimeState != Fenlalio.CommonLibrary.Entities.BaseEntityStateEnum.RT_WasFilledPartially && _ChildEntityListChildren == null && _ChildEntityListChildrenId.HasValue && _ChildEntityListChildrenId > 0)
                     _ChildEntityListChildren = ChildEntityList.Repository.GetById(_ChildEntityListChildrenId.Value);
                 return _ChildEntityListChildren;
             }
@@ -578,7 +578,7 @@ namespace AlraBex.Entities.Test
             return result;
         }
 
-        public override Vortal.CommonLibrary.Entities.Repository GetRepository()
+        public override Fenlalio.CommonLibrary.Entities.Repository GetRepository()
         {
             return GrandChildListEntity.Repository;
         }

@@ -9,12 +9,12 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.PlatformService;
-using Vortal.CommonLibrary.Configuration;
-using Vortal.CommonLibrary.Query;
-using Vortal.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.PlatformService;
+using Fenlalio.CommonLibrary.Configuration;
+using Fenlalio.CommonLibrary.Query;
+using Fenlalio.CommonLibrary.Common;
 using System.Globalization;
 
 namespace AlraBex.Entities.Test

@@ -1,13 +1,13 @@
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
 using System.Transactions;
 using System.Data.Sql;
 using System.Data.OleDb;
 using System.Data;
 using System.Data.Common;
-using Vortal.CommonLibrary.Text;
-using Vortal.CommonLibrary.Runtime;
+using Fenlalio.CommonLibrary.Text;
+using Fenlalio.CommonLibrary.Runtime;
 using System.Collections;
 using Microsoft.SqlServer.Server;
 

@@ -1,5 +1,5 @@
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
 using System.Transactions;
 using System.Data.Sql;
 using System.Data.OleDb;

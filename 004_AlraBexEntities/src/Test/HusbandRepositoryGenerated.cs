@@ -1,5 +1,5 @@
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +8,7 @@ using System.Data.Sql;
 using System.Data.OleDb;
 using System.Data;
 using System.Data.Common;
-using Vortal.CommonLibrary.Runtime;
+using Fenlalio.CommonLibrary.Runtime;
 using System.CodeDom.Compiler;
 
 namespace AlraBex.Entities.Test {

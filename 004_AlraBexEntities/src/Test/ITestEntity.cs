@@ -1,10 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.ExceptionManagment;
-using Vortal.CommonLibrary.DataAccess.Pagination;
-using Vortal.CommonLibrary.Entities.Audit;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.ExceptionManagment;
+using Fenlalio.CommonLibrary.DataAccess.Pagination;
+using Fenlalio.CommonLibrary.Entities.Audit;
 using System.Diagnostics.CodeAnalysis;
 
 
@@ -24,10 +24,10 @@ namespace AlraBex.Entities.Test{
 		/// <summary>
 		/// Settable, so the whole child list can be replaced, not just its items.
 		/// </summary>
-		Vortal.CommonLibrary.Entities.EntityList<ITestEntity> ChildEntities { get; set; }
+		Fenlalio.CommonLibrary.Entities.EntityList<ITestEntity> ChildEntities { get; set; }
 
-		bool Equals(ITestEntity other,Vortal.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList);
-		bool Equals(ITestEntity other,Vortal.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList, Vortal.CommonLibrary.Entities.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler);
+		bool Equals(ITestEntity other,Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList);
+		bool Equals(ITestEntity other,Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsCollection compareOptionsList, Fenlalio.CommonLibrary.Entities.BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler);
 
 		/// <summary>
 		/// markAsNew tells the clone whether to be marked as a new entity.

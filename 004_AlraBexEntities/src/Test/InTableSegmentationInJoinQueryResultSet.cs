@@ -1,7 +1,7 @@
 using System.Security.Cryptography;
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.Constants.Configuration;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Constants.Configuration;
+using Fenlalio.CommonLibrary.Entities;
 namespace AlraBex.Entities.Test
 {
   /// <summary>

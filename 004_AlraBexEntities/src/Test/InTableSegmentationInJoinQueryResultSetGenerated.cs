@@ -1,9 +1,9 @@
 using System;
 using System.Data;
 using System.Security.Cryptography;
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.Constants.Configuration;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Constants.Configuration;
+using Fenlalio.CommonLibrary.Entities;
 namespace AlraBex.Entities.Test
 {
   

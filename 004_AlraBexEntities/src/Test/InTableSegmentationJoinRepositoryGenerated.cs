@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.Translator.Services.Contracts;
-using Vortal.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.EntitiesBase;
 
 namespace AlraBex.Entities.Test
 {

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Data.Common;
 using Microsoft.SqlServer.Server;
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Entities;
 using System.Linq.Expressions;
 namespace AlraBex.Entities.Test
 {

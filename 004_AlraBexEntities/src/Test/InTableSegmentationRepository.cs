@@ -1,9 +1,9 @@
 using System.Data.Common;
-using Vortal.CommonLibrary.Constants;
-using Vortal.CommonLibrary.Logging;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
 namespace AlraBex.Entities.Test
 {
   /// <summary>

@@ -8,12 +8,12 @@ using System.Xml.Schema;
 using System.Transactions;
 using System.CodeDom.Compiler;
 using System.IO;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Serialization;
 using NextWay.CommonBusiness.Entities;
-using Vortal.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities;
 using NextWay.CommonBusiness.Entities.Base;
 
 

@@ -1,7 +1,7 @@
 namespace AlraBex.Entities.Test
 {
 	using System;
-	using Vortal.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Entities;
 	using System.Collections.Generic;
 
 

@@ -1,7 +1,7 @@
 namespace AlraBex.Entities.Test
 {
 	using System.Collections.Generic;
-	using Vortal.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Entities;
 	using System.Data;
 	using Microsoft.SqlServer.Server;
 	

@@ -6,14 +6,14 @@ using System.IO;
 using System.Data;
 using System.Data.Common;
 using System.Transactions;
-using Vortal.CommonLibrary.Caching;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Extensions;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.Translation;
-using Vortal.CommonLibrary.Translation.Extenders;
-using Vortal.CommonLibrary.Translation.ContentTranslator;
+using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Extensions;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Translation;
+using Fenlalio.CommonLibrary.Translation.Extenders;
+using Fenlalio.CommonLibrary.Translation.ContentTranslator;
 
 namespace AlraBex.Entities.Test
 {

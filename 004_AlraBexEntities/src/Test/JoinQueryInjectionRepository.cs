@@ -1,8 +1,8 @@
 namespace AlraBex.Entities.Test
 {
-	using Vortal.CommonLibrary.Common;
-	using Vortal.CommonLibrary.Entities;
-	using Vortal.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Collections;
 
 	/// <summary>
 	/// Summary description for JoinQueryInjectionRepository.

@@ -3,12 +3,12 @@ namespace AlraBex.Entities.Test
 	using System.Data;
 	using System.Data.Common;
 	using System.Runtime.CompilerServices;
-	using Vortal.CommonLibrary.Collections; 
-	using Vortal.CommonLibrary.Constants;
-	using Vortal.CommonLibrary.Entities; 
+	using Fenlalio.CommonLibrary.Collections; 
+	using Fenlalio.CommonLibrary.Constants;
+	using Fenlalio.CommonLibrary.Entities; 
 	using System.Xml.Serialization;
 	using System.CodeDom.Compiler;
-	using Vortal.CommonLibrary.Security; 
+	using Fenlalio.CommonLibrary.Security; 
 	using AlraBex.Entities.Test; 
 	using AlraBex.Entities; 
 	

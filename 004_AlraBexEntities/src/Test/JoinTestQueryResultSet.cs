@@ -1,8 +1,8 @@
 namespace AlraBex.Entities.Test
 {
-	using Vortal.CommonLibrary.Collections; 
-	using Vortal.CommonLibrary.Entities; 
-	using Vortal.CommonLibrary.Security; 
+	using Fenlalio.CommonLibrary.Collections; 
+	using Fenlalio.CommonLibrary.Entities; 
+	using Fenlalio.CommonLibrary.Security; 
 	using AlraBex.Entities.Test; 
 	using AlraBex.Entities; 
 	

@@ -8,9 +8,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using System.Transactions;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlraBex.Entities.Test
 {
@@ -22,7 +22,7 @@ namespace AlraBex.Entities.Test
 	/// </summary>
 	[BaseEntityMetaData(TypeCode=1152533955, XmlElementName=MarriageListGenerated.CLASS_NAME)]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
-	public abstract class MarriageListGenerated : Vortal.CommonLibrary.Entities.BaseEntity
+	public abstract class MarriageListGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 		#region Constants
 		public const string CLASS_NAME = "AlraBex.Entities.Test.MarriageList";

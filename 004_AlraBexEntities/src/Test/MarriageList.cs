@@ -3,8 +3,8 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Transactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlraBex.Entities.Test
 {

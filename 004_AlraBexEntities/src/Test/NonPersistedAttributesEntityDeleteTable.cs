@@ -1,7 +1,7 @@
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary;
-using Vortal.CommonLibrary.Serialization.Binary;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Serialization.Binary;
 using System.Collections;
 using System.Collections.Generic;
 using Microsoft.SqlServer.Server;

@@ -9,17 +9,17 @@ using System.CodeDom.Compiler;
 using System.Xml;
 using System.Xml.Serialization;
 using Microsoft.SqlServer.Server;
-using Vortal.CommonLibrary.Cache;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Entities.Processing;
-using Vortal.CommonLibrary.Expressions;
-using Vortal.CommonLibrary.IO;
-using Vortal.CommonLibrary.Logging;
-using Vortal.CommonLibrary.Logging.Processing;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.Web;
-using Vortal.CommonLibrary.Web.Serialization;
+using Fenlalio.CommonLibrary.Cache;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Processing;
+using Fenlalio.CommonLibrary.Expressions;
+using Fenlalio.CommonLibrary.IO;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.Logging.Processing;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Web;
+using Fenlalio.CommonLibrary.Web.Serialization;
 
 namespace AlraBex.Entities.Test
 {

@@ -1,8 +1,8 @@
 using System;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary;
-using Vortal.CommonLibrary.Serialization.Binary;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Serialization.Binary;
 using AlraBex.Entities.Test;
 
 namespace AlraBex.Entities.Test

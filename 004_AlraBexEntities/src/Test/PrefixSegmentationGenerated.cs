@@ -4,11 +4,11 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
 using System.Xml;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary;
-using Vortal.CommonLibrary.Serialization.Binary;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Serialization.Binary;
 using AlraBex.Entities.Test;
 
 namespace AlraBex.Entities.Test

@@ -5,9 +5,9 @@ using System.Data.Common;
 using System.Data.SqlTypes;
 using System.Collections.Generic;
 using System.Linq;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary;
 using Microsoft.SqlServer.Server;
 using AlraBex.Entities.Test;
 
@@ -37,17 +37,17 @@ namespace AlraBex.Entities.Test
 
 		protected override string InsertProc
 		{
-			get { return string.Intern(string.Format(PROC_INSERT, Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)); }
+			get { return string.Intern(string.Format(PROC_INSERT, Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)); }
 		}
 
 		protected override string UpdateProc
 		{
-			get { return string.Intern(string.Format(PROC_UPDATE, Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)); }
+			get { return string.Intern(string.Format(PROC_UPDATE, Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)); }
 		}
 
 		protected override string DeleteProc
 		{
-			get { return string.Intern(string.Format(PROC_DELETE, Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)); }
+			get { return string.Intern(string.Format(PROC_DELETE, Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)); }
 		}
 
 
@@ -189,11 +189,11 @@ namespace AlraBex.Entities.Test
 
 		    if (GetAuditFields.HasValue && GetAuditFields.Value)
 		    {
-		        res = GetCustom(pc, string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationGetById]", Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)), ignoreCaches, true);
+		        res = GetCustom(pc, string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationGetById]", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)), ignoreCaches, true);
 		    }
 		    else
 		    {
-		        res = GetCustom(pc, string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationGetByIdWithoutAuditFields]", Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)), ignoreCaches, false);
+		        res = GetCustom(pc, string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationGetByIdWithoutAuditFields]", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)), ignoreCaches, false);
 		    }
 
 		    return res;
@@ -228,11 +228,11 @@ namespace AlraBex.Entities.Test
         {
             if (GetAuditFields.HasValue && GetAuditFields.Value)
             {
-				return GetCustomList(string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationGetAll]", Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)), ignoreCaches, true);
+				return GetCustomList(string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationGetAll]", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)), ignoreCaches, true);
 			}
 			else
 			{
-				return GetCustomList(string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationGetAllWithoutAuditFields]", Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)), ignoreCaches, false);
+				return GetCustomList(string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationGetAllWithoutAuditFields]", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)), ignoreCaches, false);
 			}
 		}
 
@@ -276,11 +276,11 @@ namespace AlraBex.Entities.Test
 
             if (GetAuditFields.HasValue && GetAuditFields.Value)
             {
-				return GetCustomList(pc, string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationBulkLoad]", Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)), ignoreCaches, true, default(int?));
+				return GetCustomList(pc, string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationBulkLoad]", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)), ignoreCaches, true, default(int?));
 			}
 			else
 			{
-				return GetCustomList(pc, string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationBulkLoadWithoutAuditFields]", Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)), ignoreCaches, false, default(int?));
+				return GetCustomList(pc, string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationBulkLoadWithoutAuditFields]", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix)), ignoreCaches, false, default(int?));
 			}
 		}
 #endregion

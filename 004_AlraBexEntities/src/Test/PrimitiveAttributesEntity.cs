@@ -4,14 +4,14 @@ namespace AlraBex.Entities.Test
     using System.Diagnostics.CodeAnalysis;
     using System.Xml.Serialization;
 
-    using Vortal.CommonLibrary.Entities;
-    using Vortal.CommonLibrary.Entities.Data;
-    using Data = Vortal.CommonLibrary.Entities.Data;
-    using Entities = Vortal.CommonLibrary.EntitiesBase.Entities;
-    using Vortal.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.Entities.Data;
+    using Data = Fenlalio.CommonLibrary.Entities.Data;
+    using Entities = Fenlalio.CommonLibrary.EntitiesBase.Entities;
+    using Fenlalio.CommonLibrary.Common;
     using Microsoft.SqlServer.Server;
     using System.Data.SqlClient;
-    using Vortal.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Collections;
     using System.Data.Common;
     using Microsoft.Practices.EnterpriseLibrary.Data;
 

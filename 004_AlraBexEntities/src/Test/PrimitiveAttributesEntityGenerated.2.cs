@@ -4,8 +4,8 @@ namespace AlraBex.Entities.Test
 
     using System.Transactions;
     using System.Xml.Serialization;
-    using Vortal.CommonLibrary.Entities;
-    using Vortal.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.EntitiesBase;
 
     #endregion
 

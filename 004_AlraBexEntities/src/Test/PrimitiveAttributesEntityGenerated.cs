@@ -11,17 +11,17 @@ namespace AlraBex.Entities.Test
     using System.Xml;
     using System.Xml.Serialization;
     using Microsoft.Practices.EnterpriseLibrary.Data;
-    using Vortal.CommonLibrary.Collections;
-    using Vortal.CommonLibrary.ConfigurationSettings;
-    using Vortal.CommonLibrary.Entities;
-    using Vortal.CommonLibrary.EntitiesBase;
-    using Vortal.CommonLibrary.EntitiesBase.Collections;
-    using Vortal.CommonLibrary.EntitiesBase.Helpers;
-    using Vortal.CommonLibrary.Facades;
-    using Vortal.CommonLibrary.Objects;
-    using Vortal.CommonLibrary.ProgrammingLanguage.Extensions;
-    using Vortal.CommonLibrary.ReferenceData;
-    using Vortal.CommonLibrary.Serialization;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.ConfigurationSettings;
+    using Fenlalio.CommonLibrary.Entities;
+    using Fenlalio.CommonLibrary.EntitiesBase;
+    using Fenlalio.CommonLibrary.EntitiesBase.Collections;
+    using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+    using Fenlalio.CommonLibrary.Facades;
+    using Fenlalio.CommonLibrary.Objects;
+    using Fenlalio.CommonLibrary.ProgrammingLanguage.Extensions;
+    using Fenlalio.CommonLibrary.ReferenceData;
+    using Fenlalio.CommonLibrary.Serialization;
     /// <summary>
     /// The generated code is an implementation of entity PrimitiveAttributesEntity.
     /// <br />
@@ -525,7 +525,7 @@ namespace AlraBex.Entities.Test
         /// <summary>
         /// Gets the repository used for persisting this entity.
         /// </summary>
-        public override Vortal.CommonLibrary.Entities.Repository GetRepository()
+        public override Fenlalio.CommonLibrary.Entities.Repository GetRepository()
         {
             return Repository;
         }

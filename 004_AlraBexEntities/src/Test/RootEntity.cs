@@ -2,8 +2,8 @@ namespace AlraBex.Entities.Test
 {
 	using System; 
 	using System.Data.Common;
-	using Vortal.CommonLibrary.Entities; 
-	using Vortal.CommonLibrary.Security; 
+	using Fenlalio.CommonLibrary.Entities; 
+	using Fenlalio.CommonLibrary.Security; 
 	using AlraBex.Entities.Test; 
 	
 	/// <summary>

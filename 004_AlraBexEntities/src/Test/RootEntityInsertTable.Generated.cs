@@ -5,13 +5,13 @@ namespace AlraBex.Entities.Test
 	using System.Data.Common;
 	using System.Runtime.CompilerServices;
 	using Microsoft.SqlServer.Server;
-	using Vortal.CommonLibrary.Collections; 
-	using Vortal.CommonLibrary.Constants;
-	using Vortal.CommonLibrary.Entities; 
-	using Vortal.CommonLibrary.Entities.DataRecords; 
+	using Fenlalio.CommonLibrary.Collections; 
+	using Fenlalio.CommonLibrary.Constants;
+	using Fenlalio.CommonLibrary.Entities; 
+	using Fenlalio.CommonLibrary.Entities.DataRecords; 
 	using System.Xml.Serialization;
 	using System.Collections;
-	using Vortal.CommonLibrary.Security; 
+	using Fenlalio.CommonLibrary.Security; 
 	using System.Data.SqlTypes;
 	using AlraBex.Entities.Test; 
 	

@@ -11,18 +11,18 @@ namespace AlraBex.Entities.Test
 	using System.CodeDom.Compiler;
 	using System.Web.UI.WebControls;
 	using Microsoft.Practices.EnterpriseLibrary.Data;
-	using Vortal.CommonLibrary.Cache;
-	using Vortal.CommonLibrary.Collections;
-	using Vortal.CommonLibrary.Constants;
-	using Vortal.CommonLibrary.Entities;
-	using Vortal.CommonLibrary.Entities.Linq;
-	using Vortal.CommonLibrary.Factory;
-	using Vortal.CommonLibrary.Security; 
-	using Vortal.CommonLibrary.Utilities;
+	using Fenlalio.CommonLibrary.Cache;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Constants;
+	using Fenlalio.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Entities.Linq;
+	using Fenlalio.CommonLibrary.Factory;
+	using Fenlalio.CommonLibrary.Security; 
+	using Fenlalio.CommonLibrary.Utilities;
 	using System.Data.SqlTypes;
 	
 	using AlraBex.Entities.Test;
-	using Vortal.CommonLibrary.Log;
+	using Fenlalio.CommonLibrary.Log;
 	
 	#region RootEntityRepositoryGenerated
 	

@@ -5,19 +5,19 @@ namespace AlraBex.Entities.Test
 	using System.Xml.Serialization;
 	using System.Linq.Expressions;
 	using System.Web.UI.WebControls;
-	using Vortal.CommonLibrary.Cache;
-	using Vortal.CommonLibrary.Collections;
-	using Vortal.CommonLibrary.Constants;
-	using Vortal.CommonLibrary.Entities;
-	using Vortal.CommonLibrary.Entities.Linq;
-	using Vortal.CommonLibrary.Factory;
-	using Vortal.CommonLibrary.Security; 
-	using Vortal.CommonLibrary.Utilities;
+	using Fenlalio.CommonLibrary.Cache;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Constants;
+	using Fenlalio.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.Entities.Linq;
+	using Fenlalio.CommonLibrary.Factory;
+	using Fenlalio.CommonLibrary.Security; 
+	using Fenlalio.CommonLibrary.Utilities;
 	
 	using AlraBex.Entities.Test;
 	using AlraBex.Entities;
 	
-	using Vortal.ReferenceData.Entities;
+	using Fenlalio.ReferenceData.Entities;
 
     /// <summary>
     /// Hand-written layer over the generated repository; the database name is passed unchanged to

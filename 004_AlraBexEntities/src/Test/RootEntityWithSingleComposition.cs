@@ -1,13 +1,13 @@
 using System;
 using System.Xml.Serialization;
 using System.ServiceModel;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities.Indexing;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Indexing;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Exceptions;
 using System.Xml.Schema;
-using Vortal.CommonLibrary.Search;
+using Fenlalio.CommonLibrary.Search;
 using System.Transactions;
 using System.CodeDom.Compiler;
 

@@ -3,17 +3,17 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities.Indexing;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Indexing;
+using Fenlalio.CommonLibrary.Serialization;
 using System.Data;
 using System.Transactions;
 using System.CodeDom.Compiler;
 using System.CodeDom;
 using System.IO;
 using System.Data.SqlClient;
-using Vortal.CommonLibrary.Utility;
+using Fenlalio.CommonLibrary.Utility;
 
 namespace AlraBex.Entities.Test
 {
@@ -24,7 +24,7 @@ namespace AlraBex.Entities.Test
 	[Serializable]
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	[BaseEntityMetaData(TypeCode = -1711425380, XmlElementName = "AlraBex.Entities.Test.RootEntityWithSingleComposition")]
-	public abstract class RootEntityWithSingleCompositionGenerated : Vortal.CommonLibrary.Entities.BaseEntity
+	public abstract class RootEntityWithSingleCompositionGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	{
 		#region Constants
 		public const string CLASS_NAME = "AlraBex.Entities.Test.RootEntityWithSingleComposition";
@@ -34,7 +34,7 @@ namespace AlraBex.Entities.Test
 		#region Members
 		//FIELDS
 		private ChildEntity _SimpleComposition;
-		private Vortal.CommonLibrary.Entities.EntityList<ChildEntityList> _ListComposition;
+		private Fenlalio.CommonLibrary.Entities.EntityList<ChildEntityList> _ListComposition;
 		private string _Name;
 		private static object _xmlConfigLockObj = new object();
 		private static XmlSerializationConfig _defaultXmlConfig = null;

@@ -7,24 +7,24 @@ using System.ComponentModel.DataAnnotations;
 using System.IO;
 using System.Transactions;
 using System.Xml;
-using Vortal.CommonLibrary;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Serialization;
-using Vortal.CommonLibrary.Transactions;
-using Vortal.CommonLibrary.Profiling;
-using Vortal.CommonLibrary.Caching;
-using Vortal.CommonLibrary.Messages;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Entities.Attributes;
-using Vortal.CommonLibrary.Validation;
-using Vortal.CommonLibrary.Messages.Validation;
-using Vortal.CommonLibrary.Auditing;
-using Vortal.CommonLibrary.Aggregations;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Reports;
-using Vortal.CommonLibrary.LatePersist;
-using Vortal.CommonLibrary.Security;
-using Vortal.CommonLibrary.SqlQueryProvider;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Transactions;
+using Fenlalio.CommonLibrary.Profiling;
+using Fenlalio.CommonLibrary.Caching;
+using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Attributes;
+using Fenlalio.CommonLibrary.Validation;
+using Fenlalio.CommonLibrary.Messages.Validation;
+using Fenlalio.CommonLibrary.Auditing;
+using Fenlalio.CommonLibrary.Aggregations;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Reports;
+using Fenlalio.CommonLibrary.LatePersist;
+using Fenlalio.CommonLibrary.Security;
+using Fenlalio.CommonLibrary.SqlQueryProvider;
 using Microsoft.SqlServer.Server;
 
 
@@ -364,7 +364,7 @@ namespace AlraBex.Entities.Test{
             return true;
         }
 
-        public override void MergeVersions(Vortal.CommonLibrary.Entities.BaseEntity entity)
+        public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
         {
             SampleEntity otherEntity = (SampleEntity)entity;
             Name = otherEntity.Name;

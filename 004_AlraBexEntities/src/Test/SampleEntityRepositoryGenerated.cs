@@ -5,10 +5,10 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Transactions;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
 using NextWay.CommonBusiness.Entities;
-using Vortal.Translator.Services;
+using Fenlalio.Translator.Services;
 namespace AlraBex.Entities.Test
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("MdaStudio.EntityCodeGenerator", "1.0.0.0")]

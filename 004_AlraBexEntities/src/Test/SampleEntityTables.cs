@@ -4,7 +4,7 @@ using System.Data;
 using Microsoft.SqlServer.Server;
 namespace AlraBex.Entities.Test
 {
-    public partial class SampleEntityInsertTable : Vortal.CommonLibrary.Entities.InsertTable<SampleEntity>, IEnumerable<SqlDataRecord>
+    public partial class SampleEntityInsertTable : Fenlalio.CommonLibrary.Entities.InsertTable<SampleEntity>, IEnumerable<SqlDataRecord>
     {
         #region Your code goes here
         #endregion Your code goes here
@@ -28,7 +28,7 @@ namespace AlraBex.Entities.Test
         }
     }
 
-    public partial class SampleEntityUpdateTable : Vortal.CommonLibrary.Entities.UpdateTable<SampleEntity>, IEnumerable<SqlDataRecord>
+    public partial class SampleEntityUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<SampleEntity>, IEnumerable<SqlDataRecord>
     {
         #region Your code goes here
         #endregion Your code goes here
@@ -60,7 +60,7 @@ namespace AlraBex.Entities.Test
         }
     }
 
-    public partial class SampleEntityDeleteTable : Vortal.CommonLibrary.Entities.DeleteTable
+    public partial class SampleEntityDeleteTable : Fenlalio.CommonLibrary.Entities.DeleteTable
     {
         #region Your code goes here
         #endregion Your code goes here

@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Common;
 using System.Text.RegularExpressions;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Validation;
 //***** AUTO GENERATED CODE - DO NOT EDIT!******
 
 namespace AlraBex.Entities.Test

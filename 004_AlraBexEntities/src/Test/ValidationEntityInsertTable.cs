@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Data;
 using Microsoft.SqlServer.Server;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlraBex.Entities.Test
 {

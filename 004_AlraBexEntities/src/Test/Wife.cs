@@ -1,5 +1,5 @@
 using System;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;
 
 namespace AlraBex.Entities.Test

@@ -6,11 +6,11 @@ using System.Xml;
 using System.CodeDom.Compiler;
 using System.Transactions;
 
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Data;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Serialization;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Data;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Serialization;
 
 namespace AlraBex.Entities.Test
 {
@@ -22,7 +22,7 @@ namespace AlraBex.Entities.Test
 	[Serializable]
 	[GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	[BaseEntityMetaData(TypeCode = 1592590156, XmlElementName = "AlraBex.Entities.Test.Wife")]
-	public abstract partial class WifeGenerated : Vortal.CommonLibrary.Entities.BaseEntity
+	public abstract partial class WifeGenerated : Fenlalio.CommonLibrary.Entities.BaseEntity
 	{ 
 			#region <-- Constructors. -->
 			
@@ -783,7 +783,7 @@ namespace AlraBex.Entities.Test
     						break;
 
 	    			case (short)SerializationTokensEnum.Houses: 
-						this.Houses = Vortal.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<House>( br );
+						this.Houses = Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<House>( br );
 						break;
 		    		case (short)SerializationTokensEnum.ListMarriage: 
                         int count_ListMarriage = br.ReadInt32();
@@ -791,7 +791,7 @@ namespace AlraBex.Entities.Test
                         this.ListMarriage = new EntityList<MarriageList>(count_ListMarriage);
                         for(int i = 0; i < count_ListMarriage; i++)
                         {
-                            this.ListMarriage.Add(Vortal.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<MarriageList>(br));
+                            this.ListMarriage.Add(Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<MarriageList>(br));
                         }
                         for(int i = 0; i < count_ListMarriageRemovedIds; i++)
                         {
@@ -804,7 +804,7 @@ namespace AlraBex.Entities.Test
                         this.ListNullableMarriage = new EntityList<MarriageList>(count_ListNullableMarriage);
                         for(int i = 0; i < count_ListNullableMarriage; i++)
                         {
-                            this.ListNullableMarriage.Add(Vortal.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<MarriageList>(br));
+                            this.ListNullableMarriage.Add(Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<MarriageList>(br));
                         }
                         for(int i = 0; i < count_ListNullableMarriageRemovedIds; i++)
                         {
@@ -812,10 +812,10 @@ namespace AlraBex.Entities.Test
                         } 
 						break;
 		    		case (short)SerializationTokensEnum.SimpleMarriage: 
-						this.SimpleMarriage = Vortal.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<Marriage>( br );
+						this.SimpleMarriage = Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<Marriage>( br );
 						break;
 		    		case (short)SerializationTokensEnum.SimpleNullableMarriage: 
-						this.SimpleNullableMarriage = Vortal.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<Marriage>( br );
+						this.SimpleNullableMarriage = Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromBinary<Marriage>( br );
 						break;
 
 				}
@@ -868,7 +868,7 @@ namespace AlraBex.Entities.Test
 		        }
 		#endregion
 		#region SerializeFieldAsXmlAttributeExtended
-        protected override void SerializeFieldAsXmlAttributeExtended(System.Collections.Generic.Dictionary<string, Vortal.CommonLibrary.Entities.BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName)
+        protected override void SerializeFieldAsXmlAttributeExtended(System.Collections.Generic.Dictionary<string, Fenlalio.CommonLibrary.Entities.BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, AttributeXmlSerializationConfig config, string fieldName, string attributeName)
         {
             				if(string.Equals(fieldName, "Houses")
 							&& this.Houses != null)
@@ -959,7 +959,7 @@ namespace AlraBex.Entities.Test
 		        }
 		#endregion
 		#region SerializeFieldAsXmlElementExtended
-        protected override void SerializeFieldAsXmlElementExtended(System.Collections.Generic.Dictionary<string, Vortal.CommonLibrary.Entities.BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
+        protected override void SerializeFieldAsXmlElementExtended(System.Collections.Generic.Dictionary<string, Fenlalio.CommonLibrary.Entities.BaseEntityToSerialize> aggregatedEntities, string currentPath, XmlWriter writer, ElementXmlSerializationConfig elemConfig, string fieldName, string elementName)
         {
 			
 			        		         
@@ -1025,7 +1025,7 @@ namespace AlraBex.Entities.Test
 						            reader.Read();
             		XmlSerializationConfig config_Houses = null;
             		elemConfig.GetConfig(reader.Name, out config_Houses);
-            		this.Houses = Vortal.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromXml<House>(reader, config_Houses);
+            		this.Houses = Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromXml<House>(reader, config_Houses);
             		reader.Read();
 				            }
 						        if (string.Equals(fieldName, "ListMarriage"))
@@ -1041,7 +1041,7 @@ namespace AlraBex.Entities.Test
 						            reader.Read();
             		XmlSerializationConfig config_SimpleMarriage = null;
             		elemConfig.GetConfig(reader.Name, out config_SimpleMarriage);
-            		this.SimpleMarriage = Vortal.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromXml<Marriage>(reader, config_SimpleMarriage);
+            		this.SimpleMarriage = Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromXml<Marriage>(reader, config_SimpleMarriage);
             		reader.Read();
 				            }
 						if (string.Equals(fieldName, "SimpleNullableMarriage"))
@@ -1049,7 +1049,7 @@ namespace AlraBex.Entities.Test
 						            reader.Read();
             		XmlSerializationConfig config_SimpleNullableMarriage = null;
             		elemConfig.GetConfig(reader.Name, out config_SimpleNullableMarriage);
-            		this.SimpleNullableMarriage = Vortal.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromXml<Marriage>(reader, config_SimpleNullableMarriage);
+            		this.SimpleNullableMarriage = Fenlalio.CommonLibrary.Entities.BaseEntityDeserializer.DeserializeFromXml<Marriage>(reader, config_SimpleNullableMarriage);
             		reader.Read();
 				            }
 					        }

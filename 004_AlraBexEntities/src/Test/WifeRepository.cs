@@ -1,6 +1,6 @@
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 namespace AlraBex.Entities.Test
 {
     /// <summary>

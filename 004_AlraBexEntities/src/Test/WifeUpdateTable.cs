@@ -1,7 +1,7 @@
 using Microsoft.SqlServer.Server;
 using System.Collections.Generic;
 using System.Data;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlraBex.Entities.Test
 {

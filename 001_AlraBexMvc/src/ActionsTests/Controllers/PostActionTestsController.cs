@@ -17,11 +17,11 @@ namespace AlraBex.Mvc.ActionsTests.Controllers
 			base.InitModelInternal();
 			// Replaces the select list's contents with a fresh node, so any earlier items are
 			// dropped rather than added to.
-			Model.DummySelectList.Value = new Vortal.CommonLibrary.MvcLib.TreeModel.NodeBase<Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
+			Model.DummySelectList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
 			// Fills five items whose text is "0" through "4".
 			for (int i = 0; i < 5; i++)
 			{
-				Model.DummySelectList.Value.AddChildNode(new Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(i.ToString()));
+				Model.DummySelectList.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode(i.ToString()));
 			}
 		}
 		

@@ -1,7 +1,7 @@
 using AlraBex.Mvc.ActionsTests.Models;
 using System.Web.Mvc;
-using Vortal.CommonLibrary.MvcBase.ValueWrappers;
-using Vortal.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlraBex.Mvc.ActionsTests.Controllers
 {
@@ -17,7 +17,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers
             using (var svc = new Services.Contracts.ActionsTests.ActionsTestsServiceClient())
             {
                 Ping(
-                    Vortal.CommonLibrary.AOP.ServiceLocator.GetService<Vortal.CommonLibrary.Threading.IThreadManager>(),
+                    Fenlalio.CommonLibrary.AOP.ServiceLocator.GetService<Fenlalio.CommonLibrary.Threading.IThreadManager>(),
                     svc, feSleep, beSleep, goToBE, dbSleep, goToDB);
             }
             return new EmptyResult();

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.Threading;
 
 namespace AlraBex.Mvc.LoadTests.Controllers
 {
-    public class TestController : FenlalioControllerBase
+    public class TestController : VortalControllerBase
     {
         /// <summary>
         /// Every argument is nullable, so any combination of query parameters may be omitted and is

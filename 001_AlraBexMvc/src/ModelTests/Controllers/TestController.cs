@@ -1,7 +1,7 @@
 using System.Web.Mvc;
-using Vortal.CommonLibrary.AOP;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.Threading;
+using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.Threading;
 using AlraBex.Services.Contracts.ModelTests;
 
 namespace AlraBex.Mvc.ModelTests.Controllers

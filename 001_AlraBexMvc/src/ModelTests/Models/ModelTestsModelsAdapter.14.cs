@@ -9,11 +9,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Models;
+using NextWay.CommonBusiness.Mvc.Models;
 
 using AlraBex.Services.Contracts.ModelTests;
 using AlraBex.Mvc.ModelTests.Models;
-using AlneDex.Services.Community.Contracts;
+using NextWay.Services.Community.Contracts;
 
 
 namespace AlraBex.Mvc.ModelTests.Models

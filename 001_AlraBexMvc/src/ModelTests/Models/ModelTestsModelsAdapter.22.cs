@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.SOA;
 
 
 using AlraBex.Services.Contracts;
-using AlraBex.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;

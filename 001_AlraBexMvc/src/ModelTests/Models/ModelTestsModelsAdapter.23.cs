@@ -2,10 +2,10 @@ using System.Linq;
 using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.ModelTests;
 using AlraBex.Services.Contracts.TemporalTests;
-using Vortal.CommonLibrary.MvcLib.Constants;
-using Vortal.CommonLibrary.MvcLib.Helpers;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.MvcLib.Constants;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace AlraBex.Mvc.ModelTests.Models {
     public static partial class ModelTestsModelsAdapter {
@@ -77,10 +77,10 @@ namespace AlraBex.Mvc.ModelTests.Models {
         /// order and identity are kept. When dcs is null or empty, the list is returned unchanged,
         /// and it may still be null.
         /// </summary>
-        public static Vortal.CommonLibrary.MvcLib.TreeModel.NodeBase<LargeSimpleEntityModelValueNode> Transform(Vortal.CommonLibrary.MvcLib.TreeModel.NodeBase<LargeSimpleEntityModelValueNode> list, CustomListDataContract<LargeSimpleEntityDataContract> dcs) {
+        public static Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<LargeSimpleEntityModelValueNode> Transform(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<LargeSimpleEntityModelValueNode> list, CustomListDataContract<LargeSimpleEntityDataContract> dcs) {
             if ((dcs != null) && (dcs.Count > 0)) {
                  if (list == null) {
-                        list = new Vortal.CommonLibrary.MvcLib.TreeModel.NodeBase<LargeSimpleEntityModelValueNode>();
+                        list = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<LargeSimpleEntityModelValueNode>();
                   }
 
                 // This is set only when at least one record arrives, so an empty page leaves the
@@ -147,10 +147,10 @@ namespace AlraBex.Mvc.ModelTests.Models {
         /// Works the same way as the full-record merge. Existing models receive only the
         /// attribute-group fields.
         /// </summary>
-        public static Vortal.CommonLibrary.MvcLib.TreeModel.NodeBase<LargeSimpleEntityModelValueNode> Transform(Vortal.CommonLibrary.MvcLib.TreeModel.NodeBase<LargeSimpleEntityModelValueNode> list, CustomListDataContract<LargeSimpleEntityAttGrp12DataContract> dcs) {
+        public static Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<LargeSimpleEntityModelValueNode> Transform(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<LargeSimpleEntityModelValueNode> list, CustomListDataContract<LargeSimpleEntityAttGrp12DataContract> dcs) {
             if ((dcs != null) && (dcs.Count > 0)) {
                  if (list == null) {
-                        list = new Vortal.CommonLibrary.MvcLib.TreeModel.NodeBase<LargeSimpleEntityModelValueNode>();
+                        list = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<LargeSimpleEntityModelValueNode>();
                   }
 
                 list.HasMoreChildNodes = dcs.HasMoreEntities;

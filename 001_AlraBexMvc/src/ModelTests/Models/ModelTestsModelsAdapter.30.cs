@@ -1,8 +1,8 @@
 namespace AlraBex.Mvc.ModelTests.Models
 {
     using System.Linq;
-    using global::Vortal.CommonLibrary.MvcLib.TreeModel;
-    using global::Vortal.CommonLibrary.SOA;
+    using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using global::Fenlalio.CommonLibrary.SOA;
     using AlraBex.Services.Contracts.ModelTests;
 
     public static partial class ModelTestsModelsAdapter

@@ -1,8 +1,8 @@
 using System;
 
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.TreeModel.Nodes;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using AlraBex.Services.Contracts.ModelTests;
 

@@ -1,8 +1,8 @@
 using System;
 
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
 
 using AlraBex.Mvc.ModelTests.Models.Generated;
 

@@ -1,10 +1,10 @@
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Container;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Container;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace AlraBex.Mvc.Test.Controllers
 {
@@ -40,7 +40,7 @@ namespace AlraBex.Mvc.Test.Controllers
                         Id = "Txt",
                         OnChange =
                         {
-                            new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementUpdateViewModelTrigger()
+                            new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementUpdateViewModelTrigger()
                             {
                                 // Tag must be set before AddContent runs, because its UniqueCode
                                 // becomes the view model key.
@@ -59,7 +59,7 @@ namespace AlraBex.Mvc.Test.Controllers
                         Id = "Chk",
                         OnClick =
                         {
-                            new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementUpdateViewModelTrigger()
+                            new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementUpdateViewModelTrigger()
                             {
                                 ViewModelName = new StringValueWrapper("AnotherSample"),
                                 ViewModelKey = new StringValueWrapper(Tag.UniqueCode),

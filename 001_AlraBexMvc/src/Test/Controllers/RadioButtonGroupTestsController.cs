@@ -2,9 +2,9 @@ using AlraBex.Mvc.Test.Controllers.Generated;
 using AlraBex.Mvc.Test.Models;
 using System.Web.Mvc;
 using System.Web.UI;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlraBex.Mvc.Test.Controllers
 {
@@ -40,7 +40,7 @@ namespace AlraBex.Mvc.Test.Controllers
         public override void InitializeElements()
         {
             // Replaces any existing list, so repeated initialization never accumulates entries.
-            Model.DummyObject.Value.EmailList.Value = new Vortal.CommonLibrary.MvcLib.TreeModel.NodeBase<AlraBex.Mvc.Test.Models.DummyEmailModelValueNode>();
+            Model.DummyObject.Value.EmailList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlraBex.Mvc.Test.Models.DummyEmailModelValueNode>();
 
             // The bound is inclusive, giving six entries with ids 0 to 5, e.g. "email0" to
             // "email5".

@@ -1,5 +1,5 @@
 using AlraBex.Mvc.Test.Controllers.Generated;
-using Vortal.CommonLibrary.Localization;
+using Fenlalio.CommonLibrary.Localization;
 using AlraBex.Services.Contracts.Resources;
 using System.Web.Mvc;
 using System.Web.Routing;

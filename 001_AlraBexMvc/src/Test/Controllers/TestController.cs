@@ -1,4 +1,4 @@
-using AlneDex.CommonBusiness.Client.Services;
+using NextWay.CommonBusiness.Client.Services;
 using AlraBex.Services.Contracts.Test;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.AOP;
@@ -14,7 +14,7 @@ using Fenlalio.CommonLibrary.Logging;
 
 namespace AlraBex.Mvc.Test.Controllers
 {
-  public class TestController : FenlalioControllerBase
+  public class TestController : VortalControllerBase
   {
     #region ControlMethods
 

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
 using AlraBex.Services.Contracts.Test;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.MvcLib.STS;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace AlraBex.Mvc.Test.Models
 {

@@ -1,12 +1,12 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.CommonLibrary.Common.ValidationAttributes;
-using Vortal.CommonLibrary.Common.Json;
-using NextWay.ReferenceData.Mvc.Client;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Common.ValidationAttributes;
+using Fenlalio.CommonLibrary.Common.Json;
+using Fenlalio.ReferenceData.Mvc.Client;
 
 using AlraBex.Mvc.Test.Models.Generated;
 

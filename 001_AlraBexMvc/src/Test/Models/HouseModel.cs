@@ -3,9 +3,9 @@ using AlraBex.Services.Contracts.Test;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.STS;
 
 namespace AlraBex.Mvc.Test.Models
 {
@@ -26,14 +26,14 @@ namespace AlraBex.Mvc.Test.Models
             // request carries only one of these lists.
             if (this.IsNew)
             {
-                request.EntitiesToCreate = new Vortal.CommonLibrary.SOA.CustomListDataContract<AlraBex.Services.Contracts.Test.HouseCreateDataContract>();
-                request.EntitiesToCreate.Items = new Vortal.CommonLibrary.Collections.CustomList<AlraBex.Services.Contracts.Test.HouseCreateDataContract>();
+                request.EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlraBex.Services.Contracts.Test.HouseCreateDataContract>();
+                request.EntitiesToCreate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlraBex.Services.Contracts.Test.HouseCreateDataContract>();
                 request.EntitiesToCreate.Items.Add(TestModelsAdapter.TransformToCreate(this));
             }
             else
             {
-                request.EntitiesToUpdate = new Vortal.CommonLibrary.SOA.CustomListDataContract<AlraBex.Services.Contracts.Test.HouseUpdateDataContract>();
-                request.EntitiesToUpdate.Items = new Vortal.CommonLibrary.Collections.CustomList<AlraBex.Services.Contracts.Test.HouseUpdateDataContract>();
+                request.EntitiesToUpdate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlraBex.Services.Contracts.Test.HouseUpdateDataContract>();
+                request.EntitiesToUpdate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<AlraBex.Services.Contracts.Test.HouseUpdateDataContract>();
                 request.EntitiesToUpdate.Items.Add(TestModelsAdapter.TransformToUpdate(this));
             }
 
@@ -60,8 +60,8 @@ namespace AlraBex.Mvc.Test.Models
         public void Delete()
         {
             CUDHouseRequestMessage request = new CUDHouseRequestMessage(UserContext.CurrentUserContext);
-            request.EntitiesToDelete = new Vortal.CommonLibrary.SOA.CustomListDataContract<long>();
-            request.EntitiesToDelete.Items = new Vortal.CommonLibrary.Collections.CustomList<long>();
+            request.EntitiesToDelete = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>();
+            request.EntitiesToDelete.Items = new Fenlalio.CommonLibrary.Collections.CustomList<long>();
             request.EntitiesToDelete.Items.Add(this.Id.Value.Value);
 
             using (TestServiceClient client = new TestServiceClient())
@@ -77,8 +77,8 @@ namespace AlraBex.Mvc.Test.Models
         public static void Delete(IEnumerable<long> ids)
         {
             CUDHouseRequestMessage request = new CUDHouseRequestMessage(UserContext.CurrentUserContext);
-            request.EntitiesToDelete = new Vortal.CommonLibrary.SOA.CustomListDataContract<long>();
-            request.EntitiesToDelete.Items = new Vortal.CommonLibrary.Collections.CustomList<long>();
+            request.EntitiesToDelete = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>();
+            request.EntitiesToDelete.Items = new Fenlalio.CommonLibrary.Collections.CustomList<long>();
             request.EntitiesToDelete.Items.AddRange(ids);
             using (TestServiceClient client = new TestServiceClient())
             {

@@ -1,6 +1,6 @@
 using AlraBex.Services.Contracts.Test;
 using System;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlraBex.Mvc.Test.Models
 {

@@ -1,8 +1,8 @@
 using AlraBex.Mvc.Test.Models.Generated;
 using AlraBex.Services.Contracts.Test;
 using System;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 
 namespace AlraBex.Mvc.Test.Models

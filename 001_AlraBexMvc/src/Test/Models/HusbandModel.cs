@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using AlraBex.Services.Contracts.Test;
 using AlraBex.Mvc.Test.Models.Generated;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.MvcLib.STS;
 
 namespace AlraBex.Mvc.Test.Models
 {
@@ -27,13 +27,13 @@ namespace AlraBex.Mvc.Test.Models
             if (this.IsNew)
             {
                 requestMessage.EntitiesToCreate = new CustomListDataContract<HusbandCreateDataContract>();
-                requestMessage.EntitiesToCreate.Items = new Vortal.CommonLibrary.Collections.CustomList<HusbandCreateDataContract>();
+                requestMessage.EntitiesToCreate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<HusbandCreateDataContract>();
                 requestMessage.EntitiesToCreate.Items.Add(TestModelsAdapter.TransformToCreate(this));
             }
             else
             {
                 requestMessage.EntitiesToUpdate = new CustomListDataContract<HusbandUpdateDataContract>();
-                requestMessage.EntitiesToUpdate.Items = new Vortal.CommonLibrary.Collections.CustomList<HusbandUpdateDataContract>();
+                requestMessage.EntitiesToUpdate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<HusbandUpdateDataContract>();
                 requestMessage.EntitiesToUpdate.Items.Add(TestModelsAdapter.TransformToUpdate(this));
             }
          
@@ -64,7 +64,7 @@ namespace AlraBex.Mvc.Test.Models
             var requestMessage = new CUDHusbandRequestMessage(UserContext.CurrentUserContext);
 
             requestMessage.EntitiesToDelete = new CustomListDataContract<long>();
-            requestMessage.EntitiesToDelete.Items = new Vortal.CommonLibrary.Collections.CustomList<long>();
+            requestMessage.EntitiesToDelete.Items = new Fenlalio.CommonLibrary.Collections.CustomList<long>();
             // Id must have a value; a record never saved throws before the service is called.
             requestMessage.EntitiesToDelete.Items.Add(Id.Value.Value);
 
@@ -83,7 +83,7 @@ namespace AlraBex.Mvc.Test.Models
             var requestMessage = new CUDHusbandRequestMessage(UserContext.CurrentUserContext);
 
             requestMessage.EntitiesToDelete = new CustomListDataContract<long>();
-            requestMessage.EntitiesToDelete.Items = new Vortal.CommonLibrary.Collections.CustomList<long>();
+            requestMessage.EntitiesToDelete.Items = new Fenlalio.CommonLibrary.Collections.CustomList<long>();
             // Every Id goes in one request; an empty sequence still calls the service, with
             // nothing to delete.
             requestMessage.EntitiesToDelete.Items.AddRange(ids);

@@ -1,7 +1,7 @@
 using System;
 using AlraBex.Mvc.Test.Models;
 using AlraBex.Mvc.Test.Models.Generated;
-using Vortal.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.STS;
 
 namespace AlraBex.Mvc.Test.Models
 {

@@ -1,6 +1,6 @@
 using System;
 using AlraBex.Mvc.Test.Models.Generated;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlraBex.Mvc.Test.Models
 {

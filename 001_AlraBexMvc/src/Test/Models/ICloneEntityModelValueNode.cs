@@ -1,6 +1,6 @@
 using System;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlraBex.Mvc.Test.Models
 {

@@ -9,12 +9,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.EventArgs;
 using Fenlalio.CommonLibrary.Services.Contracts.DataMessages;
 
 using Fenlalio.Translator.Services.Contracts.ContractInterfaces;
-using AlneDex.ReferenceData.Mvc.Release.Models;
+using Fenlalio.ReferenceData.Mvc.Release.Models;
 
 using AlraBex.Mvc.Test.Models.Generated;
 using AlraBex.Services.Contracts.ContractInterfaces;
-using AlneDex.Services.Community.Base.DataMessages.Common;
-using AlneDex.Services.Community.Contracts.ContractInterfaces.Common;
+using NextWay.Services.Community.Base.DataMessages.Common;
+using NextWay.Services.Community.Contracts.ContractInterfaces.Common;
 
 namespace AlraBex.Mvc.Test.Models
 { 

@@ -1,12 +1,12 @@
 #region PreserveTag
 #endregion
 using System.Linq;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.SOA;
-using Vortal.CommonLibrary.MvcLib.ContextInfo;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.MvcBase.Helpers;
-using Vortal.CommonLibrary.Common.ContextInfo;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.SOA;
+using Fenlalio.CommonLibrary.MvcLib.ContextInfo;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.Common.ContextInfo;
 using System.ComponentModel.DataAnnotations;
 using AlraBex.Services.Contracts.Test;
 using AlraBex.Services.Contracts.TestService;
@@ -226,7 +226,7 @@ namespace AlraBex.Mvc.Test.Models
             if (models != null && models.HasChildNodes)
             {
                 dcs = new CustomListDataContract<RootEntityDataContract>();
-                dcs.Items = new Vortal.CommonLibrary.Collections.CustomList<RootEntityDataContract>();
+                dcs.Items = new Fenlalio.CommonLibrary.Collections.CustomList<RootEntityDataContract>();
                 foreach (var model in models.ChildNodes)
                 {
                     // Order follows the child nodes, and a null node value adds a null entry.

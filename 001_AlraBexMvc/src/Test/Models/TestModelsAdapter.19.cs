@@ -1,8 +1,8 @@
-using Vortal.CommonLibrary.MvcBase.Helpers;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.SOA.Extensions;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Extensions;
 namespace AlraBex.Mvc.Test.Models
 {
 	/// <summary>
@@ -143,7 +143,7 @@ namespace AlraBex.Mvc.Test.Models
 				{
 					// The text list gets a fresh container only when the model list has a value.
 					// Otherwise the contract's list stays as the contract leaves it.
-					returnVal.TextListAtt = new Vortal.CommonLibrary.SOA.CustomListDataContract<System.String>();
+					returnVal.TextListAtt = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<System.String>();
 					returnVal.TextListAtt.Items = model.TextListAtt.ToValueList();
 				}
 				if (model.Id != null && model.Id.HasValue)
@@ -167,7 +167,7 @@ namespace AlraBex.Mvc.Test.Models
 			if (models != null && models.HasChildNodes)
 			{
 				returnVal = new CustomListDataContract<Services.Contracts.Test.PrimitiveAttributesEntityDataContract>();
-				returnVal.Items = new Vortal.CommonLibrary.Collections.CustomList<Services.Contracts.Test.PrimitiveAttributesEntityDataContract>();
+				returnVal.Items = new Fenlalio.CommonLibrary.Collections.CustomList<Services.Contracts.Test.PrimitiveAttributesEntityDataContract>();
 				// Order follows ChildNodes. A child whose Value is null adds a null entry rather
 				// than being skipped, so the list count always equals the child count.
 				foreach (PrimitiveAttributesEntityModelValueNode item in models.ChildNodes)

@@ -9,7 +9,7 @@ using AlraBex.Services.Contracts.Test;
 
 using Fenlalio.CommonLibrary.Ref;
 using Fenlalio.ReferenceData.Mvc.Ref;
-using AlneDex.CommonBusiness.Mvc.Ref;
+using NextWay.CommonBusiness.Mvc.Ref;
 using AlraBex.Mvc.Ref;
 
 namespace AlraBex.Mvc.Test.Models {

@@ -7,7 +7,7 @@ namespace AlraBex.Mvc.Test.Models
     using AlraBex.Mvc.Test.Models.ValueNodes;
     using AlraBex.Services.Contracts.Test;
 
-    using AlneDex.CommonBusiness.Mvc.Helpers;
+    using NextWay.CommonBusiness.Mvc.Helpers;
 
     using Fenlalio.CommonLibrary.MvcLib.Controls;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;

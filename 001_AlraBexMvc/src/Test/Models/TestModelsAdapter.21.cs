@@ -24,10 +24,10 @@
 namespace AlraBex.Mvc.Test.Models
 {
     using AlraBex.Services.Contracts.Test;
-    using Vortal.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using System;
-	using Vortal.CommonLibrary.SOA;
-	using Vortal.Translator.Services.Contracts;
+	using Fenlalio.CommonLibrary.SOA;
+	using Fenlalio.Translator.Services.Contracts;
 	/// <summary>
 	/// Code related to adapting DataContracts to Models and vica versa for Entity PrimitiveAttributesEntity
 	/// </summary>
@@ -213,7 +213,7 @@ namespace AlraBex.Mvc.Test.Models
             {
                 models_ = new CustomListDataContract<PrimitiveAttributesEntityUpdateDataContract>();
                 // Items is set explicitly so the returned contract always has a list to add to.
-                models_.Items = new Vortal.CommonLibrary.Collections.CustomList<PrimitiveAttributesEntityUpdateDataContract>();
+                models_.Items = new Fenlalio.CommonLibrary.Collections.CustomList<PrimitiveAttributesEntityUpdateDataContract>();
                 foreach(var m in models.ChildNodes)
                 {
                     models_.Items.Add(TransformToUpdate(m.Value));

@@ -1,4 +1,4 @@
-using AlneDex.Services.Community.Contracts.ModelSearch;
+using NextWay.Services.Community.Contracts.ModelSearch;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models.Community;

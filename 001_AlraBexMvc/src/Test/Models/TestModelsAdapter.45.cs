@@ -2,14 +2,14 @@
 using System.Linq;
 using AlraBex.Services.Contracts.Test;
 using AlraBex.Services.Contracts.Test.Generated;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.MvcBase.Helpers;
-using Vortal.CommonLibrary.MvcLib.Helpers;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.V2;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.SOA.Configuration;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.V2;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Configuration;
 using DC = AlraBex.Services.Contracts;
 #endregion
 

@@ -21,10 +21,8 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.NextWay.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Components;
 using NW.CommonBusiness.Mvc;
-using Fenlalio.NextWay.Services.Community.Contracts;
 using NW.CommonBusiness.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 

@@ -1,6 +1,6 @@
-using AlneDex.Services.Community.Contracts.Security;
+using NextWay.Services.Community.Contracts.Security;
 using AlraBex.Services.Contracts.Test;
-using AlneDex.Services.Community.Contracts.QueryObjects;
+using NextWay.Services.Community.Contracts.QueryObjects;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.CommonTypes;

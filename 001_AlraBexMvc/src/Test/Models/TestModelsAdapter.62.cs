@@ -16,15 +16,15 @@ using Fenlalio.CommonLibrary.PresentationData.Common.IncrementalFiltering;
 using Fenlalio.CommonLibrary.MvcLib.Models.Configurator;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Translator.Services.Contracts.Translations;
-using AlneDex.CommonBusiness.MvcLib.Service;
-using AlneDex.Services.Community.Contracts.Company;
-using AlneDex.Services.Community.Contracts.Company.Criteria;
-using AlneDex.Services.Community.Contracts.Communities;
-using AlneDex.Services.Community.Contracts.Communities.Criteria;
-using AlneDex.CommonBusiness.Services.Contracts.GlobalTerms;
-using AlneDex.CommonBusiness.Services.Contracts.GlobalTerms.Criteria;
-using AlneDex.CommonBusiness.Services.Contracts.Language;
-using AlneDex.CommonBusiness.Services.Contracts.Language.Criteria;
+using NextWay.CommonBusiness.MvcLib.Service;
+using NextWay.Services.Community.Contracts.Company;
+using NextWay.Services.Community.Contracts.Company.Criteria;
+using NextWay.Services.Community.Contracts.Communities;
+using NextWay.Services.Community.Contracts.Communities.Criteria;
+using NextWay.CommonBusiness.Services.Contracts.GlobalTerms;
+using NextWay.CommonBusiness.Services.Contracts.GlobalTerms.Criteria;
+using NextWay.CommonBusiness.Services.Contracts.Language;
+using NextWay.CommonBusiness.Services.Contracts.Language.Criteria;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlraBex.Mvc.Test.Models

@@ -1,8 +1,8 @@
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 using NextWay.Services.Community.Contracts.Object;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Linq;
-using Vortal.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlraBex.Services.Contracts.Test;
 
 namespace AlraBex.Mvc.Test.Models

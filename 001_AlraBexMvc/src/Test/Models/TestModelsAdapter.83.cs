@@ -1,8 +1,8 @@
 using AlraBex.Services.Contracts.Test;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.MvcLib.Helpers;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
 
 namespace AlraBex.Mvc.Test.Models
 {

@@ -1,5 +1,5 @@
-using AlneDex.Services.Community.Contracts;
-using AlneDex.CommonBusiness.Mvc;
+using NextWay.Services.Community.Contracts;
+using NextWay.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

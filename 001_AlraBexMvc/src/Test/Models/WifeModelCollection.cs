@@ -1,5 +1,5 @@
 using System;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlraBex.Mvc.Test.Models
 {

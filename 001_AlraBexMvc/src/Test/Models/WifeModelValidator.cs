@@ -1,9 +1,9 @@
 using System;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.MvcLib.Translator;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.Services.Contracts.FiltrationAndSorting;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Translator;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.Services.Contracts.FiltrationAndSorting;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlraBex.Mvc.Test.Models
 {

@@ -1,11 +1,11 @@
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.MvcLib.Business;
-using Vortal.CommonLibrary.MvcLib.Controls;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.MvcLib.STS;
-using Vortal.CommonLibrary.MvcLib.Views;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.Business;
+using Fenlalio.CommonLibrary.MvcLib.Controls;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlraBex.Mvc.Test.Models;
 
 namespace AlraBex.Mvc.Test.Views

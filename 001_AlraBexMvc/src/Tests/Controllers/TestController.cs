@@ -10,7 +10,7 @@ namespace AlraBex.Mvc.Tests.Controllers {
     using Fenlalio.CommonLibrary.SOA;
     
     
-    public class TestController : FenlalioControllerBase {
+    public class TestController : VortalControllerBase {
         
         /// <summary>
         /// All options are nullable, so any left out of the request arrive as null and are passed

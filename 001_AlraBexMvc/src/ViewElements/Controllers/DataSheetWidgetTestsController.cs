@@ -16,8 +16,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.Services.Community.Contracts;
-using AlneDex.CommonBusiness.Mvc;
+using NextWay.Services.Community.Contracts;
+using NextWay.CommonBusiness.Mvc;
 
 namespace AlraBex.Mvc.ViewElements.Controllers
 {

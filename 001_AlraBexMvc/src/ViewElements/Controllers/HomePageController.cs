@@ -1,7 +1,7 @@
-using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Community.Contracts;
+using NextWay.CommonBusiness.Mvc;
+using NextWay.CommonBusiness.Services.Contracts;
+using Fenlalio.ReferenceData.Mvc.Client;
+using NextWay.Services.Community.Contracts;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;

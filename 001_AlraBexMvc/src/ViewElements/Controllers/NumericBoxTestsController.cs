@@ -1,8 +1,8 @@
 using System.Web.Mvc;
 using AlraBex.Mvc.ViewElements.Controllers.Generated;
-using Vortal.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlraBex.Mvc.ViewModels;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.UI;
 
 namespace AlraBex.Mvc.ViewElements.Controllers

@@ -1,10 +1,10 @@
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Vortal.CommonLibrary.AOP;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Threading;
+using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Threading;
 
 using AlraBex.Services.Contracts.ViewElements;
 

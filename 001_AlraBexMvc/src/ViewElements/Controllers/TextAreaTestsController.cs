@@ -1,4 +1,4 @@
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlraBex.Mvc.ViewElements.Controllers
 {

@@ -1,4 +1,4 @@
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System;
 
 namespace AlraBex.Mvc.ViewElements.Models

@@ -2,14 +2,13 @@ using System.Web.Mvc;
 
 using NextWay.CommonBusiness.Mvc;
 
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.AOP;
-using Vortal.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Services;
 
 using NextWay.Services.Community.Contracts.Requests.AccountApi;
-using Vortal.ReferenceData.Mvc;
-using Vortal.ReferenceData.Mvc.Client;
-using NextWay.ReferenceData.Mvc.Client;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc.Client;
 
 using AlraBex.Mvc.Vortaltests.Models;
 using AlraBex.Mvc.Vortaltests.Processes.EmployeeManagement;

@@ -1,8 +1,8 @@
 using System.Web.Mvc;
-using Vortal.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlraBex.Services.Contracts.Vortaltests;
-using Vortal.CommonLibrary.Threading;
-using Vortal.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.Threading;
+using Fenlalio.CommonLibrary.AOP;
 using System.Transactions;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers

@@ -2,7 +2,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
 {
  using AlraBex.Services.Contracts.Vortaltests;
  using System;
- using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 /// <summary>
 /// Class that Represents AccessState Value Node.

@@ -2,8 +2,8 @@ namespace AlraBex.Mvc.Vortaltests.Models
 {
  using AlraBex.Mvc.Vortaltests.Models.Generated;
  using System;
- using Vortal.CommonLibrary.MvcLib.TreeModel;
- using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 
 /// <summary>

@@ -1,7 +1,7 @@
 namespace AlraBex.Mvc.Vortaltests.Models
 {
  using AlraBex.Mvc.Vortaltests.Models.Generated;
- using Vortal.CommonLibrary.MvcLib.TreeModel;
+ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
  using System;
 
 

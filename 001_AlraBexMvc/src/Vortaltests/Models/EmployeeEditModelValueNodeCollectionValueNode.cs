@@ -1,8 +1,8 @@
 namespace AlraBex.Mvc.Vortaltests.Models
 {
  using AlraBex.Mvc.Vortaltests.Models.Generated;
- using Vortal.CommonLibrary.MvcLib.Models;
- using Vortal.CommonLibrary.MvcLib.TreeModel;
+ using Fenlalio.CommonLibrary.MvcLib.Models;
+ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
  using System;
 
 

@@ -1,12 +1,12 @@
 using System.Linq;
-using Vortal.CommonLibrary;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.SOA;
 using AlraBex.Services.Contracts.Vortaltests;
-using NextWay.ReferenceData.Mvc;
-using Vortal.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlraBex.Mvc.Vortaltests.Models
 {
@@ -265,7 +265,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
                 }
                 // Audit data is copied only when reading a full data contract. The create-contract
                 // overload below has no such step.
-                Vortal.CommonLibrary.MvcLib.Helpers.ModelAdapterHelper.FillModelAudit(model, dc);
+                Fenlalio.CommonLibrary.MvcLib.Helpers.ModelAdapterHelper.FillModelAudit(model, dc);
             }
 
             return model;

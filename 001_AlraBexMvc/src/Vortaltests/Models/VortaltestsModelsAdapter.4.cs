@@ -50,7 +50,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 					// The nested category is transformed in place onto the model's current
 					// category value, so that nested model is updated rather than replaced when
 					// one is already there.
-					model.VirtualCategory.Value = AlneDex.CommonBusiness.Mvc.Categories.Models.CategoriesModelsAdapter.Transform(model.VirtualCategory.Value, dc.VirtualCategory);
+					model.VirtualCategory.Value = NextWay.CommonBusiness.Mvc.Categories.Models.CategoriesModelsAdapter.Transform(model.VirtualCategory.Value, dc.VirtualCategory);
 					model.VirtualCategory.OriginalValue = model.VirtualCategory.Value;
 				}
 								model.VersionNumber.Value = dc.VersionNumber;

@@ -2,17 +2,17 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Security.Principal;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.MvcLib.Helpers;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.ReferenceData.Mvc.Models;
-using Vortal.ReferenceData.Mvc;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.ReferenceData.Mvc.Models;
+using Fenlalio.ReferenceData.Mvc;
 using AlraBex.Services.Contracts.Vortaltests;
-using Vortal.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts;
 using Resources=AlraBex;
 namespace AlraBex.Mvc.Vortaltests.Models
 {

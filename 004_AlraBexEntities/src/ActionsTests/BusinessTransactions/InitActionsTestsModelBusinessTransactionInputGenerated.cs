@@ -1,4 +1,4 @@
-using NextWay.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities;
 
 namespace AlraBex.Entities.ActionsTests.BusinessTransactions
 {

@@ -1,20 +1,19 @@
 using System;
 using System.Xml;
 
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Cache;
-using Vortal.CommonLibrary.Core;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.EntitiesBase.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.PaginationAndFilters;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Cache;
+using Fenlalio.CommonLibrary.Core;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.PaginationAndFilters;
 
-using Vortal.ReferenceData.Entities;
-using Vortal.ReferenceData.Entities.ReferenceData;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.ReferenceData;
 
-using NextWay.ReferenceData.Entities;
 using NextWay.CommonBusiness.Entities.Client;
 using NextWay.CommonBusiness.Entities.Common;
 using NextWay.CommonBusiness.Entities.ViewModels;

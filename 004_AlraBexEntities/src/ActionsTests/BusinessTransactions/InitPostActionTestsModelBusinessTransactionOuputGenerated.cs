@@ -1,16 +1,15 @@
 using System;
 
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Core;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.EntitiesBase.Entities;
-using Vortal.CommonLibrary.PaginationAndFilters;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Core;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase.Entities;
+using Fenlalio.CommonLibrary.PaginationAndFilters;
 
-using Vortal.ReferenceData.Entities;
-using Vortal.ReferenceData.Entities.ReferenceData;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.ReferenceData;
 
-using NextWay.ReferenceData.Entities;
 using NextWay.CommonBusiness.Entities.Client;
 using NextWay.CommonBusiness.Entities.Common;
 using NextWay.CommonBusiness.Entities.ViewModels;

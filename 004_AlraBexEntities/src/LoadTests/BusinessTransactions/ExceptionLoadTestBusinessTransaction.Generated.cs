@@ -1,11 +1,11 @@
 using System.ServiceModel;
-using NextWay.ReferenceData.Entities.Client;
-using Vortal.Translator.Services.Contracts;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Common.Helpers;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.ReferenceData.Entities.Contracts;
+using Fenlalio.ReferenceData.Entities.Client;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.ReferenceData.Entities.Contracts;
 
 namespace AlraBex.Entities.LoadTests.BusinessTransactions
 {

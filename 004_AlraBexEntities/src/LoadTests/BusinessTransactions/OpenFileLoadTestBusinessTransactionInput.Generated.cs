@@ -1,9 +1,9 @@
-using NextWay.ReferenceData.Entities.Client;
-using Vortal.CommonLibrary.Common;
-using Vortal.Translator.Services.Contracts;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Common.Helpers;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlraBex.Entities.LoadTests.BusinessTransactions
 {

@@ -1,13 +1,13 @@
 using System;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Common.Parameters.Manager;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Entities.Repository;
-using Vortal.CommonLibrary.Entities.Repository.SearchCriteria;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities.Transactions;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Parameters.Manager;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Repository;
+using Fenlalio.CommonLibrary.Entities.Repository.SearchCriteria;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities.Transactions;
+using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
 using AlraBex.Entities.ModelTests.BusinessTransactions;
 

@@ -1,11 +1,11 @@
 using System;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Common.Parameters.Manager;
-using Vortal.CommonLibrary.Entities.Repository;
-using Vortal.CommonLibrary.Entities.Repository.SearchCriteria;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Parameters.Manager;
+using Fenlalio.CommonLibrary.Entities.Repository;
+using Fenlalio.CommonLibrary.Entities.Repository.SearchCriteria;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
 using AlraBex.Entities.ModelTests.BusinessTransactions;
 
 namespace AlraBex.Entities.ModelTests.BusinessTransactions

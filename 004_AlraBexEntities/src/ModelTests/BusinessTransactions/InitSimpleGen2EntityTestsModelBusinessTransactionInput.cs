@@ -1,9 +1,9 @@
-using Vortal.CommonLibrary.EntitiesBase.Criteria;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Common;
-using Vortal.ReferenceData.Entities.Repositories.Base;
-using NextWay.ReferenceData.Entities;
-using NextWay.ReferenceData.Entities.Repositories;
+using Fenlalio.CommonLibrary.EntitiesBase.Criteria;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.ReferenceData.Entities.Repositories.Base;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Repositories;
 
 namespace AlraBex.Entities.ModelTests.BusinessTransactions
 {

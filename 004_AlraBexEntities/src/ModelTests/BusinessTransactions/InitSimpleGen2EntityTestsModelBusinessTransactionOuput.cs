@@ -1,7 +1,7 @@
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.ReferenceData.Entities.Repositories.Base;
-using NextWay.ReferenceData.Entities;
-using NextWay.ReferenceData.Entities.Repositories;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.ReferenceData.Entities.Repositories.Base;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Repositories;
 
 namespace AlraBex.Entities.ModelTests.BusinessTransactions
 {

@@ -6,26 +6,25 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Labels;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.EntitiesBase.ReferenceData;
-using Vortal.CommonLibrary.EntitiesBase.Connection;
-using Vortal.CommonLibrary.EntitiesBase.Criteria;
-using Vortal.CommonLibrary.EntitiesBase.Exceptions;
-using Vortal.CommonLibrary.EntitiesBase.ListManager;
-using Vortal.CommonLibrary.EntitiesBase.PDFMethodsManager;
-using Vortal.CommonLibrary.EntitiesBase.PersistableEntity;
-using Vortal.CommonLibrary.EntitiesBase.Repository;
-using Vortal.CommonLibrary.EntitiesBase.ReferenceData;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.Security;
-using Vortal.CommonLibrary.Services.Interfaces;
-using Vortal.ReferenceData.Entities.Repositories.Base;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.ReferenceData;
+using Fenlalio.CommonLibrary.EntitiesBase.Connection;
+using Fenlalio.CommonLibrary.EntitiesBase.Criteria;
+using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
+using Fenlalio.CommonLibrary.EntitiesBase.ListManager;
+using Fenlalio.CommonLibrary.EntitiesBase.PDFMethodsManager;
+using Fenlalio.CommonLibrary.EntitiesBase.PersistableEntity;
+using Fenlalio.CommonLibrary.EntitiesBase.Repository;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Security;
+using Fenlalio.CommonLibrary.Services.Interfaces;
+using Fenlalio.ReferenceData.Entities.Repositories.Base;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using NextWay.ReferenceData.Entities;
-using NextWay.ReferenceData.Entities.Repositories;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.ReferenceData.Entities.Repositories;
 
 namespace AlraBex.Entities.ModelTests.BusinessTransactions
 {
@@ -74,7 +73,7 @@ namespace AlraBex.Entities.ModelTests.BusinessTransactions
         /// </summary>
         protected override void CreditQueueManagement()
         {
-            Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(GetCreditParameterization(), GetCompanyCode(), GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
         }
 
     }

@@ -1,4 +1,4 @@
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Entities.ModelTests.BusinessTransactions
 { 

@@ -1,6 +1,6 @@
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlraBex.Entities.ModelTests.BusinessTransactions
 {

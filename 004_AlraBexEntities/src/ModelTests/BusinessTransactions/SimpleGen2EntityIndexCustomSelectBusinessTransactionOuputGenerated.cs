@@ -1,5 +1,5 @@
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Entities.ModelTests.BusinessTransactions
 { 

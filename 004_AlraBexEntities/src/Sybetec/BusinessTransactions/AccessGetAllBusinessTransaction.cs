@@ -2,11 +2,11 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 {
 using System.Data.SqlClient;
 using AlraBex.Entities.Sybetec;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Control;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Control;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 /// <summary>
 /// This is the main class used to execute the Access_GetAll stored procedure.
 /// Before calling execute ensure that you have:

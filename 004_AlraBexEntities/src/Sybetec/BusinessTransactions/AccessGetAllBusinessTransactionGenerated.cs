@@ -3,11 +3,11 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 	using System;
 	using System.Data.SqlClient;
 	using AlraBex.Entities.Sybetec;
-	using Vortal.CommonLibrary.BusinessTransactions;
-	using Vortal.CommonLibrary.Collections;
-	using Vortal.CommonLibrary.Control;
-	using Vortal.CommonLibrary.Entities;
-	using Vortal.CommonLibrary.EntitiesBase.Helpers;
+	using Fenlalio.CommonLibrary.BusinessTransactions;
+	using Fenlalio.CommonLibrary.Collections;
+	using Fenlalio.CommonLibrary.Control;
+	using Fenlalio.CommonLibrary.Entities;
+	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	
 	/// <summary>
 	/// This is an abstract class which creates the code link for the Access_GetAll stored procedure.

@@ -1,5 +1,5 @@
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
 using AlraBex.Entities.Sybetec;
 namespace AlraBex.Entities.Sybetec.BusinessTransactions
 {

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
 using AlraBex.Entities.Sybetec;
 namespace AlraBex.Entities.Sybetec.BusinessTransactions
 {

@@ -1,7 +1,7 @@
 using System.Transactions;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Infra;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Infra;
 using PropertyKeys = AlraBex.Entities.AccessProperties.PropertyKeys;
 
 
@@ -61,7 +61,7 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 			// them shows here.
 			if( Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0 )
 			{
-				Output.CreatedEntities = new Vortal.CommonLibrary.Collections.CustomList<Access>();
+				Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<Access>();
 				Output.CreatedEntities.AddRange(Input.EntitiesToCreate);
 			}
 
@@ -69,7 +69,7 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 			// the output.
 			if( Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0 )
 			{
-				Output.UpdatedEntities = new Vortal.CommonLibrary.Collections.CustomList<Access>();
+				Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<Access>();
 				Output.UpdatedEntities.AddRange(Input.EntitiesToUpdate);
 			}
 
@@ -81,7 +81,7 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 		/// </summary>
 		protected override void CreditQueueManagement()
 		{
-			Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction
+			Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction
 			(
 				GetCreditParameterization(),
 				GetCompanyCode(),

@@ -1,7 +1,7 @@
 using System.Transactions;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Infra;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Infra;
 using PropertyKeys = AlraBex.Entities.AccessProperties.PropertyKeys;
 
 
@@ -14,11 +14,11 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 	/// </summary>
 	public class CUDAccessBusinessTransactionInputGenerated
 	{
-		public Vortal.CommonLibrary.Collections.CustomList<Access> EntitiesToCreate { get; set; }
-		public Vortal.CommonLibrary.Collections.CustomList<Access> EntitiesToUpdate { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<Access> EntitiesToCreate { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<Access> EntitiesToUpdate { get; set; }
 		/// <summary>
 		/// Records to delete, given only by id.
 		/// </summary>
-		public Vortal.CommonLibrary.Collections.CustomList<long> EntitiesToDelete { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<long> EntitiesToDelete { get; set; }
 	}
 }

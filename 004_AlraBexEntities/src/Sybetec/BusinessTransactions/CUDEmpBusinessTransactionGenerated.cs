@@ -1,7 +1,7 @@
 using System.Transactions;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Infra;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Infra;
 using PropertyKeys = AlraBex.Entities.EmpProperties.PropertyKeys;
 
 
@@ -52,14 +52,14 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 
 			if( Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0 )
 			{
-				Output.CreatedEntities = new Vortal.CommonLibrary.Collections.CustomList<Emp>();
+				Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<Emp>();
 				Output.CreatedEntities.AddRange(Input.EntitiesToCreate);
 			}
 
 			// Updated entities are returned as the same instances the caller passed in.
 			if( Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0 )
 			{
-				Output.UpdatedEntities = new Vortal.CommonLibrary.Collections.CustomList<Emp>();
+				Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<Emp>();
 				Output.UpdatedEntities.AddRange(Input.EntitiesToUpdate);
 			}
 
@@ -71,7 +71,7 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 		/// </summary>
 		protected override void CreditQueueManagement()
 		{
-			Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction
+			Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction
 			(
 				GetCreditParameterization(),
 				GetCompanyCode(),

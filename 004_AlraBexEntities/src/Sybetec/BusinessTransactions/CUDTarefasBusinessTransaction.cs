@@ -1,7 +1,7 @@
 using System.Transactions;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Infra;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Infra;
 using PropertyKeys = AlraBex.Entities.TarefasProperties.PropertyKeys;
 
 

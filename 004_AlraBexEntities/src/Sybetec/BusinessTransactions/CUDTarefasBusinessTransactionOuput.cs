@@ -1,8 +1,7 @@
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Transactions;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Infra;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Infra;
 using PropertyKeys = AlraBex.Entities.TarefasProperties.PropertyKeys;
 
 

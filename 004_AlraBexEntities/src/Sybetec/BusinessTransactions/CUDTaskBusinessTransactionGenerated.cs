@@ -1,7 +1,7 @@
 using System.Transactions;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Infra;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Infra;
 using PropertyKeys = AlraBex.Entities.TaskProperties.PropertyKeys;
 
 
@@ -51,13 +51,13 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 
 			if( Input.EntitiesToCreate != null && Input.EntitiesToCreate.Count > 0 )
 			{
-				Output.CreatedEntities = new Vortal.CommonLibrary.Collections.CustomList<Task>();
+				Output.CreatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<Task>();
 				Output.CreatedEntities.AddRange(Input.EntitiesToCreate);
 			}
 
 			if( Input.EntitiesToUpdate != null && Input.EntitiesToUpdate.Count > 0 )
 			{
-				Output.UpdatedEntities = new Vortal.CommonLibrary.Collections.CustomList<Task>();
+				Output.UpdatedEntities = new Fenlalio.CommonLibrary.Collections.CustomList<Task>();
 				Output.UpdatedEntities.AddRange(Input.EntitiesToUpdate);
 			}
 
@@ -68,7 +68,7 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 		/// </summary>
 		protected override void CreditQueueManagement()
 		{
-			Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction
+			Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction
 			(
 				GetCreditParameterization(),
 				GetCompanyCode(),

@@ -1,7 +1,7 @@
 using System.Transactions;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Infra;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Infra;
 using PropertyKeys = AlraBex.Entities.TaskProperties.PropertyKeys;
 
 
@@ -13,8 +13,8 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 	/// </summary>
 	public class CUDTaskBusinessTransactionInputGenerated
 	{
-		public Vortal.CommonLibrary.Collections.CustomList<Task> EntitiesToCreate { get; set; }
-		public Vortal.CommonLibrary.Collections.CustomList<Task> EntitiesToUpdate { get; set; }
-		public Vortal.CommonLibrary.Collections.CustomList<long> EntitiesToDelete { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<Task> EntitiesToCreate { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<Task> EntitiesToUpdate { get; set; }
+		public Fenlalio.CommonLibrary.Collections.CustomList<long> EntitiesToDelete { get; set; }
 	}
 }

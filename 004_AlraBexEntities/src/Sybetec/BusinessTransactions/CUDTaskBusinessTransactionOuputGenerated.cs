@@ -1,9 +1,8 @@
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Transactions;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Infra;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Infra;
 using PropertyKeys = AlraBex.Entities.TaskProperties.PropertyKeys;
 
 

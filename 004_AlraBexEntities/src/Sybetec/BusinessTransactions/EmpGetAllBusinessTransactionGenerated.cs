@@ -1,7 +1,7 @@
 using System.Transactions;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Infra;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Infra;
 using PropertyKeys = AlraBex.Entities.EmpProperties.PropertyKeys;
 
 
@@ -48,7 +48,7 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 		/// </summary>
 		protected override void CreditQueueManagement()
 		{
-			Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction
+			Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction
 			(
 				GetCreditParameterization(),
 				GetCompanyCode(),

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Entities.Indexing.BusinessTransactions;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities.Indexing;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.Indexing.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities.Indexing;
 using System.Collections;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions

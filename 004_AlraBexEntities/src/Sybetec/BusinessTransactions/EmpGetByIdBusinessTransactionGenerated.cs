@@ -1,8 +1,8 @@
 using System;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions
 {

@@ -1,9 +1,9 @@
 using System;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Querybuilder;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Querybuilder;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions
 {
@@ -71,7 +71,7 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
                 // selected. Any other perspective keeps the caller's order, and SelectedFolder
                 // stays null.
                 this.Input.InitialSearchParameters.OrderParam = EmployeeSearchOrderParamEnum.VersionDateDESC;
-                this.Output.SelectedFolder = new Vortal.CommonLibrary.Entities.Common.Folder();
+                this.Output.SelectedFolder = new Fenlalio.CommonLibrary.Entities.Common.Folder();
                 this.Output.SelectedFolder.Name = "LastModified";
                 this.Output.SelectedFolder.Label = "LastModified";
                 this.Output.SelectedFolder.FolderCode = "LastModified";
@@ -81,7 +81,7 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 
             // Folders are looked up by user, by the login company from the current context and by
             // screen code.
-            this.Output.ExtraFolders = Vortal.CommonLibrary.Entities.Common.FolderGenerated.Repository.GetFoldersByUserCode(this.Input.LoggedUserCode, BusinessTransaction.CurrentContext.LoginCompanyCode, this.Input.ControllerScreenCode);
+            this.Output.ExtraFolders = Fenlalio.CommonLibrary.Entities.Common.FolderGenerated.Repository.GetFoldersByUserCode(this.Input.LoggedUserCode, BusinessTransaction.CurrentContext.LoginCompanyCode, this.Input.ControllerScreenCode);
         }
 
         /// <summary>

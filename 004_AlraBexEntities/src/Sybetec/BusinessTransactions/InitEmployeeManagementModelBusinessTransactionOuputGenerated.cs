@@ -1,7 +1,7 @@
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.EntitiesBase.Querybuilder;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.Querybuilder;
 
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions
@@ -69,25 +69,25 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
         /// <summary>
         /// Null unless the perspective is "LastModified".
         /// </summary>
-        public Vortal.CommonLibrary.Entities.Common.Folder SelectedFolder
+        public Fenlalio.CommonLibrary.Entities.Common.Folder SelectedFolder
         {
             get;
             set;
         }
 
-        public CustomList<Vortal.CommonLibrary.Entities.Common.Folder> ExtraFolders
+        public CustomList<Fenlalio.CommonLibrary.Entities.Common.Folder> ExtraFolders
         {
             get;
             set;
         }
 
-        public CustomList<Vortal.CommonLibrary.Entities.Querybuilder.QueryResultRow> CustomQueryResult
+        public CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> CustomQueryResult
         {
             get;
             set;
         }
 
-        public CustomList<Vortal.CommonLibrary.Entities.Querybuilder.QueryResultColumn> CustomQueryColumns
+        public CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> CustomQueryColumns
         {
             get;
             set;

@@ -2,9 +2,9 @@ using System.ServiceModel;
 using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;
 
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.DataAccess;
-using Vortal.CommonLibrary.DataAccess.Pagination;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.DataAccess.Pagination;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions 
 {

@@ -5,15 +5,15 @@ using System.ServiceModel;
 using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;
 
-using Vortal.CommonLibrary.BusinessRules;
-using Vortal.CommonLibrary.BusinessRules.Exceptions;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.DataAccess;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.CommonLibrary.ExceptionManagment;
-using Vortal.CommonLibrary.DataAccess.Pagination;
-using Vortal.CommonLibrary.BusinessRules.DefaultCompiledValues;
+using Fenlalio.CommonLibrary.BusinessRules;
+using Fenlalio.CommonLibrary.BusinessRules.Exceptions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.ExceptionManagment;
+using Fenlalio.CommonLibrary.DataAccess.Pagination;
+using Fenlalio.CommonLibrary.BusinessRules.DefaultCompiledValues;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions
 {

@@ -4,10 +4,10 @@ using  System.ServiceModel;
 using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;
 
-using Vortal.CommonLibrary.DataAccess;
-using Vortal.CommonLibrary.Entities.DataContracts;
-using Vortal.CommonLibrary.DataAccess.Pagination; 
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.Entities.DataContracts;
+using Fenlalio.CommonLibrary.DataAccess.Pagination; 
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions
 {

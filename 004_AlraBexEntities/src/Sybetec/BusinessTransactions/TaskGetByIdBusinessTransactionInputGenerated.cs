@@ -6,9 +6,9 @@ using System.ServiceModel;
 using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;
 
-using Vortal.CommonLibrary.DataAccess;
-using Vortal.CommonLibrary.Entities.DataContracts;
-using Vortal.CommonLibrary.DataAccess.Pagination;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.Entities.DataContracts;
+using Fenlalio.CommonLibrary.DataAccess.Pagination;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions
 {

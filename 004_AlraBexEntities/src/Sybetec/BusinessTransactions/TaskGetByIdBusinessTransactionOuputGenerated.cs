@@ -5,12 +5,12 @@ using System.ServiceModel;
 using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;
 
-using Vortal.CommonLibrary.DataAccess;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Entities.DataContracts;
-using Vortal.CommonLibrary.DataAccess.Pagination;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.DataAccess;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Entities.DataContracts;
+using Fenlalio.CommonLibrary.DataAccess.Pagination;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions
 {

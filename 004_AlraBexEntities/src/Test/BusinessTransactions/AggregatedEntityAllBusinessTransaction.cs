@@ -1,5 +1,5 @@
 using System;
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

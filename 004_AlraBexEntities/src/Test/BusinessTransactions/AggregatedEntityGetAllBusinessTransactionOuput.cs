@@ -1,4 +1,4 @@
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

@@ -1,5 +1,5 @@
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
 using AlraBex.Entities.Test;
 
 namespace AlraBex.Entities.Test.BusinessTransactions

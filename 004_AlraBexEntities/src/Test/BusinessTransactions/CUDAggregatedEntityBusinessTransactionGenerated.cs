@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.EntitiesBase.ProductEvents;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common.Enums;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.ProductEvents;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.Enums;
+using Fenlalio.CommonLibrary.Entities;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {
@@ -87,7 +87,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions
 		/// </summary>
 		protected override void CreditQueueManagement()
 		{
-			Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? this.UniqueId.ToString() : CreditInfoDetail);
+			Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(CreditInfoDetail) ? this.UniqueId.ToString() : CreditInfoDetail);
 		}	
 	}		
 }

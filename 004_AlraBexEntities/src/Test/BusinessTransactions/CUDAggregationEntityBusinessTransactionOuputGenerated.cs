@@ -1,7 +1,7 @@
 using AlraBex.Entities.Test;
 using AlraBex.Entities.Test.BusinessTransactions;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

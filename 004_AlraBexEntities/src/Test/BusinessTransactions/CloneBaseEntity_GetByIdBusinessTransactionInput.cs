@@ -1,4 +1,4 @@
-using Vortal.CommonLibrary.EntitiesBase.BusinessEntity;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessEntity;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

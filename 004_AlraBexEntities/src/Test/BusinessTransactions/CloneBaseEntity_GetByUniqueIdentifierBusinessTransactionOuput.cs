@@ -1,5 +1,5 @@
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.EntitiesBase.BusinessEntity;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessEntity;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

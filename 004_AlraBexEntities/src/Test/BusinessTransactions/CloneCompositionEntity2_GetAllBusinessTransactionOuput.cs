@@ -1,6 +1,6 @@
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.EntitiesBase.BusinessEntity;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessEntity;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

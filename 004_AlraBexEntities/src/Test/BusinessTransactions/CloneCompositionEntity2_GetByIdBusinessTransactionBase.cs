@@ -1,11 +1,11 @@
 using System;
-using Vortal.CommonLibrary;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.EntitiesBase.BusinessEntity;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.CommonLibrary.EntitiesRepository;
+using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.BusinessEntity;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesRepository;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

@@ -1,8 +1,8 @@
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.EntitiesBase.ProductEvents;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common.Enums;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.ProductEvents;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.Enums;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

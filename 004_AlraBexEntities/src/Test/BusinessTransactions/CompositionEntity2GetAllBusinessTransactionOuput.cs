@@ -1,6 +1,6 @@
 using AlraBex.Entities.Test;
 using AlraBex.Entities.Test.BusinessTransactions;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

@@ -1,6 +1,6 @@
 using AlraBex.Entities.Test;
 using AlraBex.Entities.Test.BusinessTransactions;
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

@@ -10,15 +10,14 @@ using Fenlalio.CommonLibrary.EntitiesBase.Repositories;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts;
 
-using AlneDex.CommonBusiness.Common.BusinessTransactions;
-using AlneDex.CommonBusiness.Common.Dictionary;
-using AlneDex.CommonBusiness.Common.DIC_Validations.Errors;
-using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.Helpers;
-using AlneDex.CommonBusiness.Entities.Repositories;
-using AlneDex.CommonBusiness.Gateway.Integration;
-using AlneDex.ReferenceData.Entities;
-using AlneDex.ReferenceData.Entities.Client;
+using NextWay.CommonBusiness.Common.BusinessTransactions;
+using NextWay.CommonBusiness.Common.Dictionary;
+using NextWay.CommonBusiness.Common.DIC_Validations.Errors;
+using NextWay.CommonBusiness.Entities;
+using NextWay.CommonBusiness.Entities.Helpers;
+using NextWay.CommonBusiness.Entities.Repositories;
+using NextWay.CommonBusiness.Gateway.Integration;
+using Fenlalio.ReferenceData.Entities.Client;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

@@ -1,10 +1,10 @@
 #region Namespaces
 
 using System;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Rules;
-using Vortal.CommonLibrary.Documents;
-using Vortal.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Rules;
+using Fenlalio.CommonLibrary.Documents;
+using Fenlalio.CommonLibrary.EntitiesBase;
 
 using AlraBex.Entities;
 

@@ -1,9 +1,9 @@
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using NextWay.CommonBusiness.Entities;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Collections;
 using NextWay.CommonBusiness;
 
 namespace AlraBex.Entities.Test.BusinessTransactions

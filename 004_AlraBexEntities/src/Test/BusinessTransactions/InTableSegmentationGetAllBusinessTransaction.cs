@@ -1,10 +1,10 @@
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Collections;
 using NextWay.CommonBusiness.Entities;
-using Vortal.CommonLibrary.Common;
-using NextWay.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.ReferenceData.Entities.Client;
 
 
 namespace AlraBex.Entities.Test.BusinessTransactions

@@ -1,9 +1,9 @@
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
 using NextWay.CommonBusiness.Entities;
-using NextWay.ReferenceData.Entities.Client;
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

@@ -1,7 +1,7 @@
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
 using NextWay.CommonBusiness.Entities;
-using NextWay.ReferenceData.Entities.Client;
+using Fenlalio.ReferenceData.Entities.Client;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

@@ -1,13 +1,13 @@
 using System;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.EntitiesBase.Attributes;
-using Vortal.CommonLibrary.EntitiesBase.Business;
-using Vortal.CommonLibrary.EntitiesBase.Objects;
-using Vortal.CommonLibrary.EntitiesBase.Components;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
+using Fenlalio.CommonLibrary.EntitiesBase.Business;
+using Fenlalio.CommonLibrary.EntitiesBase.Objects;
+using Fenlalio.CommonLibrary.EntitiesBase.Components;
 using NextWay.CommonBusiness.Entities;
-using NextWay.ReferenceData.Entities.Client;
+using Fenlalio.ReferenceData.Entities.Client;
 using AlraBex.Entities;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 
 
 namespace AlraBex.Entities.Test.BusinessTransactions
@@ -62,7 +62,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions
     /// </summary>
     protected override void CreditQueueManagement()
     {
-      Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+      Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, string.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
     }
   }
 

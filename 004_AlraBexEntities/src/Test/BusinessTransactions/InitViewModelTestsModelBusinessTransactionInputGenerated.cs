@@ -1,7 +1,7 @@
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 using NextWay.CommonBusiness.Entities;
-using Vortal.CommonLibrary.Common;
-using NextWay.ReferenceData.Entities.Client;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.ReferenceData.Entities.Client;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

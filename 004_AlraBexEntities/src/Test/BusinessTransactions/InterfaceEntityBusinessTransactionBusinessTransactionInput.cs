@@ -1,5 +1,5 @@
 using System;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

@@ -1,6 +1,6 @@
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.BusinessRules;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessRules;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

@@ -1,7 +1,7 @@
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

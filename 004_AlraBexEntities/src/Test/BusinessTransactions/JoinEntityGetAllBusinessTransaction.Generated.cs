@@ -1,8 +1,8 @@
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

@@ -1,5 +1,5 @@
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

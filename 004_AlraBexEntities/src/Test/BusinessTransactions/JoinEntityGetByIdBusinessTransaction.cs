@@ -1,10 +1,10 @@
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.DataLayer.Ado;
-using Vortal.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.DataLayer.Ado;
+using Fenlalio.CommonLibrary.Common;
 
 
 namespace AlraBex.Entities.Test.BusinessTransactions

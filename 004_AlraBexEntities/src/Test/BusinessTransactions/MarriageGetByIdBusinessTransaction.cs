@@ -1,11 +1,11 @@
 #region Namespaces
 
 using System;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.Rules;
-using Vortal.CommonLibrary.Documents;
-using Vortal.CommonLibrary.EntitiesBase;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.Rules;
+using Fenlalio.CommonLibrary.Documents;
+using Fenlalio.CommonLibrary.EntitiesBase;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 using AlraBex.Entities;
 

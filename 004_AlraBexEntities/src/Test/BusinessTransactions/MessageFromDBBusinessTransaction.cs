@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
 
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.EntitiesBase.Metadata;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Metadata;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {
@@ -82,7 +82,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions
             // "AlraBex.Test.MessageFromDB" becomes "AlraBex.Test.MessageFromDBEvent".
             // When CreditInfoDetail is null, empty or only whitespace, the instance UniqueId is
             // sent as the detail instead.
-            Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
         }
         #endregion
 		

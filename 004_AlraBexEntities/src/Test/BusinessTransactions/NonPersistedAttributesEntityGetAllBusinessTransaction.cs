@@ -1,8 +1,8 @@
 using System;
 
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.BusinessTransactions;
-using Vortal.CommonLibrary.EntitiesBase.Metadata;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.EntitiesBase.Metadata;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {
@@ -77,7 +77,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         {
             // The event name is the transaction name plus "Event". When CreditInfoDetail is blank,
             // the instance UniqueId is used as the detail.
-            Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(this.GetCreditParameterization(), this.GetCompanyCode(), this.GetUserCode(), this.Name + "Event", this.Name, String.IsNullOrWhiteSpace(this.CreditInfoDetail) ? this.UniqueId.ToString() : this.CreditInfoDetail);
         }
         #endregion
 		

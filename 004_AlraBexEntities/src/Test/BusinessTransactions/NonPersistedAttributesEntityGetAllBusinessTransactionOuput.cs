@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {
@@ -23,7 +23,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         /// <para>Description: "Gets all Non persisted attributes Entity records".</para> 
         /// <para>Format: NonPersistedAttributesEntity List</para>
         /// </summary>
-        public Vortal.CommonLibrary.Collections.CustomList<NonPersistedAttributesEntity> QueryResult { get; set; } 
+        public Fenlalio.CommonLibrary.Collections.CustomList<NonPersistedAttributesEntity> QueryResult { get; set; } 
         #endregion
 
         #region Constructors

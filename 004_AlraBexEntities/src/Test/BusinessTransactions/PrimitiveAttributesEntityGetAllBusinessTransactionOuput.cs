@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {
@@ -23,7 +23,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         /// <para>Description: "Gets all Primitive attributes Entity records".</para> 
         /// <para>Format: PrimitiveAttributesEntity List</para>
         /// </summary>
-        public Vortal.CommonLibrary.Collections.CustomList<PrimitiveAttributesEntity> QueryResult { get; set; } 
+        public Fenlalio.CommonLibrary.Collections.CustomList<PrimitiveAttributesEntity> QueryResult { get; set; } 
         #endregion
 
         #region Constructors

@@ -1,15 +1,15 @@
 using NextWay.CommonBusiness.BusinessTransactions;
 using NextWay.CommonBusiness.Entities;
-using Vortal.CommonLibrary.EntitiesBase.Extensions;
+using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
 using NextWay.CommonBusiness.BusinessLogic;
-using Vortal.CommonLibrary.Configuration;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Extensions;
+using Fenlalio.CommonLibrary.Configuration;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Extensions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Vortal.CommonLibrary.EntitiesBase.Helpers;
+using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.Transactions;
-using Vortal.ReferenceData.Entities;
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.ReferenceData.Entities;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

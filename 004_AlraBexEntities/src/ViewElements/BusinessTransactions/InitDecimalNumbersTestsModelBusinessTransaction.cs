@@ -2,17 +2,17 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
 {
     public class InitDecimalNumbersTestsModelBusinessTransaction : InitDecimalNumbersTestsModelBusinessTransactionGenerated
     {
-        public InitDecimalNumbersTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+        public InitDecimalNumbersTestsModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
             base(applicationInfo, sessionInfo, processInfo)
         {
             SetEventInfo();
         }
-        public InitDecimalNumbersTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
+        public InitDecimalNumbersTestsModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
             base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
         {
             SetEventInfo();
         }
-        public InitDecimalNumbersTestsModelBusinessTransaction(string btName, Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+        public InitDecimalNumbersTestsModelBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
             base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
             SetEventInfo();
@@ -46,7 +46,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
 
             //test num decimals
 
-            var precision = Vortal.CommonLibrary.Common.Settings.Portals.PortalSettingsCollection.GetOverflowSettings(Vortal.CommonLibrary.Common.CommonSettings.PortalCode, Vortal.CommonLibrary.Common.NumberDataMask.Float);
+            var precision = Fenlalio.CommonLibrary.Common.Settings.Portals.PortalSettingsCollection.GetOverflowSettings(Fenlalio.CommonLibrary.Common.CommonSettings.PortalCode, Fenlalio.CommonLibrary.Common.NumberDataMask.Float);
         }
     }
 }

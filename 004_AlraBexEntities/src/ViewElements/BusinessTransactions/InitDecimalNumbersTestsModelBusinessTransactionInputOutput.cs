@@ -22,7 +22,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// Output shape for the decimal box page. Nullable members let the view tell an unset option
     /// apart from false or zero.
     /// </summary>
-    public class InitDecimalNumbersTestsModelBusinessTransactionOuputGenerated : Vortal.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public class InitDecimalNumbersTestsModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
         public string Placeholder { get; set; }
 

@@ -6,7 +6,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// </summary>
     public class InitFlatTreeInfiniteScrollTestsModelBusinessTransaction : InitFlatTreeInfiniteScrollTestsModelBusinessTransactionGenerated
     {
-        public InitFlatTreeInfiniteScrollTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+        public InitFlatTreeInfiniteScrollTestsModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
             base(applicationInfo, sessionInfo, processInfo)
         {
             SetEventInfo();
@@ -15,7 +15,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
         /// Reuses the parent transaction's application, session and process info, so the child runs
         /// in the same context.
         /// </summary>
-        public InitFlatTreeInfiniteScrollTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
+        public InitFlatTreeInfiniteScrollTestsModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
             base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
         {
             SetEventInfo();
@@ -23,7 +23,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
         /// <summary>
         /// Passes a custom name and billing flag through to the generated base.
         /// </summary>
-        public InitFlatTreeInfiniteScrollTestsModelBusinessTransaction(string btName, Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+        public InitFlatTreeInfiniteScrollTestsModelBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
             base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
             SetEventInfo();

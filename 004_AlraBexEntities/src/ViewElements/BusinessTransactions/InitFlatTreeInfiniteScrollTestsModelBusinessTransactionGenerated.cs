@@ -4,9 +4,9 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// Generated base for the infinite scroll tree page. The three-argument constructor fixes the
     /// transaction name and passes isBillable false.
     /// </summary>
-    public abstract class InitFlatTreeInfiniteScrollTestsModelBusinessTransactionGenerated : Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract class InitFlatTreeInfiniteScrollTestsModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
-        public InitFlatTreeInfiniteScrollTestsModelBusinessTransactionGenerated(Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+        public InitFlatTreeInfiniteScrollTestsModelBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
             base("AlraBex.ViewElements.InitFlatTreeInfiniteScrollTestsModel", applicationInfo, sessionInfo, processInfo, false)
         {
             SetEventInfo();
@@ -15,7 +15,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
         /// <summary>
         /// Lets a caller pick the transaction name and billing flag instead of the fixed defaults.
         /// </summary>
-        public InitFlatTreeInfiniteScrollTestsModelBusinessTransactionGenerated(string btName, Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+        public InitFlatTreeInfiniteScrollTestsModelBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
             base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
             SetEventInfo();
@@ -40,7 +40,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
         /// </summary>
         protected override void CreditQueueManagement()
         {
-            Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), base.Name + "Event", base.Name, string.IsNullOrWhiteSpace(base.CreditInfoDetail) ? base.UniqueId.ToString() : base.CreditInfoDetail);
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), base.Name + "Event", base.Name, string.IsNullOrWhiteSpace(base.CreditInfoDetail) ? base.UniqueId.ToString() : base.CreditInfoDetail);
         }
     }
 }

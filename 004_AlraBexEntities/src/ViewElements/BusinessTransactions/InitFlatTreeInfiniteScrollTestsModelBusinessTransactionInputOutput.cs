@@ -21,7 +21,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// RootRows is a plain int, so it reads as 0 until set; an unset value cannot be told apart
     /// from a real zero.
     /// </summary>
-    public class InitFlatTreeInfiniteScrollTestsModelBusinessTransactionOuputGenerated : Vortal.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public class InitFlatTreeInfiniteScrollTestsModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
         public int RootRows { get; set; }
 

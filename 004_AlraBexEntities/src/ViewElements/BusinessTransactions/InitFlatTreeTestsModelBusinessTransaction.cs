@@ -5,7 +5,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// </summary>
     public class InitFlatTreeTestsModelBusinessTransaction : InitFlatTreeTestsModelBusinessTransactionGenerated
     {
-        public InitFlatTreeTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+        public InitFlatTreeTestsModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
             base(applicationInfo, sessionInfo, processInfo)
         {
             SetEventInfo();
@@ -13,12 +13,12 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
         /// <summary>
         /// Takes application, session and process info from the parent transaction.
         /// </summary>
-        public InitFlatTreeTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
+        public InitFlatTreeTestsModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
             base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
         {
             SetEventInfo();
         }
-        public InitFlatTreeTestsModelBusinessTransaction(string btName, Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+        public InitFlatTreeTestsModelBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
             base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
             SetEventInfo();

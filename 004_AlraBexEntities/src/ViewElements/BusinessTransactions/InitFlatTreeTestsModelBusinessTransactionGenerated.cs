@@ -4,9 +4,9 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// Generated base for the flat tree page, fixed to its own transaction name and to isBillable
     /// false.
     /// </summary>
-    public abstract class InitFlatTreeTestsModelBusinessTransactionGenerated : Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract class InitFlatTreeTestsModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
-        public InitFlatTreeTestsModelBusinessTransactionGenerated(Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+        public InitFlatTreeTestsModelBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
             base("AlraBex.ViewElements.InitFlatTreeTestsModel", applicationInfo, sessionInfo, processInfo, false)
         {
             SetEventInfo();
@@ -15,7 +15,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
         /// <summary>
         /// Allows an explicit transaction name and billing flag.
         /// </summary>
-        public InitFlatTreeTestsModelBusinessTransactionGenerated(string btName, Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+        public InitFlatTreeTestsModelBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
             base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
             SetEventInfo();
@@ -39,7 +39,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
         /// </summary>
         protected override void CreditQueueManagement()
         {
-            Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), base.Name + "Event", base.Name, string.IsNullOrWhiteSpace(base.CreditInfoDetail) ? base.UniqueId.ToString() : base.CreditInfoDetail);
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), base.Name + "Event", base.Name, string.IsNullOrWhiteSpace(base.CreditInfoDetail) ? base.UniqueId.ToString() : base.CreditInfoDetail);
         }
     }
 }

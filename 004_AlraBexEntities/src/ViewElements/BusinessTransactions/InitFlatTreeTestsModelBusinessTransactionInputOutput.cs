@@ -21,7 +21,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// Flat tree page options. Nullable members mean null when unset; both filter lists also start
     /// as null, not empty.
     /// </summary>
-    public class InitFlatTreeTestsModelBusinessTransactionOuputGenerated : Vortal.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public class InitFlatTreeTestsModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
         public System.Nullable<bool> AddRowAndExpand { get; set; }
 
@@ -38,9 +38,9 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
         /// <summary>
         /// Neither list is created here, so readers must handle null.
         /// </summary>
-        public Vortal.CommonLibrary.Collections.CustomList<string> TreeFilters { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> TreeFilters { get; set; }
 
-        public Vortal.CommonLibrary.Collections.CustomList<string> AppliedFilters { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<string> AppliedFilters { get; set; }
 
         public string NewRowFilter { get; set; }
 

@@ -3,9 +3,9 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// <summary>
     /// Generated base for the home page, using a fixed transaction name and isBillable false.
     /// </summary>
-    public abstract class InitHomePageModelBusinessTransactionGenerated : Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction
+    public abstract class InitHomePageModelBusinessTransactionGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction
     {
-        public InitHomePageModelBusinessTransactionGenerated(Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+        public InitHomePageModelBusinessTransactionGenerated(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
             base("AlraBex.ViewElements.InitHomePageModel", applicationInfo, sessionInfo, processInfo, false)
         {
             SetEventInfo();
@@ -14,7 +14,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
         /// <summary>
         /// Overrides the default name and billing flag.
         /// </summary>
-        public InitHomePageModelBusinessTransactionGenerated(string btName, Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+        public InitHomePageModelBusinessTransactionGenerated(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
             base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
             SetEventInfo();
@@ -37,7 +37,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
         /// </summary>
         protected override void CreditQueueManagement()
         {
-            Vortal.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), base.Name + "Event", base.Name, string.IsNullOrWhiteSpace(base.CreditInfoDetail) ? base.UniqueId.ToString() : base.CreditInfoDetail);
+            Fenlalio.CommonLibrary.EntitiesBase.Helpers.EventCreditManagementHelper.CreditEventAction(base.GetCreditParameterization(), base.GetCompanyCode(), base.GetUserCode(), base.Name + "Event", base.Name, string.IsNullOrWhiteSpace(base.CreditInfoDetail) ? base.UniqueId.ToString() : base.CreditInfoDetail);
         }
     }
 }

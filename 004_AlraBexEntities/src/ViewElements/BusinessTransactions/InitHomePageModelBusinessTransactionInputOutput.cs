@@ -20,7 +20,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// <summary>
     /// Empty output; the page needs no initial data beyond the base output.
     /// </summary>
-    public class InitHomePageModelBusinessTransactionOuputGenerated : Vortal.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public class InitHomePageModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
         public InitHomePageModelBusinessTransactionOuputGenerated()
         {

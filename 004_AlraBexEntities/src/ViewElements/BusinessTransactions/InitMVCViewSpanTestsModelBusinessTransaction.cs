@@ -1,6 +1,6 @@
-using Vortal.CommonLibrary.BusinessTransactions;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 using AlraBex.Entities.ModelTests;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 
 
 namespace AlraBex.Entities.ViewElements.BusinessTransactions

@@ -5,7 +5,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// </summary>
     public class InitModalDialogBoxTestsModelBusinessTransaction : InitModalDialogBoxTestsModelBusinessTransactionGenerated
     {
-        public InitModalDialogBoxTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+        public InitModalDialogBoxTestsModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
             base(applicationInfo, sessionInfo, processInfo)
         {
             SetEventInfo();
@@ -13,12 +13,12 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
         /// <summary>
         /// Inherits the parent transaction's application, session and process info.
         /// </summary>
-        public InitModalDialogBoxTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
+        public InitModalDialogBoxTestsModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
             base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
         {
             SetEventInfo();
         }
-        public InitModalDialogBoxTestsModelBusinessTransaction(string btName, Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+        public InitModalDialogBoxTestsModelBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
             base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
             SetEventInfo();

@@ -21,14 +21,14 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// Modal dialog page state. The bool members are nullable, so null means not set rather than
     /// false.
     /// </summary>
-    public class InitModalDialogBoxTestsModelBusinessTransactionOuputGenerated : Vortal.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public class InitModalDialogBoxTestsModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
         public System.Nullable<bool> SelectVisible { get; set; }
 
         /// <summary>
         /// Starts as null, not an empty list.
         /// </summary>
-        public Vortal.CommonLibrary.Collections.CustomList<AlraBex.Entities.Test.AggregatedEntity> SelectDataSource { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlraBex.Entities.Test.AggregatedEntity> SelectDataSource { get; set; }
 
         public string MessageToDisplay { get; set; }
 

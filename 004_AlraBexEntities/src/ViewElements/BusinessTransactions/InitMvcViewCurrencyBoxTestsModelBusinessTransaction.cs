@@ -5,7 +5,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// </summary>
     public class InitMvcViewCurrencyBoxTestsModelBusinessTransaction : InitMvcViewCurrencyBoxTestsModelBusinessTransactionGenerated
     {
-        public InitMvcViewCurrencyBoxTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
+        public InitMvcViewCurrencyBoxTestsModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo) :
             base(applicationInfo, sessionInfo, processInfo)
         {
             SetEventInfo();
@@ -13,12 +13,12 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
         /// <summary>
         /// Shares the parent transaction's context.
         /// </summary>
-        public InitMvcViewCurrencyBoxTestsModelBusinessTransaction(Vortal.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
+        public InitMvcViewCurrencyBoxTestsModelBusinessTransaction(Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction parent) :
             base(parent.ApplicationInfo, parent.SessionInfo, parent.ProcessInfo)
         {
             SetEventInfo();
         }
-        public InitMvcViewCurrencyBoxTestsModelBusinessTransaction(string btName, Vortal.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Vortal.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Vortal.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
+        public InitMvcViewCurrencyBoxTestsModelBusinessTransaction(string btName, Fenlalio.CommonLibrary.BusinessTransactions.ApplicationInfo applicationInfo, Fenlalio.CommonLibrary.BusinessTransactions.SessionInfo sessionInfo, Fenlalio.CommonLibrary.BusinessTransactions.ProcessInfo processInfo, bool isBillable) :
             base(btName, applicationInfo, sessionInfo, processInfo, isBillable)
         {
             SetEventInfo();
@@ -38,14 +38,14 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
 
             // Key and Value are identical, so each option shows its own ISO code as the label. COP
             // is the sixth entry, matching the default above.
-            Output.CurrencyCodes = new Vortal.CommonLibrary.Collections.CustomList<Vortal.CommonLibrary.Entities.Common.KeyValuePair>
+            Output.CurrencyCodes = new Fenlalio.CommonLibrary.Collections.CustomList<Fenlalio.CommonLibrary.Entities.Common.KeyValuePair>
             {
-                new Vortal.CommonLibrary.Entities.Common.KeyValuePair { Key = "EUR", Value = "EUR" },
-                new Vortal.CommonLibrary.Entities.Common.KeyValuePair { Key = "USD", Value = "USD" },
-                new Vortal.CommonLibrary.Entities.Common.KeyValuePair { Key = "GBP", Value = "GBP" },
-                new Vortal.CommonLibrary.Entities.Common.KeyValuePair { Key = "JPY", Value = "JPY" },
-                new Vortal.CommonLibrary.Entities.Common.KeyValuePair { Key = "CZK", Value = "CZK" },
-                new Vortal.CommonLibrary.Entities.Common.KeyValuePair { Key = "COP", Value = "COP" }
+                new Fenlalio.CommonLibrary.Entities.Common.KeyValuePair { Key = "EUR", Value = "EUR" },
+                new Fenlalio.CommonLibrary.Entities.Common.KeyValuePair { Key = "USD", Value = "USD" },
+                new Fenlalio.CommonLibrary.Entities.Common.KeyValuePair { Key = "GBP", Value = "GBP" },
+                new Fenlalio.CommonLibrary.Entities.Common.KeyValuePair { Key = "JPY", Value = "JPY" },
+                new Fenlalio.CommonLibrary.Entities.Common.KeyValuePair { Key = "CZK", Value = "CZK" },
+                new Fenlalio.CommonLibrary.Entities.Common.KeyValuePair { Key = "COP", Value = "COP" }
             };
         }
     }

@@ -1,6 +1,6 @@
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Entities.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Entities.Common;
 
 namespace AlraBex.Entities.ViewElements.BusinessTransactions
 {
@@ -25,7 +25,7 @@ namespace AlraBex.Entities.ViewElements.BusinessTransactions
     /// Currency box state. Nullable members stay null until set, except CurrencyCodes and
     /// CurrencyCode, which the step fills in.
     /// </summary>
-    public class InitMvcViewCurrencyBoxTestsModelBusinessTransactionOuputGenerated : Vortal.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
+    public class InitMvcViewCurrencyBoxTestsModelBusinessTransactionOuputGenerated : Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransactionOutput
     {
         public string Placeholder { get; set; }
 

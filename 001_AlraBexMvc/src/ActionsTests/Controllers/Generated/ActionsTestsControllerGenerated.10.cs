@@ -8,42 +8,39 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Configuration;
 using System.Web.Mvc;
-using Vortal.CommonLibrary.Common.Text;
-using Vortal.CommonLibrary.Common.Dates;
-using Vortal.CommonLibrary.MvcLib.SentenceGeneration.Impl;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common.Text;
+using Fenlalio.CommonLibrary.Common.Dates;
+using Fenlalio.CommonLibrary.MvcLib.SentenceGeneration.Impl;
+using Fenlalio.CommonLibrary.Collections;
 using NextWay.CommonBusiness.Mvc;
-using Vortal.CommonLibrary.Common.Dates;
 using AlraBex.Mvc.ActionsTests.Controllers;
 using AlraBex.Mvc.ActionsTests.Models;
-using Vortal.CommonLibrary.Common.Contracts;
-using Vortal.CommonLibrary.Common.Numerics;
-using Vortal.CommonLibrary.Common.Numerics;
-using Vortal.CommonLibrary.Common.Text;
-using Vortal.CommonLibrary.Common.DataTypes;
-using Vortal.CommonLibrary.MvcLib.Areas;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Contracts;
-using Vortal.CommonLibrary.MvcLib.Config;
-using Vortal.CommonLibrary.MvcLib.Config.Models;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.Messages;
-using Vortal.CommonLibrary.MvcLib.ModelState;
-using Vortal.CommonLibrary.MvcLib.Routing;
-using Vortal.CommonLibrary.MvcLib.SessionContext;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.ViewMan;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Vortal.CommonLibrary.MvcLib.ViewModel;
-using Vortal.CommonLibrary.MvcLib.Misc.Eventing;
-using Vortal.CommonLibrary.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Common.Contracts;
+using Fenlalio.CommonLibrary.Common.Numerics;
+using Fenlalio.CommonLibrary.Common.DataTypes;
+using Fenlalio.CommonLibrary.MvcLib.Areas;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Contracts;
+using Fenlalio.CommonLibrary.MvcLib.Config;
+using Fenlalio.CommonLibrary.MvcLib.Config.Models;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Messages;
+using Fenlalio.CommonLibrary.MvcLib.ModelState;
+using Fenlalio.CommonLibrary.MvcLib.Routing;
+using Fenlalio.CommonLibrary.MvcLib.SessionContext;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewMan;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.ViewModel;
+using Fenlalio.CommonLibrary.MvcLib.Misc.Eventing;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using NextWay.CommonBusiness.Services.Contracts;
-using Vortal.CommonLibrary.Services.Contracts.Messages;
-using Vortal.CommonLibrary.Services.Contracts.Result;
-using Vortal.CommonLibrary.Services.Contracts.Ticketing;
+using Fenlalio.CommonLibrary.Services.Contracts.Messages;
+using Fenlalio.CommonLibrary.Services.Contracts.Result;
+using Fenlalio.CommonLibrary.Services.Contracts.Ticketing;
 using AlraBex.Services.Contracts;
 using Service = AlraBex.Services.Contracts;
 using Enum = System.Enum;
@@ -62,7 +59,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 				var title = helpText;
 					// Help text and title share one wrapper instance, so the tooltip always shows
 					// the same text as the help text, which is empty here.
-					_dtmbPostedViewModelDateTimeValue = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox("AlraBex.ActionsTests.ActionsTests.dtmbPostedViewModelDateTimeValue") {
+					_dtmbPostedViewModelDateTimeValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox("AlraBex.ActionsTests.ActionsTests.dtmbPostedViewModelDateTimeValue") {
 					Controller = this,
 					Id = "dtmbPostedViewModelDateTimeValue",
 					Name = "dtmbPostedViewModelDateTimeValue",
@@ -98,7 +95,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 		/// </summary>
 		public virtual void InitializeMainFormViewModelElementsFieldSetMainFormViewModelActionsValueRowElement() {
 			if(_frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRow == null) {
-				_frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRow = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow((string)null) {
+				_frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow((string)null) {
 					Controller = this,
 					Id = "frmMainForm_fdsViewModelElementsFieldSet_tblMainForm_trViewModelActionsValueRow",
 					ParentElement = _frmMainFormFdsViewModelElementsFieldSetTblMainForm
@@ -117,7 +114,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 		/// </summary>
 		public virtual void InitializeMainFormViewModelElementsFieldSetMainFormViewModelActionsValueRowFieldElement() {
 			if(_frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRowTdField == null) {
-				_frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRowTdField = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell((string)null) {
+				_frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRowTdField = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell((string)null) {
 					Controller = this,
 					Id = "frmMainForm_fdsViewModelElementsFieldSet_tblMainForm_trViewModelActionsValueRow_tdField",
 					CssClass = "Field",
@@ -139,7 +136,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 			if(_frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRowTdFieldFdsViewModelActionsFieldSet == null) {
 				var helpText = new StringValueWrapper("ViewModel Actions");
 				var title = helpText;
-					_frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRowTdFieldFdsViewModelActionsFieldSet = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet("AlraBex.ActionsTests.ActionsTests.frmMainForm_fdsViewModelElementsFieldSet_tblMainForm_trViewModelActionsValueRow_tdField_fdsViewModelActionsFieldSet") {
+					_frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRowTdFieldFdsViewModelActionsFieldSet = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet("AlraBex.ActionsTests.ActionsTests.frmMainForm_fdsViewModelElementsFieldSet_tblMainForm_trViewModelActionsValueRow_tdField_fdsViewModelActionsFieldSet") {
 					Controller = this,
 					Id = "frmMainForm_fdsViewModelElementsFieldSet_tblMainForm_trViewModelActionsValueRow_tdField_fdsViewModelActionsFieldSet",
 					ParentElement = _frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRowTdField,
@@ -165,7 +162,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 			if(_btnViewModelPostActionButton == null) {
 				var helpText = new StringValueWrapper("ViewModelPostAction");
 				var title = helpText;
-					_btnViewModelPostActionButton = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("AlraBex.ActionsTests.ActionsTests.btnViewModelPostActionButton") {
+					_btnViewModelPostActionButton = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("AlraBex.ActionsTests.ActionsTests.btnViewModelPostActionButton") {
 					Controller = this,
 					Id = "btnViewModelPostActionButton",
 					HelpText = helpText,
@@ -181,7 +178,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 						sentenceValues.Add(new { SentenceCode = string.Empty, Value = valueWrapper.HasValue ? valueWrapper.Value : string.Empty }) ;
 					}
 
-					_btnViewModelPostActionButton.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+					_btnViewModelPostActionButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 				{
 					// Triggers are appended to the existing OnClick collection, not replacing it.
@@ -213,7 +210,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 			if(_btnViewModelPostActionBoundArgumentsButton == null) {
 				var helpText = new StringValueWrapper("Binded ViewModelPostAction");
 				var title = helpText;
-					_btnViewModelPostActionBoundArgumentsButton = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("AlraBex.ActionsTests.ActionsTests.btnViewModelPostActionBoundArgumentsButton") {
+					_btnViewModelPostActionBoundArgumentsButton = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("AlraBex.ActionsTests.ActionsTests.btnViewModelPostActionBoundArgumentsButton") {
 					Controller = this,
 					Id = "btnViewModelPostActionBoundArgumentsButton",
 					HelpText = helpText,
@@ -226,7 +223,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 						sentenceValues.Add(new { SentenceCode = string.Empty, Value = valueWrapper.HasValue ? valueWrapper.Value : string.Empty }) ;
 					}
 
-					_btnViewModelPostActionBoundArgumentsButton.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+					_btnViewModelPostActionBoundArgumentsButton.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 				{
 					var persistedActions = _btnViewModelPostActionBoundArgumentsButton.OnClick;

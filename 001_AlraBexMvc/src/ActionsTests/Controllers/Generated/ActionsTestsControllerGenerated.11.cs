@@ -4,45 +4,45 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Routing;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.MvcLib.Filters.Outputs;
-using Vortal.CommonLibrary.MvcLib.Filters.Inputs;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.MenuFramework;
-using Vortal.CommonLibrary.MvcLib.Menus.Configuration;
-using Vortal.CommonLibrary.MvcLib.Domain;
-using Vortal.CommonLibrary.MvcLib.Resources;
-using Vortal.CommonLibrary.MvcLib.Mvc.Controls;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.UITree;
-using Vortal.CommonLibrary.MvcLib.ViewProxies;
-using Vortal.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Filters.Outputs;
+using Fenlalio.CommonLibrary.MvcLib.Filters.Inputs;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.MenuFramework;
+using Fenlalio.CommonLibrary.MvcLib.Menus.Configuration;
+using Fenlalio.CommonLibrary.MvcLib.Domain;
+using Fenlalio.CommonLibrary.MvcLib.Resources;
+using Fenlalio.CommonLibrary.MvcLib.Mvc.Controls;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.UITree;
+using Fenlalio.CommonLibrary.MvcLib.ViewProxies;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Vortal.CommonLibrary.MvcBase.Constants;
-using Vortal.CommonLibrary.MvcBase.Controllers;
-using Vortal.CommonLibrary.MvcBase.Domain;
-using Vortal.CommonLibrary.MvcBase.Models;
-using Vortal.CommonLibrary.MvcBase.Models.Generated;
-using Vortal.CommonLibrary.MvcBase.Controllers.Generated;
-using Vortal.CommonLibrary.MvcBase.Controllers.MenuFramework;
-using Vortal.CommonLibrary.MvcBase.Filters.Inputs;
-using Vortal.CommonLibrary.MvcBase.Filters.Outputs;
-using Vortal.CommonLibrary.MvcBase.UITree;
-using Vortal.CommonLibrary.MvcBase.ViewProxies;
+using Fenlalio.CommonLibrary.MvcBase.Constants;
+using Fenlalio.CommonLibrary.MvcBase.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Domain;
+using Fenlalio.CommonLibrary.MvcBase.Models;
+using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Controllers.MenuFramework;
+using Fenlalio.CommonLibrary.MvcBase.Filters.Inputs;
+using Fenlalio.CommonLibrary.MvcBase.Filters.Outputs;
+using Fenlalio.CommonLibrary.MvcBase.UITree;
+using Fenlalio.CommonLibrary.MvcBase.ViewProxies;
 using NextWay.CommonBusiness.Mvc;
 using NextWay.CommonBusiness.Mvc.Controllers;
 using NextWay.CommonBusiness.Mvc.Controllers.Generated;
 using NextWay.CommonBusiness.Mvc.Models;
 using NextWay.CommonBusiness.Mvc.Models.Generated;
-using NextWay.ReferenceData.Mvc;
-using NextWay.ReferenceData.Mvc.Controllers;
-using NextWay.ReferenceData.Mvc.Controllers.Generated;
-using NextWay.ReferenceData.Mvc.Models;
-using NextWay.ReferenceData.Mvc.Models.Generated;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc.Controllers;
+using Fenlalio.ReferenceData.Mvc.Controllers.Generated;
+using Fenlalio.ReferenceData.Mvc.Models;
+using Fenlalio.ReferenceData.Mvc.Models.Generated;
 using NextWay.Services.Community.Contracts;
 using NextWay.CommonBusiness.Services.Contracts.Messages.Extensions;
-using Vortal.CommonLibrary.MvcLib.Helpers;
-using Vortal.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.ActionsTests;
 using AlraBex.Mvc.ActionsTests.Models;
@@ -340,7 +340,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
                 // and decimal separators follow that culture; in a culture using a comma as
                 // decimal separator, "1.234,5" parses as 1234.5. A null, empty or unparsable value
                 // leaves the field null instead of raising an error.
-                if(decimal.TryParse(decimalValue, System.Globalization.NumberStyles.Number, Vortal.CommonLibrary.MvcLib.Helpers.MvcCultureHelper.Current, out tryParseValue))
+                if(decimal.TryParse(decimalValue, System.Globalization.NumberStyles.Number, Fenlalio.CommonLibrary.MvcLib.Helpers.MvcCultureHelper.Current, out tryParseValue))
                 {
                     this._ajaxPostActionDecimalValue = tryParseValue;
                 }
@@ -443,7 +443,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
                 // Same parsing rule as AjaxPostAction: any value that is null, empty or not a
                 // number in the MvcCultureHelper culture becomes null rather than failing the
                 // request.
-                if(decimal.TryParse(postedDecimalValue, System.Globalization.NumberStyles.Number, Vortal.CommonLibrary.MvcLib.Helpers.MvcCultureHelper.Current, out tryParseValue))
+                if(decimal.TryParse(postedDecimalValue, System.Globalization.NumberStyles.Number, Fenlalio.CommonLibrary.MvcLib.Helpers.MvcCultureHelper.Current, out tryParseValue))
                 {
                     this._ajaxPostActionBoundArgumentsPostedDecimalValue = tryParseValue;
                 }

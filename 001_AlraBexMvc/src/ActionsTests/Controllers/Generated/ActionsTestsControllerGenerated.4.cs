@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using System.Collections.Generic;
 using System.Linq.Expressions;
 
 using Fenlalio.CommonLibrary.Common;
@@ -35,7 +34,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters.Static;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Mvc.Models;
 
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using AlraBex.Mvc.ActionsTests.Models;
 
 using AlraBex.Services.Contracts;

@@ -1,19 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.IocContainer;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.ResourceHandlers;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Bundles;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Vortal.CommonLibrary.Services.Contracts.EntityModel;
-using Vortal.CommonLibrary.Services.Contracts.OperationContexts;
-using Vortal.Translator.Services.Contracts.Constants;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.IocContainer;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ResourceHandlers;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bundles;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.Services.Contracts.EntityModel;
+using Fenlalio.CommonLibrary.Services.Contracts.OperationContexts;
+using Fenlalio.Translator.Services.Contracts.Constants;
 using AlraBex.Mvc.ActionsTests.Models;
 using AlraBex.Mvc.Common;
 using AlraBex.Mvc.Common.Code;
@@ -191,7 +191,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 					// case for the plain StringValueWrapper created above. Each format value
 					// becomes an entry with empty text, and a value without HasValue becomes an
 					// empty string.
-					this._lblViewModelStringValueLabel.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentences);
+					this._lblViewModelStringValueLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentences);
 				}
 				
 				// Registered under its Id for the view.

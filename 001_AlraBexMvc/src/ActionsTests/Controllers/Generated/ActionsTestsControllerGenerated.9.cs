@@ -1,47 +1,47 @@
-using Vortal.CommonLibrary.ActionResults;
-using Vortal.CommonLibrary.Controllers;
-using Vortal.CommonLibrary.MvcBase.Menu;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.Session;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.Utils;
-using Vortal.CommonLibrary.MvcLib.ValidationMetadata;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.ActionResults;
+using Fenlalio.CommonLibrary.Controllers;
+using Fenlalio.CommonLibrary.MvcBase.Menu;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Session;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Utils;
+using Fenlalio.CommonLibrary.MvcLib.ValidationMetadata;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlraBex.Mvc.ActionsTests.Models;
 using AlraBex.Mvc.Session;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using ViewElement = Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
-using MvcViewNamedElement = global::Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewNamedElement;
-using MvcViewElement = global::Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
-using MvcViewControlElement = global::Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewControlElement;
-using MvcViewEnableElement = global::Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewEnableElement;
-using MvcViewSelectElement = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelectElement;
-using MvcViewInitSelectElement = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInitSelectElement;
-using MvcViewDateBox = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox;
-using MvcViewDateTimeBox = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox;
-using MvcViewFieldSet = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet;
-using MvcViewForm = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm;
-using MvcViewInternalLink = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInternalLink;
-using MvcViewLabel = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel;
-using MvcViewTextBox = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox;
-using MvcViewFloatTextBox = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFloatTextBox;
-using MvcViewIntegerTextBox = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewIntegerTextBox;
-using MvcViewNumericTextBox = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumericTextBox;
-using MvcViewTimeTextBox = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTimeTextBox;
-using MvcViewPagedTable = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewPagedTable;
-using MvcViewTableCell = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell;
-using MvcViewTableCellCollection = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection;
-using MvcViewTableHeaderCell = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableHeaderCell;
-using MvcViewTableRow = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow;
-using MvcViewTextAreaBox = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextAreaBox;
-using MvcViewCheckBox = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox;
-using MvcViewElementList = global::Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementList;
-using MvcViewElementButton = global::Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElementButton;
+using ViewElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
+using MvcViewNamedElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewNamedElement;
+using MvcViewElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
+using MvcViewControlElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewControlElement;
+using MvcViewEnableElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewEnableElement;
+using MvcViewSelectElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelectElement;
+using MvcViewInitSelectElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInitSelectElement;
+using MvcViewDateBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox;
+using MvcViewDateTimeBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox;
+using MvcViewFieldSet = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet;
+using MvcViewForm = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm;
+using MvcViewInternalLink = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInternalLink;
+using MvcViewLabel = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel;
+using MvcViewTextBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox;
+using MvcViewFloatTextBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFloatTextBox;
+using MvcViewIntegerTextBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewIntegerTextBox;
+using MvcViewNumericTextBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumericTextBox;
+using MvcViewTimeTextBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTimeTextBox;
+using MvcViewPagedTable = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewPagedTable;
+using MvcViewTableCell = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell;
+using MvcViewTableCellCollection = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection;
+using MvcViewTableHeaderCell = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableHeaderCell;
+using MvcViewTableRow = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow;
+using MvcViewTextAreaBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextAreaBox;
+using MvcViewCheckBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox;
+using MvcViewElementList = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementList;
+using MvcViewElementButton = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElementButton;
 
 namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 {
@@ -73,7 +73,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 						sentenceValues.Add(new {Url = string.Empty, Text = value.HasValue ? value.Value : string.Empty});
 					// SerializeToHtmlAttribute is used rather than plain JSON because the result
 					// is placed inside an HTML attribute value.
-					_lblViewModelDateValueLabel.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+					_lblViewModelDateValueLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 
 				this.ViewData["lblViewModelDateValueLabel"] = this._lblViewModelDateValueLabel;
@@ -191,7 +191,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 					var formatWrapper = _lblViewModelDateTimeValueLabel.Text as StringFormatValueWrapper;
 					foreach(var value in formatWrapper.Values)
 						sentenceValues.Add(new {Url = string.Empty, Text = value.HasValue ? value.Value : string.Empty});
-					_lblViewModelDateTimeValueLabel.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+					_lblViewModelDateTimeValueLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 
 				this.ViewData["lblViewModelDateTimeValueLabel"] = this._lblViewModelDateTimeValueLabel;

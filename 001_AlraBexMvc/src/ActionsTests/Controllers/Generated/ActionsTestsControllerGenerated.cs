@@ -11,7 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using Fenlalio.CommonLibrary.Services.Contracts.TranslatorService;
-using AlneDex.CommonBusiness.Services.Contracts.CommunityService.Contracts;
+using NextWay.CommonBusiness.Services.Contracts.CommunityService.Contracts;
 using AlraBex.Mvc.ActionsTests.Models;
 using AlraBex.Mvc.ActionsTests.Controllers;
 using AlraBex.Mvc.ActionsTests.Mappers;

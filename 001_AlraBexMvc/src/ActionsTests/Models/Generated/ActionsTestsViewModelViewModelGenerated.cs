@@ -1,5 +1,5 @@
 using System;
-using Vortal.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
 
 //This file is generated automatically. DO NOT EDIT!!! 
 //Enum value changes must be done directly in the xml!

@@ -1,13 +1,13 @@
 using System;
-using Vortal.CommonLibrary.MvcBase;
-using Vortal.CommonLibrary.MvcBase.Enums;
-using Vortal.CommonLibrary.MvcBase.ValueWrappers;
-using Vortal.CommonLibrary.MvcLib.Views;
-using Vortal.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.Enums;
+using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+using Fenlalio.CommonLibrary.MvcLib.Views;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlraBex.Mvc.ActionsTests.Models;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.UI;
 
 //This file is generated automatically. DO NOT EDIT!!! 

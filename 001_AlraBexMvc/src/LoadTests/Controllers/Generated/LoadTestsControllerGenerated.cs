@@ -8,17 +8,17 @@ namespace AlraBex.Mvc.LoadTests.Controllers.Generated
     using System.Text;
     using System.Web;
     using System.Web.Mvc;
-    using Vortal.CommonLibrary.Collections;
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.Exceptions;
-    using Vortal.CommonLibrary.Helpers;
-    using Vortal.CommonLibrary.MvcBase.Helpers;
-    using Vortal.CommonLibrary.MvcLib.Controllers;
-    using Vortal.CommonLibrary.MvcLib.Expressions;
-    using Vortal.CommonLibrary.MvcLib.TreeModel;
-    using Vortal.CommonLibrary.MvcLib.ViewElements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
     
     public abstract class LoadTestsControllerGenerated : AlraBexControllerBase<LoadTestsModel>

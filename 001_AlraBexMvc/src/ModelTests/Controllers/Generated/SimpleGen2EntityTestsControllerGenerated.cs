@@ -1,6 +1,6 @@
 using NextWay.CommonBusiness.Mvc;
 using NextWay.CommonBusiness.Services.Contracts.Transport;
-using NextWay.ReferenceData.Mvc.Client;
+using Fenlalio.ReferenceData.Mvc.Client;
 using NextWay.Services.Community.Contracts;
 using System;
 using System.Collections.Generic;
@@ -12,33 +12,33 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Common.Enumerations;
-using Vortal.CommonLibrary.Common.Extensions;
-using Vortal.CommonLibrary.Common.Transport.Database;
-using Vortal.CommonLibrary.Common.XmlSchema._2007.DomainTypes.PlatformSecurityModel;
-using Vortal.CommonLibrary.Common.XmlSchema._2009.DomainTypes.CommonTypeModel;
-using Vortal.CommonLibrary.MvcBase;
-using Vortal.CommonLibrary.MvcBase.ControllerProcess;
-using Vortal.CommonLibrary.MvcBase.Helpers;
-using Vortal.CommonLibrary.MvcBase.Identity;
-using Vortal.CommonLibrary.MvcBase.ViewElements;
-using Vortal.CommonLibrary.MvcBase.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcBase.ViewElements.Interfaces.Ajax.JsonEntity;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.MvcLib.Common;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Vortal.CommonLibrary.MvcLib.WidgetSettings;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.SOA.Utils;
-using Vortal.ReferenceData.Mvc;
-using Vortal.ReferenceData.Mvc.Controllers;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Enumerations;
+using Fenlalio.CommonLibrary.Common.Extensions;
+using Fenlalio.CommonLibrary.Common.Transport.Database;
+using Fenlalio.CommonLibrary.Common.XmlSchema._2007.DomainTypes.PlatformSecurityModel;
+using Fenlalio.CommonLibrary.Common.XmlSchema._2009.DomainTypes.CommonTypeModel;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.ControllerProcess;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Identity;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements.Interfaces.Ajax.JsonEntity;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Common;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
+using Fenlalio.CommonLibrary.MvcLib.WidgetSettings;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA.Utils;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc.Controllers;
+using Fenlalio.Translator.Services.Contracts;
 using AlraBex.Services.Contracts.CommonTypes.Generated;
 using AlraBex.Services.Contracts.ModelTests;
 using AlraBex.Services.Contracts.ModelTests.Generated;
@@ -52,22 +52,22 @@ namespace AlraBex.Mvc.ModelTests.Controllers.Generated
     {
         #region Auto-Referenced Elements
 
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblMainForm;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainFormTrRow;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrRowTdField;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _frmMainFormTblMainFormTrRowTdFieldFdsEntityArea;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea _txaEntityTextAtt;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea _txaEntityTextAtt2;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxEntityIntegerAtt;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxEntityDecimalAtt;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblEntitySimpleCompositionOne2Many;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _tblEntitySimpleCompositionOne2ManyRptSimpleCompositionOne2ManyRowsRepeater;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _frmMainFormTblMainFormTrRowTdFieldFdsEntityAttGrp3Area;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea _txaEntityAttGrp3TextAtt;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxEntityAttGrp3IntegerAtt;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblEntityAttGrp3SimpleCompositionOne2Many;
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _tblEntityAttGrp3SimpleCompositionOne2ManyRptSimpleCompositionOne2ManyRowsRepeater;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblMainForm;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainFormTrRow;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrRowTdField;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _frmMainFormTblMainFormTrRowTdFieldFdsEntityArea;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea _txaEntityTextAtt;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea _txaEntityTextAtt2;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxEntityIntegerAtt;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxEntityDecimalAtt;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblEntitySimpleCompositionOne2Many;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _tblEntitySimpleCompositionOne2ManyRptSimpleCompositionOne2ManyRowsRepeater;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _frmMainFormTblMainFormTrRowTdFieldFdsEntityAttGrp3Area;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea _txaEntityAttGrp3TextAtt;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxEntityAttGrp3IntegerAtt;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblEntityAttGrp3SimpleCompositionOne2Many;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _tblEntityAttGrp3SimpleCompositionOne2ManyRptSimpleCompositionOne2ManyRowsRepeater;
 
         #endregion
 
@@ -349,7 +349,7 @@ namespace AlraBex.Mvc.ModelTests.Controllers.Generated
                 };
 
                 // The Integer mask limits entry to whole numbers.
-                _nbxEntityIntegerAtt.MaskType = Vortal.CommonLibrary.Common.NumberDataMask.Integer;
+                _nbxEntityIntegerAtt.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Integer;
                 _nbxEntityIntegerAtt.Value = Model.Entity.Value.IntegerAtt;
                 // A bound is copied only when the attribute and its bound are both present, so an
                 // absent bound leaves the box without a limit.
@@ -394,7 +394,7 @@ namespace AlraBex.Mvc.ModelTests.Controllers.Generated
                 };
 
                 // The mask assigned to this box is Integer.
-                _nbxEntityDecimalAtt.MaskType = Vortal.CommonLibrary.Common.NumberDataMask.Integer;
+                _nbxEntityDecimalAtt.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Integer;
                 _nbxEntityDecimalAtt.Value = Model.Entity.Value.DecimalAtt;
                 if (Model.Entity.Value.DecimalAtt != null && Model.Entity.Value.DecimalAtt.MinValue != null && Model.Entity.Value.DecimalAtt.MinValue.HasValue) {
                     _nbxEntityDecimalAtt.MinValue = Model.Entity.Value.DecimalAtt.MinValue;
@@ -805,7 +805,7 @@ namespace AlraBex.Mvc.ModelTests.Controllers.Generated
                     Title = (IValueWrapper<string>)_nbxEntityAttGrp3IntegerAtt_toolTip_string_label, 
                 };
 
-                _nbxEntityAttGrp3IntegerAtt.MaskType = Vortal.CommonLibrary.Common.NumberDataMask.Integer;
+                _nbxEntityAttGrp3IntegerAtt.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Integer;
                 _nbxEntityAttGrp3IntegerAtt.Value = Model.EntityAttGrp3.Value.IntegerAtt;
                 // As with the Entity box, each bound is applied only when present on the
                 // attribute.
@@ -1178,7 +1178,7 @@ namespace AlraBex.Mvc.ModelTests.Controllers.Generated
 							// Credits are charged only after the after-action hook has run and the
 							// action reports success. A failed or redirected index therefore
 							// consumes nothing.
-							Vortal.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".SimpleGen2EntityTests.Index", "SimpleGen2EntityTests", "AlraBex");
+							Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".SimpleGen2EntityTests.Index", "SimpleGen2EntityTests", "AlraBex");
 						}
 					}
 				} else {

@@ -1,7 +1,7 @@
 using System;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 
 namespace AlraBex.Mvc.ModelTests.Models.Generated

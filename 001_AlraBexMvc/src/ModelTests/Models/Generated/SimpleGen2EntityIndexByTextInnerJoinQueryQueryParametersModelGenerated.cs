@@ -1,13 +1,13 @@
 using System;
 
 
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlraBex.Mvc.ModelTests.Models;
 
-using Vortal.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase;
 
 using AlraBex.Mvc;
 

@@ -5,16 +5,16 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
     using System.Web.Mvc;
     using AlraBex.Client;
     using AlraBex.Mvc.Sybetec.Models;
-    using Vortal.CommonLibrary.Collections;
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.Common.Contracts;
-    using Vortal.CommonLibrary.Helpers;
-    using Vortal.CommonLibrary.MvcLib;
-    using Vortal.CommonLibrary.MvcLib.Expressions;
-    using Vortal.CommonLibrary.MvcLib.Helpers;
-    using Vortal.CommonLibrary.MvcLib.ViewElements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Common.Contracts;
+    using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
     
     /// <summary>

@@ -4,22 +4,21 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
     using System.Linq;
     using System.Web;
     using System.Web.Mvc;
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.Log;
-    using Vortal.CommonLibrary.MvcBase.Helpers;
-    using Vortal.CommonLibrary.MvcLib.Controllers;
-    using Vortal.CommonLibrary.MvcLib.Expressions;
-    using Vortal.CommonLibrary.MvcLib.TreeModel;
-    using Vortal.CommonLibrary.Services.Contracts.DTO;
-    using Vortal.CommonLibrary.Services.Contracts.DTO.PagingParams;
-    using Vortal.CommonLibrary.Services.Contracts.DTO.SearchParams;
-    using Vortal.CommonLibrary.Services.Contracts.Exceptions;
-    using Vortal.Translator.Services.Contracts;
-    using Vortal.Translator.Services.Contracts.DTO;
-    using Vortal.Translator.Services.Contracts.ServiceContracts;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Log;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.Services.Contracts.DTO;
+    using Fenlalio.CommonLibrary.Services.Contracts.DTO.PagingParams;
+    using Fenlalio.CommonLibrary.Services.Contracts.DTO.SearchParams;
+    using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
+    using Fenlalio.Translator.Services.Contracts;
+    using Fenlalio.Translator.Services.Contracts.DTO;
+    using Fenlalio.Translator.Services.Contracts.ServiceContracts;
     using AlraBex.Services.Contracts;
     using AlraBex.Services.Contracts.Sybetec;
-    using AlraBex.Mvc.Localization.AlraBex;
     using AlraBex.Mvc.Sybetec.Models;
     using AlraBex.Mvc.Sybetec.Models.SubModels;
     using AlraBex.Mvc.MasterModels.SubModels;
@@ -37,19 +36,19 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
     using NextWay.CommonBusiness.Services.Contracts.ServiceContracts;
     using NextWay.CommonBusiness.Mvc.Controllers.Binding;
     using NextWay.CommonBusiness.Mvc.Controllers;
-    using NextWay.ReferenceData.Mvc.Client;
-    using NextWay.ReferenceData.Mvc.Client.Controllers.Units;
-    using NextWay.ReferenceData.Mvc.Client.Controllers.HelpPageContent;
-    using NextWay.ReferenceData.Mvc.Client.Controllers.Help;
-    using NextWay.ReferenceData.Mvc.Client.Models;
-    using Vortal.ReferenceData.Mvc;
-    using Vortal.ReferenceData.Mvc.Controllers;
-    using Vortal.ReferenceData.Mvc.Controllers.Attachments;
-    using Vortal.ReferenceData.Mvc.Controllers.CustomTranslations;
-    using Vortal.ReferenceData.Mvc.Controllers.Workflows;
-    using Vortal.CommonLibrary.MvcBase.ClassFactory;
-    using Vortal.CommonLibrary.MvcBase.Localization;
-    using Vortal.CommonLibrary.MvcLib.Models;
+    using Fenlalio.ReferenceData.Mvc.Client;
+    using Fenlalio.ReferenceData.Mvc.Client.Controllers.Units;
+    using Fenlalio.ReferenceData.Mvc.Client.Controllers.HelpPageContent;
+    using Fenlalio.ReferenceData.Mvc.Client.Controllers.Help;
+    using Fenlalio.ReferenceData.Mvc.Client.Models;
+    using Fenlalio.ReferenceData.Mvc;
+    using Fenlalio.ReferenceData.Mvc.Controllers;
+    using Fenlalio.ReferenceData.Mvc.Controllers.Attachments;
+    using Fenlalio.ReferenceData.Mvc.Controllers.CustomTranslations;
+    using Fenlalio.ReferenceData.Mvc.Controllers.Workflows;
+    using Fenlalio.CommonLibrary.MvcBase.ClassFactory;
+    using Fenlalio.CommonLibrary.MvcBase.Localization;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
     using System.Web.Mvc.Ajax;
     
     
@@ -163,7 +162,7 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
         {
             string link = null;
             if (((base.Model != null) 
-                        && (base.Model.InitAction == Vortal.CommonLibrary.Services.Contracts.DTO.Models.InitAction.FreshStarting)))
+                        && (base.Model.InitAction == Fenlalio.CommonLibrary.Services.Contracts.DTO.Models.InitAction.FreshStarting)))
             {
                 link = GetIndexHyperLink();
             }
@@ -306,7 +305,7 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
                 {
                     // The credit key is the screen code followed by
                     // ".EmployeeManagement.ChangePagingStyle".
-                    Vortal.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, (this.ScreenCode + ".EmployeeManagement.ChangePagingStyle"), "EmployeeManagement", "AlraBex");
+                    Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, (this.ScreenCode + ".EmployeeManagement.ChangePagingStyle"), "EmployeeManagement", "AlraBex");
                 }
             }
             return actionResult;
@@ -413,7 +412,7 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
                 this.ExecuteAfterActionMetaAction("ResultListGoToPage");
                 if (base.IsActionSuccesful())
                 {
-                    Vortal.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, (this.ScreenCode + ".EmployeeManagement.ResultListGoToPage"), "EmployeeManagement", "AlraBex");
+                    Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, (this.ScreenCode + ".EmployeeManagement.ResultListGoToPage"), "EmployeeManagement", "AlraBex");
                 }
             }
             return actionResult;

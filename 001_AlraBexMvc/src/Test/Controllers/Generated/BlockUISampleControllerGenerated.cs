@@ -1,7 +1,7 @@
 #region Using Statements
 using System.Web.Mvc;
 
-using AlneDex.ReferenceData.Mvc.Client.Controllers;
+using Fenlalio.ReferenceData.Mvc.Client.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements;
 using System;
 using System.Collections.Generic;

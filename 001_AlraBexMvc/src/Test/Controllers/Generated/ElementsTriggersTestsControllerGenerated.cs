@@ -23,7 +23,7 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 //additional using directives
-using AlneDex.CommonBusiness.Services.Contracts.Account;
+using NextWay.CommonBusiness.Services.Contracts.Account;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts;

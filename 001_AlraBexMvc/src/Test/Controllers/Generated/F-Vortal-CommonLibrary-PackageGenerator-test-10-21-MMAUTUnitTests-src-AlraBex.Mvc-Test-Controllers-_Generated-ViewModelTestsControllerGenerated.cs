@@ -8,26 +8,26 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.Mvc.Html;
     using System.Web.SessionState;
-    using Vortal.CommonLibrary.MvcBase.Security;
-    using Vortal.CommonLibrary.MvcBase.Helpers;
-    using Vortal.CommonLibrary.MvcLib.Common;
-    using Vortal.CommonLibrary.MvcLib.Controllers;
-    using Vortal.CommonLibrary.MvcLib.Menus;
-    using Vortal.CommonLibrary.MvcLib.Models;
-    using Vortal.CommonLibrary.MvcLib.Permissions;
-    using Vortal.CommonLibrary.MvcLib.Security;
-    using Vortal.CommonLibrary.MvcLib.ViewElements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.FlatTree;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Vortal.CommonLibrary.MvcLib.Expressions;
-    using Vortal.CommonLibrary.MvcLib.Helpers;
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.Collections;
-    using Vortal.CommonLibrary.Helpers;
-    using Vortal.CommonLibrary.Exceptions;
-    using Vortal.CommonLibrary.Factories;
-    using Vortal.CommonLibrary.MvcBase.Enums;
+    using Fenlalio.CommonLibrary.MvcBase.Security;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Common;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.Menus;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.Permissions;
+    using Fenlalio.CommonLibrary.MvcLib.Security;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.Helpers;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Factories;
+    using Fenlalio.CommonLibrary.MvcBase.Enums;
     using AlraBex.Mvc.Test.Models;
     using AlraBex.Mvc.Test.Controllers;
     using AlraBex.Services.Contracts.Test;
@@ -510,7 +510,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
        
                         }
 
-                        _frmMainFormTblMainFormTrTextBoxTdLabelSpnTextBox.Attributes ["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
+                        _frmMainFormTblMainFormTrTextBoxTdLabelSpnTextBox.Attributes ["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
 
 
                     }
@@ -635,7 +635,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
        
                         }
 
-                        _frmMainFormTblMainFormTrTextAreaTdLabelSpnTextArea.Attributes ["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
+                        _frmMainFormTblMainFormTrTextAreaTdLabelSpnTextArea.Attributes ["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
 
 
                     }
@@ -760,7 +760,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
        
                         }
 
-                        _frmMainFormTblMainFormTrNumbericBoxTdLabelSpnNumbericBox.Attributes ["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
+                        _frmMainFormTblMainFormTrNumbericBoxTdLabelSpnNumbericBox.Attributes ["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
 
 
                     }
@@ -889,7 +889,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
        
                         }
 
-                        _frmMainFormTblMainFormTrDateBoxTdLabelSpnDateBox.Attributes ["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
+                        _frmMainFormTblMainFormTrDateBoxTdLabelSpnDateBox.Attributes ["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
 
 
                     }
@@ -1014,7 +1014,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
        
                         }
 
-                        _frmMainFormTblMainFormTrCheckBoxTdLabelSpnCheckBox.Attributes ["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
+                        _frmMainFormTblMainFormTrCheckBoxTdLabelSpnCheckBox.Attributes ["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
 
 
                     }
@@ -1140,7 +1140,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
        
                         }
 
-                        _frmMainFormTblMainFormTrFlatTreeTdLabelSpnFlatTree.Attributes ["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
+                        _frmMainFormTblMainFormTrFlatTreeTdLabelSpnFlatTree.Attributes ["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
 
 
                     }
@@ -1256,7 +1256,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
        
                         }
 
-                        _btnUpdateAllViewModels.Attributes ["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
+                        _btnUpdateAllViewModels.Attributes ["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
 
 
                     }
@@ -1313,7 +1313,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
        
                         }
 
-                        _btnUpdateSpecificViewModelType.Attributes ["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
+                        _btnUpdateSpecificViewModelType.Attributes ["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
 
 
                     }
@@ -1368,7 +1368,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
        
                         }
 
-                        _btnUpdateSpecificViewModelInstance.Attributes ["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
+                        _btnUpdateSpecificViewModelInstance.Attributes ["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
 
 
                     }
@@ -1423,7 +1423,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
        
                         }
 
-                        _btnUpdateDefaultViewModelInstance.Attributes ["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
+                        _btnUpdateDefaultViewModelInstance.Attributes ["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesList);
 
 
                     }

@@ -3,17 +3,17 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Web.UI;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.MvcBase;
-using Vortal.CommonLibrary.MvcBase.Helpers;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Web;
 using System.Web.Mvc;
 using AlraBex.Mvc;
@@ -21,7 +21,7 @@ using AlraBex.Mvc.Controllers;
 using AlraBex.Mvc.Test;
 using AlraBex.Mvc.Test.Controllers;
 using AlraBex.Mvc.Test.Models;
-using Vortal.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.SOA;
 using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.Test;
 
@@ -231,7 +231,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
                     sentenceValuesAsJson_4194295825140.Add(new {Key = string.Empty, Value = item_4194295825160.HasValue ? item_4194295825160.Value : string.Empty });
                 }
 
-                _frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesAsJson_4194295825140);
+                _frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesAsJson_4194295825140);
             }
 
         
@@ -424,7 +424,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
             
         }
         
-        protected virtual IValueWrapper<string> InitializePerspectivePlaceholderValue(string key, Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement element)
+        protected virtual IValueWrapper<string> InitializePerspectivePlaceholderValue(string key, Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement element)
         {
             var returnValue_4194295825470 = default(IValueWrapper<string>);
             var perspectiveItem_4194295825490 = this.Model.CurrentPerspective;

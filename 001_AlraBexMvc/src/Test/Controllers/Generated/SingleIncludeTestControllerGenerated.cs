@@ -5,59 +5,59 @@ using System.Web.UI;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using System.Text;
-using Vortal.CommonLibrary.Helpers;
-using Vortal.CommonLibrary.Log;
-using Vortal.CommonLibrary.MvcLib.Context;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Vortal.CommonLibrary.MvcLib.Html;
-using Vortal.CommonLibrary.MvcLib.Session;
-using Vortal.CommonLibrary.MvcLib.SOA;
-using Vortal.CommonLibrary.MvcLib.ModelStorage;
-using Vortal.CommonLibrary.MvcLib.Controllers.Actions;
-using Vortal.CommonLibrary.MvcLib.Attributes;
-using Vortal.CommonLibrary.MvcLib.Resources;
-using Vortal.CommonLibrary.MvcLib.Routing;
-using Vortal.CommonLibrary.MvcLib.Html.Knockout;
-using Vortal.CommonLibrary.Network;
-using Vortal.CommonLibrary.MvcBase.Helpers;
-using Vortal.CommonLibrary.MvcBase.Actions;
-using Vortal.CommonLibrary.MvcBase.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcBase.ViewElements.Triggers.Actions;
-using Vortal.CommonLibrary.MvcBase.ViewElements.Triggers;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Renderers;
-using Vortal.CommonLibrary.HtmlPermissions.Logic;
-using Vortal.CommonLibrary.Common.Models;
-using Vortal.CommonBusiness.Community.Context;
-using Vortal.CommonLibrary.MvcBase.ContentHostControl;
-using Vortal.CommonLibrary.MvcLib.SOA.Actions;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.ServiceContracts.CommonDomain;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements.Attributes;
-using Vortal.CommonLibrary.MvcBase.ViewElements;
-using Vortal.CommonLibrary.MvcBase.Exceptions;
-using Vortal.CommonLibrary.MvcBase.ViewElements.Elements.Attributes;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.MvcLib.Lifecycle;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Log;
+using Fenlalio.CommonLibrary.MvcLib.Context;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.Html;
+using Fenlalio.CommonLibrary.MvcLib.Session;
+using Fenlalio.CommonLibrary.MvcLib.SOA;
+using Fenlalio.CommonLibrary.MvcLib.ModelStorage;
+using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
+using Fenlalio.CommonLibrary.MvcLib.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.Resources;
+using Fenlalio.CommonLibrary.MvcLib.Routing;
+using Fenlalio.CommonLibrary.MvcLib.Html.Knockout;
+using Fenlalio.CommonLibrary.Network;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Actions;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements.Triggers.Actions;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
+using Fenlalio.CommonLibrary.HtmlPermissions.Logic;
+using Fenlalio.CommonLibrary.Common.Models;
+using NextWay.CommonBusiness.Community.Context;
+using Fenlalio.CommonLibrary.MvcBase.ContentHostControl;
+using Fenlalio.CommonLibrary.MvcLib.SOA.Actions;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.ServiceContracts.CommonDomain;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Attributes;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements;
+using Fenlalio.CommonLibrary.MvcBase.Exceptions;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements.Attributes;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Lifecycle;
 using AlraBex.Mvc.Test;
-using Vortal.CommonLibrary.MvcLib.RequestErrorHandling;
+using Fenlalio.CommonLibrary.MvcLib.RequestErrorHandling;
 using AlraBex.Mvc.Test.Models;
 using AlraBex.Services.Contracts.Test;
-using Vortal.CommonLibrary.Reporting.Mvc;
-using Vortal.ReferenceData.Mvc;
-using Vortal.CommonLibrary.MvcBase.RecentActivities.Logic;
+using Fenlalio.CommonLibrary.Reporting.Mvc;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.RecentActivities.Logic;
 using NextWay.CommonBusiness.NotificationTemplates.Models;
 using NextWay.CommonBusiness.Mvc.SharedWorkflows.Client;
-using Vortal.CommonLibrary.MvcBase.Converters;
-using Vortal.CommonLibrary.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.MvcBase.Converters;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using NextWay.CommonBusiness.Services.Contracts;
 using NextWay.CommonBusiness.Services.Contracts.Community;
-using Vortal.CommonLibrary.MvcLib.Controllers.Modals;
+using Fenlalio.CommonLibrary.MvcLib.Controllers.Modals;
 
 namespace AlraBex.Mvc.Test.Controllers.Generated
 {
@@ -239,7 +239,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
                 if (((Model.IncludedAtt1 != null) 
                             && Model.IncludedAtt1.IsEnabled))
                 {
-                    Vortal.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeId = new Vortal.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.IncludedAtt1);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.IncludedAtt1);
                     nodeId.Name = "frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1";
                     Model.IncludedAtt1.NodeId = nodeId;
                 }
@@ -302,7 +302,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
                                     SentenceKey = string.Empty, 
                                     Value = (itemValue.HasValue ? itemValue.Value : string.Empty)});
                     }
-					_frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(values);
+					_frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(values);
                 }
                 // The click posts the form through ajax to the Refresh action of this controller
                 // and blocks the form while the call runs.
@@ -395,7 +395,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
                     ExecuteAfterActionMetaAction("Refresh");
                     if (IsActionSuccesful())
                     {
-                        Vortal.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, (ScreenCode + ".SingleIncludeTest.Refresh"), "SingleIncludeTest", "AlraBex");
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, (ScreenCode + ".SingleIncludeTest.Refresh"), "SingleIncludeTest", "AlraBex");
                     }
                 }
                 else
@@ -475,7 +475,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
                     ExecuteAfterActionMetaAction("Index");
                     if (IsActionSuccesful())
                     {
-                        Vortal.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, (ScreenCode + ".SingleIncludeTest.Index"), "SingleIncludeTest", "AlraBex");
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, (ScreenCode + ".SingleIncludeTest.Index"), "SingleIncludeTest", "AlraBex");
                     }
                 }
                 else

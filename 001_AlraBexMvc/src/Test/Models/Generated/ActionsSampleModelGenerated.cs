@@ -1,13 +1,13 @@
 using System;
-using TreeModel = Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Common.Generated;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.MvcLib;
-using static Vortal.CommonLibrary.MvcLib.Models.MVCInstanceModelBase;
+using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Generated;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib;
+using static Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

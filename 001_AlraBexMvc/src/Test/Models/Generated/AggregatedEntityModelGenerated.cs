@@ -1,17 +1,17 @@
 using System;
 using AlraBex.Services.Contracts.Test;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.MvcLib.Constraints;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Common.Generated;
-using Vortal.CommonLibrary.SOA;
-using static Vortal.CommonLibrary.MvcLib.Models.MVCModelBase;
-using static Vortal.CommonLibrary.MvcLib.Models.MVCEntityModelBase;
-using static Vortal.CommonLibrary.MvcLib.ManagedProperty.ManagedPropertyBag;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Constraints;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Generated;
+using Fenlalio.CommonLibrary.SOA;
+using static Fenlalio.CommonLibrary.MvcLib.Models.MVCModelBase;
+using static Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase;
+using static Fenlalio.CommonLibrary.MvcLib.ManagedProperty.ManagedPropertyBag;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

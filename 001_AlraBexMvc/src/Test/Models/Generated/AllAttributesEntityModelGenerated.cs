@@ -1,12 +1,12 @@
 using System;
-using Vortal.CommonLibrary.MvcLib.ObjectTypes;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.Common.Logging;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.MvcLib.Common;
+using Fenlalio.CommonLibrary.MvcLib.ObjectTypes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.Common.Logging;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Common;
 using NextWay.CommonBusiness.Mvc.Common;
 
 namespace AlraBex.Mvc.Test.Models.Generated 

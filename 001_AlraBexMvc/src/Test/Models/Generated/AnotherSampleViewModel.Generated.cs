@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.MvcLib.TreeModel.EntityModel.Validators;
-using NextWay.ReferenceData.MvcModels;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.EntityModel.Validators;
+using Fenlalio.ReferenceData.MvcModels;
 using System.ComponentModel.DataAnnotations;
 using NextWay.CommonBusiness.MvcModels;
 

@@ -1,12 +1,12 @@
 using System;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlraBex.Mvc.Test.Models;
-using Vortal.CommonLibrary.MvcLib.Models;
-using NextWay.ReferenceData.MvcModels;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.ReferenceData.MvcModels;
 using NextWay.CommonBusiness.MvcModels;
-using Vortal.CommonLibrary.MvcLib.TreeModel.EntityModel.Validators;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.EntityModel.Validators;
 using System.ComponentModel.DataAnnotations;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

@@ -12,10 +12,10 @@
 		using AlraBex.Services.Contracts.Test;
 		using AlraBex.Services.Contracts;
 		using AlraBex.Services.Contracts.Default;
-		using AlneDex.Services.Community.Contracts.DocumentService;
-		using AlneDex.CommonBusiness.Services.Contracts.Process;
+		using NextWay.Services.Community.Contracts.DocumentService;
+		using NextWay.CommonBusiness.Services.Contracts.Process;
 		using Fenlalio.Translator.Services.Contracts;
-		using AlneDex.Services.Community.Contracts;
+		using NextWay.Services.Community.Contracts;
 		using Fenlalio.CommonLibrary.Common.Core;
 		using Fenlalio.CommonLibrary.Common.ServiceIdentification;
 		using Fenlalio.CommonLibrary.Common.Configuration;
@@ -38,14 +38,14 @@
 		using Fenlalio.CommonLibrary.Services.Contracts.VisualElements.Document;
 		using Fenlalio.CommonLibrary.Services.Contracts.VisualElements.FileStorage;
 		using Fenlalio.CommonLibrary.Services.Contracts.VisualElements.Media;
-		using AlneDex.Services.Community.Contracts.DocumentService.Connectors;
-		using AlneDex.Services.Community.Contracts.DocumentService.Converters;
+		using NextWay.Services.Community.Contracts.DocumentService.Connectors;
+		using NextWay.Services.Community.Contracts.DocumentService.Converters;
 		using Fenlalio.Translator.Services.Contracts.CoreTranslation;
 		using Fenlalio.CommonLibrary.Common.Logging;
 		using Fenlalio.ReferenceData.Mvc.Client.Models;
-		using AlneDex.Preferences.Mvc.Client.Models;
+		using NextWay.Preferences.Mvc.Client.Models;
 		using Fenlalio.ReferenceData.Mvc;
-		using AlneDex.CommonBusiness.Mvc;
+		using NextWay.CommonBusiness.Mvc;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

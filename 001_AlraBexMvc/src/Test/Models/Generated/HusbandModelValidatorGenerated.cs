@@ -1,8 +1,8 @@
 using System;
 using AlraBex.Mvc.Test.Models;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.MvcLib.STS;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.STS;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using NextWay.CommonBusiness.Mvc.Services.Contracts.Community;
 
 namespace AlraBex.Mvc.Test.Models.Generated

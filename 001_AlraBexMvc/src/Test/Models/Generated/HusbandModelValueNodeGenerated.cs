@@ -1,6 +1,6 @@
 using System;
 using AlraBex.Mvc.Test.Models;
-using Vortal.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

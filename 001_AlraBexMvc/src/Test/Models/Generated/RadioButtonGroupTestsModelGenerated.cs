@@ -12,9 +12,9 @@ using Fenlalio.Translator.Services.Contracts.ContractInterfaces;
 
 using AlraBex.Mvc.Test.Models.Generated;
 using AlraBex.Services.Contracts.ContractInterfaces;
-using AlneDex.Services.Community.Base.DataMessages.Common;
-using AlneDex.Services.Community.Contracts.ContractInterfaces.Common;
-using AlneDex.ReferenceData.Mvc.Release.Models;
+using NextWay.Services.Community.Base.DataMessages.Common;
+using NextWay.Services.Community.Contracts.ContractInterfaces.Common;
+using Fenlalio.ReferenceData.Mvc.Release.Models;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 { 

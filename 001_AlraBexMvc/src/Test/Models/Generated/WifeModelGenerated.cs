@@ -1,8 +1,8 @@
 using System;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlraBex.Mvc.Test.Models;
 
 namespace AlraBex.Mvc.Test.Models.Generated

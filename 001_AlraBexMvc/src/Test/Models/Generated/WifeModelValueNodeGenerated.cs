@@ -1,6 +1,6 @@
 using System;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

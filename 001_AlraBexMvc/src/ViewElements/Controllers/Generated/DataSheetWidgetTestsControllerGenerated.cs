@@ -52,16 +52,15 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
   using Fenlalio.CommonLibrary.Resources;
   using Fenlalio.CommonLibrary.Common.Controllers;
 
-  using AlneDex.CommonBusiness.Mvc.DynamicFormExecution;
-  using AlneDex.CommonBusiness.Mvc.ControllerExecution.Serializer;
-  using AlneDex.CommonBusiness.Mvc.ViewMemberValidation.Serializer;
-  using AlneDex.CommonBusiness.Mvc.ControllerExecution.BoundArgument; 
-  using AlneDex.CommonBusiness.Mvc.MetaObjectUsing;
-  using AlneDex.CommonBusiness.Mvc.ModelUsing;
+  using NextWay.CommonBusiness.Mvc.DynamicFormExecution;
+  using NextWay.CommonBusiness.Mvc.ControllerExecution.Serializer;
+  using NextWay.CommonBusiness.Mvc.ViewMemberValidation.Serializer;
+  using NextWay.CommonBusiness.Mvc.ControllerExecution.BoundArgument; 
+  using NextWay.CommonBusiness.Mvc.MetaObjectUsing;
+  using NextWay.CommonBusiness.Mvc.ModelUsing;
 
-  using AlneDex.ReferenceData.Mvc;
 
-  using AlneDex.Services.Community.Contracts;
+  using NextWay.Services.Community.Contracts;
 
   using AlraBex.Mvc.ViewElements.Models;
   using AlraBex.Services.Contracts.ViewElements;

@@ -3,7 +3,7 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 
-using AlneDex.CommonBusiness.Utils;
+using NextWay.CommonBusiness.Utils;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;

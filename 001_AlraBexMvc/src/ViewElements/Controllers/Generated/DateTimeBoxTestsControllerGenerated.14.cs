@@ -10,12 +10,12 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Security.Authorization;
-    using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.CommonBusiness.Mvc.ViewElements;
-    using AlneDex.CommonBusiness.Services.Contracts.FilterObjects;
-    using AlneDex.ReferenceData.Mvc.Client;
-    using AlneDex.ReferenceData.Mvc.Client.Models;
+    using NextWay.CommonBusiness.Services.Contracts;
+    using NextWay.CommonBusiness.Mvc;
+    using NextWay.CommonBusiness.Mvc.ViewElements;
+    using NextWay.CommonBusiness.Services.Contracts.FilterObjects;
+    using Fenlalio.ReferenceData.Mvc.Client;
+    using Fenlalio.ReferenceData.Mvc.Client.Models;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Mvc;
     using Fenlalio.CommonLibrary.Services.Mvc.ViewElements;

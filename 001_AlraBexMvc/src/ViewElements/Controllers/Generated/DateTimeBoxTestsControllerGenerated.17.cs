@@ -22,7 +22,7 @@ using AlraBex.Mvc.ViewElements.Models;
 using AlraBex.Services.Contracts;
 
 using ReferenceDataService = Fenlalio.ReferenceData.Mvc.Client.ReferenceDataService;
-using AlneDex.Services.Community.Contracts;
+using NextWay.Services.Community.Contracts;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

@@ -1,9 +1,9 @@
-using AlneDex.CommonBusiness.Mvc.CMS.Binders;
-using AlneDex.CommonBusiness.Mvc.CMS.Controllers;
-using AlneDex.CommonBusiness.Mvc.Core;
-using AlneDex.CommonBusiness.Mvc.PageLayoutService;
-using AlneDex.CommonBusiness.Mvc.Security;
-using AlneDex.ReferenceData.Mvc.Client;
+using NextWay.CommonBusiness.Mvc.CMS.Binders;
+using NextWay.CommonBusiness.Mvc.CMS.Controllers;
+using NextWay.CommonBusiness.Mvc.Core;
+using NextWay.CommonBusiness.Mvc.PageLayoutService;
+using NextWay.CommonBusiness.Mvc.Security;
+using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;

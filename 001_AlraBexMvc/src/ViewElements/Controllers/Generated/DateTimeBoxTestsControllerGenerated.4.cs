@@ -13,7 +13,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
                 AlraBex.Mvc.ViewElements.Controllers.Generated.DateTimeBoxTestsControllerGenerated tmp = this;
                 // The parent container must already be initialized before this runs. Otherwise
                 // ParentElement is recorded as null.
-                Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable tmp1 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(null);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable tmp1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(null);
                 tmp1.Controller = this;
                 tmp1.Id = "fdsReadonlyArea_fdsShortPattern_tblShortPattern";
                 tmp1.ParentElement = this._fdsReadonlyAreaFdsShortPattern;
@@ -22,7 +22,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
                 tmp.@_fdsReadonlyAreaFdsShortPatternTblShortPattern = tmp1;
                 // A fresh collection is assigned before rows are added; Add would fail on a null
                 // collection.
-                this._fdsReadonlyAreaFdsShortPatternTblShortPattern.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                this._fdsReadonlyAreaFdsShortPatternTblShortPattern.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeReadonlyAreaShortPatternShortPatternUtcRowElement();
                 this._fdsReadonlyAreaFdsShortPatternTblShortPattern.ChildElements.Add(this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRow);
                 this.InitializeReadonlyAreaShortPatternShortPatternLisbonRowElement();
@@ -43,14 +43,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         public virtual void InitializeReadonlyAreaShortPatternShortPatternUtcRowElement() {
             if ((this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRow == null)) {
                 AlraBex.Mvc.ViewElements.Controllers.Generated.DateTimeBoxTestsControllerGenerated tmp = this;
-                Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow tmp1 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow tmp1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
                 tmp1.Controller = this;
                 tmp1.Id = "fdsReadonlyArea_fdsShortPattern_tblShortPattern_trUtcRow";
                 tmp1.ParentElement = this._fdsReadonlyAreaFdsShortPatternTblShortPattern;
                 // The row is stored before its cells are built, so that each cell can link back to
                 // it as its parent.
                 tmp.@_fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRow = tmp1;
-                this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRow.Cells = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
+                this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
                 this.InitializeReadonlyAreaShortPatternShortPatternUtcRowLabelElement();
                 this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRow.Cells.Add(this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdLabel);
                 this.InitializeReadonlyAreaShortPatternShortPatternUtcRowFieldElement();
@@ -67,13 +67,13 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         public virtual void InitializeReadonlyAreaShortPatternShortPatternUtcRowLabelElement() {
             if ((this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdLabel == null)) {
                 AlraBex.Mvc.ViewElements.Controllers.Generated.DateTimeBoxTestsControllerGenerated tmp = this;
-                Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell tmp1 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell tmp1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
                 tmp1.Controller = this;
                 tmp1.Id = "fdsReadonlyArea_fdsShortPattern_tblShortPattern_trUtcRow_tdLabel";
                 tmp1.CssClass = "Label";
                 tmp1.ParentElement = this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRow;
                 tmp.@_fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdLabel = tmp1;
-                this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdLabel.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdLabel.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeReadonlyAreaShortPatternShortPatternUtcRowLabelUtcLabelElement();
                 this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdLabel.ChildElements.Add(this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdLabelLblUtcLabel);
             }
@@ -86,7 +86,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         public virtual void InitializeReadonlyAreaShortPatternShortPatternUtcRowLabelUtcLabelElement() {
             if ((this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdLabelLblUtcLabel == null)) {
                 AlraBex.Mvc.ViewElements.Controllers.Generated.DateTimeBoxTestsControllerGenerated tmp = this;
-                Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel tmp1 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(null);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel tmp1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(null);
                 tmp1.Controller = this;
                 tmp1.Id = "fdsReadonlyArea_fdsShortPattern_tblShortPattern_trUtcRow_tdLabel_lblUtcLabel";
                 tmp1.ParentElement = this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdLabel;
@@ -110,13 +110,13 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         public virtual void InitializeReadonlyAreaShortPatternShortPatternUtcRowFieldElement() {
             if ((this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdField == null)) {
                 AlraBex.Mvc.ViewElements.Controllers.Generated.DateTimeBoxTestsControllerGenerated tmp = this;
-                Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell tmp1 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell tmp1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
                 tmp1.Controller = this;
                 tmp1.Id = "fdsReadonlyArea_fdsShortPattern_tblShortPattern_trUtcRow_tdField";
                 tmp1.CssClass = "Field";
                 tmp1.ParentElement = this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRow;
                 tmp.@_fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdField = tmp1;
-                this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdField.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdField.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeUtcShortPatternBoxElement();
                 this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdField.ChildElements.Add(this._dtmbUtcShortPatternBox);
             }
@@ -126,15 +126,15 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
             if ((this._dtmbUtcShortPatternBox == null)) {
                 // One empty wrapper is shared as both HelpText and Title, so the box has no help
                 // text or tooltip.
-                global::Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper InitializevalueUtcShortPatternBoxText = new global::Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
+                global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper InitializevalueUtcShortPatternBoxText = new global::Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
                 AlraBex.Mvc.ViewElements.Controllers.Generated.DateTimeBoxTestsControllerGenerated tmp = this;
                 // Unlike the container elements, which pass null, the box is given a qualified
                 // key; this is presumably used to identify it outside this page.
-                Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox tmp1 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox("AlraBex.ViewElements.DateTimeBoxTests.dtmbUtcShortPatternBox");
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox tmp1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox("AlraBex.ViewElements.DateTimeBoxTests.dtmbUtcShortPatternBox");
                 tmp1.Controller = this;
                 tmp1.Id = "dtmbUtcShortPatternBox";
                 tmp1.Name = "dtmbUtcShortPatternBox";
-                Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox tmp2 = tmp1;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox tmp2 = tmp1;
                 // ValueNode is a deferred lookup that reads the model each time it runs, while
                 // Value below is a snapshot taken now; if Model.UtcDateTime is replaced later,
                 // only ValueNode follows the change.
@@ -147,20 +147,20 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
                 tmp2.Value = this.Model.UtcDateTime;
                 // The time zone code is what makes this row differ from the other zones' rows,
                 // which bind boxes of the same kind to their own model values.
-                tmp2.TimeZoneCode = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("UTC");
-                tmp2.Pattern = Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.Short;
+                tmp2.TimeZoneCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("UTC");
+                tmp2.Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.Short;
                 tmp.@_dtmbUtcShortPatternBox = tmp2;
                 // ValidateWorkingHours is called only after the box is stored in its field, so it
                 // receives the fully configured box along with the model path "Model_UtcDateTime";
                 // the result is wrapped as a fixed boolean on the box.
-                this._dtmbUtcShortPatternBox.ValidateWorkingHours = new Vortal.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbUtcShortPatternBox, @"Model_UtcDateTime"));
+                this._dtmbUtcShortPatternBox.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbUtcShortPatternBox, @"Model_UtcDateTime"));
                 // The node identifier is attached only when the model value exists and is enabled;
                 // a null UtcDateTime skips this block, and a disabled one keeps whatever NodeId it
                 // already had. The name adds "_txt" to the box id, so the identifier does not
                 // collide with the box's own Id.
                 if (((this.Model.UtcDateTime != null) 
                             && this.Model.UtcDateTime.IsEnabled)) {
-                    Vortal.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier NewNodeId = new Vortal.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.UtcDateTime);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier NewNodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.UtcDateTime);
                     NewNodeId.Name = "dtmbUtcShortPatternBox_txt";
                     this.Model.UtcDateTime.NodeId = NewNodeId;
                 }
@@ -177,7 +177,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         public virtual void InitializeReadonlyAreaShortPatternShortPatternUtcRowValidationElement() {
             if ((this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrUtcRowTdValidation == null)) {
                 AlraBex.Mvc.ViewElements.Controllers.Generated.DateTimeBoxTestsControllerGenerated tmp = this;
-                Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell tmp1 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell tmp1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
                 tmp1.Controller = this;
                 tmp1.Id = "fdsReadonlyArea_fdsShortPattern_tblShortPattern_trUtcRow_tdValidation";
                 tmp1.CssClass = "Validation";
@@ -193,12 +193,12 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         public virtual void InitializeReadonlyAreaShortPatternShortPatternLisbonRowElement() {
             if ((this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRow == null)) {
                 AlraBex.Mvc.ViewElements.Controllers.Generated.DateTimeBoxTestsControllerGenerated tmp = this;
-                Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow tmp1 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow tmp1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
                 tmp1.Controller = this;
                 tmp1.Id = "fdsReadonlyArea_fdsShortPattern_tblShortPattern_trLisbonRow";
                 tmp1.ParentElement = this._fdsReadonlyAreaFdsShortPatternTblShortPattern;
                 tmp.@_fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRow = tmp1;
-                this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRow.Cells = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
+                this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
                 this.InitializeReadonlyAreaShortPatternShortPatternLisbonRowLabelElement();
                 this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRow.Cells.Add(this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdLabel);
                 this.InitializeReadonlyAreaShortPatternShortPatternLisbonRowFieldElement();
@@ -211,13 +211,13 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         public virtual void InitializeReadonlyAreaShortPatternShortPatternLisbonRowLabelElement() {
             if ((this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdLabel == null)) {
                 AlraBex.Mvc.ViewElements.Controllers.Generated.DateTimeBoxTestsControllerGenerated tmp = this;
-                Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell tmp1 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell tmp1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
                 tmp1.Controller = this;
                 tmp1.Id = "fdsReadonlyArea_fdsShortPattern_tblShortPattern_trLisbonRow_tdLabel";
                 tmp1.CssClass = "Label";
                 tmp1.ParentElement = this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRow;
                 tmp.@_fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdLabel = tmp1;
-                this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdLabel.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdLabel.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeReadonlyAreaShortPatternShortPatternLisbonRowLabelLisbonLabelElement();
                 this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdLabel.ChildElements.Add(this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdLabelLblLisbonLabel);
             }
@@ -230,7 +230,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         public virtual void InitializeReadonlyAreaShortPatternShortPatternLisbonRowLabelLisbonLabelElement() {
             if ((this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdLabelLblLisbonLabel == null)) {
                 AlraBex.Mvc.ViewElements.Controllers.Generated.DateTimeBoxTestsControllerGenerated tmp = this;
-                Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel tmp1 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(null);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel tmp1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel(null);
                 tmp1.Controller = this;
                 tmp1.Id = "fdsReadonlyArea_fdsShortPattern_tblShortPattern_trLisbonRow_tdLabel_lblLisbonLabel";
                 tmp1.ParentElement = this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdLabel;
@@ -248,13 +248,13 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         public virtual void InitializeReadonlyAreaShortPatternShortPatternLisbonRowFieldElement() {
             if ((this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdField == null)) {
                 AlraBex.Mvc.ViewElements.Controllers.Generated.DateTimeBoxTestsControllerGenerated tmp = this;
-                Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell tmp1 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell tmp1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
                 tmp1.Controller = this;
                 tmp1.Id = "fdsReadonlyArea_fdsShortPattern_tblShortPattern_trLisbonRow_tdField";
                 tmp1.CssClass = "Field";
                 tmp1.ParentElement = this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRow;
                 tmp.@_fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdField = tmp1;
-                this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdField.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdField.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 this.InitializeLisbonShortPatternBoxElement();
                 this._fdsReadonlyAreaFdsShortPatternTblShortPatternTrLisbonRowTdField.ChildElements.Add(this._dtmbLisbonShortPatternBox);
             }

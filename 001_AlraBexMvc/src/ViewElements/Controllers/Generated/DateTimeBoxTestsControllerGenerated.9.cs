@@ -1,37 +1,36 @@
-using Vortal.CommonLibrary.MvcBase.Enums;
-using Vortal.CommonLibrary.MvcBase.Basic;
-using Vortal.CommonLibrary.MvcBase.Parsing;
-using Vortal.CommonLibrary.MvcBase.TransactionManager;
-using Vortal.CommonLibrary.MvcBase;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.MvcLib.DisplayMappings;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Filters;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Menus;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Pager;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Tabs;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Trees;
-using Vortal.CommonLibrary.MvcLib.ViewElements.ViewData;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcBase.Enums;
+using Fenlalio.CommonLibrary.MvcBase.Basic;
+using Fenlalio.CommonLibrary.MvcBase.Parsing;
+using Fenlalio.CommonLibrary.MvcBase.TransactionManager;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.DisplayMappings;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pager;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewData;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlraBex.Mvc.ViewElements.Models;
 using AlraBex.Services.DataContracts.Entities;
 
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Link;
-using Vortal.CommonLibrary.MvcLib.ViewElements.WindowController.Enums;
-using Vortal.CommonLibrary.Constants;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Link;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.WindowController.Enums;
+using Fenlalio.CommonLibrary.Constants;
 using System.Linq;
-using NextWay.ReferenceData.Mvc;
-using Vortal.Translator.Services.DataContracts.Bindings;
-using Vortal.CommonLibrary.MvcLib.FileDownload;
-using Vortal.CommonLibrary.MvcLib.MenuBars;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.Translator.Services.DataContracts.Bindings;
+using Fenlalio.CommonLibrary.MvcLib.FileDownload;
+using Fenlalio.CommonLibrary.MvcLib.MenuBars;
 using System.Web.Mvc;
-using Vortal.CommonLibrary.Common.CodeCounter.Services.DataContracts;
-using Vortal.CommonLibrary.Common.CodeCounter;
-using Vortal.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.Common.CodeCounter.Services.DataContracts;
+using Fenlalio.CommonLibrary.Common.CodeCounter;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
@@ -184,7 +183,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 					Title = helpText,
 					Value = Model.UtcDateTime,
 					TimeZoneCode = new StringValueWrapper("UTC"),
-					Pattern = Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.LongDateTime
+					Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.LongDateTime
 				};
 
 				// The working-hours flag is set after construction because the check is handed the

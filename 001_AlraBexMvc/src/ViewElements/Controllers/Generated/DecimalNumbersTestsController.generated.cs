@@ -1,23 +1,23 @@
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.Validation;
-using Vortal.CommonLibrary.Collections.Tree;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.Validation;
+using Fenlalio.CommonLibrary.Collections.Tree;
 using System.Collections.Generic;
 using System.Web;
-using Vortal.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System;
-using Vortal.CommonLibrary.MvcLib.Translator;
+using Fenlalio.CommonLibrary.MvcLib.Translator;
 using AlraBex.Mvc.ViewElements.Models;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Helpers;
 using Services = AlraBex.Services;
 using AlraBex.ViewElements;
-using Vortal.CommonLibrary.MvcLib.Converters;
-using Vortal.CommonLibrary.Converters;
-using Vortal.CommonLibrary.Common.Localization;
-using Vortal.CommonLibrary.MvcLib.Filters;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Converters;
+using Fenlalio.CommonLibrary.Converters;
+using Fenlalio.CommonLibrary.Common.Localization;
+using Fenlalio.CommonLibrary.MvcLib.Filters;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

@@ -1,5 +1,5 @@
 using AlraBex.Mvc.ViewElements.Models;
-using AlneDex.CommonBusiness.Mvc.Controllers;
+using NextWay.CommonBusiness.Mvc.Controllers;
 using System;
 using System.Collections.Generic;
 using System.Web;

@@ -25,7 +25,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.Common;
 
-using AlneDex.CommonBusiness.Mvc;
+using NextWay.CommonBusiness.Mvc;
 
 using System.Linq.Expressions;
 using System.Web;

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.UI;
 
-using AlneDex.CommonBusiness.Common;
-using AlneDex.CommonBusiness.Common.Configuration;
-using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.Services.Community.Contracts.BusinessObjects;
+using NextWay.CommonBusiness.Common;
+using NextWay.CommonBusiness.Common.Configuration;
+using NextWay.CommonBusiness.Mvc.Controllers;
+using NextWay.Services.Community.Contracts.BusinessObjects;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Data;

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
-using Vortal.CommonLibrary.Helpers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlraBex.Mvc.ViewElements.Models;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

@@ -1,14 +1,14 @@
     using System;
     using System.Collections.Generic;
-    using Vortal.CommonLibrary;
-    using Vortal.CommonLibrary.Helpers;
-    using Vortal.CommonLibrary.MvcLib;
-    using Vortal.CommonLibrary.MvcLib.Expressions;
-    using Vortal.CommonLibrary.MvcLib.TreeModel;
-    using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Vortal.CommonLibrary.MvcLib.ViewElements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using System.Web.Mvc;
     using AlraBex.Mvc.ViewElements.Models;
 

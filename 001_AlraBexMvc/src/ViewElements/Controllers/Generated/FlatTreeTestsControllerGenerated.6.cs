@@ -5,23 +5,23 @@ using System.Web;
 using System.Web.UI;
 using System.Web.Mvc;
 
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Helpers;
-using Vortal.CommonLibrary.MvcLib.Filter;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Filter;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using CommonBusiness = NextWay.CommonBusiness;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Helpers;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Facades;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Facades;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 // Disabling message : "The file has more than 10000 lines of code. Some Intellisense features might be unavailable."
 #pragma warning disable 5003
 using AlraBex.Mvc.ViewElements.Models;
-using Vortal.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Text;
-using Vortal.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
     /// <summary>
@@ -48,9 +48,9 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
         {
             // Both filter trees start as empty root nodes; InitializeChildNodes prepares the child
             // collection so filters can be added before any are applied.
-            Model.TreeFilters.Value = new NodeBase<Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
+            Model.TreeFilters.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
             Model.TreeFilters.Value.InitializeChildNodes();
-            Model.AppliedFilters.Value = new NodeBase<Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
+            Model.AppliedFilters.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
             Model.AppliedFilters.Value.InitializeChildNodes();
         }
 
@@ -140,7 +140,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
                     // credit.
                     if (base.IsActionSuccesful())
                     {
-                        Vortal.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".FlatTreeTests.Index", "FlatTreeTests", "AlraBex");
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".FlatTreeTests.Index", "FlatTreeTests", "AlraBex");
                     }
                 }
                 else
@@ -224,7 +224,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
                     this.ExecuteAfterActionMetaAction("CleanTree");
                     if (base.IsActionSuccesful())
                     {
-                        Vortal.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".FlatTreeTests.CleanTree", "FlatTreeTests", "AlraBex");
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".FlatTreeTests.CleanTree", "FlatTreeTests", "AlraBex");
                     }
                 }
                 else
@@ -327,7 +327,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
                 }
                 
                 spnAppliedFilterName.Attributes["data-sentencevalues"] = 
-                    Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+                    Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
             }
 
             return spnAppliedFilterName;
@@ -370,7 +370,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
                 }
                 
                 spnNewRowFilter.Attributes["data-sentencevalues"] = 
-                    Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+                    Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
             }
 
     this.ViewData["spnNewRowFilter"] = _spnNewRowFilter;

@@ -3,35 +3,35 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using System;
     using System.Web.Mvc;
     using System.Collections.Generic;
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.Common.Library;
-    using Vortal.CommonLibrary.Services.Contracts;
-    using Vortal.CommonLibrary.MvcLib;
-    using Vortal.CommonLibrary.MvcLib.Expressions;
-    using Vortal.CommonLibrary.MvcLib.Filters;
-    using Vortal.CommonLibrary.MvcLib.Models;
-    using Vortal.CommonLibrary.MvcLib.Models.Enumerations;
-    using Vortal.CommonLibrary.MvcLib.ViewElements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Controls;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Vortal.CommonLibrary.MvcLib.TreeModel;
-    using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Vortal.CommonLibrary.MvcLib.Tree;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Elements.Buttons;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.FlatTree;
-    using Vortal.CommonLibrary.MvcLib.FinalPageCommands;
-    using Vortal.CommonLibrary.MvcLib.Helpers;
-    using Vortal.CommonLibrary.MvcLib.Controllers;
-    using Vortal.CommonLibrary.MvcLib.Controllers.ExceptionsFilter;
-    using Vortal.ReferenceData.Mvc.Helpers;
-    using Vortal.ReferenceData.Mvc.Controllers;
-    using Vortal.ReferenceData.Mvc.ViewModel;
-    using Vortal.ReferenceData.Mvc.ViewModel.Models.Enumerations;
-    using Vortal.ReferenceData.Mvc.ViewModel.PageModels;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Common.Library;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.Filters;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.Models.Enumerations;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.Tree;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Buttons;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+    using Fenlalio.CommonLibrary.MvcLib.FinalPageCommands;
+    using Fenlalio.CommonLibrary.MvcLib.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers.ExceptionsFilter;
+    using Fenlalio.ReferenceData.Mvc.Helpers;
+    using Fenlalio.ReferenceData.Mvc.Controllers;
+    using Fenlalio.ReferenceData.Mvc.ViewModel;
+    using Fenlalio.ReferenceData.Mvc.ViewModel.Models.Enumerations;
+    using Fenlalio.ReferenceData.Mvc.ViewModel.PageModels;
     using NextWay.CommonBusiness.Mvc.Helpers;
     using NextWay.CommonBusiness.Mvc.Controllers;
-    using NextWay.ReferenceData.Mvc.Client;
-    using NextWay.ReferenceData.Mvc.Client.Security;
+    using Fenlalio.ReferenceData.Mvc.Client;
+    using Fenlalio.ReferenceData.Mvc.Client.Security;
     using AlraBex.Services.Contracts.Filters;
     using AlraBex.Mvc.ViewElements.Controllers;
     using AlraBex.Mvc.ViewElements.Controllers.Generated;    
@@ -206,91 +206,91 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     
         #region " View Elements "
         // Screen Element: frmMainForm
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
         // Screen Element: tblMainForm
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblMainForm;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblMainForm;
         // Screen Element: trButtonsRow
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainFormTrButtonsRow;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainFormTrButtonsRow;
         // Screen Element: tdLabel
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrButtonsRowTdLabel;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrButtonsRowTdLabel;
         // Screen Element: spnButtons
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons;
         // Screen Element: tdElement
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrButtonsRowTdElement;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrButtonsRowTdElement;
         // Screen Element: btnTestTriggersConditions
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnTestTriggersConditions;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnTestTriggersConditions;
         // Screen Element: btnAddAtFirst
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnAddAtFirst;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnAddAtFirst;
         // Screen Element: btnAddAtLast
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnAddAtLast;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnAddAtLast;
         // Screen Element: tdCell3
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrButtonsRowTdCell3;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrButtonsRowTdCell3;
         // Screen Element: trChildRowOptions
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainFormTrChildRowOptions;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainFormTrChildRowOptions;
         // Screen Element: tdCell1
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrChildRowOptionsTdCell1;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrChildRowOptionsTdCell1;
         // Screen Element: lblChildRowsLabel
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblChildRowsLabel;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblChildRowsLabel;
         // Screen Element: tdCell2
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrChildRowOptionsTdCell2;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrChildRowOptionsTdCell2;
         // Screen Element: nbxChildRows
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxChildRows;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxChildRows;
         // Screen Element: tdCell3
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrChildRowOptionsTdCell3;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrChildRowOptionsTdCell3;
         // Screen Element: trOptionsRow
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainFormTrOptionsRow;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainFormTrOptionsRow;
         // Screen Element: tdCell1
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrOptionsRowTdCell1;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrOptionsRowTdCell1;
         // Screen Element: lblAllExpandedRowLabel
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAllExpandedRowLabel;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAllExpandedRowLabel;
         // Screen Element: tdCell2
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrOptionsRowTdCell2;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrOptionsRowTdCell2;
         // Screen Element: chkAllExpandedRow
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkAllExpandedRow;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkAllExpandedRow;
         // Screen Element: tdCell3
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrOptionsRowTdCell3;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrOptionsRowTdCell3;
         // Screen Element: trOptionsRow2
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainFormTrOptionsRow2;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainFormTrOptionsRow2;
         // Screen Element: tdCell1
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrOptionsRow2TdCell1;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrOptionsRow2TdCell1;
         // Screen Element: lblAddRowAndExpandLabel
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAddRowAndExpandLabel;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAddRowAndExpandLabel;
         // Screen Element: tdCell2
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrOptionsRow2TdCell2;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrOptionsRow2TdCell2;
         // Screen Element: chkAddRowAndExpand
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkAddRowAndExpand;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkAddRowAndExpand;
         // Screen Element: tdCell3
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrOptionsRow2TdCell3;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrOptionsRow2TdCell3;
         // Screen Element: trFlatTree
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainFormTrFlatTree;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblMainFormTrFlatTree;
         // Screen Element: tdLabel
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrFlatTreeTdLabel;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrFlatTreeTdLabel;
         // Screen Element: spnFlatTree
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _frmMainFormTblMainFormTrFlatTreeTdLabelSpnFlatTree;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _frmMainFormTblMainFormTrFlatTreeTdLabelSpnFlatTree;
         // Screen Element: tdElement
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrFlatTreeTdElement;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrFlatTreeTdElement;
         // Screen Element: fltFlatTree
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.FlatTree.MVCViewFlatTree _fltFlatTree;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.MVCViewFlatTree _fltFlatTree;
         // Screen Element: tdTreeFilters
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrFlatTreeTdTreeFilters;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblMainFormTrFlatTreeTdTreeFilters;
         // Screen Element: spnGlobalFilters
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnGlobalFilters;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnGlobalFilters;
         // Screen Element: selTreeFilters
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selTreeFilters;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selTreeFilters;
         // Screen Element: btnAddFilter
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnAddFilter;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnAddFilter;
         // Screen Element: btnRemoveFilter
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnRemoveFilter;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnRemoveFilter;
         // Screen Element: spnAppliedFiltesLabel
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnAppliedFiltesLabel;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnAppliedFiltesLabel;
         // Screen Element: tblAppliedFiltersList
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblAppliedFiltersList;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblAppliedFiltersList;
         // Screen Element: rptAppliedFiltersRep
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _tblAppliedFiltersListRptAppliedFiltersRep;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _tblAppliedFiltersListRptAppliedFiltersRep;
         // Screen Element: spnNewRowFilter
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnNewRowFilter;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnNewRowFilter;
         // Screen Element: selNewRowFilterList
-        protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selNewRowFilterList;
+        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selNewRowFilterList;
         #endregion
         
         #region " Variables Usage List "
@@ -326,8 +326,8 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
         /// These option creators are static, so they are shared by every instance of the
         /// controller, not created once per request.
         /// </summary>
-        private static Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionCreator<StringValueNode> _firstStringOptionCreator;
-        private static Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionCreator<StringValueNode> _secondStringOptionCreator;
+        private static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionCreator<StringValueNode> _firstStringOptionCreator;
+        private static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionCreator<StringValueNode> _secondStringOptionCreator;
         #endregion
         
         /// <summary>
@@ -345,10 +345,10 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     
             // The form is the root of the element tree. It is the only element here built without
             // a ParentElement, and it is the only one published to the view.
-            _frmMainForm = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm(null);
+            _frmMainForm = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm(null);
             _frmMainForm.Controller = this;
             _frmMainForm.Id = "frmMainForm";
-            _frmMainForm.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+            _frmMainForm.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
     
             // The child must be initialized before it is added. Otherwise a null field would be
             // added to ChildElements, because each Initialize call is the only place its field
@@ -366,14 +366,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             if(_frmMainFormTblMainForm != null)
                 return;
     
-            _frmMainFormTblMainForm = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(null);
+            _frmMainFormTblMainForm = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(null);
             _frmMainFormTblMainForm.Controller = this;
             // Ids are the parent Id plus "_" plus the element name, which keeps names that repeat
             // across rows (tdCell1, tdCell3, tdLabel) unique on the page. For example, tdLabel
             // under trButtonsRow becomes "frmMainForm_tblMainForm_trButtonsRow_tdLabel".
             _frmMainFormTblMainForm.Id = "frmMainForm_tblMainForm";
             _frmMainFormTblMainForm.ParentElement = _frmMainForm;
-            _frmMainFormTblMainForm.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+            _frmMainFormTblMainForm.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
     
             // Rows are added in this order: buttons, child-row options, the two option rows, then
             // the flat tree. The order of ChildElements is the order the rows are rendered, so
@@ -399,13 +399,13 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             if(_frmMainFormTblMainFormTrButtonsRow != null)
                 return;
     
-            _frmMainFormTblMainFormTrButtonsRow = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
+            _frmMainFormTblMainFormTrButtonsRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
             _frmMainFormTblMainFormTrButtonsRow.Controller = this;
             _frmMainFormTblMainFormTrButtonsRow.Id = "frmMainForm_tblMainForm_trButtonsRow";
             _frmMainFormTblMainFormTrButtonsRow.ParentElement = _frmMainFormTblMainForm;
             // A table row holds Cells rather than ChildElements. Its cells go into an
             // MVCViewTableCellCollection, in label, element, then third-cell order.
-            _frmMainFormTblMainFormTrButtonsRow.Cells = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
+            _frmMainFormTblMainFormTrButtonsRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
     
             // The label cell must come first so that the label column lines up with the other rows
             // of the main table.
@@ -424,11 +424,11 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             if(_frmMainFormTblMainFormTrButtonsRowTdLabel != null)
                 return;
     
-            _frmMainFormTblMainFormTrButtonsRowTdLabel = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+            _frmMainFormTblMainFormTrButtonsRowTdLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
             _frmMainFormTblMainFormTrButtonsRowTdLabel.Controller = this;
             _frmMainFormTblMainFormTrButtonsRowTdLabel.Id = "frmMainForm_tblMainForm_trButtonsRow_tdLabel";
             _frmMainFormTblMainFormTrButtonsRowTdLabel.ParentElement = _frmMainFormTblMainFormTrButtonsRow;
-            _frmMainFormTblMainFormTrButtonsRowTdLabel.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+            _frmMainFormTblMainFormTrButtonsRowTdLabel.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
     
             InitializeMainFormMainFormButtonsRowLabelButtonsElement();
             _frmMainFormTblMainFormTrButtonsRowTdLabel.ChildElements.Add(_frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons);
@@ -446,7 +446,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             // Unlike the containers, this span is built with a resource-style key made of the
             // screen code and its Id. The containers pass null, so the span's caption can be
             // looked up under that key.
-            _frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("AlraBex.ViewElements.FlatTreeTests.frmMainForm_tblMainForm_trButtonsRow_tdLabel_spnButtons");
+            _frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("AlraBex.ViewElements.FlatTreeTests.frmMainForm_tblMainForm_trButtonsRow_tdLabel_spnButtons");
             _frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons.Controller = this;
             _frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons.Id = "frmMainForm_tblMainForm_trButtonsRow_tdLabel_spnButtons";
             _frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons.ParentElement = _frmMainFormTblMainFormTrButtonsRowTdLabel;
@@ -457,11 +457,11 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             // Only a StringFormatValueWrapper needs its parts sent to the page. The text set just
             // above is a plain StringValueWrapper, so this branch only runs if a subclass or later
             // code swaps Text for a format wrapper.
-            if(_frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons.Text is Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
+            if(_frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
             {
                 List<Object> AlraBexDotViewElementsDotFlatTreeTestsDotfrmMainForm_tblMainForm_trButtonsRow_tdLabel_spnButtons_TextValues = new List<object>();
-                Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper AlraBexDotViewElementsDotFlatTreeTestsDotfrmMainForm_tblMainForm_trButtonsRow_tdLabel_spnButtons_TextStringWrapper = _frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons.Text as Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
-                foreach(Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> valuesIterator in AlraBexDotViewElementsDotFlatTreeTestsDotfrmMainForm_tblMainForm_trButtonsRow_tdLabel_spnButtons_TextStringWrapper.Values)
+                Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper AlraBexDotViewElementsDotFlatTreeTestsDotfrmMainForm_tblMainForm_trButtonsRow_tdLabel_spnButtons_TextStringWrapper = _frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
+                foreach(Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> valuesIterator in AlraBexDotViewElementsDotFlatTreeTestsDotfrmMainForm_tblMainForm_trButtonsRow_tdLabel_spnButtons_TextStringWrapper.Values)
                 {
                     // Each format value is sent as a key/value pair with an empty key. A value
                     // with no HasValue is sent as an empty string, never as null, so the JSON
@@ -471,7 +471,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
                 // The values are stored as a data-sentencevalues HTML attribute. They go through
                 // SerializeToHtmlAttribute so that quotes and markup in a value cannot break out
                 // of the attribute.
-                _frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(AlraBexDotViewElementsDotFlatTreeTestsDotfrmMainForm_tblMainForm_trButtonsRow_tdLabel_spnButtons_TextValues);
+                _frmMainFormTblMainFormTrButtonsRowTdLabelSpnButtons.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(AlraBexDotViewElementsDotFlatTreeTestsDotfrmMainForm_tblMainForm_trButtonsRow_tdLabel_spnButtons_TextValues);
             }
         }
     
@@ -480,11 +480,11 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             if(_frmMainFormTblMainFormTrButtonsRowTdElement != null)
                 return;
     
-            _frmMainFormTblMainFormTrButtonsRowTdElement = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+            _frmMainFormTblMainFormTrButtonsRowTdElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
             _frmMainFormTblMainFormTrButtonsRowTdElement.Controller = this;
             _frmMainFormTblMainFormTrButtonsRowTdElement.Id = "frmMainForm_tblMainForm_trButtonsRow_tdElement";
             _frmMainFormTblMainFormTrButtonsRowTdElement.ParentElement = _frmMainFormTblMainFormTrButtonsRow;
-            _frmMainFormTblMainFormTrButtonsRowTdElement.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+            _frmMainFormTblMainFormTrButtonsRowTdElement.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
     
             // The buttons are added in the order they appear on screen: test triggers and
             // conditions, add at first, then add at last.

@@ -17,8 +17,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.SOA;
     using AlraBex.Mvc.ModelTests.Models;
-    using AlraBex.Mvc.AlraBex;
-    using AlraBex.Mvc.AlraBex.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.Paging;
@@ -39,10 +37,10 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Mvc.Models.Generated;
-    using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.Services.Community.Contracts;
-    using AlneDex.ReferenceData.Mvc.Client;
+    using NextWay.CommonBusiness.Services.Contracts;
+    using NextWay.CommonBusiness.Mvc;
+    using NextWay.Services.Community.Contracts;
+    using Fenlalio.ReferenceData.Mvc.Client;
     using AlraBex.Services.Contracts;
     using AlraBex.Mvc;
     using AlraBex.Mvc.ViewElements.Models;

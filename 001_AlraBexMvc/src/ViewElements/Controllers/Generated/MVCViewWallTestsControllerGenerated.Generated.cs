@@ -5,7 +5,7 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.UserProfile;
-using AlneDex.CommonBusiness.Services.Contracts.User;
+using NextWay.CommonBusiness.Services.Contracts.User;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Locking;
 using Fenlalio.CommonLibrary.MvcBase.Security;
@@ -25,11 +25,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.SingleRow;
 using Fenlalio.CommonlibraryMvc.MvcLib.Areas;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.Translator.Services.Contracts;
-using AlraBex.Mvc.ViewElements.Controllers.Generated;
 using AlraBex.Mvc.ViewElements.Models;
-using AlraBex.Services.Contracts.ViewElements;
-using AlneDex.CommonBusiness.Services.Contracts.Authentication;
-using AlneDex.CommonBusiness.Services.Contracts.ExtensibilityManagement;
+using NextWay.CommonBusiness.Services.Contracts.Authentication;
+using NextWay.CommonBusiness.Services.Contracts.ExtensibilityManagement;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

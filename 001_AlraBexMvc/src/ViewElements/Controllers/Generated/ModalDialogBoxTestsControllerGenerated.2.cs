@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.Filters.Attributes;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Filters.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlraBex.Mvc.Controllers;
 using AlraBex.Mvc.ViewElements.Models;
-using Vortal.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

@@ -1,4 +1,4 @@
-using AlneDex.CommonBusiness.Mvc.Helpers;
+using NextWay.CommonBusiness.Mvc.Helpers;
 using System;
 using System.Linq;
 using System.Text;
@@ -19,7 +19,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Client;
-using AlneDex.Services.Community.Contracts;
+using NextWay.Services.Community.Contracts;
 using AlraBex.Mvc.Common.References;
 using AlraBex.Mvc.ScreenActions;
 using AlraBex.Mvc.ViewElements.Models;

@@ -8,7 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.Translator.MvcLib;
-using AlneDex.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Reflection;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.Common;

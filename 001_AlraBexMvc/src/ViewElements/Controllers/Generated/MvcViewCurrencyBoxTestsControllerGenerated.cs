@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.BusinessLogic.Models.ReferenceData;
+using NextWay.BusinessLogic.Models.ReferenceData;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.CommonBusiness.Mvc.Helpers;
+using NextWay.CommonBusiness.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models.UISettings;
 using Fenlalio.CommonLibrary.MvcBase.ControllerContexts;
 using AlraBex.Mvc.ViewElements.Models;
@@ -19,7 +19,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers.Settings;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Mvc;
+using NextWay.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Common.Models;
@@ -35,7 +35,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.CommonBusiness.Mvc.Extensions;
+using NextWay.CommonBusiness.Mvc.Extensions;
 using System.Web.UI.WebControls;
 using AlraBex.Services.Contracts.Manager.Models;
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

@@ -11,20 +11,20 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
 	using System;
 	using System.Collections.Generic;
-	using Vortal.CommonLibrary.Services.Contracts;
-	using Vortal.CommonLibrary.Common.EntitiesNameSpace;
-	using Vortal.CommonLibrary.MvcLib.Controllers;
-	using Vortal.CommonLibrary.MvcLib.Expressions;
-	using Vortal.CommonLibrary.MvcLib.TreeModel;
-	using Vortal.CommonLibrary.MvcLib.ViewElements;
-	using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Vortal.ReferenceData.Mvc;
-	using Vortal.CommonLibrary.Helpers;
-	using Vortal.CommonLibrary.MvcLib.ViewHandlers;
+	using Fenlalio.CommonLibrary.Services.Contracts;
+	using Fenlalio.CommonLibrary.Common.EntitiesNameSpace;
+	using Fenlalio.CommonLibrary.MvcLib.Controllers;
+	using Fenlalio.CommonLibrary.MvcLib.Expressions;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+	using Fenlalio.ReferenceData.Mvc;
+	using Fenlalio.CommonLibrary.Helpers;
+	using Fenlalio.CommonLibrary.MvcLib.ViewHandlers;
 	using NextWay.CommonBusiness.Mvc.Controllers;
 	using AlraBex.Services.Contracts;
-	using Vortal.CommonLibrary.MvcBase;
-	using Vortal.Translator.Services.Contracts;
+	using Fenlalio.CommonLibrary.MvcBase;
+	using Fenlalio.Translator.Services.Contracts;
 	
 	
 	public abstract partial class NumericBoxTestsControllerGenerated : AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.NumericBoxTestsModel>
@@ -150,7 +150,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 				this._nbxEnabledReadonlyBox.IsEnabled = true;
 				this._nbxEnabledReadonlyBox.HelpText = stringLiteralWrapper;
 				this._nbxEnabledReadonlyBox.Title = stringLiteralWrapper;
-				this._nbxEnabledReadonlyBox.MaskType = Vortal.CommonLibrary.Common.NumberDataMask.Decimal18Dot2;
+				this._nbxEnabledReadonlyBox.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Decimal18Dot2;
 				this._nbxEnabledReadonlyBox.Value = this.Model.EnabledReadonlyBoxValue;
 				if (((this.Model.EnabledReadonlyBoxValue != null) 
 							&& ((this.Model.EnabledReadonlyBoxValue.MinValue != null) 

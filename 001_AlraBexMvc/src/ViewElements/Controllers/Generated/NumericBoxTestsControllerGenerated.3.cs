@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Web;
-using AlneDex.Services.Community.Contracts;
-using AlneDex.ReferenceData.Mvc;
+using NextWay.Services.Community.Contracts;
+using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.ServiceProviders;
 using Fenlalio.CommonLibrary.Mvc.ViewElements.Fragments;
@@ -81,8 +81,8 @@ using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Common.Person;
 using Fenlalio.CommonLibrary.Services.Contracts.AccessPermission;
 using Fenlalio.CommonLibrary.Mvc.Mvc;
-using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Services.BusinessObjects.Community;
+using NextWay.CommonBusiness.Mvc;
+using NextWay.CommonBusiness.Services.BusinessObjects.Community;
 using Fenlalio.Translator.Services.Contracts.Services;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

@@ -20,7 +20,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.Translator.Services.Contracts;
 
-using AlneDex.ReferenceData.Mvc.Client;
+using Fenlalio.ReferenceData.Mvc.Client;
 
 using AlraBex.Mvc;
 using AlraBex.Mvc.ViewElements.Models;

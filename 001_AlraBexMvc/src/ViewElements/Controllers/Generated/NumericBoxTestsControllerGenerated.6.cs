@@ -8,14 +8,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
             // Each initializer returns at once when its element already exists, so calling it
             // again neither builds a second element nor adds the child twice.
             if ((this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdLabel == null)) {
-                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdLabel = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdLabel.Controller = this;
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdLabel.Id = "frmMainForm_fdsFloatNumbersArea_tblFloatNumbers_trNonNegativeFloatNumber_tdLabel";
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdLabel.CssClass = "Label";
                 // The parent is the row field, which may still be null if the row is not yet
                 // initialized; the reference is read once here and not refreshed.
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdLabel.ParentElement = this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumber;
-                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdLabel.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdLabel.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 // The label must be built before it is added, or a null child would be put in the
                 // cell.
                 this.InitializeNonNegativeFloatNumericBoxLabelElement();
@@ -28,8 +28,8 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         /// </summary>
         public virtual void InitializeNonNegativeFloatNumericBoxLabelElement() {
             if ((this._lblNonNegativeFloatNumericBoxLabel == null)) {
-                Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper sentence_0 = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Non-Negative Float Number (3 Decimals): ");
-                this._lblNonNegativeFloatNumericBoxLabel = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("AlraBex.ViewElements.NumericBoxTests.lblNonNegativeFloatNumericBoxLabel");
+                Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper sentence_0 = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Non-Negative Float Number (3 Decimals): ");
+                this._lblNonNegativeFloatNumericBoxLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("AlraBex.ViewElements.NumericBoxTests.lblNonNegativeFloatNumericBoxLabel");
                 this._lblNonNegativeFloatNumericBoxLabel.Controller = this;
                 this._lblNonNegativeFloatNumericBoxLabel.Id = "lblNonNegativeFloatNumericBoxLabel";
                 this._lblNonNegativeFloatNumericBoxLabel.HelpText = sentence_0;
@@ -38,10 +38,10 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
                 // Text was set from a plain StringValueWrapper just above, so this branch runs
                 // only if a StringFormatValueWrapper is a kind of StringValueWrapper; it is kept
                 // so a formatted sentence can pass its values to the page.
-                if ((this._lblNonNegativeFloatNumericBoxLabel.Text is Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {
+                if ((this._lblNonNegativeFloatNumericBoxLabel.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {
                     System.Collections.Generic.List<object> str_values = new System.Collections.Generic.List<object>();
-                    Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper wrapped = (this._lblNonNegativeFloatNumericBoxLabel.Text as Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
-                    foreach (Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrappedValue in wrapped.Values) {
+                    Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper wrapped = (this._lblNonNegativeFloatNumericBoxLabel.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
+                    foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrappedValue in wrapped.Values) {
                         // Each value becomes a two-item array of an empty string and the value,
                         // with a missing value turned into an empty string; for example values "a"
                         // and none give [["","a"],["",""]].
@@ -51,7 +51,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
                     }
                     // The list is written as a data attribute so markup can read the sentence
                     // values without another request.
-                    this._lblNonNegativeFloatNumericBoxLabel.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(str_values);
+                    this._lblNonNegativeFloatNumericBoxLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(str_values);
                 }
                 // The label is also stored in ViewData under its Id so the view can find it by
                 // that key.
@@ -64,12 +64,12 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         /// </summary>
         public virtual void InitializeMainFormFloatNumbersAreaFloatNumbersNonNegativeFloatNumberFieldElement() {
             if ((this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdField == null)) {
-                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdField = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdField = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdField.Controller = this;
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdField.Id = "frmMainForm_fdsFloatNumbersArea_tblFloatNumbers_trNonNegativeFloatNumber_tdField";
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdField.CssClass = "Field";
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdField.ParentElement = this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumber;
-                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdField.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdField.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 // The box is created first so the child added to the cell is not null.
                 this.InitializeNonNegativeFloatNumericBoxElement();
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdField.ChildElements.Add(this._nbxNonNegativeFloatNumericBox);
@@ -83,8 +83,8 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
             if ((this._nbxNonNegativeFloatNumericBox == null)) {
                 // An empty sentence is used for both help text and title, so the box shows no
                 // tooltip text of its own.
-                Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper sentence_0 = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-                this._nbxNonNegativeFloatNumericBox = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox("AlraBex.ViewElements.NumericBoxTests.nbxNonNegativeFloatNumericBox");
+                Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper sentence_0 = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
+                this._nbxNonNegativeFloatNumericBox = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox("AlraBex.ViewElements.NumericBoxTests.nbxNonNegativeFloatNumericBox");
                 this._nbxNonNegativeFloatNumericBox.Controller = this;
                 this._nbxNonNegativeFloatNumericBox.Id = "nbxNonNegativeFloatNumericBox";
                 this._nbxNonNegativeFloatNumericBox.Name = "nbxNonNegativeFloatNumericBox";
@@ -97,7 +97,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
                 this._nbxNonNegativeFloatNumericBox.Title = sentence_0;
                 // The non-negative float mask goes with the label text; changing one without the
                 // other makes the label disagree with the box.
-                this._nbxNonNegativeFloatNumericBox.MaskType = Vortal.CommonLibrary.Common.NumberDataMask.NonNegativeFloat;
+                this._nbxNonNegativeFloatNumericBox.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.NonNegativeFloat;
                 // Read at initialization; if the model later points at a different value object,
                 // Value keeps the one read here, while ValueNode returns the current one.
                 this._nbxNonNegativeFloatNumericBox.Value = this.Model.TestNonNegativeFloatNumber;
@@ -118,14 +118,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
                 }
                 // The box is set to three decimal digits, matching the "(3 Decimals)" text of both
                 // labels.
-                this._nbxNonNegativeFloatNumericBox.DecimalDigits = new Vortal.CommonLibrary.MvcLib.Expressions.ShortValueWrapper(3);
+                this._nbxNonNegativeFloatNumericBox.DecimalDigits = new Fenlalio.CommonLibrary.MvcLib.Expressions.ShortValueWrapper(3);
                 // A node identifier is attached only to an enabled, non-null model value; a
                 // disabled value gets no identifier from this method.
                 if (((this.Model.TestNonNegativeFloatNumber != null) 
                             && this.Model.TestNonNegativeFloatNumber.IsEnabled)) {
                     // The identifier wraps the model value and takes the same name as the box, so
                     // the name here must stay equal to the box's Name.
-                    Vortal.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nbxNonNegativeFloatNumericBox_nodeId = new Vortal.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.TestNonNegativeFloatNumber);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier _nbxNonNegativeFloatNumericBox_nodeId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.TestNonNegativeFloatNumber);
                     _nbxNonNegativeFloatNumericBox_nodeId.Name = "nbxNonNegativeFloatNumericBox";
                     this.Model.TestNonNegativeFloatNumber.NodeId = _nbxNonNegativeFloatNumericBox_nodeId;
                 }
@@ -140,7 +140,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         public virtual void InitializeMainFormFloatNumbersAreaFloatNumbersNonNegativeFloatNumberValidationElement() {
             // The validation cell gets no child collection here, unlike the label and field cells.
             if ((this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdValidation == null)) {
-                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdValidation = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdValidation = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdValidation.Controller = this;
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdValidation.Id = "frmMainForm_fdsFloatNumbersArea_tblFloatNumbers_trNonNegativeFloatNumber_tdValidation";
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrNonNegativeFloatNumberTdValidation.CssClass = "Validation";
@@ -155,11 +155,11 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
             // Cells are added in the order label, field, validation, which is the order they are
             // rendered in the row.
             if ((this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumber == null)) {
-                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumber = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
+                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumber = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumber.Controller = this;
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumber.Id = "frmMainForm_fdsFloatNumbersArea_tblFloatNumbers_trPostedNonNegativeFloatNumber";
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumber.ParentElement = this._frmMainFormFdsFloatNumbersAreaTblFloatNumbers;
-                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumber.Cells = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
+                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumber.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
                 // Each cell is initialized just before it is added, so the added reference is
                 // never null.
                 this.InitializeMainFormFloatNumbersAreaFloatNumbersPostedNonNegativeFloatNumberLabelElement();
@@ -176,12 +176,12 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         /// </summary>
         public virtual void InitializeMainFormFloatNumbersAreaFloatNumbersPostedNonNegativeFloatNumberLabelElement() {
             if ((this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdLabel == null)) {
-                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdLabel = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdLabel.Controller = this;
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdLabel.Id = "frmMainForm_fdsFloatNumbersArea_tblFloatNumbers_trPostedNonNegativeFloatNumber_tdLabel";
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdLabel.CssClass = "Label";
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdLabel.ParentElement = this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumber;
-                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdLabel.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdLabel.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 // Build the posted-value label before it is added to the cell.
                 this.InitializeNonNegativeFloatNumericBoxPostedValueLabelElement();
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdLabel.ChildElements.Add(this._lblNonNegativeFloatNumericBoxPostedValueLabel);
@@ -193,8 +193,8 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         /// </summary>
         public virtual void InitializeNonNegativeFloatNumericBoxPostedValueLabelElement() {
             if ((this._lblNonNegativeFloatNumericBoxPostedValueLabel == null)) {
-                Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper sentence_0 = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Post Non-Negative Float Number (3 Decimals): ");
-                this._lblNonNegativeFloatNumericBoxPostedValueLabel = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("AlraBex.ViewElements.NumericBoxTests.lblNonNegativeFloatNumericBoxPostedValueLabel");
+                Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper sentence_0 = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Post Non-Negative Float Number (3 Decimals): ");
+                this._lblNonNegativeFloatNumericBoxPostedValueLabel = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("AlraBex.ViewElements.NumericBoxTests.lblNonNegativeFloatNumericBoxPostedValueLabel");
                 this._lblNonNegativeFloatNumericBoxPostedValueLabel.Controller = this;
                 this._lblNonNegativeFloatNumericBoxPostedValueLabel.Id = "lblNonNegativeFloatNumericBoxPostedValueLabel";
                 this._lblNonNegativeFloatNumericBoxPostedValueLabel.HelpText = sentence_0;
@@ -202,15 +202,15 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
                 this._lblNonNegativeFloatNumericBoxPostedValueLabel.Text = sentence_0;
                 // Same check as for the main label: the branch only matters if the text is a
                 // formatted sentence.
-                if ((this._lblNonNegativeFloatNumericBoxPostedValueLabel.Text is Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {
+                if ((this._lblNonNegativeFloatNumericBoxPostedValueLabel.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {
                     System.Collections.Generic.List<object> str_values = new System.Collections.Generic.List<object>();
-                    Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper wrapped = (this._lblNonNegativeFloatNumericBoxPostedValueLabel.Text as Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
-                    foreach (Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrappedValue in wrapped.Values) {
+                    Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper wrapped = (this._lblNonNegativeFloatNumericBoxPostedValueLabel.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
+                    foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrappedValue in wrapped.Values) {
                         str_values.Add(new string[] {
                                     string.Empty,
                                     ((wrappedValue.HasValue ? wrappedValue.Value : string.Empty))});
                     }
-                    this._lblNonNegativeFloatNumericBoxPostedValueLabel.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(str_values);
+                    this._lblNonNegativeFloatNumericBoxPostedValueLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(str_values);
                 }
                 this.ViewData["lblNonNegativeFloatNumericBoxPostedValueLabel"] = this._lblNonNegativeFloatNumericBoxPostedValueLabel;
             }
@@ -221,12 +221,12 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
         /// </summary>
         public virtual void InitializeMainFormFloatNumbersAreaFloatNumbersPostedNonNegativeFloatNumberFieldElement() {
             if ((this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdField == null)) {
-                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdField = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdField = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdField.Controller = this;
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdField.Id = "frmMainForm_fdsFloatNumbersArea_tblFloatNumbers_trPostedNonNegativeFloatNumber_tdField";
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdField.CssClass = "Field";
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdField.ParentElement = this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumber;
-                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdField.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdField.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                 // Build the posted-value box before adding it to the field cell.
                 this.InitializeNonNegativeFloatNumericBoxPostedValueElement();
                 this._frmMainFormFdsFloatNumbersAreaTblFloatNumbersTrPostedNonNegativeFloatNumberTdField.ChildElements.Add(this._nbxNonNegativeFloatNumericBoxPostedValue);

@@ -3,28 +3,28 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Web;
 using System.Web.Mvc;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.MvcLib.ComponentModel;
-using Vortal.CommonLibrary.MvcLib.Configuration;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.Helpers;
-using Vortal.CommonLibrary.MvcLib.Instrumentation;
-using Vortal.CommonLibrary.MvcLib.Routing.Links;
-using Vortal.CommonLibrary.MvcLib.Runtime.Context;
-using Vortal.CommonLibrary.MvcLib.Services;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Common.Instrumentation;
-using Vortal.CommonLibrary.Common.Logging;
-using Vortal.CommonLibrary.Services.Contracts.DataExchange.Operations.Request;
-using Vortal.CommonLibrary.Services.Contracts.DataExchange.Operations.Response;
-using Vortal.CommonLibrary.Utilities.CommandInvoker;
-using Vortal.ReferenceData.Mvc.ComponentModel;
-using Vortal.ReferenceData.Mvc.ViewElements.Panels;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.ComponentModel;
+using Fenlalio.CommonLibrary.MvcLib.Configuration;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Instrumentation;
+using Fenlalio.CommonLibrary.MvcLib.Routing.Links;
+using Fenlalio.CommonLibrary.MvcLib.Runtime.Context;
+using Fenlalio.CommonLibrary.MvcLib.Services;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Instrumentation;
+using Fenlalio.CommonLibrary.Common.Logging;
+using Fenlalio.CommonLibrary.Services.Contracts.DataExchange.Operations.Request;
+using Fenlalio.CommonLibrary.Services.Contracts.DataExchange.Operations.Response;
+using Fenlalio.CommonLibrary.Utilities.CommandInvoker;
+using Fenlalio.ReferenceData.Mvc.ComponentModel;
+using Fenlalio.ReferenceData.Mvc.ViewElements.Panels;
+using Fenlalio.Translator.Services.Contracts;
 using NextWay.CommonBusiness.Mvc.ViewElements.Panels;
 using NextWay.CommonBusiness.Services.Contracts;
 using NextWay.Services.Community.Contracts.ModuleOrganisationServiceReference;
@@ -202,7 +202,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 					foreach( IValueWrapper<String> val in  cfg.Values)
 					{vals.Add(new { Id =String.Empty, value = val.HasValue?val.Value:String.Empty});}
 					
-					_lblMaxValueDecimalLabel.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(vals);
+					_lblMaxValueDecimalLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(vals);
 				}
 				
 				ViewData["lblMaxValueDecimalLabel"] = _lblMaxValueDecimalLabel ;

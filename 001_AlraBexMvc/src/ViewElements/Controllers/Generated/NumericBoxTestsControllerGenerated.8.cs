@@ -7,7 +7,7 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonBusiness.Contexts.Wait;
+using NextWay.CommonBusiness.Contexts.Wait;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

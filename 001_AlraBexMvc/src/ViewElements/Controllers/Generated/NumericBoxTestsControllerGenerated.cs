@@ -18,7 +18,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using AlraBex;
     using AlraBex.ServiceFacade;
     using Fenlalio.CommonLibrary.Common.Client;
-    using AlneDex.CommonBusiness.Mvc.ControllerExtenders;
+    using NextWay.CommonBusiness.Mvc.ControllerExtenders;
     using AlraBex.Mvc.ViewElements.Controllers;
     using AlraBex.Mvc.ViewElements.Models;
     

@@ -14,7 +14,7 @@ using Fenlalio.Translator.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.TempData;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.CommonBusiness.Mvc;
+using NextWay.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

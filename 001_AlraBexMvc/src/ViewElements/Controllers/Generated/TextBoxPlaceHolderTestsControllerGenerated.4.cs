@@ -3,21 +3,21 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Common.DependencyManagement;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.Helpers;
-using Vortal.CommonLibrary.Logging;
-using Vortal.CommonLibrary.MvcBase.Security;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Vortal.CommonLibrary.MvcLib.Helpers;
-using Vortal.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.DependencyManagement;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.MvcBase.Security;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.Services.Contracts;
 using NextWay.CommonBusiness.Services.Contracts;
 
 using NextWay.CommonBusiness.Mvc;
@@ -59,10 +59,10 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
           Id = "pwdBindedPasswordTextBox",
           Name = "pwdBindedPasswordTextBox",
           ValueNode = () => this.Model.PasswordTextBoxValue,
-          HelpText = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper(""),
-          Title = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper(""),
+          HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(""),
+          Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(""),
           Value = this.Model.PasswordTextBoxValue,
-          Autocomplete = Vortal.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE};
+          Autocomplete = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE};
         // The node identifier is attached only when the bound value exists and is enabled. A null
         // or disabled value gets no NodeId, and the element is still built and put in ViewData.
         if (!object.ReferenceEquals(this.Model.PasswordTextBoxValue, null) && this.Model.PasswordTextBoxValue.IsEnabled)
@@ -109,9 +109,9 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
           Controller = this,
           Id = "frmMainForm_fdsViewModelBoxesArea",
           ParentElement = _frmMainForm,
-          HelpText = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Model TextBoxes Area"),
-          Title = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Model TextBoxes Area"),
-          Legend = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Model TextBoxes Area"),
+          HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Model TextBoxes Area"),
+          Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Model TextBoxes Area"),
+          Legend = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Model TextBoxes Area"),
           SentenceCode = "AlraBex.ViewElements.TextBoxPlaceHolderTests.frmMainForm_fdsViewModelBoxesArea.ScreenElementHelpText"};
         _frmMainFormFdsViewModelBoxesArea.ChildElements = new MVCViewElementCollection<MVCViewElement>();
         InitializeMainFormViewModelBoxesAreaViewModelTextBoxesElement();
@@ -201,9 +201,9 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
         _lblViewModelTextBoxLabel = new MVCViewLabel("AlraBex.ViewElements.TextBoxPlaceHolderTests.lblViewModelTextBoxLabel") {
           Controller = this,
           Id = "lblViewModelTextBoxLabel",
-          HelpText = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Model Text Box :"),
-          Title = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Model Text Box :"),
-          Text = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Model Text Box :")};
+          HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Model Text Box :"),
+          Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Model Text Box :"),
+          Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Model Text Box :")};
         // Only a StringFormatValueWrapper has format values to pass on. Each value becomes an
         // entry with an empty Key, and a missing value becomes an empty string. For two values,
         // one set to "A" and one unset, the result is [{Key:"", Value:"A"}, {Key:"", Value:""}].
@@ -255,11 +255,11 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
           Controller = this,
           Id = "txtViewModelTextBox",
           Name = "txtViewModelTextBox",
-          HelpText = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper(""),
-          Title = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("")};
+          HelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(""),
+          Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("")};
         // This text box has no Value or ValueNode binding. Its only link to data is this trigger,
         // which writes changes to the TextBox property of PlaceHolderTestViewModel.
-        _txtViewModelTextBox.OnChange.Add(new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementUpdateViewModelTrigger() {ViewModelName = new StringValueWrapper("PlaceHolderTestViewModel"), PropertyName = new StringValueWrapper("TextBox")});
+        _txtViewModelTextBox.OnChange.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementUpdateViewModelTrigger() {ViewModelName = new StringValueWrapper("PlaceHolderTestViewModel"), PropertyName = new StringValueWrapper("TextBox")});
         this.ViewData["txtViewModelTextBox"] = _txtViewModelTextBox;
       }
     }

@@ -2,15 +2,15 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
     using System.Collections.Generic;
 
-    using Vortal.CommonLibrary.Collections;
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.Helpers;
-    using Vortal.CommonLibrary.MvcLib.Extensions;
-    using Vortal.CommonLibrary.MvcLib.ViewElements;
-    using Vortal.CommonLibrary.MvcLib.Expressions;
-    using Vortal.CommonLibrary.MvcLib.Services;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Extensions;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.Services;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     using AlraBex.Mvc.ViewElements.Models;
     using AlraBex.Mvc.ViewElements.ViewModelProcessors;

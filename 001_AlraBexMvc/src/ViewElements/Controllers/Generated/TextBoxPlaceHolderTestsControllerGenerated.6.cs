@@ -15,9 +15,9 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using AlneDex.CommonBusiness.Mvc;
+using NextWay.CommonBusiness.Mvc;
 using AlraBex.Mvc.ViewElements.Models;
-using AlneDex.ReferenceData.Mvc.Client;
+using Fenlalio.ReferenceData.Mvc.Client;
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
     public abstract partial class TextBoxPlaceHolderTestsControllerGenerated : AlraBexControllerBase<TextBoxPlaceHolderTestsModel>

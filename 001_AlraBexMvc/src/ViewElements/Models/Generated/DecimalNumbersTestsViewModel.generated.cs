@@ -5,7 +5,7 @@ using System.Web.Mvc;
 using Models=Fenlalio.CommonLibrary.MvcLib.Models;
 using System.ComponentModel.DataAnnotations;
 using NextWay.CommonBusiness.Base.Entities;
-using NextWay.ReferenceData.MVC;
+using Fenlalio.ReferenceData.MVC;
 using AlraBex.Mvc.ViewElements.Models;
 
 namespace AlraBex.Mvc.ViewElements.Models.Generated

@@ -2,7 +2,7 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 
-using NextWay.ReferenceData.MVC;
+using Fenlalio.ReferenceData.MVC;
 using TreeModel=Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using ValueNodes=Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Models=Fenlalio.CommonLibrary.MvcLib.Models;

@@ -1,9 +1,9 @@
 using System;
-using Vortal.CommonLibrary.MvcBase;
-using Vortal.CommonLibrary.MvcLib.Models;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 namespace AlraBex.Mvc.ViewElements.Models.Generated
 {

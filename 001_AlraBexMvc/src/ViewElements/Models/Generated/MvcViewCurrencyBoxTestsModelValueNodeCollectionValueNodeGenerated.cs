@@ -1,5 +1,5 @@
 using System;
-using Vortal.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlraBex.Mvc.ViewElements.Models.Generated
 {

@@ -1,26 +1,26 @@
 #pragma warning disable 649
 using System;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Actions;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.AppModel;
-using Vortal.CommonLibrary.CommonTypes;
-using Vortal.CommonLibrary.Configurations;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.Helpers;
-using Vortal.CommonLibrary.Localization;
-using Vortal.CommonLibrary.Logging;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.AppModel;
+using Fenlalio.CommonLibrary.CommonTypes;
+using Fenlalio.CommonLibrary.Configurations;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Localization;
+using Fenlalio.CommonLibrary.Logging;
 using AlraBex.Mvc.Vortaltests.Models;
 using AlraBex.Mvc.Vortaltests.Controllers;
 using AlraBex.Mvc.Services;
 using AlraBex.Mvc.Services.Services;
 using AlraBex.Mvc.Vortaltests.FieldServices;
-using Vortal.CommonLibrary.MvcLib.Resources;
+using Fenlalio.CommonLibrary.MvcLib.Resources;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
@@ -206,7 +206,7 @@ Text = vwHelpText,
 						});
 					}
 					
-					_frmmainformFdsFsEmpTblTable1Trrow2Tdcell1NameSpnspan1Name.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(jsElementStringValues);
+					_frmmainformFdsFsEmpTblTable1Trrow2Tdcell1NameSpnspan1Name.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(jsElementStringValues);
 				}
 				
 				}

@@ -1,10 +1,10 @@
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements;
-    using Vortal.CommonLibrary.Collections;
-    using Vortal.CommonLibrary.MvcLib.Expressions;
-    using Vortal.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.Helpers;
     using System.Collections.Generic;
     using System.Web.Mvc;
 
@@ -78,7 +78,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                 // key.
                 if (!ReferenceEquals(this.Model.PasswordText, null) && this.Model.PasswordText.IsEnabled)
                 {
-                    var nodeIdentifier = new Vortal.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.PasswordText);
+                    var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.PasswordText);
                     nodeIdentifier.Name = "frmmainform_fdsFsEmp_tblTable1_trrow3_tdcell2Name_pwdtext1";
                     this.Model.PasswordText.NodeId = nodeIdentifier;
                 }
@@ -180,7 +180,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                 // CurrentRoleId.
                 if (this.Model.CurrentEmployee.HasValue && !ReferenceEquals(this.Model.CurrentEmployee.Value.CurrentRoleId, null) && this.Model.CurrentEmployee.Value.CurrentRoleId.IsEnabled)
                 {
-                    var nodeIdentifier = new Vortal.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentEmployee.Value.CurrentRoleId);
+                    var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CurrentEmployee.Value.CurrentRoleId);
                     nodeIdentifier.Name = "frmmainform_fdsFsEmp_tblTable1_trrow4_tdcell2Name_seltext1";
                     this.Model.CurrentEmployee.Value.CurrentRoleId.NodeId = nodeIdentifier;
                 }

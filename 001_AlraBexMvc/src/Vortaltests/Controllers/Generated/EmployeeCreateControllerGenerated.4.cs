@@ -1,24 +1,23 @@
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
-    using AlraBex.Services.Contracts.Vortal.Employee;
 
     using System.Collections.Generic;
     using NextWay.CommonBusiness.Services.Contracts;
-    using Vortal.CommonLibrary.MvcLib.Models;
-    using Vortal.CommonLibrary.MvcLib.Services;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.Services;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlraBex.Mvc.Vortaltests.Models;
     using AlraBex.Mvc.Vortaltests.Controllers;
-    using Vortal.CommonLibrary.Exceptions;
-    using Vortal.CommonLibrary.Common.Entities;
+    using Fenlalio.CommonLibrary.Exceptions;
+    using Fenlalio.CommonLibrary.Common.Entities;
     using NextWay.CommonBusiness.Mvc.GlobalizationServiceFramework.Handler;
-    using Vortal.CommonLibrary.MvcLib.ViewElements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Vortal.CommonLibrary.MvcLib.Expressions;
-    using Vortal.CommonLibrary.Common.Tools;
-    using Vortal.CommonLibrary.MvcLib.Controllers;
-    using Vortal.CommonLibrary.MvcLib.TreeModel;
-    using Vortal.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.Common.Tools;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.Helpers;
 
     public abstract partial class EmployeeCreateControllerGenerated
           : AlraBexControllerBase<AlraBex.Mvc.Vortaltests.Models.EmployeeCreateModel>

@@ -2,36 +2,36 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Web.Mvc;
-using Vortal.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Vortal.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 //---------------USING_SECTION-------
 using System.Web;
 
-using NextWay.ReferenceData.Mvc.Client;
-using Vortal.CommonLibrary.Factories;
+using Fenlalio.ReferenceData.Mvc.Client;
+using Fenlalio.CommonLibrary.Factories;
 
-using Vortal.CommonLibrary.Services.Contracts.Proxies;
+using Fenlalio.CommonLibrary.Services.Contracts.Proxies;
 
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Common.Linq;
-using Vortal.CommonLibrary.Common.Attributes;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Common.Linq;
+using Fenlalio.CommonLibrary.Common.Attributes;
 
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 
-using Vortal.CommonLibrary.Services.Contracts.DTOs;
-using Vortal.CommonLibrary.Services.Contracts.Requests;
-using Vortal.CommonLibrary.Services.Contracts.Responses;
+using Fenlalio.CommonLibrary.Services.Contracts.DTOs;
+using Fenlalio.CommonLibrary.Services.Contracts.Requests;
+using Fenlalio.CommonLibrary.Services.Contracts.Responses;
 
-using Vortal.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.Helpers;
 using NextWay.CommonBusiness.Mvc.Attachments;
-using Vortal.CommonLibrary.Security.Context;
-using Vortal.CommonLibrary.Services.Contracts;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.Security.Context;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 //-------------USING_SECTION_END-------
 using AlraBex.Mvc.Vortaltests.Models;
 using AlraBex.Mvc.Vortaltests.Meta;
@@ -58,17 +58,17 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 			elementName.Text = item.HasValue && item.Value.Name.HasValue ? item.Value.Name : null;
 			// Only a format-style text carries arguments. Those are sent to the client as a JSON
 			// data attribute so the sentence can be rebuilt there.
-			if (elementName.Text is Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
+			if (elementName.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
             {
 				var sentenceValuesmainformFsTasksFsAllTasksGridTasksTdNameSpnName = new List<object>(); 
-                Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatmainformFsTasksFsAllTasksGridTasksTdNameSpnName = (elementName.Text as Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
-                foreach (Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> argumentValue in stringFormatmainformFsTasksFsAllTasksGridTasksTdNameSpnName.Values)
+                Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatmainformFsTasksFsAllTasksGridTasksTdNameSpnName = (elementName.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
+                foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> argumentValue in stringFormatmainformFsTasksFsAllTasksGridTasksTdNameSpnName.Values)
                 {
 					// An argument without a value is sent as an empty string, so the client list
 					// keeps one entry per argument in order.
 					sentenceValuesmainformFsTasksFsAllTasksGridTasksTdNameSpnName.Add(new { classNameParserToJS = "", sentenceValueToAttach = argumentValue.HasValue ? argumentValue.Value : string.Empty });
                 }
-				elementName.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesmainformFsTasksFsAllTasksGridTasksTdNameSpnName);
+				elementName.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesmainformFsTasksFsAllTasksGridTasksTdNameSpnName);
 			}
 			// The value node is tied back to this span only when the name exists and is enabled.
 			// Disabled names get no node identifier.
@@ -102,15 +102,15 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 			};
 			 // The link text is a plain string wrapper here, so this branch only runs if a
 			 // subclass or later step swaps the text for a format wrapper.
-			 if (elementlnkRemove.Text is Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
+			 if (elementlnkRemove.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
             {
 				var sentenceValuesmainformFsTasksFsAllTasksGridTasksTdRemoveLnkRemove = new List<object>(); 
-                Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatmainformFsTasksFsAllTasksGridTasksTdRemoveLnkRemove = (elementlnkRemove.Text as Vortal.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
-                foreach (Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> argumentValue in stringFormatmainformFsTasksFsAllTasksGridTasksTdRemoveLnkRemove.Values)
+                Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatmainformFsTasksFsAllTasksGridTasksTdRemoveLnkRemove = (elementlnkRemove.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
+                foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> argumentValue in stringFormatmainformFsTasksFsAllTasksGridTasksTdRemoveLnkRemove.Values)
                 {
 					sentenceValuesmainformFsTasksFsAllTasksGridTasksTdRemoveLnkRemove.Add(new { classNameParserToJS = "", sentenceValueToAttach = argumentValue.HasValue ? argumentValue.Value : string.Empty });
                 }
-				elementlnkRemove.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesmainformFsTasksFsAllTasksGridTasksTdRemoveLnkRemove);
+				elementlnkRemove.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesmainformFsTasksFsAllTasksGridTasksTdRemoveLnkRemove);
 			}
 			// A click issues an AJAX GET to RemoveTask and blocks the form while it runs. The
 			// row's task Id is passed as "taskId".
@@ -146,9 +146,9 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 		/// A value is returned only for the "Title" key under the Update or View perspective. Any
 		/// other key or perspective returns null.
 		/// </summary>
-		protected virtual Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> InitializePerspectivePlaceholderValue(string key, MVCViewElement element)
+		protected virtual Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> InitializePerspectivePlaceholderValue(string key, MVCViewElement element)
         {
-			Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> placeholderValue = null; 
+			Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> placeholderValue = null; 
 			switch (Model.CurrentPerspective)
             {
 				case EmployeeCreatePerspectiveEnum.Update:
@@ -156,7 +156,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                     {
 						// The default text is set first and the sentence code is attached to the
 						// element, so a localized sentence can replace it when one exists.
-						placeholderValue = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Update Prespective");  
+						placeholderValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Update Prespective");  
 						// A null element still gets the default text, just without a sentence
 						// code.
 						if (element != null)
@@ -168,7 +168,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 				case EmployeeCreatePerspectiveEnum.View:
 				    if (key == "Title")
                     {
-						placeholderValue = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Prespective");  
+						placeholderValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("View Prespective");  
 						if (element != null)
                         {
 							element.SetSentenceCode("AlraBex.Vortaltests.EmployeeCreate.View_Title");
@@ -182,21 +182,21 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 		/// For "Title" under Update or View, the help text is an empty string rather than null.
 		/// Other keys and perspectives return null.
 		/// </summary>
-		protected virtual Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> InitializePerspectivePlaceholderHelpText(string key)
+		protected virtual Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> InitializePerspectivePlaceholderHelpText(string key)
         {
-			Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> placeHolderHelpText = null;
+			Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> placeHolderHelpText = null;
 			switch (Model.CurrentPerspective)
             {
 				case EmployeeCreatePerspectiveEnum.Update:
 				    if (key == "Title")
                     {
-						placeHolderHelpText = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");  
+						placeHolderHelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");  
 					}
 					break;
 				case EmployeeCreatePerspectiveEnum.View:
 				    if (key == "Title")
                     {
-						placeHolderHelpText = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");  
+						placeHolderHelpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");  
 					}
 					break;
             }
@@ -206,21 +206,21 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 		/// Follows the same rule as the help text: empty for "Title" in Update or View, null
 		/// otherwise.
 		/// </summary>
-		protected virtual Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> InitializePerspectivePlaceholderToolTip(string key)
+		protected virtual Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> InitializePerspectivePlaceholderToolTip(string key)
         {
-			Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> placeHolderToolTip= null;
+			Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> placeHolderToolTip= null;
 			switch (Model.CurrentPerspective)
             {
 				case EmployeeCreatePerspectiveEnum.Update:
 				    if (key == "Title")
                     {
-						placeHolderToolTip = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");  
+						placeHolderToolTip = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");  
 					}
 					break;
 				case EmployeeCreatePerspectiveEnum.View:
 				    if (key == "Title")
                     {
-						placeHolderToolTip = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");  
+						placeHolderToolTip = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");  
 					}
 					break;
             }
@@ -310,7 +310,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                     // ".EmployeeCreate.SaveTask".
                     if (IsActionSuccesful())
                     {
-                      Vortal.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".EmployeeCreate.SaveTask", "EmployeeCreate", "AlraBex");
+                      Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".EmployeeCreate.SaveTask", "EmployeeCreate", "AlraBex");
                     }
                 }
                 else
@@ -366,7 +366,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 					ExecuteAfterActionMetaAction("SaveEmp");
                     if (IsActionSuccesful())
                     {
-                      Vortal.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".EmployeeCreate.SaveEmp", "EmployeeCreate", "AlraBex");
+                      Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".EmployeeCreate.SaveEmp", "EmployeeCreate", "AlraBex");
                     }
                 }
                 else
@@ -449,7 +449,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                     {
                       // The credit is recorded only for a successful view, keyed as ScreenCode +
                       // ".EmployeeCreate.View".
-                      Vortal.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ScreenCode + ".EmployeeCreate.View", "EmployeeCreate", "AlraBex");
+                      Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ScreenCode + ".EmployeeCreate.View", "EmployeeCreate", "AlraBex");
                     }
                 }
                 else
@@ -541,7 +541,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                     {
                       // The credit is recorded only for a successful update, keyed as ScreenCode +
                       // ".EmployeeCreate.Update".
-                      Vortal.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ScreenCode + ".EmployeeCreate.Update", "EmployeeCreate", "AlraBex");
+                      Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, ScreenCode + ".EmployeeCreate.Update", "EmployeeCreate", "AlraBex");
                     }
                 }
                 else

@@ -1,16 +1,16 @@
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Mvc;
-using Vortal.CommonLibrary.MvcLib.ActionResults;
+using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using System.Collections.Generic;
 using System.Web.UI;
 using System.Xml.Serialization;
 using System.util;
-using Vortal.CommonLibrary.MvcBase.ValueWrappers;
-using Vortal.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
+using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
@@ -47,10 +47,10 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 						sentenceValues.Add(new {name = string.Empty, value = value.HasValue ? value.Value : string.Empty});
 					}
 					
-					this._tbToolBarPlaceHolderBtnClosePopUp.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+					this._tbToolBarPlaceHolderBtnClosePopUp.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 				
-				this._tbToolBarPlaceHolderBtnClosePopUp.OnClick.Add(new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementJavascriptMethodCallTrigger()
+				this._tbToolBarPlaceHolderBtnClosePopUp.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementJavascriptMethodCallTrigger()
 				{
 					MethodName = "CloseModalSupportView",
 				});
@@ -67,7 +67,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 					Id = "tbToolBarPlaceHolder_lnkBack",
 					CssClass = "LinkBack",
 					ParentElement = this._tbToolBarPlaceHolder,
-					Text = new StringBuilderValueWrapper{ Values = new Vortal.CommonLibrary.Collections.CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] { new StringValueWrapper("Back") })},
+					Text = new StringBuilderValueWrapper{ Values = new Fenlalio.CommonLibrary.Collections.CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] { new StringValueWrapper("Back") })},
 					OpenInNewWindow = new DelegateValueWrapper<bool>(() => false),
 				};
 				
@@ -84,12 +84,12 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 						sentenceValues.Add(new {name = string.Empty, value = value.HasValue ? value.Value : string.Empty});
 					}
 					
-					this._tbToolBarPlaceHolderLnkBack.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
+					this._tbToolBarPlaceHolderLnkBack.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 				
 				// The referer is read through a lambda, so the PreviousContextUrl in effect when
 				// the trigger runs is used, not its value at build time.
-				this._tbToolBarPlaceHolderLnkBack.OnClick.Add(new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementRedirectToRefererTrigger{ Controller = this, Referer = () => Model.PreviousContextUrl});
+				this._tbToolBarPlaceHolderLnkBack.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementRedirectToRefererTrigger{ Controller = this, Referer = () => Model.PreviousContextUrl});
 			}
 		}
 		
@@ -120,7 +120,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 				// The validate link calls StepManagerValidate by GET over AJAX and blocks the form
 				// while the request runs.
 				_stpmStepManager.ValidatorButton = new MVCViewLink { Id = "stpmStepManager_Validate", Controller = this };
-				_stpmStepManager.ValidatorButton.OnClick.Add(new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger
+				_stpmStepManager.ValidatorButton.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger
 				{
 					AreaName = AREA_NAME,
 					ControllerName = "EmployeeEdit",
@@ -171,7 +171,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 							};
 							// Clicking the step posts the form through AJAX to
 							// StepManagerGoToStep, with the step id as the command argument.
-							this._stpstep1.OnClick.Add(new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger
+							this._stpstep1.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger
 			{
 					AreaName = this.AreaName,
 					ControllerName = this.ControllerName, 
@@ -213,7 +213,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 									var stepName = new TranslatorValueWrapper 
 									{
 										ScreenCode = "AlraBex.Vortaltests.EmployeeEdit.stpstep1",
-										ScopeCode = Vortal.Translator.Services.Contracts.Core.SentenceTypeDataContract.StepName,
+										ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.StepName,
 										DefaultValue = new StringValueWrapper("Step1")
 									};
 									

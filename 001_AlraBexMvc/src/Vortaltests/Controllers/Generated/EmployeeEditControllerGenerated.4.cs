@@ -2,29 +2,29 @@ using AlraBex.Mvc.Vortaltests.Models;
 using AlraBex.Mvc.Vortaltests.Resources;
 using System;
 using System.Collections.Generic;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
 using System.Web.SessionState;
-using Vortal.CommonLibrary.CommonObjects;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.Localization;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Security;
-using Vortal.CommonLibrary.MvcLib.Utility;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Vortal.CommonLibrary.Reflection;
-using Vortal.CommonLibrary.Models;
+using Fenlalio.CommonLibrary.CommonObjects;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions;
+using Fenlalio.CommonLibrary.Localization;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Security;
+using Fenlalio.CommonLibrary.MvcLib.Utility;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.Reflection;
+using Fenlalio.CommonLibrary.Models;
 using System.Web.Mvc.Filters;
-using Vortal.CommonLibrary.Mvc.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.Services.Contracts.CommonTypes;
-using Vortal.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.Mvc.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.Services.Contracts.CommonTypes;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
@@ -235,7 +235,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                                 TextWrapperText = value.HasValue ? value.Value : string.Empty
                             });
                         }
-                        _lblUniqueIdentifierGen2.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(serializableValues);
+                        _lblUniqueIdentifierGen2.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(serializableValues);
                     }
                 }
         }
@@ -281,7 +281,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                                 TextWrapperText = value.HasValue ? value.Value : string.Empty
                             });
                         }
-                        _fdsHeaderP3GenTblHeaderTableTrRow1TdCell2SpnUniqueIdentifier.Attributes["data-sentencevalues"] = Vortal.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(serializableValues);
+                        _fdsHeaderP3GenTblHeaderTableTrRow1TdCell2SpnUniqueIdentifier.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(serializableValues);
                     }
                 }
         }

@@ -23,7 +23,6 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Translator.Library;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.Services.Contracts.DataContracts.Fenlalio;
 
     /// <summary>
     ///     Represents partial controller class which was generated to act as base class for partial controller inside

@@ -1,31 +1,31 @@
 using System;
 using System.Linq;
-using Vortal.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Mvc;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.ViewModel;
-using Vortal.CommonLibrary.MvcLib.BusinessLogic;
-using Vortal.CommonLibrary.MvcLib.Controllers.Filters;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.Renderable;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewModel;
+using Fenlalio.CommonLibrary.MvcLib.BusinessLogic;
+using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Renderable;
 
-using Vortal.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Spreadsheet;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Spreadsheet;
 
 
 using AlraBex.Mvc.Vortaltests.Models;
 using AlraBex.Services.Contracts.Vortaltests;
-using Vortal.CommonLibrary.MvcLib.Controllers.Filters.Evaluators;
-using Vortal.CommonLibrary.MvcLib.Extensions;
+using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters.Evaluators;
+using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 using System.Configuration;
 
-using Vortal.CommonLibrary.MvcBase.ViewModel;
-using Vortal.CommonLibrary.MvcBase.Extensions;
-using Vortal.CommonLibrary.MvcBase.Helpers;
-using Vortal.Translator.Services.Contracts.DataContracts;
+using Fenlalio.CommonLibrary.MvcBase.ViewModel;
+using Fenlalio.CommonLibrary.MvcBase.Extensions;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.Translator.Services.Contracts.DataContracts;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
@@ -85,7 +85,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
         /// does not override the key, and that covers the Default perspective and every key other
         /// than GridTitle.
         /// </summary>
-        protected virtual Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> InitializePerspectivePlaceholderValue(string key, Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement element) {
+        protected virtual Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> InitializePerspectivePlaceholderValue(string key, Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement element) {
             
             switch (this.Model.CurrentPerspective)
             {
@@ -113,7 +113,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
         /// Only LastModified's GridTitle has help text, and it is empty. Null means no override
         /// applies.
         /// </summary>
-        protected virtual Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> InitializePerspectivePlaceholderHelpText(string key) {
+        protected virtual Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> InitializePerspectivePlaceholderHelpText(string key) {
             
             switch (this.Model.CurrentPerspective)
             {
@@ -135,7 +135,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
         /// Only LastModified's GridTitle has a tooltip, and it is empty. Null means no override
         /// applies.
         /// </summary>
-        protected virtual Vortal.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> InitializePerspectivePlaceholderToolTip(string key) {
+        protected virtual Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> InitializePerspectivePlaceholderToolTip(string key) {
             
             switch (this.Model.CurrentPerspective)
             {
@@ -268,9 +268,9 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
         /// </summary>
         protected override void InitializeModelAttributes() {
             this.Model.SearchCriteria.Value = new EmployeeSearchQueryParametersModel();
-            this.Model.CustomQueryResult.Value = new NodeBase<Vortal.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModelValueNode>();
+            this.Model.CustomQueryResult.Value = new NodeBase<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModelValueNode>();
             this.Model.CustomQueryResult.Value.InitializeChildNodes();
-            this.Model.CustomQueryColumns.Value = new Vortal.CommonLibrary.MvcLib.TreeModel.NodeBase<Vortal.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModelValueNode>();
+            this.Model.CustomQueryColumns.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModelValueNode>();
             this.Model.CustomQueryColumns.Value.InitializeChildNodes();
         }
 

@@ -1,33 +1,33 @@
 using AlraBex.Common;
-using Vortal.CommonLibrary.Common.Localizator;
-using Vortal.CommonLibrary.Common.LogicalExceptions;
-using Vortal.CommonLibrary.Common.LogicalExceptions.EmitReasons;
-using Vortal.CommonLibrary.Common.MessagesCatalogue;
-using Vortal.CommonLibrary.Common.Models.Geo;
-using Vortal.CommonLibrary.Common.Models.Patterns;
-using Vortal.CommonLibrary.Common.Models.SearchParameters;
-using Vortal.CommonLibrary.Common.Models.ValueNodes;
-using Vortal.CommonLibrary.Common.Permissions;
-using Vortal.CommonLibrary.Common.Querybuilder.Contracts;
-using Vortal.CommonLibrary.Common.Querybuilder.Models;
-using Vortal.CommonLibrary.Common.Reporting;
-using Vortal.CommonLibrary.Common.Reporting.Attachments;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.Global;
-using Vortal.CommonLibrary.MvcLib.InitParameters;
-using Vortal.CommonLibrary.MvcLib.Mvc.Resource;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.BehaviourExtenders;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Icons;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Menus;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Menus.SpecializedMenus;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Miscellaneous;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Paging;
-using Vortal.CommonLibrary.MvcBase.ViewElements;
+using Fenlalio.CommonLibrary.Common.Localizator;
+using Fenlalio.CommonLibrary.Common.LogicalExceptions;
+using Fenlalio.CommonLibrary.Common.LogicalExceptions.EmitReasons;
+using Fenlalio.CommonLibrary.Common.MessagesCatalogue;
+using Fenlalio.CommonLibrary.Common.Models.Geo;
+using Fenlalio.CommonLibrary.Common.Models.Patterns;
+using Fenlalio.CommonLibrary.Common.Models.SearchParameters;
+using Fenlalio.CommonLibrary.Common.Models.ValueNodes;
+using Fenlalio.CommonLibrary.Common.Permissions;
+using Fenlalio.CommonLibrary.Common.Querybuilder.Contracts;
+using Fenlalio.CommonLibrary.Common.Querybuilder.Models;
+using Fenlalio.CommonLibrary.Common.Reporting;
+using Fenlalio.CommonLibrary.Common.Reporting.Attachments;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Global;
+using Fenlalio.CommonLibrary.MvcLib.InitParameters;
+using Fenlalio.CommonLibrary.MvcLib.Mvc.Resource;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.BehaviourExtenders;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Icons;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus.SpecializedMenus;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Miscellaneous;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlraBex.Mvc.Global;
 using AlraBex.Mvc.Vortaltests.Controllers;
 using AlraBex.Mvc.Vortaltests.Models;
@@ -94,22 +94,22 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				base.Model.CustomSearchMode.OriginalValue = base.Model.CustomSearchMode.Value;
 			}
 			if((resp.SelectedFolder != null)) {
-				base.Model.SelectedFolder.Value = Vortal.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.Transform(base.Model.SelectedFolder.Value, resp.SelectedFolder);
+				base.Model.SelectedFolder.Value = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.Transform(base.Model.SelectedFolder.Value, resp.SelectedFolder);
 				base.Model.SelectedFolder.OriginalValue = base.Model.SelectedFolder.Value;
 			}
 			if(((resp.ExtraFolders != null) 
 						&& (resp.ExtraFolders.Count > 0))) {
-				base.Model.ExtraFolders.Value = Vortal.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.Transform(base.Model.ExtraFolders.Value, resp.ExtraFolders);
+				base.Model.ExtraFolders.Value = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.Transform(base.Model.ExtraFolders.Value, resp.ExtraFolders);
 				base.Model.ExtraFolders.OriginalValue = base.Model.ExtraFolders.Value;
 			}
 			if(((resp.CustomQueryResult != null) 
 						&& (resp.CustomQueryResult.Count > 0))) {
-				base.Model.CustomQueryResult.Value = Vortal.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(base.Model.CustomQueryResult.Value, resp.CustomQueryResult);
+				base.Model.CustomQueryResult.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(base.Model.CustomQueryResult.Value, resp.CustomQueryResult);
 				base.Model.CustomQueryResult.OriginalValue = base.Model.CustomQueryResult.Value;
 			}
 			if(((resp.CustomQueryColumns != null) 
 						&& (resp.CustomQueryColumns.Count > 0))) {
-				base.Model.CustomQueryColumns.Value = Vortal.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(base.Model.CustomQueryColumns.Value, resp.CustomQueryColumns);
+				base.Model.CustomQueryColumns.Value = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(base.Model.CustomQueryColumns.Value, resp.CustomQueryColumns);
 				base.Model.CustomQueryColumns.OriginalValue = base.Model.CustomQueryColumns.Value;
 			}
 			// Runs after every field has been copied, so the hook sees the fully filled model.
@@ -140,11 +140,11 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 		public virtual void SetGridState() {
             // Only the CurrentPageMove and NavigationLinks styles are mapped; any other stored
             // value leaves the grid's paging style as it was.
-            if(base.Model.CurrentPagingStyle.Value == ((int)(Vortal.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.CurrentPageMove))) {
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Vortal.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.CurrentPageMove);
+            if(base.Model.CurrentPagingStyle.Value == ((int)(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.CurrentPageMove))) {
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.CurrentPageMove);
 			}
-			else if(base.Model.CurrentPagingStyle.Value == ((int)(Vortal.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NavigationLinks))) {
-				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Vortal.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NavigationLinks);
+			else if(base.Model.CurrentPagingStyle.Value == ((int)(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NavigationLinks))) {
+				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NavigationLinks);
 			}
 			// Value.Value is read only after the null check on PageNumber.Value, so a missing page
 			// number never reaches the paginator.
@@ -163,11 +163,11 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 		/// model paging style and page number.
 		/// </summary>
 		public virtual void SetCustomSearchGridState() {
-            if(base.Model.CurrentPagingStyle.Value == ((int)(Vortal.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.CurrentPageMove))) {
-				_grdCustomQueryResultGrid.SetCurrentPagingStyle(Vortal.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.CurrentPageMove);
+            if(base.Model.CurrentPagingStyle.Value == ((int)(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.CurrentPageMove))) {
+				_grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.CurrentPageMove);
 			}
-			else if(base.Model.CurrentPagingStyle.Value == ((int)(Vortal.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NavigationLinks))) {
-				_grdCustomQueryResultGrid.SetCurrentPagingStyle(Vortal.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NavigationLinks);
+			else if(base.Model.CurrentPagingStyle.Value == ((int)(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NavigationLinks))) {
+				_grdCustomQueryResultGrid.SetCurrentPagingStyle(Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.PaginatorStyleType.NavigationLinks);
 			}
 			if((base.Model.PageNumber.Value != null) 
 						&& (_grdCustomQueryResultGrid.ActivePaginator != null)) {

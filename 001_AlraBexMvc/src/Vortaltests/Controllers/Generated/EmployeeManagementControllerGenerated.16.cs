@@ -1,23 +1,23 @@
 using System;
 using System.Web.UI.WebControls;
-using Vortal.CommonLibrary.MvcBase;
-using Vortal.CommonLibrary.MvcBase.Models;
-using Vortal.CommonLibrary.MvcBase.Common.Models;
-using Vortal.CommonLibrary.AOP;
-using Vortal.CommonLibrary.MvcBase.DynamicForms;
-using Vortal.CommonLibrary.MvcLib.Localization;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.TreeModel;
-using Vortal.CommonLibrary.MvcLib.Validation;
-using Vortal.CommonLibrary.MvcLib.Validation.Basic;
+using Fenlalio.CommonLibrary.MvcBase;
+using Fenlalio.CommonLibrary.MvcBase.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.AOP;
+using Fenlalio.CommonLibrary.MvcBase.DynamicForms;
+using Fenlalio.CommonLibrary.MvcLib.Localization;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Validation;
+using Fenlalio.CommonLibrary.MvcLib.Validation.Basic;
 using NextWay.CommonBusiness.Mvc;
 using AlraBex.Mvc.Vortaltests.Models;
-using Vortal.CommonLibrary.MvcLib.Collections;
+using Fenlalio.CommonLibrary.MvcLib.Collections;
 
-using Vortal.CommonLibrary.Common.CodeGeneration.Rendering;
-using Vortal.CommonLibrary.MvcLib;
-using Vortal.CommonLibrary.Common.Generic;
+using Fenlalio.CommonLibrary.Common.CodeGeneration.Rendering;
+using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.Common.Generic;
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
     /// <summary>
@@ -169,12 +169,12 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
             return new Nullable<bool>(base.Model.CustomSearchMode.Value.Value);
         }
         
-        private static Vortal.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel ModelToBindFromMatchingResultNameValueNode(Vortal.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModelValueNode vn)
+        private static Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModel ModelToBindFromMatchingResultNameValueNode(Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModelValueNode vn)
         {
             return vn.Value;
         }
         
-        private static Vortal.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel ModelToBindFromMatchingResultUserNameValueNode(Vortal.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModelValueNode vn)
+        private static Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModel ModelToBindFromMatchingResultUserNameValueNode(Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModelValueNode vn)
         {
             return vn.Value;
         }

@@ -5,18 +5,18 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
   using System.Web;
   using System.Web.Mvc;
   using System.Web.Routing;
-  using Vortal.CommonLibrary.Collections;
-  using Vortal.CommonLibrary.Helpers;
-  using Vortal.CommonLibrary.MvcLib;
-  using Vortal.CommonLibrary.MvcLib.Controllers;
-  using Vortal.CommonLibrary.MvcLib.Expressions;
-  using Vortal.CommonLibrary.MvcLib.TreeModel;
-  using Vortal.CommonLibrary.MvcLib.ViewElements;
-  using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Vortal.CommonLibrary.MvcLib.ViewElements.Helpers;
-  using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-  using Vortal.CommonLibrary.Services.Contracts;
-  using Vortal.Translator.Services.Contracts;
+  using Fenlalio.CommonLibrary.Collections;
+  using Fenlalio.CommonLibrary.Helpers;
+  using Fenlalio.CommonLibrary.MvcLib;
+  using Fenlalio.CommonLibrary.MvcLib.Controllers;
+  using Fenlalio.CommonLibrary.MvcLib.Expressions;
+  using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+  using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
+  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+  using Fenlalio.CommonLibrary.Services.Contracts;
+  using Fenlalio.Translator.Services.Contracts;
   using AlraBex.Mvc.Vortaltests;
   using AlraBex.Mvc.Vortaltests.Models;
 
@@ -31,12 +31,12 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
     {
       if ((_txtName == null))
       {
-        Vortal.CommonLibrary.MvcLib.Controllers.MVCControllerBase _local_controller_0 = this;
+        Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase _local_controller_0 = this;
         string _local_textValue_1 = "";
         StringValueWrapper _local_helpText_2 = new StringValueWrapper(_local_textValue_1);
         EmployeeManagementControllerGenerated _local_newControllerParam_temp_3 = this;
-        MVCViewTextBox _local_newControllerParam_4 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("AlraBex.Vortaltests.EmployeeManagement.txtName");
-        ((MVCViewElement)(_local_newControllerParam_4)).Controller = (Vortal.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this);
+        MVCViewTextBox _local_newControllerParam_4 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("AlraBex.Vortaltests.EmployeeManagement.txtName");
+        ((MVCViewElement)(_local_newControllerParam_4)).Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this);
         ((MVCViewElement)(_local_newControllerParam_4)).Id = "txtName";
         ((MVCViewNamedElement)(_local_newControllerParam_4)).Name = "txtName";
         ((MVCViewElement)(_local_newControllerParam_4)).ValueNode = (() => Model.SearchCriteria.Value.Name);
@@ -50,9 +50,9 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
         _local_childId_5.Name = "txtName";
         Model.SearchCriteria.Value.Name.NodeId = (INodeIdentifier)(_local_childId_5);
         _local_childId_5.Label = (IValueWrapper<string>)(new StringValueWrapper("Type"));
-        MVCViewLabel _local_newControllerParam_6 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("AlraBex.Vortaltests.EmployeeManagement.txtName");
+        MVCViewLabel _local_newControllerParam_6 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("AlraBex.Vortaltests.EmployeeManagement.txtName");
         ((MVCViewElement)(_local_newControllerParam_6)).Id = "NameLabel";
-        ((MVCViewElement)(_local_newControllerParam_6)).Controller = (Vortal.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this);
+        ((MVCViewElement)(_local_newControllerParam_6)).Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this);
         ((MVCViewSpan)(_local_newControllerParam_6)).Text = _local_childId_5.Label;
         MVCViewLabel _local_associatedLabel_7 = _local_newControllerParam_6;
         ((MVCViewInputBase)(_txtName)).AssociatedLabel = _local_associatedLabel_7;
@@ -70,10 +70,10 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
       {
         string _local_sentence_0 = "Search";
         StringValueWrapper _local_tooltip_1 = new StringValueWrapper(_local_sentence_0);
-        Vortal.CommonLibrary.MvcLib.Controllers.MVCControllerBase _local_controller_3 = this;
+        Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase _local_controller_3 = this;
         EmployeeManagementControllerGenerated _local_newControllerParam_temp_4 = this;
-        MVCViewButton _local_newControllerParam_5 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("AlraBex.Vortaltests.EmployeeManagement.btnGoButton");
-        ((MVCViewElement)(_local_newControllerParam_5)).Controller = (Vortal.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this);
+        MVCViewButton _local_newControllerParam_5 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("AlraBex.Vortaltests.EmployeeManagement.btnGoButton");
+        ((MVCViewElement)(_local_newControllerParam_5)).Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this);
         ((MVCViewElement)(_local_newControllerParam_5)).Id = "btnGoButton";
         ((MVCViewElement)(_local_newControllerParam_5)).CssClass = "btn btn-main btn-sm";
         ((MVCViewElement)(_local_newControllerParam_5)).HelpText = (IValueWrapper<string>)(_local_tooltip_1);
@@ -97,7 +97,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
         
         {
           MVCViewElementTriggerCollection _local_triggers_6 = ((MVCViewElement)(_btnGoButton)).OnClick;
-          MVCViewElementCallActionTrigger _local_newTrigger_7 = new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger();
+          MVCViewElementCallActionTrigger _local_newTrigger_7 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger();
           ((MVCViewActionBaseTrigger)(_local_newTrigger_7)).AreaName = AREA_NAME;
           ((MVCViewActionBaseTrigger)(_local_newTrigger_7)).ControllerName = "EmployeeManagement";
           ((MVCViewActionBaseTrigger)(_local_newTrigger_7)).ActionName = "QuickSearchAjax";
@@ -106,7 +106,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
           _local_newTrigger_7.Method = global::System.Web.Mvc.HttpVerbs.Get;
 
           {          
-            MVCViewArgument[] _local_arguments_8 = new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "perspective", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.CurrentPerspective.ToString())}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "initAction", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.InitAction.ToString())}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "allWords2Search", Value = new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue { Element = () => _txtAllWords2Search, AddEncodeUri = true }}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "displayAdvancedParams", Value = (IMVCViewArgumentValue)new StringValueWrapper("false")}};
+            MVCViewArgument[] _local_arguments_8 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "perspective", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.CurrentPerspective.ToString())}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "initAction", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.InitAction.ToString())}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "allWords2Search", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue { Element = () => _txtAllWords2Search, AddEncodeUri = true }}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "displayAdvancedParams", Value = (IMVCViewArgumentValue)new StringValueWrapper("false")}};
             _local_newTrigger_7.Arguments =  new MVCViewArgumentCollection(_local_arguments_8);
             _local_triggers_6.Add(_local_newTrigger_7);
           }
@@ -127,10 +127,10 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
       {
         string _local_sentence_0 = "Go";
         StringValueWrapper _local_tooltip_1 = new StringValueWrapper(_local_sentence_0);
-        Vortal.CommonLibrary.MvcLib.Controllers.MVCControllerBase _local_controller_3 = this;
+        Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase _local_controller_3 = this;
         EmployeeManagementControllerGenerated _local_newControllerParam_temp_4 = this;
-        MVCViewButton _local_newControllerParam_5 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("AlraBex.Vortaltests.EmployeeManagement.btnSearchButton");
-        ((MVCViewElement)(_local_newControllerParam_5)).Controller = (Vortal.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this);
+        MVCViewButton _local_newControllerParam_5 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("AlraBex.Vortaltests.EmployeeManagement.btnSearchButton");
+        ((MVCViewElement)(_local_newControllerParam_5)).Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this);
         ((MVCViewElement)(_local_newControllerParam_5)).Id = "btnSearchButton";
         ((MVCViewElement)(_local_newControllerParam_5)).CssClass = "btn btn-main btn-sm";
         ((MVCViewElement)(_local_newControllerParam_5)).HelpText = (IValueWrapper<string>)(_local_tooltip_1);
@@ -154,7 +154,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
         
         {
           MVCViewElementTriggerCollection _local_triggers_6 = ((MVCViewElement)(_btnSearchButton)).OnClick;
-          MVCViewElementCallActionTrigger _local_newTrigger_7 = new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger();
+          MVCViewElementCallActionTrigger _local_newTrigger_7 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger();
           ((MVCViewActionBaseTrigger)(_local_newTrigger_7)).AreaName = AREA_NAME;
           ((MVCViewActionBaseTrigger)(_local_newTrigger_7)).ControllerName = "EmployeeManagement";
           ((MVCViewActionBaseTrigger)(_local_newTrigger_7)).ActionName = "AdvancedSearchAjax";
@@ -163,7 +163,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
           _local_newTrigger_7.Method = global::System.Web.Mvc.HttpVerbs.Get;
 
           {          
-            MVCViewArgument[] _local_arguments_8 = new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "perspective", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.CurrentPerspective.ToString())}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "initAction", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.InitAction.ToString())}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "allWords2Search", Value = new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue { Element = () => _txtAllWords2SearchAdvanced, AddEncodeUri = true }}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "pageNumber", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.PageNumber.ToString())}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "startIndex", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.StartIndex.ToString())}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "endIndex", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.EndIndex.ToString())}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "currentPagingStyle", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.CurrentPagingStyle.ToString())}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "displayAdvancedParams", Value = (IMVCViewArgumentValue)new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')") { AvoidCommas = true }, AvoidEncode = true}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "orderParam", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString())}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "searchExecuted", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.SearchExecuted.ToString())}, new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "name", Value = new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue { Element = () => _txtName, AddEncodeUri = true }}};
+            MVCViewArgument[] _local_arguments_8 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "perspective", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.CurrentPerspective.ToString())}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "initAction", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.InitAction.ToString())}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "allWords2Search", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue { Element = () => _txtAllWords2SearchAdvanced, AddEncodeUri = true }}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "pageNumber", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.PageNumber.ToString())}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "startIndex", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.StartIndex.ToString())}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "endIndex", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.EndIndex.ToString())}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "currentPagingStyle", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.CurrentPagingStyle.ToString())}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "displayAdvancedParams", Value = (IMVCViewArgumentValue)new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')") { AvoidCommas = true }, AvoidEncode = true}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "orderParam", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.SearchCriteria.Value.OrderParam.ToString())}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "searchExecuted", Value = (IMVCViewArgumentValue)new StringValueWrapper(Model.SearchExecuted.ToString())}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {Name = "name", Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue { Element = () => _txtName, AddEncodeUri = true }}};
             _local_newTrigger_7.Arguments =  new MVCViewArgumentCollection(_local_arguments_8);
             _local_triggers_6.Add(_local_newTrigger_7);
           }
@@ -184,10 +184,10 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
       {
         string _local_sentence_0 = "(Back to simple search)";
         StringValueWrapper _local_helpText_1 = new StringValueWrapper(_local_sentence_0);
-        Vortal.CommonLibrary.MvcLib.Controllers.MVCControllerBase _local_controller_2 = this;
+        Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase _local_controller_2 = this;
         EmployeeManagementControllerGenerated _local_newControllerParam_temp_3 = this;
-        MVCViewLink _local_newControllerParam_4 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink("AlraBex.Vortaltests.EmployeeManagement.lnkCollapseFields");
-        ((MVCViewElement)(_local_newControllerParam_4)).Controller = (Vortal.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this);
+        MVCViewLink _local_newControllerParam_4 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink("AlraBex.Vortaltests.EmployeeManagement.lnkCollapseFields");
+        ((MVCViewElement)(_local_newControllerParam_4)).Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this);
         ((MVCViewElement)(_local_newControllerParam_4)).Id = "lnkCollapseFields";
         ((MVCViewElement)(_local_newControllerParam_4)).HelpText = (IValueWrapper<string>)(_local_helpText_1);
         ((MVCViewElement)(_local_newControllerParam_4)).Title = (IValueWrapper<string>)(_local_helpText_1);
@@ -210,11 +210,11 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
         }
         
         {
-          ((MVCViewElement)(_lnkCollapseFields)).OnClick.Add(new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementJavascriptMethodCallTrigger { MethodName = "toggleVisibility", Arguments = new MVCViewArgumentCollection(new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument { Value = (IMVCViewArgumentValue)new MVCViewLiteralArgumentValue("#trQuickSearchParams") }}) });
+          ((MVCViewElement)(_lnkCollapseFields)).OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementJavascriptMethodCallTrigger { MethodName = "toggleVisibility", Arguments = new MVCViewArgumentCollection(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument { Value = (IMVCViewArgumentValue)new MVCViewLiteralArgumentValue("#trQuickSearchParams") }}) });
         }
         
         {
-          ((MVCViewElement)(_lnkCollapseFields)).OnClick.Add(new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementJavascriptMethodCallTrigger { MethodName = "toggleVisibility", Arguments = new MVCViewArgumentCollection(new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument { Value = (IMVCViewArgumentValue)new MVCViewLiteralArgumentValue("#trAdvancedSearchParams") }}) });
+          ((MVCViewElement)(_lnkCollapseFields)).OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementJavascriptMethodCallTrigger { MethodName = "toggleVisibility", Arguments = new MVCViewArgumentCollection(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument { Value = (IMVCViewArgumentValue)new MVCViewLiteralArgumentValue("#trAdvancedSearchParams") }}) });
         }
         
         this.GetServiceActionConfiguration(new string[] {"toggleadvancedsearch"}, _lnkCollapseFields);

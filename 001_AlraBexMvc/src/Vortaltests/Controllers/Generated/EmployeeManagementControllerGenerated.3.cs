@@ -1,21 +1,21 @@
-using Vortal.CommonLibrary.MvcLib.Managers;
-using Vortal.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Managers;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Collections.Generic;
-using Vortal.CommonLibrary.Helpers;
-using Vortal.CommonLibrary.MvcLib.Constants.Filtering;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Constants.Filtering;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.Entities.Lookups;
 using AlraBex.Services.Contracts.Entities.Reporting;
-using Vortal.CommonLibrary.Services.Contracts;
-using Vortal.CommonLibrary.Services.Contracts.Entities.Contracts;
-using Vortal.CommonLibrary.Services.Contracts.Entities.Filtering;
-using Vortal.CommonLibrary.Services.Contracts.Entities.Filtering.Operators;
-using Vortal.CommonLibrary.Services.Contracts.Entities.Reports;
-using Vortal.Translator.Services.Contracts.Entities.Mappings;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Entities.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Entities.Filtering;
+using Fenlalio.CommonLibrary.Services.Contracts.Entities.Filtering.Operators;
+using Fenlalio.CommonLibrary.Services.Contracts.Entities.Reports;
+using Fenlalio.Translator.Services.Contracts.Entities.Mappings;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {

@@ -2,20 +2,20 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
     #region Usings
 
-    using Vortal.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Collections;
     using System.Web.UI.WebControls;
-    using Vortal.CommonLibrary.MvcBase.ViewElements;
-    using Vortal.CommonLibrary.MvcLib.Controllers;
-    using Vortal.CommonLibrary.MvcLib.Controls;
-    using Vortal.CommonLibrary.MvcLib.DataContract;
-    using Vortal.CommonLibrary.MvcLib.Expressions;
-    using Vortal.CommonLibrary.MvcLib.TreeModel;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Helpers;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Validation;
+    using Fenlalio.CommonLibrary.MvcBase.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.Controls;
+    using Fenlalio.CommonLibrary.MvcLib.DataContract;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
     using AlraBex.Mvc.Vortaltests.Models;
     using AlraBex.Services.Contracts.Vortaltests;
     

@@ -8,47 +8,43 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 	using AlraBex.Services.Contracts.Services;
 	using System.Collections.Generic;
 	using System.ServiceModel;
-	using Vortal.CommonLibrary.Services.Contracts;
+	using Fenlalio.CommonLibrary.Services.Contracts;
 	using NextWay.Services.Community.Contracts;
 	using NextWay.CommonBusiness.Helpers;
 	using System.Web.Mvc;
-	using Vortal.CommonLibrary.Common;
-	using Vortal.CommonLibrary.MvcLib.Config;
-	using Vortal.CommonLibrary.MvcLib.Controllers;
-	using System.Collections.Generic;
-	using Vortal.CommonLibrary.Common;
-	using Vortal.CommonLibrary.MvcLib.ViewElements;
-	using Vortal.CommonLibrary.MvcLib.Controllers;
-	using Vortal.CommonLibrary.Common.Localization;
+	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.MvcLib.Config;
+	using Fenlalio.CommonLibrary.MvcLib.Controllers;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+	using Fenlalio.CommonLibrary.Common.Localization;
 	using NextWay.CommonBusiness.Mvc;
 	using NextWay.CommonBusiness.Services.Contracts;
-	using NextWay.ReferenceData.Mvc.Config;
-	using Vortal.ReferenceData.Mvc.User;
-	using Vortal.CommonLibrary.MvcLib.TreeModel;
-	using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-	using NextWay.ReferenceData.Mvc.Client;
+	using Fenlalio.ReferenceData.Mvc.Config;
+	using Fenlalio.ReferenceData.Mvc.User;
+	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+	using Fenlalio.ReferenceData.Mvc.Client;
 	using System.Web;
 	
-	using Vortal.ReferenceData.Mvc.ViewHistory;
+	using Fenlalio.ReferenceData.Mvc.ViewHistory;
 	
-	using Vortal.CommonLibrary.Services.Contracts.Parameters;
+	using Fenlalio.CommonLibrary.Services.Contracts.Parameters;
 	
-	using Vortal.CommonLibrary.Services.Contracts.Results;
-	using Vortal.CommonLibrary.Services.Contracts.Services;
-	using Vortal.CommonLibrary.MvcLib.Executors;
-	using Vortal.CommonLibrary.MvcLib.Actions;
-	using Vortal.CommonLibrary.MvcLib.BindingDescriptors;
-	using Vortal.CommonLibrary.MvcLib.Bindings;
-	using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Vortal.CommonLibrary.MvcLib.Binders;
-	using Vortal.CommonLibrary.Helpers;
-	using Vortal.CommonLibrary.MvcLib.Helpers;
-	using Vortal.CommonLibrary.Messages;
-	using Vortal.CommonLibrary.MvcLib.Messages;
-	using Vortal.CommonLibrary.MvcLib.Expressions;
-	using Exceptions=Vortal.CommonLibrary.Common.Exceptions;
-	using Vortal.CommonLibrary.MvcLib.Options;
+	using Fenlalio.CommonLibrary.Services.Contracts.Results;
+	using Fenlalio.CommonLibrary.Services.Contracts.Services;
+	using Fenlalio.CommonLibrary.MvcLib.Executors;
+	using Fenlalio.CommonLibrary.MvcLib.Actions;
+	using Fenlalio.CommonLibrary.MvcLib.BindingDescriptors;
+	using Fenlalio.CommonLibrary.MvcLib.Bindings;
+	using Fenlalio.CommonLibrary.MvcLib.Binders;
+	using Fenlalio.CommonLibrary.Helpers;
+	using Fenlalio.CommonLibrary.MvcLib.Helpers;
+	using Fenlalio.CommonLibrary.Messages;
+	using Fenlalio.CommonLibrary.MvcLib.Messages;
+	using Fenlalio.CommonLibrary.MvcLib.Expressions;
+	using Exceptions=Fenlalio.CommonLibrary.Common.Exceptions;
+	using Fenlalio.CommonLibrary.MvcLib.Options;
 	
 	
 	// <summary>

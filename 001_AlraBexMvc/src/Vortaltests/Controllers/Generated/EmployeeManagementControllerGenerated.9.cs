@@ -10,37 +10,37 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
     using RGP.Common.Mvc.Extensions;
     using RGP.Common.Mvc.Filters;
 
-    using Vortal.CommonLibrary;
-    using Vortal.CommonLibrary.Common;
-    using Vortal.CommonLibrary.Helpers;
-    using Vortal.CommonLibrary.MvcLib;
-    using Vortal.CommonLibrary.MvcLib.Controllers;
-    using Vortal.CommonLibrary.MvcLib.ExceptionResolvers;
-    using Vortal.CommonLibrary.MvcLib.Expressions;
-    using Vortal.CommonLibrary.MvcLib.Filters;
-    using Vortal.CommonLibrary.MvcLib.Readers;
-    using Vortal.CommonLibrary.MvcLib.ViewElements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.ColumnProviders;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.ColumnProviders.Columns;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.DataReaders;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Filtering;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Filtering.Constants;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Filtering.DateRange;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Filtering.Filters;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Filtering.Grouping;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Grid;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Grid.Configurations;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Grid.Model;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Grouping;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.TextBoxes;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Vortal.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Vortal.CommonLibrary.MvcLib.Views;
+    using Fenlalio.CommonLibrary;
+    using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.ExceptionResolvers;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
+    using Fenlalio.CommonLibrary.MvcLib.Filters;
+    using Fenlalio.CommonLibrary.MvcLib.Readers;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ColumnProviders;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ColumnProviders.Columns;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataReaders;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Constants;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.DateRange;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Filters;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Grouping;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Configurations;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Model;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grouping;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TextBoxes;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
+    using Fenlalio.CommonLibrary.MvcLib.Views;
 
-    using Vortal.CommonLibrary.Services.Contracts;
-    using Vortal.CommonLibrary.Services.Contracts.EntryPointInfo;
+    using Fenlalio.CommonLibrary.Services.Contracts;
+    using Fenlalio.CommonLibrary.Services.Contracts.EntryPointInfo;
     
     using AlraBex.Mvc.Security;
     using AlraBex.Mvc.Vortaltests.Controllers;
@@ -74,7 +74,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                                                                     Id = "tblMainTable_trRowBottom_tdCell1",
                                                                                     ParentElement = _tblMainTableTrRowBottom,
                                         };
-                                _tblMainTableTrRowBottomTdCell1.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                                _tblMainTableTrRowBottomTdCell1.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                                                 InitializeMainTableRowBottomCell1FormElement();
                                _tblMainTableTrRowBottomTdCell1.ChildElements.Add(_tblMainTableTrRowBottomTdCell1TblForm);
                             }
@@ -97,7 +97,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                                                         CssClass = "LinksContainer",
                                                                 ParentElement = _tblMainTableTrRowBottomTdCell1,
                                         };
-                                _tblMainTableTrRowBottomTdCell1TblForm.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                                _tblMainTableTrRowBottomTdCell1TblForm.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                                                 // The child is built before it is added, so its
                                                 // field is non-null when it enters ChildElements.
                                                 // Its ParentElement reads this table's field, which
@@ -125,7 +125,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                     // Cells are added in display order: options, separator, views, separator,
                     // tools. The widths add up to exactly 100% (32 + 2 + 32 + 2 + 32). Changing
                     // one width means adjusting another, or the row overflows or leaves a gap.
-                    _tblMainTableTrRowBottomTdCell1TblFormTrBoxes.Cells = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
+                    _tblMainTableTrRowBottomTdCell1TblFormTrBoxes.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
                                                 InitializeMainTableRowBottomCell1FormBoxesBoxOptionsCellElement();
                                _tblMainTableTrRowBottomTdCell1TblFormTrBoxes.Cells.Add(_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCell);
                                                 InitializeMainTableRowBottomCell1FormBoxesSeparatorCell1Element();
@@ -154,7 +154,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                                                         Width = new Unit("32%"),
                                                                 ParentElement = _tblMainTableTrRowBottomTdCell1TblFormTrBoxes,
                                         };
-                                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCell.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCell.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                                                 InitializeMainTableRowBottomCell1FormBoxesBoxOptionsCellBoxOptionsElement();
                                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCell.ChildElements.Add(_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCellBoxBoxOptions);
                             }
@@ -219,7 +219,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                                                         Width = new Unit("32%"),
                                                                 ParentElement = _tblMainTableTrRowBottomTdCell1TblFormTrBoxes,
                                         };
-                                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                                                 InitializeMainTableRowBottomCell1FormBoxesBoxFoldersCellBoxFoldersElement();
                                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell.ChildElements.Add(_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders);
                             }
@@ -372,7 +372,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                                                         Width = new Unit("32%"),
                                                                 ParentElement = _tblMainTableTrRowBottomTdCell1TblFormTrBoxes,
                                         };
-                                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+                                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
                                                 InitializeMainTableRowBottomCell1FormBoxesBoxToolsCellBoxToolsElement();
                                _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell.ChildElements.Add(_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools);
                             }

@@ -4,24 +4,22 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Common;
-using Vortal.CommonLibrary.MvcBase.Querybuilder.Models;
-using Vortal.CommonLibrary.MvcBase.ViewElements;
-using Vortal.CommonLibrary.MvcLib.Controllers;
-using Vortal.CommonLibrary.MvcLib.Expressions;
-using Vortal.CommonLibrary.MvcLib.OVGUtils;
-using Vortal.CommonLibrary.MvcLib.Querybuilder.Models;
-using Vortal.CommonLibrary.MvcLib.ViewElements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Vortal.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Vortal.CommonLibrary.Services;
-using Vortal.CommonLibrary.Services.Contracts;
-using Vortal.Translator.Services;
-using Vortal.Translator.Services.Contracts;
-using Vortal.ReferenceData.Mvc.Vortal.ReferenceData.Controllers;
-using Vortal.ReferenceData.Mvc.Vortal.ReferenceData.Models;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+using Fenlalio.CommonLibrary.MvcBase.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.OVGUtils;
+using Fenlalio.CommonLibrary.MvcLib.Querybuilder.Models;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
+using Fenlalio.CommonLibrary.Services;
+using Fenlalio.CommonLibrary.Services.Contracts;
+using Fenlalio.Translator.Services;
+using Fenlalio.Translator.Services.Contracts;
 using AlraBex.Services;
 using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.Vortaltests;
@@ -286,7 +284,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 		}
 		
 		/// <summary>
-		/// Returns the collection of all view arguments. Useful whenever you have to include the information in a Dynamic Grid or Vortal.CommonLibrary.MvcLib.AutoComplete.
+		/// Returns the collection of all view arguments. Useful whenever you have to include the information in a Dynamic Grid or Fenlalio.CommonLibrary.MvcLib.AutoComplete.
 		/// </summary>
 		private MVCViewArgumentCollection GetAllMvcViewArguments()
 		{

@@ -4,23 +4,23 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 	{
 		#region Variables
 
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2Search;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtName;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnGoButton;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnSearchButton;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkCollapseFields;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkAdvancedSearch;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-		protected Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2Search;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtName;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnGoButton;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnSearchButton;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkCollapseFields;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkAdvancedSearch;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 		#endregion
 
 		#region Initialization
@@ -28,12 +28,12 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 		{
 			if(this._tblMainTableTrRowMiddleTdCell1TblForm == null)
 			{
-			this._tblMainTableTrRowMiddleTdCell1TblForm = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(null);
+			this._tblMainTableTrRowMiddleTdCell1TblForm = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable(null);
 			this._tblMainTableTrRowMiddleTdCell1TblForm.Controller = this;
 			this._tblMainTableTrRowMiddleTdCell1TblForm.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm";
 			this._tblMainTableTrRowMiddleTdCell1TblForm.CssClass = "Form";
 			this._tblMainTableTrRowMiddleTdCell1TblForm.ParentElement = this._tblMainTableTrRowMiddleTdCell1;
-			this._tblMainTableTrRowMiddleTdCell1TblForm.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+			this._tblMainTableTrRowMiddleTdCell1TblForm.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
 		InitializeMainTableRowMiddleCell1FormWidgetRowElement();
 			_tblMainTableTrRowMiddleTdCell1TblForm.ChildElements.Add(this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow);
         InitializeMainTableRowMiddleCell1FormFormSeparator1Element();
@@ -52,11 +52,11 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 		{
 			if(this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow == null)
 			{
-			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
+			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(null);
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow.Controller = this;
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow";
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow.ParentElement = this._tblMainTableTrRowMiddleTdCell1TblForm;
-			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow.Cells = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
+			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow.Cells = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
 		InitializeMainTableRowMiddleCell1FormWidgetRowCell1Element();
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow.Cells.Add(_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1);
         }
@@ -65,12 +65,12 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 		{
 			if(this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1 == null)
 			{
-			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1 = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
+			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null);
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1.Controller = this;
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1";
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1.CssClass = "SingleTD";
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1.ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1.ChildElements = new Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Vortal.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
+			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
 		InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement();
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1.ChildElements.Add(this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget);
         }
@@ -79,11 +79,11 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 		{
 			if(this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget == null)
 			{
-				Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper emptyStringValue = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget = new Vortal.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget("AlraBex.Vortaltests.EmployeeManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidgetBottomSection");
+				Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper emptyStringValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
+			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget("AlraBex.Vortaltests.EmployeeManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidgetBottomSection");
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.Controller = this;
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidget";
-			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.IsVisible = new Vortal.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<System.Boolean>>(()=>true);
+			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<System.Boolean>>(()=>true);
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.HelpText = emptyStringValue;
 			this._tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.Title = emptyStringValue;
@@ -97,15 +97,15 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.TitleSentenceCode = "AlraBex.Vortaltests.EmployeeManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidget";
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.BottomSectionTitleSentenceCode = "AlraBex.Vortaltests.EmployeeManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidgetBottomSection";
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.TopSectionSentenceCode = "AlraBex.Vortaltests.EmployeeManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trWidgetRow_tdCell1_srchSearchWidgetTopSection";
-			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.Title = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Search");
+			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.Title = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Search");
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.SimpleSearchField = _txtAllWords2Search;
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.SimpleSearchButton = _btnGoButton;
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.AdvancedSearchToggleLink = _lnkAdvancedSearch;
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.CollapseFieldsLink = _lnkCollapseFields;
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.AdvancedSearchButton = _btnSearchButton;
-			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.BottomSectionTitle = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("And also have these fields:");
+			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.BottomSectionTitle = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("And also have these fields:");
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.BottomSectionFields.Add(_txtName);
-			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.TopSectionTitle = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Find items that have...");
+			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.TopSectionTitle = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Find items that have...");
 			_tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget.TopSectionFields.Add(_txtAllWords2SearchAdvanced);
         }
 		}
@@ -113,8 +113,8 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 		{
 			if(this._txtAllWords2Search == null)
 			{
-				Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper emptyStringValue = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-			this._txtAllWords2Search = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("AlraBex.Vortaltests.EmployeeManagement.txtAllWords2Search");
+				Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper emptyStringValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
+			this._txtAllWords2Search = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("AlraBex.Vortaltests.EmployeeManagement.txtAllWords2Search");
 			this._txtAllWords2Search.Controller = this;
 			this._txtAllWords2Search.Id = "txtAllWords2Search";
 			this._txtAllWords2Search.Name = "txtAllWords2Search";
@@ -123,26 +123,26 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 			this._txtAllWords2Search.Title = emptyStringValue;
 			this._txtAllWords2Search.Value = this.Model.SearchCriteria.Value.AllWords2Search;
 			this._txtAllWords2Search.MaxLength = 80;
-				Vortal.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier txtAllWords2SearchNodeIdentifier = null;
-			txtAllWords2SearchNodeIdentifier = new Vortal.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.AllWords2Search);
+				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier txtAllWords2SearchNodeIdentifier = null;
+			txtAllWords2SearchNodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.AllWords2Search);
 			txtAllWords2SearchNodeIdentifier.Name = "txtAllWords2Search";
 			this.Model.SearchCriteria.Value.AllWords2Search.NodeId = txtAllWords2SearchNodeIdentifier;
-			txtAllWords2SearchNodeIdentifier.Label = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("...all these words");
-				Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel txtAllWords2SearchLabel =new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("AlraBex.Vortaltests.EmployeeManagement.txtAllWords2Search");
+			txtAllWords2SearchNodeIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("...all these words");
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel txtAllWords2SearchLabel =new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("AlraBex.Vortaltests.EmployeeManagement.txtAllWords2Search");
 			txtAllWords2SearchLabel.Id = "AllWords2SearchLabel";
 			txtAllWords2SearchLabel.Controller = this;
 			txtAllWords2SearchLabel.Text = txtAllWords2SearchNodeIdentifier.Label;
 			this._txtAllWords2Search.AssociatedLabel = txtAllWords2SearchLabel;
 			this.ViewData["txtAllWords2Search"] = this._txtAllWords2Search;
-			this._txtAllWords2Search.OnKeyPress.Add(new Vortal.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementFormEnterKeyPressedTrigger(this.GetId("btnGoButton")));
+			this._txtAllWords2Search.OnKeyPress.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementFormEnterKeyPressedTrigger(this.GetId("btnGoButton")));
         }
 		}
 		public virtual void InitializeAllWords2SearchAdvancedElement()
 		{
 			if(this._txtAllWords2SearchAdvanced == null)
 			{
-				Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper emptyStringValue = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
-			this._txtAllWords2SearchAdvanced = new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("AlraBex.Vortaltests.EmployeeManagement.txtAllWords2SearchAdvanced");
+				Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper emptyStringValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
+			this._txtAllWords2SearchAdvanced = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox("AlraBex.Vortaltests.EmployeeManagement.txtAllWords2SearchAdvanced");
 			this._txtAllWords2SearchAdvanced.Controller = this;
 			this._txtAllWords2SearchAdvanced.Id = "txtAllWords2SearchAdvanced";
 			this._txtAllWords2SearchAdvanced.Name = "txtAllWords2SearchAdvanced";
@@ -151,12 +151,12 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 			this._txtAllWords2SearchAdvanced.Title = emptyStringValue;
 			this._txtAllWords2SearchAdvanced.Value = this.Model.SearchCriteria.Value.AllWords2Search;
 			this._txtAllWords2SearchAdvanced.MaxLength = 80;
-				Vortal.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier txtAllWords2SearchAdvancedNodeIdentifier = null;
-			txtAllWords2SearchAdvancedNodeIdentifier = new Vortal.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.AllWords2Search);
+				Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier txtAllWords2SearchAdvancedNodeIdentifier = null;
+			txtAllWords2SearchAdvancedNodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.AllWords2Search);
 			txtAllWords2SearchAdvancedNodeIdentifier.Name = "txtAllWords2SearchAdvanced";
 			this.Model.SearchCriteria.Value.AllWords2Search.NodeId = txtAllWords2SearchAdvancedNodeIdentifier;
-			txtAllWords2SearchAdvancedNodeIdentifier.Label = new Vortal.CommonLibrary.MvcLib.Expressions.StringValueWrapper("...all these words");
-				Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel txtAllWords2SearchAdvancedLabel =new Vortal.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("AlraBex.Vortaltests.EmployeeManagement.txtAllWords2SearchAdvanced");
+			txtAllWords2SearchAdvancedNodeIdentifier.Label = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("...all these words");
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel txtAllWords2SearchAdvancedLabel =new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel("AlraBex.Vortaltests.EmployeeManagement.txtAllWords2SearchAdvanced");
 			txtAllWords2SearchAdvancedLabel.Id = "AllWords2SearchAdvancedLabel";
 			txtAllWords2SearchAdvancedLabel.Controller = this;
 			txtAllWords2SearchAdvancedLabel.Text = txtAllWords2SearchAdvancedNodeIdentifier.Label;

@@ -2,7 +2,7 @@ namespace AlraBex.Mvc.Vortaltests.Models.Generated
 {
  using AlraBex.Mvc.Vortaltests.Models;
  using System;
- using Vortal.CommonLibrary.MvcLib.TreeModel;
+ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 /// <summary>
 ///     Container For AccessModelValidator

@@ -2,9 +2,9 @@ namespace AlraBex.Mvc.Vortaltests.Models.Generated
 {
  using AlraBex.Mvc.Vortaltests.Models;
  using System;
- using Vortal.CommonLibrary.MvcLib.Models;
- using Vortal.CommonLibrary.MvcLib.TreeModel;
- using Vortal.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+ using Fenlalio.CommonLibrary.MvcLib.Models;
+ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 /// <summary>
 ///     Container For EmployeeCreateModel

@@ -2,7 +2,7 @@ namespace AlraBex.Mvc.Vortaltests.Models.Generated
 {
  using AlraBex.Mvc.Vortaltests.Models;
  using System;
- using Vortal.CommonLibrary.MvcLib.Models;
+ using Fenlalio.CommonLibrary.MvcLib.Models;
 
 /// <summary>
 ///     Container For EmployeeCreateModelValueNode

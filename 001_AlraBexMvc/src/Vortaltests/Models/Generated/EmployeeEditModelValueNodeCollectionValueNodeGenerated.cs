@@ -2,8 +2,8 @@ namespace AlraBex.Mvc.Vortaltests.Models.Generated
 {
  using System;
  using AlraBex.Mvc.Vortaltests.Models;
- using Vortal.CommonLibrary.MvcLib.Models;
- using Vortal.CommonLibrary.MvcLib.TreeModel;
+ using Fenlalio.CommonLibrary.MvcLib.Models;
+ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 /// <summary>
 ///     Container For EmployeeEditModelValueNodeCollection

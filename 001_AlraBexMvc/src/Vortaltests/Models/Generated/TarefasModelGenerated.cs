@@ -2,8 +2,8 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.CommonBusiness.Mvc.Categories.Models;
-using AlneDex.CommonBusiness.Mvc.Categories.Models.Generated;
+using NextWay.CommonBusiness.Mvc.Categories.Models;
+using NextWay.CommonBusiness.Mvc.Categories.Models.Generated;
 
 namespace AlraBex.Mvc.Vortaltests.Models.Generated
 {
