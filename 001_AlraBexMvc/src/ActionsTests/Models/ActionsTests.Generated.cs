@@ -2,14 +2,9 @@ using System;
 using System.Linq.Expressions;
 using System.Security.Principal;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ExtObject.General;
-using Fenlalio.CommonLibrary.Common.ExtType.General;
-using Fenlalio.CommonLibrary.Common.ExtNaming.Repair;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.EntityAttr;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 
 namespace AlraBex.Mvc.ActionsTests.Models
 {

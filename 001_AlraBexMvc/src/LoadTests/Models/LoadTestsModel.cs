@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System;
 using AlraBex.Mvc.LoadTests.Models.Generated;
 

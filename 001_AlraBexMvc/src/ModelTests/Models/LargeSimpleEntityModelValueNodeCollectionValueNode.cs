@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collection;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlraBex.Mvc.ModelTests.Models.Generated;
 

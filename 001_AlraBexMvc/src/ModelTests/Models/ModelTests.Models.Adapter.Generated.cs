@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace AlraBex.Mvc.ModelTests.Models
 {

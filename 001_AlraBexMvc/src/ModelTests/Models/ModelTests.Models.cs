@@ -1,18 +1,12 @@
 using System;
-using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.ModelTests;
-using AlraBex.Services.Contracts.ModelTests.Generated;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.TypedListModel.LazyModels;
-using Fenlalio.CommonLibrary.MvcBase.Utils;
 using System.Collections.Generic;
 using System.Linq;
 //typedlistmodel imports
-using AlraBex.Services.Contracts.ModelTests.Generated.TypedLists;
-using AlraBex.Mvc.ModelTests.Generated.TypedLists;
 
 
 

@@ -2,15 +2,8 @@ using System;
 
 using  Fenlalio.CommonLibrary.Common;
 using  Fenlalio.CommonLibrary.MvcLib.Models;
-using  Fenlalio.CommonLibrary.MvcLib.Helpers;
-using  Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using  Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using  Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using  Fenlalio.CommonLibrary.MvcLib.Controllers;
-using  Fenlalio.CommonLibrary.MvcLib.Security;
-using  Fenlalio.CommonLibrary.MvcLib.ActionAttributes;
-using  Fenlalio.CommonLibrary.MvcLib.Display;
-using  Fenlalio.CommonLibrary.MvcLib.ModelCommons;
 
 namespace AlraBex.Mvc.ModelTests.Models
 {

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Useful;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlraBex.Mvc.ModelTests.Models.Generated;
 using AlraBex.Mvc.ModelTests.Models;

@@ -5,11 +5,9 @@ namespace AlraBex.Mvc.Test.Models
     using System.Web;
     using System.ComponentModel.DataAnnotations;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.LocalizationHelpers;
     using Fenlalio.CommonLibrary.SOA;
     using AlraBex.Services.Contracts.Test;
     using Newtonsoft.Json;
-    using Fenlalio.ReferenceData.Mvc;
     using System.Linq.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

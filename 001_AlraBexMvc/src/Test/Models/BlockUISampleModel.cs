@@ -2,8 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlraBex.Mvc.Test.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.ReferenceData.MvcModels;
-using NextWay.CommonBusiness.MvcModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlraBex.Mvc.Test.Models

@@ -16,7 +16,7 @@ namespace AlraBex.Mvc.Test.Models
 		/// Either argument may be null; the getters then fall back to Index for the action and
 		/// Default for the perspective.
 		/// </summary>
-		public ElementsTriggersTestsModel(Nullable<AlraBex.Mvc.Test.Models.Generated.ElementsTriggersTestsInitActionEnum> initAction, Nullable<AlraBex.Mvc.Test.Models.Generated.ElementsTriggersTestsPerspectiveEnum> initPerspective) : base(initAction, initPerspective)
+		public ElementsTriggersTestsModel(Nullable<AlraBex.Mvc.Test.Models.ElementsTriggersTestsInitActionEnum> initAction, Nullable<AlraBex.Mvc.Test.Models.ElementsTriggersTestsPerspectiveEnum> initPerspective) : base(initAction, initPerspective)
 		{
 
 		}

@@ -4,9 +4,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Common.ValidationAttributes;
-using Fenlalio.CommonLibrary.Common.Json;
-using Fenlalio.ReferenceData.Mvc.Client;
 
 using AlraBex.Mvc.Test.Models.Generated;
 

@@ -1,5 +1,4 @@
 using AlraBex.Mvc.Test.Models.Generated;
-using AlraBex.Services.Contracts.Test;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -1,7 +1,6 @@
 using System;
 using AlraBex.Mvc.Test.Models.Generated;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
 
 namespace AlraBex.Mvc.Test.Models 
 {

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using AlraBex.Mvc.Test.Models.Generated;
 
 namespace AlraBex.Mvc.Test.Models 

@@ -24,7 +24,7 @@ namespace AlraBex.Mvc.Test.Models
         /// Passes the optional action and perspective to the base, which supplies the defaults when
         /// they are null.
         /// </summary>
-        public ScriptsAndCssSpecificationTestsModel(AlraBex.Mvc.Test.Actions.ScriptsAndCssSpecificationTestsInitActionEnum? initAction, AlraBex.Mvc.Test.Perspectives.ScriptsAndCssSpecificationTestsPerspectiveEnum? initPerspective) : base(initAction, initPerspective) {
+        public ScriptsAndCssSpecificationTestsModel(AlraBex.Mvc.Test.Models.ScriptsAndCssSpecificationTestsInitActionEnum? initAction, AlraBex.Mvc.Test.Models.ScriptsAndCssSpecificationTestsPerspectiveEnum? initPerspective) : base(initAction, initPerspective) {
         
         }
 

@@ -24,7 +24,7 @@ namespace AlraBex.Mvc.Test.Models
         /// Passes the optional action and perspective to the base, which supplies the defaults when
         /// they are null.
         /// </summary>
-        public ServiceTestsModel(AlraBex.Mvc.Test.Actions.ServiceTestsInitActionEnum? initAction, AlraBex.Mvc.Test.Perspectives.ServiceTestsPerspectiveEnum? initPerspective) : base(initAction, initPerspective) {
+        public ServiceTestsModel(AlraBex.Mvc.Test.Models.ServiceTestsInitActionEnum? initAction, AlraBex.Mvc.Test.Models.ServiceTestsPerspectiveEnum? initPerspective) : base(initAction, initPerspective) {
         
         }
 

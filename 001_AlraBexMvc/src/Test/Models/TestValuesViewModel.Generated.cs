@@ -4,7 +4,6 @@ namespace AlraBex.Mvc.Test.Models
 
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
-    using AlraBex.Services.Contracts.Test;
     using AlraBex.Mvc.Test.Models.Generated;
 
     /// <summary>

@@ -3,11 +3,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlraBex.Mvc.ViewElements.Models
 {
-    using Fenlalio.CommonLibrary.MvcLib.Core;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     
-    using Generated = AlraBex.Mvc.ViewElements.Models.Generated;
 
     [Serializable()]
     public partial class MVCViewSpanTestsModelCollection : Generated.MVCViewSpanTestsModelCollectionGenerated

@@ -1,12 +1,9 @@
 namespace AlraBex.Mvc.ViewElements.Models
 {
-    using Fenlalio.CommonLibrary.MvcLib.Core;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ExtensionMethods;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     
-    using Generated = AlraBex.Mvc.ViewElements.Models.Generated;
 
     [System.Serializable()]
     public partial class MVCViewSpanTestsModelValidator : Generated.MVCViewSpanTestsModelValidatorGenerated

@@ -2,13 +2,10 @@ using System;
 
 namespace AlraBex.Mvc.ViewElements.Models
 {
-    using Fenlalio.CommonLibrary.MvcLib.Core;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ExtensionMethods;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     
-    using Generated = AlraBex.Mvc.ViewElements.Models.Generated;
 
     [Serializable()]
     public partial class MVCViewWallTestsModel : Generated.MVCViewWallTestsModelGenerated

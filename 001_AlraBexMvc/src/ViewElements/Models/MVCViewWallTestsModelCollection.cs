@@ -2,11 +2,9 @@ using System;
 
 namespace AlraBex.Mvc.ViewElements.Models
 {
-    using Fenlalio.CommonLibrary.MvcLib.Core;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     
-    using Generated = AlraBex.Mvc.ViewElements.Models.Generated;
 
     [Serializable()]
     public partial class MVCViewWallTestsModelCollection : Generated.MVCViewWallTestsModelCollectionGenerated

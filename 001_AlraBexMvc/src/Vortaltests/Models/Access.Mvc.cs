@@ -4,7 +4,6 @@ namespace AlraBex.Mvc.Vortaltests.Models
     using System.Linq;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Helpers.Generic;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;

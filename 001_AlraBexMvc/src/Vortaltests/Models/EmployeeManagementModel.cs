@@ -4,17 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlraBex.Mvc.Vortaltests.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ModelCache;
-using AlraBex.Mvc.Vortaltests.Services.ClientServices;
 using Fenlalio.CommonLibrary.MvcBase;
-using AlraBex.Services.Contracts.Vortaltests;
-using Fenlalio.CommonLibrary.MvcBase.Common.BasicServices.DataContracts;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.BasicServices;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.BasicServices.DataContracts;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.DataContracts;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 namespace AlraBex.Mvc.Vortaltests.Models
 {

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlraBex.Mvc.Vortaltests.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ModelCache;
-using AlraBex.Mvc.Vortaltests.Services.ClientServices;
 using Fenlalio.CommonLibrary.MvcBase;
 
 namespace AlraBex.Mvc.Vortaltests.Models

@@ -5,25 +5,13 @@ using System.Web;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.IoC;
-using Fenlalio.CommonLibrary.MvcBase.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.MvcLib.Translation;
-using Fenlalio.CommonLibrary.Permissions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.Translator.Services.Contracts.Translator;
 using AlraBex.Mvc.Vortaltests.Models;
 using AlraBex.Services.Contracts.Vortaltests;
-using AlraBex.Services.Contracts.Vortaltests.Authorization;
-using AlraBex.Services.Contracts.Vortaltests.Generated;
-using AlraBex.Services.Contracts.Vortaltests.Parameters;
-using AlraBex.Services.Contracts.Vortaltests.QueryResults;
 
 namespace AlraBex.Mvc.Vortaltests.Models
 {

@@ -1,7 +1,6 @@
 namespace AlraBex.Mvc.Vortaltests.Models
 {
     using System;
-    using AlraBex.Services.Contracts.Vortaltests;
     using VCML = Fenlalio.CommonLibrary.MvcLib.Models;
     using VCMTS = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using VCST = Fenlalio.Translator.Services.Contracts;

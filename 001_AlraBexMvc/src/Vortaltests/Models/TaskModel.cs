@@ -5,9 +5,6 @@ namespace AlraBex.Mvc.Vortaltests.Models
     using VCML = Fenlalio.CommonLibrary.MvcLib.Models;
     using VCMTS = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using VCST = Fenlalio.Translator.Services.Contracts;
-    using BC = NextWay.CommonBusiness.Services.Contracts.BusinessContracts;
-    using NC = NextWay.Services.Community.Contracts;
-    using RDC = Fenlalio.ReferenceData.Mvc;
 
 
     /// <summary>

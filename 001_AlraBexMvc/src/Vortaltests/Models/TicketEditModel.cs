@@ -2,7 +2,6 @@ namespace AlraBex.Mvc.Vortaltests.Models
 {
 	using System;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using NextWay.CommonBusiness.Mvc;
 	using AlraBex.Mvc.Vortaltests.Models.Generated;
 	
     [Serializable]

@@ -1,7 +1,6 @@
 using System;
 using System.Web;
 using AlraBex.Mvc.LoadTests.Models;
-using AlraBex.Services.Contracts.LoadTests;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

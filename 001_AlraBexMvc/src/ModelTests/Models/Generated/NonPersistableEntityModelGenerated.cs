@@ -2,23 +2,11 @@ using System;
 
 using  Fenlalio.CommonLibrary.Common;
 using  Fenlalio.CommonLibrary.MvcLib.Models;
-using  Fenlalio.CommonLibrary.MvcLib.Helpers;
-using  Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using  Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using  Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using  Fenlalio.CommonLibrary.MvcLib.Controllers;
-using  Fenlalio.CommonLibrary.MvcLib.Security;
-using  Fenlalio.CommonLibrary.MvcLib.ActionAttributes;
-using  Fenlalio.CommonLibrary.MvcLib.Display;
-using  Fenlalio.CommonLibrary.MvcLib.ModelCommons;
-using  Fenlalio.CommonLibrary.MvcLib.ModelServices;
 using  Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.DataSources;
-using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 
-using DTOEntities = AlraBex.Services.Contracts;
-using AlraBex.Services.Contracts.ModelTests;
 
 
 

@@ -2,9 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts;
-using AlraBex.Services.Contracts.ModelTests;
 
 namespace AlraBex.Mvc.ModelTests.Models.Generated
 {

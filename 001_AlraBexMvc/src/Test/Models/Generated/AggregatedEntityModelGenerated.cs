@@ -1,13 +1,10 @@
 using System;
-using AlraBex.Services.Contracts.Test;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Constraints;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using static Fenlalio.CommonLibrary.MvcLib.Models.MVCModelBase;
 using static Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase;

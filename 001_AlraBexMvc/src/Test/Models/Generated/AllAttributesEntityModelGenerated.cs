@@ -1,13 +1,9 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.ObjectTypes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Common;
-using NextWay.CommonBusiness.Mvc.Common;
 
 namespace AlraBex.Mvc.Test.Models.Generated 
 {

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.EntityModel.Validators;
-using Fenlalio.ReferenceData.MvcModels;
 using System.ComponentModel.DataAnnotations;
-using NextWay.CommonBusiness.MvcModels;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

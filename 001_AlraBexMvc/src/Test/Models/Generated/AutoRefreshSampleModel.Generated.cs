@@ -2,9 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlraBex.Mvc.Test.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.ReferenceData.MvcModels;
-using NextWay.CommonBusiness.MvcModels;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.EntityModel.Validators;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

@@ -5,7 +5,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.Services.Contracts;
 	using AlraBex.Mvc.Test.Models;
 	
     /// <summary>

@@ -1,12 +1,8 @@
 using System;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.CommonLanguage;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.CustomMetadata;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Client;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

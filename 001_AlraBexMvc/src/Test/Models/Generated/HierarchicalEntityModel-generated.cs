@@ -4,10 +4,7 @@ using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Common.ValidationAttributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Common.Json;
-using Fenlalio.ReferenceData.Mvc.Client;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

@@ -1,26 +1,11 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Entities;
-using Fenlalio.ReferenceData.Mvc.Entities;
-using Fenlalio.ReferenceData.Mvc.Classifications.ContactType;
-using Fenlalio.ReferenceData.Mvc.Classifications.Gender;
-using Fenlalio.ReferenceData.Mvc.Classifications.UserType;
-using Fenlalio.ReferenceData.Mvc.Classifications.BankAccountType;
-using Fenlalio.ReferenceData.Mvc.Classifications.ObjectType;
-using Fenlalio.ReferenceData.Mvc.Models.OrganizationStructure;
-using NextWay.CommonBusiness.Mvc.Classifications.ClassificationLevel;
-using NextWay.CommonBusiness.Mvc.Classifications.ClassificationSource;
-using NextWay.CommonBusiness.Mvc.Classifications.ObjectStatus;
 using AlraBex.Mvc.Test.Models;
 using AlraBex.Mvc.Test.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
-using NextWay.CommonBusiness.Mvc.Services.Contracts.Community;
-using NextWay.Services.Community.Contracts;
-using AlraBex.Services.Contracts.Test;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

@@ -3,7 +3,6 @@ using AlraBex.Mvc.Test.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using NextWay.CommonBusiness.Mvc.Services.Contracts.Community;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

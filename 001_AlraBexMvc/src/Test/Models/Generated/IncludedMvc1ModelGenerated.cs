@@ -2,10 +2,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.InternalLogic;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Lookups;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ModelValue;
-    using Fenlalio.CommonLibrary.MvcLib.Models.PartialData;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

@@ -1,15 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Metadata;
-using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.Globalization.HtmlHelpers;
-using Fenlalio.ReferenceData.Mvc;
 
 namespace AlraBex.Mvc.Test.Models.Generated 
 {

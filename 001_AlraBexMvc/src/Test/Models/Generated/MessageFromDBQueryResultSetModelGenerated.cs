@@ -1,18 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.SOA.Fetch;
-using Fenlalio.CommonLibrary.SOA.Fetch.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Globalization.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlraBex.Services.Contracts.Test;
 
 namespace AlraBex.Mvc.Test.Models.Generated 
 {

@@ -1,10 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Globalization.HtmlHelpers;
-using Fenlalio.ReferenceData.Mvc;
 
 namespace AlraBex.Mvc.Test.Models.Generated 
 {

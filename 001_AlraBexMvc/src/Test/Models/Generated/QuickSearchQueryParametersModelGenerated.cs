@@ -1,20 +1,12 @@
 using System;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.EventArgs;
-using Fenlalio.CommonLibrary.Services.Contracts.DataMessages;
 
-using Fenlalio.Translator.Services.Contracts.ContractInterfaces;
 
 using AlraBex.Mvc.Test.Models.Generated;
-using AlraBex.Services.Contracts.ContractInterfaces;
-using NextWay.Services.Community.Base.DataMessages.Common;
-using NextWay.Services.Community.Contracts.ContractInterfaces.Common;
-using Fenlalio.ReferenceData.Mvc.Release.Models;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 { 

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
-using AlraBex.Services.Contracts.Test;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

@@ -18,22 +18,22 @@ namespace AlraBex.Mvc.Test.Models.Generated
 
         #region Fields
 
-        Perspectives.ScriptsAndCssSpecificationTestsPerspectiveEnum? _enumCurrentPerspective = null;
+        ScriptsAndCssSpecificationTestsPerspectiveEnum? _enumCurrentPerspective = null;
 
         #endregion Fields
 
         #region Properties
         // Action that the controller initializes the model with
-        private Actions.ScriptsAndCssSpecificationTestsInitActionEnum? _initAction;
+        private ScriptsAndCssSpecificationTestsInitActionEnum? _initAction;
         /// <summary>
         /// When no action was supplied, Index is stored on first read, so later reads return the
         /// same value.
         /// </summary>
-        public Actions.ScriptsAndCssSpecificationTestsInitActionEnum InitAction
+        public ScriptsAndCssSpecificationTestsInitActionEnum InitAction
         {
             get {
                 if (!_initAction.HasValue) {
-                    _initAction = Actions.ScriptsAndCssSpecificationTestsInitActionEnum.Index;
+                    _initAction = ScriptsAndCssSpecificationTestsInitActionEnum.Index;
                 }
 
                 return _initAction.Value;
@@ -48,11 +48,11 @@ namespace AlraBex.Mvc.Test.Models.Generated
         /// Unlike InitAction, a missing perspective is not stored: every read returns Default until
         /// a value is set.
         /// </summary>
-        public Perspectives.ScriptsAndCssSpecificationTestsPerspectiveEnum CurrentPerspective
+        public ScriptsAndCssSpecificationTestsPerspectiveEnum CurrentPerspective
         {
             get {
                 if (!_enumCurrentPerspective.HasValue) {
-                    return Perspectives.ScriptsAndCssSpecificationTestsPerspectiveEnum.Default;
+                    return ScriptsAndCssSpecificationTestsPerspectiveEnum.Default;
                 }
                 else {
                     return _enumCurrentPerspective.Value;
@@ -81,7 +81,7 @@ namespace AlraBex.Mvc.Test.Models.Generated
         /// Either argument may be null; InitAction then falls back to Index and CurrentPerspective
         /// to Default. The node id names the model and points back to this instance as its owner.
         /// </summary>
-        public ScriptsAndCssSpecificationTestsModelGenerated(Actions.ScriptsAndCssSpecificationTestsInitActionEnum? initAction, Perspectives.ScriptsAndCssSpecificationTestsPerspectiveEnum? initPerspective)
+        public ScriptsAndCssSpecificationTestsModelGenerated(ScriptsAndCssSpecificationTestsInitActionEnum? initAction, ScriptsAndCssSpecificationTestsPerspectiveEnum? initPerspective)
         {
             this._initAction = initAction;
             this._enumCurrentPerspective = initPerspective;

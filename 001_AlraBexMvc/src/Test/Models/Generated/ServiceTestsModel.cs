@@ -18,22 +18,22 @@ namespace AlraBex.Mvc.Test.Models.Generated
 
         #region Fields
 
-        Perspectives.ServiceTestsPerspectiveEnum? _enumCurrentPerspective = null;
+        ServiceTestsPerspectiveEnum? _enumCurrentPerspective = null;
 
         #endregion Fields
 
         #region Properties
         // Action that the controller initializes the model with
-        private Actions.ServiceTestsInitActionEnum? _initAction;
+        private ServiceTestsInitActionEnum? _initAction;
         /// <summary>
         /// When no action was supplied, Index is stored on first read, so later reads return the
         /// same value.
         /// </summary>
-        public Actions.ServiceTestsInitActionEnum InitAction
+        public ServiceTestsInitActionEnum InitAction
         {
             get {
                 if (!_initAction.HasValue) {
-                    _initAction = Actions.ServiceTestsInitActionEnum.Index;
+                    _initAction = ServiceTestsInitActionEnum.Index;
                 }
 
                 return _initAction.Value;
@@ -47,11 +47,11 @@ namespace AlraBex.Mvc.Test.Models.Generated
         /// <summary>
         /// A missing perspective is not stored: every read returns Default until a value is set.
         /// </summary>
-        public Perspectives.ServiceTestsPerspectiveEnum CurrentPerspective
+        public ServiceTestsPerspectiveEnum CurrentPerspective
         {
             get {
                 if (!_enumCurrentPerspective.HasValue) {
-                    return Perspectives.ServiceTestsPerspectiveEnum.Default;
+                    return ServiceTestsPerspectiveEnum.Default;
                 }
                 else {
                     return _enumCurrentPerspective.Value;
@@ -95,7 +95,7 @@ namespace AlraBex.Mvc.Test.Models.Generated
         /// Either argument may be null, and the getters then supply the defaults. The node id is
         /// set before Test is created and added as a child.
         /// </summary>
-        public ServiceTestsModelGenerated(Actions.ServiceTestsInitActionEnum? initAction, Perspectives.ServiceTestsPerspectiveEnum? initPerspective)
+        public ServiceTestsModelGenerated(ServiceTestsInitActionEnum? initAction, ServiceTestsPerspectiveEnum? initPerspective)
         {
             this._initAction = initAction;
             this._enumCurrentPerspective = initPerspective;

@@ -5,7 +5,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
-    using AlraBex.Services.Contracts.Test;
 
     /// <summary>
     /// Base view model holding the test values as string pairs; the dictionary starts null until a

@@ -3,7 +3,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
     using System;
     using System.Resources;
 
-    using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -5,19 +5,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
     using System.Web.UI;
     using System.Web.UI.WebControls;
 
-    using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.ReferenceData.Mvc.Base.Constants;
-    using Fenlalio.ReferenceData.Mvc.Base.Extensions;
-    using Fenlalio.ReferenceData.Mvc.Base.Resources;
-    using Fenlalio.ReferenceData.Mvc.Controllers;
-    using Fenlalio.ReferenceData.Mvc.ConverterToModel;
-    using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.ReferenceData.Mvc.Validator;
-    using Fenlalio.ReferenceData.UIBase.Resources;
 
     /// <summary>
     /// Generated form model for a single text box, holding its perspective, startup action, child

@@ -3,8 +3,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
     using System;
     using System.Resources;
 
-    using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     /// <summary>

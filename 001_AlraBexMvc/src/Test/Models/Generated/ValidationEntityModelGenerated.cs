@@ -1,11 +1,9 @@
 namespace AlraBex.Mvc.Test.Models.Generated
 {
 	using System;
-	using Fenlalio.CommonLibrary.Common.Enums;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.CompositeNodes;
 	
 	
 	#region ValueNodes

@@ -1,7 +1,5 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

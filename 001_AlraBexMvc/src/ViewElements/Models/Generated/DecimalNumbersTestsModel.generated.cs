@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.ReferenceData.MVC;
 using TreeModel=Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using ValueNodes=Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Models=Fenlalio.CommonLibrary.MvcLib.Models;
@@ -18,7 +17,7 @@ namespace AlraBex.Mvc.ViewElements.Models.Generated
 	/// to that subclass.
 	/// </summary>
 	[Serializable()]
-	public abstract class DecimalNumbersTestsModelGenerated: Models.MVCInstanceModelBase
+	public abstract class DecimalNumbersTestsModelGenerated: Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase
 	{
 		private DecimalNumbersTestsInitActionEnum? _initAction;
 		public DecimalNumbersTestsInitActionEnum InitAction
@@ -225,7 +224,7 @@ namespace AlraBex.Mvc.ViewElements.Models.Generated
 	/// field of another model.
 	/// </summary>
 	[Serializable()]
-	public abstract class DecimalNumbersTestsModelValueNodeGenerated: Models.MVCModelValueNodeBase<DecimalNumbersTestsModel> {
+	public abstract class DecimalNumbersTestsModelValueNodeGenerated: Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeBase<DecimalNumbersTestsModel> {
 	  public DecimalNumbersTestsModelValueNodeGenerated() {
       }
       public DecimalNumbersTestsModelValueNodeGenerated(DecimalNumbersTestsModel value):base( value ) {
@@ -242,7 +241,7 @@ namespace AlraBex.Mvc.ViewElements.Models.Generated
 	}
 	
 	[Serializable()]
-	public abstract class DecimalNumbersTestsModelValueNodeCollectionValueNodeGenerated: Models.MVCModelValueNodeCollectionBase<DecimalNumbersTestsModelValueNode,DecimalNumbersTestsModel>
+	public abstract class DecimalNumbersTestsModelValueNodeCollectionValueNodeGenerated: Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeCollectionBase<DecimalNumbersTestsModelValueNode,DecimalNumbersTestsModel>
 	{
 	}
 }

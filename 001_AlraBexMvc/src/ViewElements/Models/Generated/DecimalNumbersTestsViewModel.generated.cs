@@ -4,8 +4,6 @@ using System.Web.Mvc;
 
 using Models=Fenlalio.CommonLibrary.MvcLib.Models;
 using System.ComponentModel.DataAnnotations;
-using NextWay.CommonBusiness.Base.Entities;
-using Fenlalio.ReferenceData.MVC;
 using AlraBex.Mvc.ViewElements.Models;
 
 namespace AlraBex.Mvc.ViewElements.Models.Generated
@@ -15,7 +13,7 @@ namespace AlraBex.Mvc.ViewElements.Models.Generated
 	/// screen model.
 	/// </summary>
 	[Serializable()]
-	public abstract class DecimalNumbersTestsViewModelGenerated: Models.MVCViewModelBase
+	public abstract class DecimalNumbersTestsViewModelGenerated: Fenlalio.CommonLibrary.MvcLib.Models.MVCViewModelBase
 	{
 		/// <summary>
 		/// Null here means no number has been entered, which is different from zero.

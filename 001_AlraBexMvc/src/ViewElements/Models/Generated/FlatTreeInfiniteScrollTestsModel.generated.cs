@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.ReferenceData.MVC;
 using TreeModel=Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using ValueNodes=Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Models=Fenlalio.CommonLibrary.MvcLib.Models;
@@ -17,7 +16,7 @@ namespace AlraBex.Mvc.ViewElements.Models.Generated
 	/// number of root rows.
 	/// </summary>
 	[Serializable()]
-	public abstract class FlatTreeInfiniteScrollTestsModelGenerated: Models.MVCInstanceModelBase
+	public abstract class FlatTreeInfiniteScrollTestsModelGenerated: Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase
 	{
 		private FlatTreeInfiniteScrollTestsInitActionEnum? _initAction;
 		public FlatTreeInfiniteScrollTestsInitActionEnum InitAction
@@ -110,7 +109,7 @@ namespace AlraBex.Mvc.ViewElements.Models.Generated
 	/// Wraps a whole FlatTreeInfiniteScrollTestsModel as one value node.
 	/// </summary>
 	[Serializable()]
-	public abstract class FlatTreeInfiniteScrollTestsModelValueNodeGenerated: Models.MVCModelValueNodeBase<FlatTreeInfiniteScrollTestsModel> {
+	public abstract class FlatTreeInfiniteScrollTestsModelValueNodeGenerated: Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeBase<FlatTreeInfiniteScrollTestsModel> {
 	  public FlatTreeInfiniteScrollTestsModelValueNodeGenerated() {
       }
       public FlatTreeInfiniteScrollTestsModelValueNodeGenerated(FlatTreeInfiniteScrollTestsModel value):base( value ) {
@@ -127,7 +126,7 @@ namespace AlraBex.Mvc.ViewElements.Models.Generated
 	}
 	
 	[Serializable()]
-	public abstract class FlatTreeInfiniteScrollTestsModelValueNodeCollectionValueNodeGenerated: Models.MVCModelValueNodeCollectionBase<FlatTreeInfiniteScrollTestsModelValueNode,FlatTreeInfiniteScrollTestsModel>
+	public abstract class FlatTreeInfiniteScrollTestsModelValueNodeCollectionValueNodeGenerated: Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeCollectionBase<FlatTreeInfiniteScrollTestsModelValueNode,FlatTreeInfiniteScrollTestsModel>
 	{
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.ReferenceData.MVC;
 using TreeModel=Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using ValueNodes=Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Models=Fenlalio.CommonLibrary.MvcLib.Models;
@@ -17,7 +16,7 @@ namespace AlraBex.Mvc.ViewElements.Models.Generated
 	/// selector and filter lists.
 	/// </summary>
 	[Serializable()]
-	public abstract class FlatTreeTestsModelGenerated: Models.MVCInstanceModelBase
+	public abstract class FlatTreeTestsModelGenerated: Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase
 	{
 		private FlatTreeTestsInitActionEnum? _initAction;
 		public FlatTreeTestsInitActionEnum InitAction
@@ -218,7 +217,7 @@ namespace AlraBex.Mvc.ViewElements.Models.Generated
 	/// Wraps a whole FlatTreeTestsModel as one value node.
 	/// </summary>
 	[Serializable()]
-	public abstract class FlatTreeTestsModelValueNodeGenerated: Models.MVCModelValueNodeBase<FlatTreeTestsModel> {
+	public abstract class FlatTreeTestsModelValueNodeGenerated: Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeBase<FlatTreeTestsModel> {
 	  public FlatTreeTestsModelValueNodeGenerated() {
       }
       public FlatTreeTestsModelValueNodeGenerated(FlatTreeTestsModel value):base( value ) {
@@ -232,7 +231,7 @@ namespace AlraBex.Mvc.ViewElements.Models.Generated
 	}
 	
 	[Serializable()]
-	public abstract class FlatTreeTestsModelValueNodeCollectionValueNodeGenerated: Models.MVCModelValueNodeCollectionBase<FlatTreeTestsModelValueNode,FlatTreeTestsModel>
+	public abstract class FlatTreeTestsModelValueNodeCollectionValueNodeGenerated: Fenlalio.CommonLibrary.MvcLib.Models.MVCModelValueNodeCollectionBase<FlatTreeTestsModelValueNode,FlatTreeTestsModel>
 	{
 	}
 }

@@ -3,7 +3,6 @@
 namespace AlraBex.Mvc.ViewElements.Models.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Core;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     [Serializable()]

@@ -4,13 +4,8 @@ namespace AlraBex.Mvc.ViewElements.Models.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.CommonValidations.Models;
-    using Fenlalio.CommonLibrary.MvcLib.CommonValidations.Models.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.Core;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ExtensionMethods;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     [Serializable()]
 	abstract public partial class MVCViewSpanTestsModelValidatorGenerated : NodeValidator<MVCViewSpanTestsModel> 	

@@ -3,9 +3,7 @@
 namespace AlraBex.Mvc.ViewElements.Models.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Core;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ExtensionMethods;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     [Serializable()]

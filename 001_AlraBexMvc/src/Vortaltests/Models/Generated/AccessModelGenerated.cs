@@ -1,7 +1,6 @@
 namespace AlraBex.Mvc.Vortaltests.Models.Generated
 {
  using AlraBex.Mvc.Vortaltests.Models;
- using AlraBex.Services.Contracts.Vortaltests;
  using System;
  using Fenlalio.CommonLibrary.MvcLib.Models;
  using Fenlalio.CommonLibrary.MvcLib.TreeModel;

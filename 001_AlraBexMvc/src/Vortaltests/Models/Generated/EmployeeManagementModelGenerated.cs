@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlraBex.Mvc.Vortaltests.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 namespace AlraBex.Mvc.Vortaltests.Models.Generated
 {

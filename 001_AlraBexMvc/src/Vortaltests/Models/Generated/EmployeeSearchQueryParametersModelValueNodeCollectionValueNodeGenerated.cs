@@ -1,8 +1,6 @@
 using System;
-using Fenlalio.CommonLibrary.MvcBase.Common.CustomException;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 namespace AlraBex.Mvc.Vortaltests.Models.Generated
 {

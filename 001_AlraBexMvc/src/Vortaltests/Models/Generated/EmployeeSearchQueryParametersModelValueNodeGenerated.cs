@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MvcBase.Common.CustomException;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;

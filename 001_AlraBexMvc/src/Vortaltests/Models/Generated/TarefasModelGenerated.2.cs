@@ -5,7 +5,6 @@ namespace AlraBex.Mvc.Vortaltests.Models.Generated
     using VCML = Fenlalio.CommonLibrary.MvcLib.Models;
 	using VCMTS = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using VCST = Fenlalio.Translator.Services.Contracts;
-    using AlraBex.Services.Contracts;
 	using VCL = Fenlalio.CommonLibrary;
         [Serializable]
 		public abstract class TarefasModelValueNodeGenerated : VCML.MVCEntityModelValueNodeBase<TarefasModel>

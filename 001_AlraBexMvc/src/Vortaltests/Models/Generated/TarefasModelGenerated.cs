@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using NextWay.CommonBusiness.Mvc.Categories.Models;
 using NextWay.CommonBusiness.Mvc.Categories.Models.Generated;
 
 namespace AlraBex.Mvc.Vortaltests.Models.Generated

@@ -1,7 +1,6 @@
 namespace AlraBex.Mvc.Vortaltests.Models.Generated
 {
 	using System;
-	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 
     
@@ -9,10 +8,6 @@ namespace AlraBex.Mvc.Vortaltests.Models.Generated
 	using VCML = Fenlalio.CommonLibrary.MvcLib.Models;
 	using VCMTS = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using VCST = Fenlalio.Translator.Services.Contracts;
-	using BC = NextWay.CommonBusiness.Services.Contracts.BusinessContracts;
-	using NC = NextWay.Services.Community.Contracts;
-	using RDC = Fenlalio.ReferenceData.Mvc;
-	using AlraBex.Services.Contracts;
 	using VCL = Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -1,0 +1,14 @@
+// Stand-in for the framework's model adapter helper (Fenlalio.CommonLibrary.MvcLib.Helpers.ModelAdapterHelper):
+// copies the audit data a data contract carries into the model made from it.
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+
+namespace Fenlalio.CommonLibrary.MvcLib.Helpers
+{
+    public static class ModelAdapterHelper
+    {
+        public static void FillModelAudit(object model, object dataContract)
+        {
+            ModelHelper.CopyAuditData(dataContract, model);
+        }
+    }
+}

@@ -1,0 +1,34 @@
+// Stand-in for the framework's tree model contracts (Fenlalio.CommonLibrary.MvcLib.TreeModel): a node of a
+// model tree, the identifier that names it to the view, and the validator it runs.
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    public interface INode
+    {
+        /// <summary>Names the node to the view element bound to it.</summary>
+        INodeIdentifier NodeId { get; set; }
+
+        INode ParentNode { get; set; }
+
+        bool IsDirty { get; }
+
+        bool IsEnabled { get; set; }
+
+        /// <summary>The messages of the last Validate.</summary>
+        CustomList<string> ValidationMessages { get; }
+
+        /// <summary>Runs the validators of the node and of the nodes below it.</summary>
+        bool Validate();
+    }
+
+    public interface INodeIdentifier
+    {
+        string Name { get; set; }
+    }
+
+    public interface INodeValidator
+    {
+        bool Validate(INode node);
+    }
+}

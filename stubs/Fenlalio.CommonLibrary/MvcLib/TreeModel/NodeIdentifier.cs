@@ -1,0 +1,30 @@
+// Stand-in for the framework's node identifiers (Fenlalio.CommonLibrary.MvcLib.TreeModel): the name of a
+// node and the node that owns it; a view element's identifier also carries the element's label.
+using System;
+
+namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
+{
+    [Serializable]
+    public class NodeIdentifier : INodeIdentifier
+    {
+        public string Name { get; set; }
+
+        public INode Owner { get; set; }
+
+        public override string ToString()
+        {
+            return Name;
+        }
+    }
+
+    [Serializable]
+    public class MVCViewElementNodeIdentifier : NodeIdentifier
+    {
+        public MVCViewElementNodeIdentifier(INode owner)
+        {
+            Owner = owner;
+        }
+
+        public string Label { get; set; }
+    }
+}
