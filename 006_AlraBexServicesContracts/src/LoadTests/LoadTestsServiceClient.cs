@@ -1,0 +1,9 @@
+namespace AlraBex.Services.Contracts.LoadTests
+{
+	/// <summary>
+	/// Client of the LoadTests service.
+	/// </summary>
+	public partial class LoadTestsServiceClient : LoadTestsServiceClientGenerated
+	{
+	}
+}

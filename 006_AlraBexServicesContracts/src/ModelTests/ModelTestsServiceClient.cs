@@ -1,0 +1,9 @@
+namespace AlraBex.Services.Contracts.ModelTests
+{
+	/// <summary>
+	/// Client of the ModelTests service.
+	/// </summary>
+	public partial class ModelTestsServiceClient : ModelTestsServiceClientGenerated
+	{
+	}
+}

@@ -1,0 +1,22 @@
+// Stand-in for the framework's folder (a saved search or perspective) data contract (Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract), as the AlraBex
+// services return it; the framework's models adapters read it.
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    [DataContract(Namespace = "http://fenlalio/commonlibrary/services")]
+    public class FolderDataContract
+    {
+        [DataMember]
+        public string FolderCode { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Label { get; set; }
+
+        [DataMember]
+        public string SentenceCode { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the framework's horizontal timeline data contract (Fenlalio.CommonLibrary.Services.Contracts.Common.HorizontalTimelineDataContract), as the AlraBex
+// services return it; the framework's models adapters read it.
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
+{
+    [DataContract(Namespace = "http://fenlalio/commonlibrary/services")]
+    public class HorizontalTimelineDataContract
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the framework's query result row data contract (Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.QueryResultRowDataContract), as the AlraBex
+// services return it; the framework's models adapters read it.
+using System.Runtime.Serialization;
+
+namespace Fenlalio.CommonLibrary.Services.Contracts.Querybuilder
+{
+    [DataContract(Namespace = "http://fenlalio/commonlibrary/services")]
+    public class QueryResultRowDataContract
+    {
+    }
+}
