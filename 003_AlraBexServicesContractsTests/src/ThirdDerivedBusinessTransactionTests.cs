@@ -3,16 +3,11 @@ namespace AlraBex.Services.Contracts.Tests
 	using System.ServiceModel;
 
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Translation;
-    using Fenlalio.CommonLibrary.StringValidators;
 
 	using NUnit.Framework;
 	
 	using AlraBex.Services.Contracts.Test;
-	using AlraBex.Services.Implementation.Test;
 
 	[TestFixture]
 	public class ThirdDerivedBusinessTransactionTests

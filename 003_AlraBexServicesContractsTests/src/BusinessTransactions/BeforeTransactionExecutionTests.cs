@@ -80,9 +80,9 @@ namespace AlraBex.Services.Contracts.Tests.BusinessTransactions
 
             // The derived transaction leaves the sample context value empty, while the server
             // fills in its own second-derived value.
-            Assert.IsNullOrEmpty(response.SampleBusinessTransactionContextValue);
+            Assert.That(response.SampleBusinessTransactionContextValue, Is.Null.Or.Empty);
 
-            Assert.IsNotNullOrEmpty(response.SecondDerivedContextValue);
+            Assert.That(response.SecondDerivedContextValue, Is.Not.Null.And.Not.Empty);
 
             Assert.AreEqual("SecondDerivedContextValue", response.SecondDerivedContextValue);
         }
