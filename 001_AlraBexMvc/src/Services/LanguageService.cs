@@ -5,7 +5,7 @@ using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Mvc.Client.Helpers;
 
-namespace AlraBex.Mvc.Services
+namespace AlraBex.Mvc
 {
     public class LanguageService : ILanguageService
     {

@@ -48,7 +48,6 @@ using AlraBex.Services.Contracts.ActionsTests;
 using AlraBex.Mvc.ActionsTests.Models;
 using AlraBex.Mvc.ActionsTests.Controllers;
 using AlraBex.Mvc.ActionsTests.ViewProxies;
-using AlraBex.Mvc.Services;
 using AlraBex.Mvc.Helpers;
 using AlraBex.Mvc.CustomControls;
 namespace AlraBex.Mvc.ActionsTests.Controllers.Generated

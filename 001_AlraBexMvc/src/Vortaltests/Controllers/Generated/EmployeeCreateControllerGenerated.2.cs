@@ -17,8 +17,6 @@ using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.Logging;
 using AlraBex.Mvc.Vortaltests.Models;
 using AlraBex.Mvc.Vortaltests.Controllers;
-using AlraBex.Mvc.Services;
-using AlraBex.Mvc.Services.Services;
 using AlraBex.Mvc.Vortaltests.FieldServices;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 
