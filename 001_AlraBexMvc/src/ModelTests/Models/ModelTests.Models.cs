@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcBase.Utils;
 using System.Collections.Generic;
 using System.Linq;
 //typedlistmodel imports
-using AlraBex.Services.Contracts.ModelTests.Generated.TypedLists;
 using AlraBex.Mvc.ModelTests.Generated.TypedLists;
 
 

@@ -1,7 +1,6 @@
 using System.Linq;
 using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.ModelTests;
-using AlraBex.Services.Contracts.TemporalTests;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

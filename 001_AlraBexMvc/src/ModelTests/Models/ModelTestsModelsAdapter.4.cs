@@ -14,8 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlraBex.Services.Contracts.ModelTests;
 using AlraBex.Services.Contracts.ModelTests.Generated;
-using AlraBex.Services.Contracts.Enterprise;
-using AlraBex.Services.Contracts.Enterprise.Generated;
 
 
 namespace AlraBex.Mvc.ModelTests.Models

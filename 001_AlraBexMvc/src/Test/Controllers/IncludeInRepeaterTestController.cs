@@ -1,7 +1,6 @@
 using AlraBex.Mvc.Test.Controllers.Generated;
 using AlraBex.Mvc.Test.Models;
 using AlraBex.Services.Contracts;
-using AlraBex.Services.Contracts.Enum;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,6 +1,5 @@
 using AlraBex.Mvc.Test.Controllers.Generated;
 using Fenlalio.CommonLibrary.Localization;
-using AlraBex.Services.Contracts.Resources;
 using System.Web.Mvc;
 using System.Web.Routing;
 using AlraBex.Services.Contracts.Test;

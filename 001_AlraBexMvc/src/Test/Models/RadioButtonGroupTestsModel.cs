@@ -12,7 +12,6 @@ using Fenlalio.Translator.Services.Contracts.ContractInterfaces;
 using Fenlalio.ReferenceData.Mvc.Release.Models;
 
 using AlraBex.Mvc.Test.Models.Generated;
-using AlraBex.Services.Contracts.ContractInterfaces;
 using NextWay.Services.Community.Base.DataMessages.Common;
 using NextWay.Services.Community.Contracts.ContractInterfaces.Common;
 

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Common.ContextInfo;
 using System.ComponentModel.DataAnnotations;
 using AlraBex.Services.Contracts.Test;
-using AlraBex.Services.Contracts.TestService;
 
 namespace AlraBex.Mvc.Test.Models
 {

@@ -2,9 +2,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlraBex.Services.Contracts.Test;
-using AlraBex.Services.Contracts.Test.Base;
 using AlraBex.Services.Contracts.Test.Generated;
-using AlraBex.Services.Contracts.Test.Services;
 
 namespace AlraBex.Mvc.Test.Models
 {

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models.Community;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 using AlraBex.Services.Contracts.Test;
-using AlraBex.Services.Contracts.Products.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models.Relations;
 namespace AlraBex.Mvc.Test.Models
 {

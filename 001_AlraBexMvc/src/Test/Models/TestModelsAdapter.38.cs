@@ -20,9 +20,6 @@ using Fenlalio.CommonLibrary.ValidationLib;
 
 using AlraBex.Mvc.Test.Models;
 using AlraBex.Services.Contracts;
-using AlraBex.Services.Contracts.DataContracts;
-using AlraBex.Services.Contracts.DataContracts.Generated;
-using AlraBex.Services.Contracts.MessageContracts;
 using AlraBex.Services.Contracts.Test;
 using AlraBex.Services.Contracts.Test.Generated;
 

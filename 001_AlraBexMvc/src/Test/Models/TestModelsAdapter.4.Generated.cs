@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.HelperInterfaces;
 using AlraBex.Mvc.Test.Models;
 using AlraBex.Services.Contracts.Test;
-using AlraBex.Services.Contracts.Test.Enums;
 using System.Linq;
  
 namespace AlraBex.Mvc.Test.Models

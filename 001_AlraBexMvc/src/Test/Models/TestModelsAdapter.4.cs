@@ -1,7 +1,5 @@
 using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.Test;
-using AlraBex.Services.Contracts.Translator;
-using AlraBex.Services.Contracts.Translator.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.SOA;

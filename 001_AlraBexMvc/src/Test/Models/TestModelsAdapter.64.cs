@@ -6,7 +6,6 @@ using Fenlalio.Services.Contracts.Common.SOA;
 using Fenlalio.Services.Contracts.ReferenceData;
 using AlraBex.Services.Contracts.Test;
 using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
-using AlraBex.Services.Contracts.EntityCreationDeletion;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlraBex.Mvc.Test.Models

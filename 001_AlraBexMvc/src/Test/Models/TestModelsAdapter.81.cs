@@ -1,5 +1,4 @@
 using AlraBex.Mvc.Enums;
-using AlraBex.Services.Contracts.Test.Enums;
 
 namespace AlraBex.Mvc.Test.Models
 {

@@ -20,10 +20,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Services.Contracts.Translator;
 using AlraBex.Mvc.Vortaltests.Models;
 using AlraBex.Services.Contracts.Vortaltests;
-using AlraBex.Services.Contracts.Vortaltests.Authorization;
 using AlraBex.Services.Contracts.Vortaltests.Generated;
-using AlraBex.Services.Contracts.Vortaltests.Parameters;
-using AlraBex.Services.Contracts.Vortaltests.QueryResults;
 
 namespace AlraBex.Mvc.Vortaltests.Models
 {

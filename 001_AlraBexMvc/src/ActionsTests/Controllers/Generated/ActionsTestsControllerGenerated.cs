@@ -16,8 +16,6 @@ using AlraBex.Mvc.ActionsTests.Models;
 using AlraBex.Mvc.ActionsTests.Controllers;
 using AlraBex.Mvc.ActionsTests.Mappers;
 using AlraBex.Mvc.ActionsTests.Resources;
-using AlraBex.Services.Contracts.ActionsTestsBusinessService;
-using AlraBex.Services.Contracts.ActionsTestsBusinessService.DataContracts;
 
 namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 {

@@ -39,7 +39,6 @@ using Fenlalio.CommonLibrary.SOA.Utils;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.Translator.Services.Contracts;
-using AlraBex.Services.Contracts.CommonTypes.Generated;
 using AlraBex.Services.Contracts.ModelTests;
 using AlraBex.Services.Contracts.ModelTests.Generated;
 using AlraBex.Mvc.ModelTests.Models;

@@ -18,7 +18,6 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
     using Fenlalio.Translator.Services.Contracts.DTO;
     using Fenlalio.Translator.Services.Contracts.ServiceContracts;
     using AlraBex.Services.Contracts;
-    using AlraBex.Services.Contracts.Sybetec;
     using AlraBex.Mvc.Sybetec.Models;
     using AlraBex.Mvc.Sybetec.Models.SubModels;
     using AlraBex.Mvc.MasterModels.SubModels;

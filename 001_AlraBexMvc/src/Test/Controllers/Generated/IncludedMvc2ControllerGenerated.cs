@@ -21,13 +21,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Providers;
 using AlraBex.Mvc.Test.Controllers.WorkFlow;
 using AlraBex.Mvc.Models;
-using AlraBex.Services.Contracts.Factory;
-using AlraBex.Services.Contracts.Factory.Messages;
-using AlraBex.Services.Contracts.Factory.Messages.Generated;
 using AlraBex.Services.Contracts;
-using AlraBex.Services.Contracts.Enumerations.Generated;
-using AlraBex.Services.MessageExtensions;
-using AlraBex.Services.Contracts.Entities.Generated;
 using Fenlalio.CommonLibrary.Core;
 
 

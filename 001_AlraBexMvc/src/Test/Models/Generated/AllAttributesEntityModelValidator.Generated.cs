@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlraBex.Services.Contracts.Data;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 

@@ -11,7 +11,6 @@
 		using AlraBex.Mvc.Test.Models;
 		using AlraBex.Services.Contracts.Test;
 		using AlraBex.Services.Contracts;
-		using AlraBex.Services.Contracts.Default;
 		using NextWay.Services.Community.Contracts.DocumentService;
 		using NextWay.CommonBusiness.Services.Contracts.Process;
 		using Fenlalio.Translator.Services.Contracts;

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.DataMessages;
 using Fenlalio.Translator.Services.Contracts.ContractInterfaces;
 
 using AlraBex.Mvc.Test.Models.Generated;
-using AlraBex.Services.Contracts.ContractInterfaces;
 using NextWay.Services.Community.Base.DataMessages.Common;
 using NextWay.Services.Community.Contracts.ContractInterfaces.Common;
 using Fenlalio.ReferenceData.Mvc.Release.Models;

@@ -43,8 +43,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Typed;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Typed.Search;
 
-using AlraBex.Services.Contracts.Configuration.Catalog;
-using AlraBex.Services.Contracts.Configuration.Options;
 using AlraBex.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using AlraBex.Mvc;

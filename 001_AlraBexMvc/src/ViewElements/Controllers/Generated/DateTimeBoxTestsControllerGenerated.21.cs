@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Services.Platform.I18nMng;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils.FormsMng;
-using AlraBex.Services.Contracts.Services.Generated.MdaUnitTestComp;
 using AlraBex.Mvc.ViewElements.Models;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlraBex.Mvc.ViewElements.Models;
-using AlraBex.Services.DataContracts.Entities;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Link;

@@ -17,7 +17,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using NextWay.MvcCommon.Session;
     using AlraBex.Mvc.ViewElements.Models;
     using AlraBex.Services.Contracts;
-    using AlraBex.Services.Contracts.DTO;
     using NextWay.CommonBusiness.Services.Contracts;
     using NextWay.CommonBusiness.Services.Contracts.DataObjectsParameters;
     using Fenlalio.ReferenceData.Mvc.Client.ViewElements.Elements;

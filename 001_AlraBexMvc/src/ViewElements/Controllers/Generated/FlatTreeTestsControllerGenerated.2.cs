@@ -23,8 +23,6 @@ using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.Translator.Services.Contracts.BusinessObjects;
 using Fenlalio.Translator.Services.Contracts.Querying;
 
-using AlraBexSrv = AlraBex.Services.Contracts.BusinessObjects;
-using AlraBexSrvQuery = AlraBex.Services.Contracts.Querying;
 
 using AlraBex.Mvc.Controllers;
 using AlraBex.Mvc.ViewElements.Models;

@@ -32,7 +32,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using NextWay.CommonBusiness.Mvc.Controllers;
     using Fenlalio.ReferenceData.Mvc.Client;
     using Fenlalio.ReferenceData.Mvc.Client.Security;
-    using AlraBex.Services.Contracts.Filters;
     using AlraBex.Mvc.ViewElements.Controllers;
     using AlraBex.Mvc.ViewElements.Controllers.Generated;    
     using AlraBex.Mvc.ViewElements.Models;

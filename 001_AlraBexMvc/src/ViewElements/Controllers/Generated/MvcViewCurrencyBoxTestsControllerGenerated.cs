@@ -37,7 +37,6 @@ using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using NextWay.CommonBusiness.Mvc.Extensions;
 using System.Web.UI.WebControls;
-using AlraBex.Services.Contracts.Manager.Models;
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
 		public abstract partial class MvcViewCurrencyBoxTestsControllerGenerated : AlraBexControllerBase<MvcViewCurrencyBoxTestsModel>

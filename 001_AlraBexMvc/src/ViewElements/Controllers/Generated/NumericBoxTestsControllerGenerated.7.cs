@@ -29,9 +29,6 @@ using NextWay.CommonBusiness.Mvc.ViewElements.Panels;
 using NextWay.CommonBusiness.Services.Contracts;
 using NextWay.Services.Community.Contracts.ModuleOrganisationServiceReference;
 using AlraBex.Mvc.ViewElements.Models;
-using AlraBex.Services.Contracts.Services.CommonViewResource;
-using AlraBex.Services.Contracts.Services.NumericBoxTests;
-using AlraBex.Services.Contracts.Services.NumericBoxTests.DataContracts;
 
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

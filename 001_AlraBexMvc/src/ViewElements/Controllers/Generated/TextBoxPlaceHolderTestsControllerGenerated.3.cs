@@ -1,5 +1,4 @@
 using AlraBex.Mvc.ViewElements.Models;
-using AlraBex.Services.Contracts.ViewElements.Models;
 using System;
 using System.Collections.Generic;
 using System.Web;

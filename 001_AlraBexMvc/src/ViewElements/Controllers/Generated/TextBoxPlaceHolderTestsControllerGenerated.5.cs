@@ -14,7 +14,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 
     using AlraBex.Mvc.ViewElements.Models;
     using AlraBex.Mvc.ViewElements.ViewModelProcessors;
-    using AlraBex.Services.Contracts.ViewModels;
 
 
     public abstract partial class TextBoxPlaceHolderTestsControllerGenerated : AlraBexControllerBase<TextBoxPlaceHolderTestsModel>

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.ClientDTO;
 using Fenlalio.CommonLibrary.Services.Contracts.ClientEntities;
 using AlraBex.Services.Contracts;
-using AlraBex.Services.Contracts.ClientDTO;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Mvc;

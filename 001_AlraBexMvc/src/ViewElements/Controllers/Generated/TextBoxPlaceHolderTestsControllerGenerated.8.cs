@@ -40,8 +40,6 @@ using AlraBex.Mvc;
 using AlraBex.Mvc.ViewElements;
 using AlraBex.Mvc.ViewElements.Models;
 using AlraBex.Services.Contracts;
-using AlraBex.Services.Contracts.Services;
-using AlraBex.Services.Contracts.WebWire;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

@@ -24,7 +24,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Base.MetaData;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Base;
 using Fenlalio.CommonLibrary.MvcLib.LanguageProvider;
-using AlraBex.Services.Contracts.Messages;
 using AlraBex.Services.Contracts;
 
 using System.Web.UI;

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.RefreshModel;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.Vortaltests;
-using AlraBex.Services.Contracts.Vortaltests.SpecialMembers;
 using System.Configuration;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;

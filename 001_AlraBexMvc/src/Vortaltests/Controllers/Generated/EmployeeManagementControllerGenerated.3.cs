@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlraBex.Services.Contracts;
-using AlraBex.Services.Contracts.Entities.Lookups;
-using AlraBex.Services.Contracts.Entities.Reporting;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities.Filtering;

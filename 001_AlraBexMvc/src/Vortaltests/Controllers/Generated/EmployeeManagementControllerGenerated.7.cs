@@ -3,9 +3,6 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 	using AlraBex.Mvc.Vortaltests.Models;
 	using System.Xml.Serialization;
 	using AlraBex.Services.Contracts;
-	using AlraBex.Services.Contracts.Results;
-	using AlraBex.Services.Contracts.Parameters;
-	using AlraBex.Services.Contracts.Services;
 	using System.Collections.Generic;
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.Services.Contracts;

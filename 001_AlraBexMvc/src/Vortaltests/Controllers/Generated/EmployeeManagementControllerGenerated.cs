@@ -34,7 +34,6 @@ using NextWay.CommonBusiness.Services.Contracts.Vortaltests;
 using AlraBex.Mvc.Vortaltests.Models;
 
 using NextWay.Services.Community.Contracts;
-using AlraBex.Services.Vortaltests;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
