@@ -13,8 +13,6 @@ namespace AlraBex.Services.Contracts.Test
 	/// The Test service: its business transactions, one operation each.
 	/// </summary>
 	[ServiceContract]
-	[ServiceKnownType(typeof(RootEntityDataContract))]
-	[ServiceKnownType(typeof(AggregatedEntityDataContract))]
 	public interface ITestService
 	{
 		/// <summary>

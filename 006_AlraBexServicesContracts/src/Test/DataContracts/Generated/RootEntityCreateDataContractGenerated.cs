@@ -16,6 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.RootEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
+	[KnownType(typeof(RootEntityDataContract))]
+	[KnownType(typeof(AggregatedEntityDataContract))]
 	public partial class RootEntityCreateDataContractGenerated
 	{
 		/// <summary>

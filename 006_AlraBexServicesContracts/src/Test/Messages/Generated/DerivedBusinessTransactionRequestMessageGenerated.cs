@@ -17,6 +17,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.DerivedBusinessTransactionRequestMessage"/>.
 	/// </summary>
 	[DataContract]
+	[KnownType(typeof(RootEntityDataContract))]
+	[KnownType(typeof(AggregatedEntityDataContract))]
 	public partial class DerivedBusinessTransactionRequestMessageGenerated : SampleBusinessTransactionRequestMessage
 	{
 		/// <summary>

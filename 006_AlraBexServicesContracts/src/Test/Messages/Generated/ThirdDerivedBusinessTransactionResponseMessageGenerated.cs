@@ -16,6 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.ThirdDerivedBusinessTransactionResponseMessage"/>.
 	/// </summary>
 	[DataContract]
+	[KnownType(typeof(RootEntityDataContract))]
+	[KnownType(typeof(AggregatedEntityDataContract))]
 	public partial class ThirdDerivedBusinessTransactionResponseMessageGenerated : SecondDerivedBusinessTransactionResponseMessage
 	{
 		/// <summary>
