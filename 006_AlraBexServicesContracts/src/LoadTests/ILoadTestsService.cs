@@ -25,6 +25,7 @@ namespace AlraBex.Services.Contracts.LoadTests
 		/// Runs the ExceptionLoadTest business transaction.
 		/// </summary>
 		[OperationContract]
+		[FaultContract(typeof(string))]
 		ExceptionLoadTestResponseMessage ExceptionLoadTest(ExceptionLoadTestRequestMessage request);
 
 		/// <summary>
