@@ -19,5 +19,11 @@ namespace Fenlalio.CommonLibrary.SOA
         {
             get { return Items == null ? 0 : Items.Count; }
         }
+
+        /// <summary>Adds an item to Items (which must be set first).</summary>
+        public void Add(T item)
+        {
+            Items.Add(item);
+        }
     }
 }
