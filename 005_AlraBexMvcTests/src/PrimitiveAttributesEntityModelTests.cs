@@ -8,9 +8,6 @@ using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Infrastructure;
-using Fenlalio.CommonLibrary.MvcLib.Infrastructure.EntityBase;
-using Fenlalio.CommonLibrary.MvcLib.Mapper;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Practices.Mvc.Tests.TreeModel;
 
