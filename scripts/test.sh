@@ -6,6 +6,8 @@ cd "$root"
 export MONO_IOMAP=all
 console=$(ls ~/.nuget/packages/nunit.consolerunner/3.16.3/tools/nunit3-console.exe)
 bash scripts/stop.sh
+# a fresh database: the host creates it again from the schema
+rm -f 007_AlraBexServices/bin/AlraBex.db
 bash scripts/start.sh
 passed=0; failed=0
 for dll in 003_AlraBexServicesContractsTests/bin/AlraBex.Services.Contracts.Tests.dll 005_AlraBexMvcTests/bin/AlraBex.Mvc.Tests.dll; do
