@@ -1,0 +1,9 @@
+namespace AlraBex.Services.Implementation.ActionsTests
+{
+	/// <summary>
+	/// The ActionsTests service (opened by the service host).
+	/// </summary>
+	public class ActionsTestsService : ActionsTestsServiceGenerated
+	{
+	}
+}

@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.SOA;
+
+namespace AlraBex.Services.Implementation.Mappers
+{
+	/// <summary>
+	/// The list mappings the generated mappers share: data contract lists to entity lists and back,
+	/// and aggregation id lists.
+	/// </summary>
+	public static class ServiceMapper
+	{
+		/// <summary>
+		/// The items of a data contract list, each mapped; null for a null list.
+		/// </summary>
+		public static CustomList<TEntity> ToCustomList<TDataContract, TEntity>(CustomListDataContract<TDataContract> dataContracts, Func<TDataContract, TEntity> map)
+		{
+			if (dataContracts == null || dataContracts.Items == null)
+			{
+				return null;
+			}
+			CustomList<TEntity> entities = new CustomList<TEntity>(dataContracts.Items.Select(map));
+			entities.HasMoreEntities = dataContracts.HasMoreEntities;
+			return entities;
+		}
+
+		/// <summary>
+		/// The items of a data contract list as an entity list; null for a null list.
+		/// </summary>
+		public static EntityList<TEntity> ToEntityList<TDataContract, TEntity>(CustomListDataContract<TDataContract> dataContracts, Func<TDataContract, TEntity> map) where TEntity : BaseEntity
+		{
+			if (dataContracts == null || dataContracts.Items == null)
+			{
+				return null;
+			}
+			return new EntityList<TEntity>(dataContracts.Items.Select(map));
+		}
+
+		/// <summary>
+		/// An entity list from a CUD list's parts: the new entities, the existing (updated) ones and
+		/// the ids of the deleted ones.
+		/// </summary>
+		public static EntityList<TEntity> ToEntityList<TCreate, TUpdate, TEntity>(CustomListDataContract<TCreate> created, Func<TCreate, TEntity> mapCreated, CustomListDataContract<TUpdate> updated, Func<TUpdate, TEntity> mapUpdated, CustomListDataContract<long> deleted) where TEntity : BaseEntity
+		{
+			EntityList<TEntity> entities = new EntityList<TEntity>();
+			if (created != null && created.Items != null)
+			{
+				entities.AddRange(created.Items.Select(mapCreated));
+			}
+			if (updated != null && updated.Items != null)
+			{
+				entities.AddRange(updated.Items.Select(mapUpdated));
+			}
+			if (deleted != null && deleted.Items != null)
+			{
+				entities.RemovedIds.AddRange(deleted.Items);
+			}
+			return entities;
+		}
+
+		/// <summary>
+		/// A data contract list of the entities, each mapped; null for a null list.
+		/// </summary>
+		public static CustomListDataContract<TDataContract> ToCustomListDataContract<TEntity, TDataContract>(IEnumerable<TEntity> entities, Func<TEntity, TDataContract> map)
+		{
+			if (entities == null)
+			{
+				return null;
+			}
+			CustomListDataContract<TDataContract> dataContracts = new CustomListDataContract<TDataContract>();
+			dataContracts.Items = new CustomList<TDataContract>(entities.Select(map));
+			CustomList<TEntity> list = entities as CustomList<TEntity>;
+			dataContracts.HasMoreEntities = list != null && list.HasMoreEntities;
+			return dataContracts;
+		}
+
+		/// <summary>
+		/// An aggregation list with the ids the data contract adds and removes.
+		/// </summary>
+		public static AggregationList ToAggregationList(AggregationListDataContract dataContract)
+		{
+			if (dataContract == null)
+			{
+				return null;
+			}
+			AggregationList ids = new AggregationList();
+			if (dataContract.NewAggregationIds != null)
+			{
+				ids.AddRange(dataContract.NewAggregationIds);
+			}
+			if (dataContract.RemovedAggregationIds != null)
+			{
+				ids.RemovedIds.AddRange(dataContract.RemovedAggregationIds);
+			}
+			return ids;
+		}
+
+		/// <summary>
+		/// The ids an aggregation list adds and removes.
+		/// </summary>
+		public static AggregationListDataContract ToAggregationListDataContract(AggregationList ids)
+		{
+			if (ids == null)
+			{
+				return null;
+			}
+			AggregationListDataContract dataContract = new AggregationListDataContract();
+			dataContract.NewAggregationIds.AddRange(ids.AddedIds);
+			dataContract.RemovedAggregationIds.AddRange(ids.RemovedIds);
+			return dataContract;
+		}
+	}
+}
