@@ -7,5 +7,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Querybuilder
     [DataContract(Namespace = "http://fenlalio/commonlibrary/services")]
     public class QueryResultColumnDataContract
     {
+        /// <summary>The column's name in the query's result.</summary>
+        [DataMember]
+        public string Name { get; set; }
+
+        /// <summary>The column's place in a row's values (0 first).</summary>
+        [DataMember]
+        public int Position { get; set; }
     }
 }
