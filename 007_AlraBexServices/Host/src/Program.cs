@@ -32,7 +32,13 @@ namespace AlraBex.Services.Host
             ServicesSection services = (ServicesSection)ConfigurationManager.GetSection("system.serviceModel/services");
             foreach (ServiceElement service in services.Services)
             {
-                ServiceHost host = new ServiceHost(FindType(service.Name));
+                Type type = FindType(service.Name);
+                if (type == null)
+                {
+                    Console.Error.WriteLine("{0}: no such service class in {1}; not opened", service.Name, ConfigurationManager.AppSettings["ServiceAssemblies"]);
+                    continue;
+                }
+                ServiceHost host = new ServiceHost(type);
                 host.Open();
                 hosts.Add(host);
                 foreach (var endpoint in host.Description.Endpoints)
@@ -72,7 +78,7 @@ namespace AlraBex.Services.Host
 
         /// <summary>
         /// The service class of a configured service name, from the assemblies of the appSetting
-        /// ServiceAssemblies (names separated by ';').
+        /// ServiceAssemblies (names separated by ';'); null when none has it.
         /// </summary>
         private static Type FindType(string name)
         {
@@ -84,7 +90,7 @@ namespace AlraBex.Services.Host
                     return type;
                 }
             }
-            throw new ConfigurationErrorsException("No service class " + name);
+            return null;
         }
     }
 }
