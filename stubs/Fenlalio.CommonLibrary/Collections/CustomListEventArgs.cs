@@ -4,7 +4,7 @@ using System;
 
 namespace Fenlalio.CommonLibrary.Collections
 {
-    public delegate void CustomListEventHandler<T>(object sender, CustomListEventArgs<T> args);
+    public delegate void CustomListEventHandler<T>(CustomListEventArgs<T> args);
 
     [Serializable]
     public class CustomListEventArgs<T> : EventArgs
