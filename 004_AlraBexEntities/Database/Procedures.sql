@@ -1042,7 +1042,7 @@ SELECT * FROM Role ORDER BY Id;
 -- PROCEDURE dbo.RoleGetAllWithoutAuditFields
 SELECT * FROM Role ORDER BY Id;
 
--- PROCEDURE dbo.usp_RefreshEntityResources
+-- PROCEDURE usp_RefreshEntityResources
 -- Upsert of one <Entity>_Resources row: only the statements for the table that @Entity names take effect.
 INSERT OR REPLACE INTO IndexEntity_Resources (InstanceId, ColumnName, ColumnLanguage, ColumnValue)
 SELECT @Id, @Name, @Culture, @Value WHERE @Entity = 'IndexEntity';

@@ -1,5 +1,7 @@
 -- AlraBex database schema (SQLite). The service host runs this file once to create the database
 -- file when it is absent. Tables for the entities the service operations reach (see Procedures.sql).
+-- Dates are TEXT, as the audit columns: a DbType.DateTime2 parameter is bound as text, which a
+-- DATETIME column could not read back.
 
 CREATE TABLE Access (
 	Id INTEGER PRIMARY KEY AUTOINCREMENT,
@@ -96,7 +98,7 @@ CREATE TABLE House (
 	IsForSale BOOLEAN,
 	ViewDescription TEXT,
 	NumberOfRooms INT,
-	BuildDate DATETIME,
+	BuildDate TEXT,
 	Name TEXT,
 	HusbandHouses INTEGER,
 	WifeHouses INTEGER
@@ -123,7 +125,7 @@ CREATE TABLE IndexEntity (
 	DecimalAtt DECIMAL,
 	BooleanAtt BOOLEAN,
 	EnumAtt INT,
-	DateAtt DATETIME,
+	DateAtt TEXT,
 	MultiLangAtt TEXT,
 	DefaultLanguage TEXT
 );
@@ -168,7 +170,7 @@ CREATE TABLE NonPersistableGen2Entity (
 	IntegerAtt INT,
 	DecimalAtt DECIMAL,
 	BooleanAtt BOOLEAN,
-	DateAtt DATETIME,
+	DateAtt TEXT,
 	MultiLangAtt TEXT,
 	SimpleGen2EntityNonPersistableCompositionOne2Many INTEGER,
 	DefaultLanguage TEXT
@@ -227,7 +229,7 @@ CREATE TABLE SimpleEntity (
 	DecimalAtt DECIMAL,
 	BooleanAtt BOOLEAN,
 	EnumAtt INT,
-	DateAtt DATETIME,
+	DateAtt TEXT,
 	MultiLangAtt TEXT,
 	SimpleEntitySimpleCompositionOne2Many INTEGER,
 	CompositeEntityCompositionZero2One INTEGER,
@@ -250,7 +252,7 @@ CREATE TABLE SimpleGen2Entity (
 	IntegerAtt INT,
 	DecimalAtt DECIMAL,
 	BooleanAtt BOOLEAN,
-	DateAtt DATETIME,
+	DateAtt TEXT,
 	MultiLangAtt TEXT,
 	SimpleGen2EntitySimpleCompositionZero2One INTEGER,
 	SimpleGen2EntitySimpleCompositionOne2Many INTEGER,
@@ -277,8 +279,8 @@ CREATE TABLE Task (
 	LastModifiedDateTime TEXT,
 	Name TEXT,
 	Category INT,
-	NewEndDate DATETIME,
-	NewStartDate DATETIME,
+	NewEndDate TEXT,
+	NewStartDate TEXT,
 	Owner INTEGER
 );
 
