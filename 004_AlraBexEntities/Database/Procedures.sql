@@ -1017,6 +1017,10 @@ SELECT * FROM Wife ORDER BY Id;
 SELECT * FROM (SELECT *, ROW_NUMBER() OVER (ORDER BY Id) AS RowNum FROM Wife WHERE Id IN (SELECT Id FROM WifeIds))
 WHERE RowNum BETWEEN @StartIdx AND @EndIdx ORDER BY RowNum;
 
+-- PROCEDURE dbo.WifeBulkLoadWithoutAuditFields
+SELECT * FROM (SELECT *, ROW_NUMBER() OVER (ORDER BY Id) AS RowNum FROM Wife WHERE Id IN (SELECT Id FROM WifeIds))
+WHERE RowNum BETWEEN @StartIdx AND @EndIdx ORDER BY RowNum;
+
 -- PROCEDURE dbo.RoleInsert
 INSERT INTO Role (VersionNumber, CreatedDateTime, RoleType)
 VALUES (1, datetime('now'), @RoleType);
