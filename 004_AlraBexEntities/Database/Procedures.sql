@@ -1017,6 +1017,10 @@ SELECT * FROM Wife ORDER BY Id;
 SELECT * FROM (SELECT *, ROW_NUMBER() OVER (ORDER BY Id) AS RowNum FROM Wife WHERE Id IN (SELECT Id FROM WifeIds))
 WHERE RowNum BETWEEN @StartIdx AND @EndIdx ORDER BY RowNum;
 
+-- PROCEDURE dbo.WifeBulkLoadWithoutAuditFields
+SELECT * FROM (SELECT *, ROW_NUMBER() OVER (ORDER BY Id) AS RowNum FROM Wife WHERE Id IN (SELECT Id FROM WifeIds))
+WHERE RowNum BETWEEN @StartIdx AND @EndIdx ORDER BY RowNum;
+
 -- PROCEDURE dbo.RoleInsert
 INSERT INTO Role (VersionNumber, CreatedDateTime, RoleType)
 VALUES (1, datetime('now'), @RoleType);
@@ -1042,7 +1046,7 @@ SELECT * FROM Role ORDER BY Id;
 -- PROCEDURE dbo.RoleGetAllWithoutAuditFields
 SELECT * FROM Role ORDER BY Id;
 
--- PROCEDURE dbo.usp_RefreshEntityResources
+-- PROCEDURE usp_RefreshEntityResources
 -- Upsert of one <Entity>_Resources row: only the statements for the table that @Entity names take effect.
 INSERT OR REPLACE INTO IndexEntity_Resources (InstanceId, ColumnName, ColumnLanguage, ColumnValue)
 SELECT @Id, @Name, @Culture, @Value WHERE @Entity = 'IndexEntity';
