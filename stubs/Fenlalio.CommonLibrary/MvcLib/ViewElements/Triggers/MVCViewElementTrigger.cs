@@ -1,0 +1,60 @@
+// Stand-in for the framework's element triggers (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTrigger,
+// MVCViewElementTriggerCollection, MVCViewActionBaseTrigger): what an element does on click, change or key press.
+// A trigger renders as JSON in a data attribute of its element; the client script (Scripts/alrabex.js) runs it.
+using System.Collections.Generic;
+using System.Web;
+using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Collections;
+
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
+{
+    public abstract class MVCViewElementTrigger
+    {
+        /// <summary>What the client script needs to run the trigger, for the element that holds it.</summary>
+        public abstract object GetClientData(MVCViewElement element);
+    }
+
+    public class MVCViewElementTriggerCollection : CustomList<MVCViewElementTrigger>
+    {
+    }
+
+    /// <summary>A trigger that reaches an action of a controller.</summary>
+    public abstract class MVCViewActionBaseTrigger : MVCViewElementTrigger
+    {
+        public System.Web.Mvc.Controller Controller { get; set; }
+        public string ReleaseName { get; set; }
+        public string AreaName { get; set; }
+        public string ControllerName { get; set; }
+        public string ActionName { get; set; }
+        public bool UseAjax { get; set; }
+        public bool BlockForm { get; set; }
+        public HttpVerbs Method { get; set; } = HttpVerbs.Post;
+        public MVCViewArgumentCollection Arguments { get; set; }
+
+        /// <summary>The URL of the action: /{area}/{controller}/{action} under the application root.</summary>
+        public string GetActionUrl()
+        {
+            return GetActionUrl(this.AreaName, this.ControllerName, this.ActionName);
+        }
+
+        public static string GetActionUrl(string areaName, string controllerName, string actionName)
+        {
+            string root = (HttpRuntime.AppDomainAppVirtualPath ?? "/").TrimEnd('/');
+            string path = string.IsNullOrEmpty(areaName) ? "" : "/" + areaName;
+            return root + path + "/" + controllerName + "/" + actionName;
+        }
+
+        protected Dictionary<string, object> GetActionData(string type)
+        {
+            return new Dictionary<string, object>
+            {
+                { "type", type },
+                { "url", this.GetActionUrl() },
+                { "method", this.Method == HttpVerbs.Get ? "GET" : "POST" },
+                { "ajax", this.UseAjax },
+                { "block", this.BlockForm },
+                { "args", MVCViewArgumentCollection.GetClientData(this.Arguments) }
+            };
+        }
+    }
+}
