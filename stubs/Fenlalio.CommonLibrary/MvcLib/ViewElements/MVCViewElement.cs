@@ -176,6 +176,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             if (data.Count > 0) writer.AddAttribute(attributeName, JsonConvert.SerializeObject(data));
         }
 
+        /// <summary>Adds the element's own change triggers to a tag written for it (e.g. each radio button of a group).</summary>
+        public void AddGroupTriggers(HtmlTextWriter writer)
+        {
+            this.AddTriggers(writer, "data-onclick", _onClick);
+            this.AddTriggers(writer, "data-onchange", _onChange);
+        }
+
         /// <summary>The value node the element is bound to, or null.</summary>
         protected object GetValueNode()
         {
@@ -193,6 +200,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             if (plain is DateTime) return ((DateTime)plain).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             if (plain is IFormattable) return ((IFormattable)plain).ToString(null, CultureInfo.InvariantCulture);
             return plain.ToString();
+        }
+
+        /// <summary>The items of a collection value node (or any sequence) that are of the node type.</summary>
+        public static IEnumerable<TNode> GetItems<TNode>(object source)
+        {
+            System.Collections.IEnumerable items = source as System.Collections.IEnumerable ?? GetPlainValue(source) as System.Collections.IEnumerable;
+            return items == null || items is string ? Enumerable.Empty<TNode>() : items.OfType<TNode>().ToList();
         }
 
         /// <summary>True when a bool, a boolean wrapper or a boolean node holds true.</summary>
