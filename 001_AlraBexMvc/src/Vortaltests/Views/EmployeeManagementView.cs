@@ -1,6 +1,4 @@
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Language.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 

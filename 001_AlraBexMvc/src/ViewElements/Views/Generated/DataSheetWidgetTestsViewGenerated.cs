@@ -5,25 +5,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventHandling;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RuleProcessing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bridge;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Canvas;
-using Fenlalio.CommonLibrary.MvcLib.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.DataSheet;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Badges;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.OrganizationChart;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DragAndDrop;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DragAndDropListing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileUploader;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wall;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabControl;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AutomatedForm;
-using Fenlalio.Translator.Libraries.Mvc;
 
 // Resharper disable CheckNamespace
 

@@ -4,7 +4,6 @@ using System.Web.Script.Serialization;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Container;
 using AlraBex.Mvc.ViewElements.Models;
 
 namespace AlraBex.Mvc.ViewElements.Views.Generated

@@ -5,26 +5,15 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using AlraBex.Mvc.Vortaltests.Utility.Templates;
 using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.Vortaltests;
 using AlraBex.Mvc.Vortaltests.Models;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Language;
-using Fenlalio.CommonLibrary.Language.Constants;
-using Fenlalio.CommonLibrary.Language.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Interfaces;
-using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Templates;
-using Fenlalio.CommonLibrary.MvcLib.Templates.Vie;
 namespace AlraBex.Mvc.Vortaltests.Views.Generated
 {
     /// <summary>

@@ -2,26 +2,13 @@ using System;
 using System.Linq.Expressions;
 using System.Security.Principal;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ExtObject.General;
-using Fenlalio.CommonLibrary.Common.ExtType.General;
-using Fenlalio.CommonLibrary.Common.ExtNaming.Repair;
-using Fenlalio.CommonLibrary.MvcBase.Cache;
-using Fenlalio.CommonLibrary.MvcLib.Cache;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Factories;
-using Fenlalio.CommonLibrary.Common.ExtObject;
-using Fenlalio.CommonLibrary.Common.ExtType;
-using Fenlalio.CommonLibrary.Common.ExtNaming;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.EntityAttr;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 
 namespace AlraBex.Mvc.Vortaltests.Views.Generated
 {
