@@ -34,7 +34,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public string ResourceCode { get; set; }
         public string Id { get; set; }
         public string Name { get; set; }
-        public System.Web.Mvc.Controller Controller { get; set; }
+        /// <summary>The controller that built the element (an MVCControllerBase).</summary>
+        public dynamic Controller { get; set; }
         public MVCViewElement ParentElement { get; set; }
         public MVCViewElementCollection<MVCViewElement> ChildElements { get; set; }
         public string CssClass { get; set; }

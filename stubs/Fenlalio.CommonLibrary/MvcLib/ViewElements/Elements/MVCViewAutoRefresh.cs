@@ -48,7 +48,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     /// <summary>The action an auto refresh element calls, with its arguments, and how often.</summary>
     public class MVCViewAutoRefreshInstruction
     {
-        public System.Web.Mvc.Controller Controller { get; set; }
+        /// <summary>The controller that built the element (an MVCControllerBase).</summary>
+        public dynamic Controller { get; set; }
         public object AreaName { get; set; }
         public object ControllerName { get; set; }
         public object ActionName { get; set; }

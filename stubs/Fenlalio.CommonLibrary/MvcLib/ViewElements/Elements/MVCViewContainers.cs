@@ -36,7 +36,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewFieldSet(string Id) : base(Id) { }
 
-        public MVCViewFieldSet(string resourceCode, System.Web.Mvc.Controller controller, string id, MVCViewElement parentElement, object helpText, object title, object legend)
+        public MVCViewFieldSet(string resourceCode, dynamic controller, string id, MVCViewElement parentElement, object helpText, object title, object legend)
             : base(resourceCode)
         {
             this.Controller = controller;
@@ -73,7 +73,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewDiv(string Id) : base(Id) { }
 
-        public MVCViewDiv(System.Web.Mvc.Controller controller, string id, Unit width, MVCViewElement parentElement)
+        public MVCViewDiv(dynamic controller, string id, Unit width, MVCViewElement parentElement)
         {
             this.Controller = controller;
             this.Id = id;
@@ -105,7 +105,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTableRow(string Id) : base(Id) { }
 
-        public MVCViewTableRow(System.Web.Mvc.Controller controller, string id, MVCViewElement parentElement)
+        public MVCViewTableRow(dynamic controller, string id, MVCViewElement parentElement)
         {
             this.Controller = controller;
             this.Id = id;
@@ -138,7 +138,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTableCell(string Id) : base(Id) { }
 
-        public MVCViewTableCell(System.Web.Mvc.Controller controller, string id, Unit width, MVCViewElement parentElement)
+        public MVCViewTableCell(dynamic controller, string id, Unit width, MVCViewElement parentElement)
         {
             this.Controller = controller;
             this.Id = id;
@@ -146,7 +146,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.ParentElement = parentElement;
         }
 
-        public MVCViewTableCell(System.Web.Mvc.Controller controller, string id, string cssClass, MVCViewElement parentElement)
+        public MVCViewTableCell(dynamic controller, string id, string cssClass, MVCViewElement parentElement)
         {
             this.Controller = controller;
             this.Id = id;

@@ -73,7 +73,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MvcViewNumericBox(string Id) : base(Id) { }
 
-        public MvcViewNumericBox(string resourceCode, System.Web.Mvc.Controller controller, string id, string name, object helpText, object title)
+        public MvcViewNumericBox(string resourceCode, dynamic controller, string id, string name, object helpText, object title)
             : base(resourceCode)
         {
             this.Controller = controller;
@@ -83,8 +83,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.Title = title;
         }
 
-        public MvcViewNumericBox(string resourceCode, System.Web.Mvc.Controller controller, string id, string name, Func<object> valueNode, bool isEnabled, object helpText, object title)
-            : this(resourceCode, controller, id, name, helpText, title)
+        public MvcViewNumericBox(string resourceCode, dynamic controller, string id, string name, Func<object> valueNode, bool isEnabled, object helpText, object title)
+            : this(resourceCode, (object)controller, id, name, helpText, title)
         {
             this.ValueNode = valueNode;
             this.IsEnabled = isEnabled;

@@ -39,7 +39,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel(string Id) : base(Id) { }
 
-        public MVCViewLabel(string resourceCode, System.Web.Mvc.Controller controller, string id, MVCViewElement parentElement, object helpText, object title, object text)
+        public MVCViewLabel(string resourceCode, dynamic controller, string id, MVCViewElement parentElement, object helpText, object title, object text)
             : base(resourceCode)
         {
             this.Controller = controller;

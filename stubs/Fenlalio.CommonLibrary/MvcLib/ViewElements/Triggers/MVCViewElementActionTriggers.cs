@@ -55,7 +55,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// <summary>Sends the browser back to the page it came from.</summary>
     public class MVCViewElementRedirectToRefererTrigger : MVCViewElementTrigger
     {
-        public System.Web.Mvc.Controller Controller { get; set; }
+        /// <summary>The controller that built the element (an MVCControllerBase).</summary>
+        public dynamic Controller { get; set; }
         /// <summary>Gives the URL of the page to go back to.</summary>
         public Func<object> Referer { get; set; }
 

@@ -21,7 +21,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     /// <summary>A trigger that reaches an action of a controller.</summary>
     public abstract class MVCViewActionBaseTrigger : MVCViewElementTrigger
     {
-        public System.Web.Mvc.Controller Controller { get; set; }
+        /// <summary>The controller that built the element (an MVCControllerBase).</summary>
+        public dynamic Controller { get; set; }
         public string ReleaseName { get; set; }
         public string AreaName { get; set; }
         public string ControllerName { get; set; }
