@@ -1,6 +1,7 @@
 // Stand-in for the framework's view element base (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement):
 // an element of the tree a controller builds; it renders itself and its children as plain HTML, and its
 // triggers as data attributes that the client script (Scripts/alrabex.js) reads.
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -35,7 +36,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public string Id { get; set; }
         public string Name { get; set; }
         /// <summary>The controller that built the element (an MVCControllerBase).</summary>
-        public dynamic Controller { get; set; }
+        public MVCControllerBase Controller { get; set; }
         public MVCViewElement ParentElement { get; set; }
         public MVCViewElementCollection<MVCViewElement> ChildElements { get; set; }
         public string CssClass { get; set; }

@@ -2,6 +2,7 @@
 // MVCViewAutoRefreshInstruction): a block that shows its initial elements and asks its action again every interval
 // (the client script puts the returned block in its place) until its value node holds true; then it shows its
 // success elements and stops.
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Collections.Generic;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -49,7 +50,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     public class MVCViewAutoRefreshInstruction
     {
         /// <summary>The controller that built the element (an MVCControllerBase).</summary>
-        public dynamic Controller { get; set; }
+        public MVCControllerBase Controller { get; set; }
         public object AreaName { get; set; }
         public object ControllerName { get; set; }
         public object ActionName { get; set; }

@@ -1,6 +1,7 @@
 // Stand-in for the framework's container elements (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm,
 // MVCViewFieldSet, MVCViewDiv, MVCViewTable, MVCViewTableRow, MVCViewTableCell, MVCViewTableHeaderCell,
 // MVCViewTableCellCollection): they render their tag around their child elements, in order.
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
@@ -36,7 +37,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewFieldSet(string Id) : base(Id) { }
 
-        public MVCViewFieldSet(string resourceCode, dynamic controller, string id, MVCViewElement parentElement, object helpText, object title, object legend)
+        public MVCViewFieldSet(string resourceCode, MVCControllerBase controller, string id, MVCViewElement parentElement, object helpText, object title, object legend)
             : base(resourceCode)
         {
             this.Controller = controller;
@@ -73,7 +74,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewDiv(string Id) : base(Id) { }
 
-        public MVCViewDiv(dynamic controller, string id, Unit width, MVCViewElement parentElement)
+        public MVCViewDiv(MVCControllerBase controller, string id, Unit width, MVCViewElement parentElement)
         {
             this.Controller = controller;
             this.Id = id;
@@ -105,7 +106,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTableRow(string Id) : base(Id) { }
 
-        public MVCViewTableRow(dynamic controller, string id, MVCViewElement parentElement)
+        public MVCViewTableRow(MVCControllerBase controller, string id, MVCViewElement parentElement)
         {
             this.Controller = controller;
             this.Id = id;
@@ -138,7 +139,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTableCell(string Id) : base(Id) { }
 
-        public MVCViewTableCell(dynamic controller, string id, Unit width, MVCViewElement parentElement)
+        public MVCViewTableCell(MVCControllerBase controller, string id, Unit width, MVCViewElement parentElement)
         {
             this.Controller = controller;
             this.Id = id;
@@ -146,7 +147,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.ParentElement = parentElement;
         }
 
-        public MVCViewTableCell(dynamic controller, string id, string cssClass, MVCViewElement parentElement)
+        public MVCViewTableCell(MVCControllerBase controller, string id, string cssClass, MVCViewElement parentElement)
         {
             this.Controller = controller;
             this.Id = id;

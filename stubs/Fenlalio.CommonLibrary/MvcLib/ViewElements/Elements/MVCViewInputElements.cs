@@ -2,6 +2,7 @@
 // MVCViewTextArea, MvcViewNumericBox, MvcViewCurrencyBox, MVCViewDateBox, MVCViewDateTimeBox, MVCViewCheckBox):
 // form fields named as the controller sets them, holding the value of their value node, so that a posted
 // form binds back to the node.
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System;
 using System.Globalization;
 using System.Web.UI;
@@ -73,7 +74,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MvcViewNumericBox(string Id) : base(Id) { }
 
-        public MvcViewNumericBox(string resourceCode, dynamic controller, string id, string name, object helpText, object title)
+        public MvcViewNumericBox(string resourceCode, MVCControllerBase controller, string id, string name, object helpText, object title)
             : base(resourceCode)
         {
             this.Controller = controller;
@@ -83,8 +84,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.Title = title;
         }
 
-        public MvcViewNumericBox(string resourceCode, dynamic controller, string id, string name, Func<object> valueNode, bool isEnabled, object helpText, object title)
-            : this(resourceCode, (object)controller, id, name, helpText, title)
+        public MvcViewNumericBox(string resourceCode, MVCControllerBase controller, string id, string name, Func<object> valueNode, bool isEnabled, object helpText, object title)
+            : this(resourceCode, controller, id, name, helpText, title)
         {
             this.ValueNode = valueNode;
             this.IsEnabled = isEnabled;

@@ -1,6 +1,7 @@
 // Stand-in for the framework's text elements (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan,
 // MVCViewLabel, MVCViewButton, MVCViewLink, MVCViewSpanEllipsis, MVCViewImage): they render their text (or the value of their
 // value node) encoded inside their tag.
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.UI;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
@@ -39,7 +40,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel(string Id) : base(Id) { }
 
-        public MVCViewLabel(string resourceCode, dynamic controller, string id, MVCViewElement parentElement, object helpText, object title, object text)
+        public MVCViewLabel(string resourceCode, MVCControllerBase controller, string id, MVCViewElement parentElement, object helpText, object title, object text)
             : base(resourceCode)
         {
             this.Controller = controller;

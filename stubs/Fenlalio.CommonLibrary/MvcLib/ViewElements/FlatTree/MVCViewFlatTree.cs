@@ -3,6 +3,7 @@
 // the tree data the controller keeps under DataKey, each indented to its level with an expand box; the client
 // script expands and collapses rows and fetches the next page of a paged row (the controller's FlatTreeNextPage
 // action, see MVCViewFlatTreeRenderer.WriteNextPage).
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -28,7 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         public override void Render(HtmlTextWriter writer)
         {
-            MVCViewFlatTreeData data = this.Controller == null || this.DataKey == null ? null : this.Controller.GetElementData(this.DataKey) as MVCViewFlatTreeData;
+            MVCViewFlatTreeData data = this.Controller == null || this.DataKey == null ? null : ((dynamic)this.Controller).GetElementData(this.DataKey) as MVCViewFlatTreeData;
             this.CssClass = string.IsNullOrEmpty(this.CssClass) ? this.TreeCssClass : this.CssClass;
             if (data == null)
             {
@@ -36,15 +37,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
                 return;
             }
             data.ElementId = this.Id;
-            data.PreparePaging((object)this.Controller);
+            data.PreparePaging(this.Controller);
             writer.AddAttribute("data-flattree", this.Id);
-            writer.AddAttribute("data-nextpage", MVCViewActionBaseTrigger.GetActionUrl((string)this.Controller.AreaName, (string)this.Controller.ControllerName, "FlatTreeNextPage") + "?dataKey=" + System.Uri.EscapeDataString(this.DataKey));
+            writer.AddAttribute("data-nextpage", MVCViewActionBaseTrigger.GetActionUrl(this.Controller.AreaName, this.Controller.ControllerName, "FlatTreeNextPage") + "?dataKey=" + System.Uri.EscapeDataString(this.DataKey));
             this.AddCommonAttributes(writer);
             writer.RenderBeginTag(HtmlTextWriterTag.Table);
             writer.RenderBeginTag(HtmlTextWriterTag.Tbody);
             foreach (MVCViewFlatTreeRowData row in data.AllChildRows.ToList())
             {
-                MVCViewFlatTreeRenderer.RenderRow(writer, data, row, (object)this.Controller, true);
+                MVCViewFlatTreeRenderer.RenderRow(writer, data, row, this.Controller, true);
             }
             if (data.PagingData != null && data.PagingData.HasMoreRecords) MVCViewFlatTreeRenderer.RenderMoreRow(writer, data, null, true);
             writer.RenderEndTag();
@@ -68,7 +69,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     public static class MVCViewFlatTreeRenderer
     {
         /// <summary>Writes a row, its header rows and, loading them when needed, its child rows.</summary>
-        public static void RenderRow(HtmlTextWriter writer, MVCViewFlatTreeData tree, MVCViewFlatTreeRowData row, object controller, bool shown)
+        public static void RenderRow(HtmlTextWriter writer, MVCViewFlatTreeData tree, MVCViewFlatTreeRowData row, MVCControllerBase controller, bool shown)
         {
             MVCViewFlatTreeRow rowElement = new MVCViewFlatTreeRow(row) { Controller = controller };
             row.RowCreator.ConfigureRow(rowElement);
@@ -147,13 +148,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         /// Writes the next page of a row's children (rowId empty: of the tree's root rows) to the controller's
         /// response, for the controller's FlatTreeNextPage(dataKey, rowId) action.
         /// </summary>
-        public static void WriteNextPage(object controller, MVCViewFlatTreeData tree, string rowId)
+        public static void WriteNextPage(MVCControllerBase controller, MVCViewFlatTreeData tree, string rowId)
         {
             MVCViewFlatTreeBaseData parent = string.IsNullOrEmpty(rowId) ? (MVCViewFlatTreeBaseData)tree : tree.GetRowData(rowId);
             if (parent == null) return;
             List<MVCViewFlatTreeRowData> rows = parent.LoadNextPage(controller);
             MVCViewFlatTreeRowData parentRow = parent as MVCViewFlatTreeRowData;
-            System.IO.TextWriter output = ((System.Web.Mvc.Controller)controller).Response.Output;
+            System.IO.TextWriter output = controller.Response.Output;
             HtmlTextWriter writer = new HtmlTextWriter(output);
             writer.AddAttribute("data-flattree", tree.ElementId ?? tree.Key);
             writer.RenderBeginTag(HtmlTextWriterTag.Table);

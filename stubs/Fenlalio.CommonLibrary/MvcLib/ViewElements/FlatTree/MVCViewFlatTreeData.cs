@@ -2,6 +2,7 @@
 // MVCViewFlatTreeData, MVCViewFlatTreeRowData): the rows of a tree, each made by its row creator, kept between
 // requests as element data. Rows added or removed in an action are written to the response as an HTML fragment
 // that the client script puts in place.
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -42,7 +43,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         }
 
         /// <summary>Adds a row made by the creator at the index; with render, writes it to the controller's response.</summary>
-        public MVCViewFlatTreeRowData AddRow(IMVCViewFlatTreeRowCreator rowCreator, int index, object controller, bool render = true)
+        public MVCViewFlatTreeRowData AddRow(IMVCViewFlatTreeRowCreator rowCreator, int index, MVCControllerBase controller, bool render = true)
         {
             MVCViewFlatTreeRowData row = this.InsertRow(rowCreator, index);
             if (render && controller != null) this.Tree.WriteRows(controller, new[] { row });
@@ -50,7 +51,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         }
 
         /// <summary>Adds a row and shows this row's children (the new one among them).</summary>
-        public MVCViewFlatTreeRowData AddRowAndExpand(IMVCViewFlatTreeRowCreator rowCreator, int index, object controller)
+        public MVCViewFlatTreeRowData AddRowAndExpand(IMVCViewFlatTreeRowCreator rowCreator, int index, MVCControllerBase controller)
         {
             MVCViewFlatTreeRowData row = this.InsertRow(rowCreator, index);
             MVCViewFlatTreeRowData self = this as MVCViewFlatTreeRowData;
@@ -72,7 +73,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         public bool ChildrenLoaded { get; set; }
 
         /// <summary>Makes the rows of the next page of children (all children when not paged).</summary>
-        public abstract List<MVCViewFlatTreeRowData> LoadNextPage(object controller);
+        public abstract List<MVCViewFlatTreeRowData> LoadNextPage(MVCControllerBase controller);
 
         protected List<MVCViewFlatTreeRowData> AddLoadedRows(IEnumerable<IMVCViewFlatTreeRowCreator> creators)
         {
@@ -148,7 +149,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         }
 
         /// <summary>Removes the row and its children; writes the removal to the controller's response.</summary>
-        public void RemoveRow(MVCViewFlatTreeRowData rowData, object controller)
+        public void RemoveRow(MVCViewFlatTreeRowData rowData, MVCControllerBase controller)
         {
             if (rowData == null) return;
             rowData.Parent.AllChildRows.Remove(rowData);
@@ -162,13 +163,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             });
         }
 
-        public void AddFilterToTree(string filter, object controller)
+        public void AddFilterToTree(string filter, MVCControllerBase controller)
         {
             if (!string.IsNullOrEmpty(filter) && !_filters.Contains(filter)) _filters.Add(filter);
             this.WriteRows(controller, this.AllChildRows);
         }
 
-        public void RemoveFilterFromTree(string filter, object controller)
+        public void RemoveFilterFromTree(string filter, MVCControllerBase controller)
         {
             _filters.Remove(filter);
             this.WriteRows(controller, this.AllChildRows);
@@ -181,7 +182,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             return row.RowFilterKeys.Any(k => _filters.Contains(k));
         }
 
-        public override List<MVCViewFlatTreeRowData> LoadNextPage(object controller)
+        public override List<MVCViewFlatTreeRowData> LoadNextPage(MVCControllerBase controller)
         {
             IMVCViewPaginatedFlatTreeController paged = controller as IMVCViewPaginatedFlatTreeController;
             IMVCViewInfiniteScrollFlatTreeController scrolled = controller as IMVCViewInfiniteScrollFlatTreeController;
@@ -195,7 +196,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         }
 
         /// <summary>Prepares the tree's paging the first time it is rendered.</summary>
-        internal void PreparePaging(object controller)
+        internal void PreparePaging(MVCControllerBase controller)
         {
             IMVCViewPaginatedFlatTreeController paged = controller as IMVCViewPaginatedFlatTreeController;
             if (paged == null || this.PagingData != null) return;
@@ -213,7 +214,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         }
 
         /// <summary>Writes rows (with their shown children) to the controller's response.</summary>
-        public void WriteRows(object controller, IEnumerable<MVCViewFlatTreeRowData> rows)
+        public void WriteRows(MVCControllerBase controller, IEnumerable<MVCViewFlatTreeRowData> rows)
         {
             if (controller == null) return;
             List<MVCViewFlatTreeRowData> list = rows.ToList();
@@ -226,9 +227,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             });
         }
 
-        private void Write(object controller, Action<HtmlTextWriter> write)
+        private void Write(MVCControllerBase controller, Action<HtmlTextWriter> write)
         {
-            TextWriter output = ((System.Web.Mvc.Controller)controller).Response.Output;
+            TextWriter output = controller.Response.Output;
             HtmlTextWriter writer = new HtmlTextWriter(output);
             writer.AddAttribute("data-flattree", this.ElementId ?? this.Key);
             writer.RenderBeginTag(HtmlTextWriterTag.Table);
@@ -279,7 +280,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             get { return this.IsExpanded || MVCViewElement.IsTrue(this.AllwaysExpanded) || MVCViewElement.IsTrue(this.Tree.AllwaysExpanded); }
         }
 
-        public override List<MVCViewFlatTreeRowData> LoadNextPage(object controller)
+        public override List<MVCViewFlatTreeRowData> LoadNextPage(MVCControllerBase controller)
         {
             if (this.RowCreator == null || !this.RowCreator.HasChildNodes()) return new List<MVCViewFlatTreeRowData>();
             if (!this.IsPaged)

@@ -1,6 +1,7 @@
 // Stand-in for the framework's action triggers (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.
 // MVCViewElementCallActionTrigger, MVCViewElementPostBackTrigger, MVCViewElementRedirectToActionTrigger,
 // MVCViewElementRedirectToRefererTrigger, MVCViewElementRedirectToAllOptionsTrigger, MVCViewElementOpenPopupViewTrigger).
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System;
 using System.Collections.Generic;
 using System.Web.UI;
@@ -56,7 +57,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     public class MVCViewElementRedirectToRefererTrigger : MVCViewElementTrigger
     {
         /// <summary>The controller that built the element (an MVCControllerBase).</summary>
-        public dynamic Controller { get; set; }
+        public MVCControllerBase Controller { get; set; }
         /// <summary>Gives the URL of the page to go back to.</summary>
         public Func<object> Referer { get; set; }
 

@@ -1,6 +1,7 @@
 // Stand-in for the framework's element triggers (Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTrigger,
 // MVCViewElementTriggerCollection, MVCViewActionBaseTrigger): what an element does on click, change or key press.
 // A trigger renders as JSON in a data attribute of its element; the client script (Scripts/alrabex.js) runs it.
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
@@ -22,7 +23,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     public abstract class MVCViewActionBaseTrigger : MVCViewElementTrigger
     {
         /// <summary>The controller that built the element (an MVCControllerBase).</summary>
-        public dynamic Controller { get; set; }
+        public MVCControllerBase Controller { get; set; }
         public string ReleaseName { get; set; }
         public string AreaName { get; set; }
         public string ControllerName { get; set; }
