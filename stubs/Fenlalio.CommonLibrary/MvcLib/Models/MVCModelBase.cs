@@ -44,7 +44,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
     }
 
     [Serializable]
-    public abstract class MVCInstanceModelBase : MVCModelBase
+    public abstract partial class MVCInstanceModelBase : MVCModelBase
     {
         /// <summary>Makes the model of an included screen a child of this one.</summary>
         public void AddChildModel(MVCModelBase model)
