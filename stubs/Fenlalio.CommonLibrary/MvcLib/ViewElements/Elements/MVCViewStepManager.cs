@@ -234,7 +234,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
     /// <summary>Where the steps of a step manager show their content: one block per step, the current one shown.</summary>
     public class MVCViewStepsPlaceHolder : MVCViewElement
     {
-        /// <summary>The name the step manager is registered under (AddViewElementInstance).</summary>
+        /// <summary>The name the step manager is published under (AddViewElementInstance puts it in ViewData).</summary>
         public string AssociatedStepManagerId { get; set; }
 
         public override void Render(HtmlTextWriter writer)
@@ -260,7 +260,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         private MVCViewStepManager FindManager()
         {
             if (this.Controller == null || string.IsNullOrEmpty(this.AssociatedStepManagerId)) return null;
-            return ((dynamic)this.Controller).GetViewElementInstance<MVCViewStepManager>(this.AssociatedStepManagerId) as MVCViewStepManager;
+            return this.Controller.ViewData[this.AssociatedStepManagerId] as MVCViewStepManager;
         }
     }
 }

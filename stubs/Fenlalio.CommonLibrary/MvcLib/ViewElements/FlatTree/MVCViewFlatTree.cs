@@ -7,13 +7,14 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 {
-    public class MVCViewFlatTree : MVCViewElement
+    public partial class MVCViewFlatTree : MVCViewElement
     {
         public MVCViewFlatTree() { }
 
@@ -29,7 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         public override void Render(HtmlTextWriter writer)
         {
-            MVCViewFlatTreeData data = this.Controller == null || this.DataKey == null ? null : ((dynamic)this.Controller).GetElementData(this.DataKey) as MVCViewFlatTreeData;
+            MVCViewFlatTreeData data = this.FindData();
             this.CssClass = string.IsNullOrEmpty(this.CssClass) ? this.TreeCssClass : this.CssClass;
             if (data == null)
             {
@@ -50,6 +51,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             if (data.PagingData != null && data.PagingData.HasMoreRecords) MVCViewFlatTreeRenderer.RenderMoreRow(writer, data, null, true);
             writer.RenderEndTag();
             writer.RenderEndTag();
+        }
+    }
+
+    public partial class MVCViewFlatTree
+    {
+        /// <summary>
+        /// The tree data: the controller's element data under DataKey, or the element data of the session whose Key is
+        /// DataKey (a controller may store the data under its own key and give the element data.Key).
+        /// </summary>
+        private MVCViewFlatTreeData FindData()
+        {
+            if (this.Controller == null || string.IsNullOrEmpty(this.DataKey)) return null;
+            MethodInfo getElementData = this.Controller.GetType().GetMethod("GetElementData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(string) }, null);
+            MVCViewFlatTreeData data = getElementData == null ? null : getElementData.Invoke(this.Controller, new object[] { this.DataKey }) as MVCViewFlatTreeData;
+            if (data != null || this.Controller.Session == null) return data;
+            foreach (string name in this.Controller.Session.Keys)
+            {
+                data = this.Controller.Session[name] as MVCViewFlatTreeData;
+                if (data != null && data.Key == this.DataKey) return data;
+            }
+            return null;
         }
     }
 
