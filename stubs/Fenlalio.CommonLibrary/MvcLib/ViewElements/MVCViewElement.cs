@@ -204,11 +204,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             return plain.ToString();
         }
 
-        /// <summary>The items of a collection value node (or any sequence) that are of the node type.</summary>
+        /// <summary>The items of a collection value node (its value's items), or of any sequence, that are of the node type.</summary>
         public static IEnumerable<TNode> GetItems<TNode>(object source)
         {
-            System.Collections.IEnumerable items = source as System.Collections.IEnumerable ?? GetPlainValue(source) as System.Collections.IEnumerable;
-            return items == null || items is string ? Enumerable.Empty<TNode>() : items.OfType<TNode>().ToList();
+            if (source == null) return Enumerable.Empty<TNode>();
+            PropertyInfo valueProperty = source.GetType().GetProperty("Value", BindingFlags.Public | BindingFlags.Instance);
+            object items = source;
+            if (valueProperty != null && valueProperty.GetIndexParameters().Length == 0 && typeof(System.Collections.IEnumerable).IsAssignableFrom(valueProperty.PropertyType) && valueProperty.PropertyType != typeof(string))
+            {
+                PropertyInfo hasValue = source.GetType().GetProperty("HasValue", BindingFlags.Public | BindingFlags.Instance);
+                items = hasValue != null && hasValue.PropertyType == typeof(bool) && !(bool)hasValue.GetValue(source, null) ? null : valueProperty.GetValue(source, null);
+            }
+            System.Collections.IEnumerable sequence = items as System.Collections.IEnumerable;
+            return sequence == null || sequence is string ? Enumerable.Empty<TNode>() : sequence.OfType<TNode>().ToList();
         }
 
         /// <summary>True when a bool, a boolean wrapper or a boolean node holds true.</summary>

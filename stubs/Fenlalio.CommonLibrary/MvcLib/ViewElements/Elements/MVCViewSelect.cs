@@ -59,13 +59,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.Render(writer, this.Selected);
         }
 
+        /// <summary>Writes the option on one line, so that its text is exactly the option's text.</summary>
         public void Render(HtmlTextWriter writer, bool selected)
         {
-            writer.AddAttribute(HtmlTextWriterAttribute.Value, GetText(this.Value) ?? string.Empty);
-            if (selected) writer.AddAttribute(HtmlTextWriterAttribute.Selected, "selected");
-            writer.RenderBeginTag(HtmlTextWriterTag.Option);
+            writer.WriteBeginTag("option");
+            writer.WriteAttribute("value", GetText(this.Value) ?? string.Empty, true);
+            if (selected) writer.WriteAttribute("selected", "selected");
+            writer.Write(HtmlTextWriter.TagRightChar);
             writer.WriteEncodedText(GetText(this.Text) ?? GetText(this.Value) ?? string.Empty);
-            writer.RenderEndTag();
+            writer.WriteEndTag("option");
         }
     }
 
