@@ -46,7 +46,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public object HelpText { get; set; }
         public object Title { get; set; }
         public string SentenceCode { get; set; }
-        public bool IsVisible { get; set; } = true;
+        /// <summary>A bool or a boolean wrapper; the element shows unless it holds false.</summary>
+        public object IsVisible { get; set; } = true;
+
+        /// <summary>False when IsVisible holds false.</summary>
+        public bool IsShown
+        {
+            get { return !(GetPlainValue(this.IsVisible) is bool) || (bool)GetPlainValue(this.IsVisible); }
+        }
         public bool IsEnabled { get; set; } = true;
         public bool IsReadOnly { get; set; }
         public string WidgetName { get; set; }
@@ -157,7 +164,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             string title = GetText(this.Title) ?? GetText(this.HelpText);
             if (!string.IsNullOrEmpty(title)) writer.AddAttribute(HtmlTextWriterAttribute.Title, title);
             if (!this.Width.IsEmpty) writer.AddStyleAttribute(HtmlTextWriterStyle.Width, this.Width.ToString(CultureInfo.InvariantCulture));
-            if (!this.IsVisible) writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
+            if (!this.IsShown) writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
             if (!string.IsNullOrEmpty(this.SentenceCode)) writer.AddAttribute("data-sentencecode", this.SentenceCode);
             if (_attributes != null)
             {

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public override void Render(HtmlTextWriter writer)
         {
-            if (!this.IsVisible || this.ElementCreator == null) return;
+            if (!this.IsShown || this.ElementCreator == null) return;
             foreach (MVCViewRepeaterElement element in this.ElementCreator.CreateElements())
             {
                 if (element != null) element.Render(writer);

@@ -89,7 +89,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         /// <summary>The URL (a string or a value wrapper); without one the link runs its triggers only.</summary>
         public object Href { get; set; }
-        public bool OpenInNewWindow { get; set; }
+        /// <summary>A bool or a boolean wrapper.</summary>
+        public object OpenInNewWindow { get; set; }
 
         protected override HtmlTextWriterTag Tag
         {
@@ -99,7 +100,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void AddElementAttributes(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Href, GetText(this.Href) ?? "#");
-            if (this.OpenInNewWindow) writer.AddAttribute(HtmlTextWriterAttribute.Target, "_blank");
+            if (IsTrue(this.OpenInNewWindow)) writer.AddAttribute(HtmlTextWriterAttribute.Target, "_blank");
         }
     }
 
