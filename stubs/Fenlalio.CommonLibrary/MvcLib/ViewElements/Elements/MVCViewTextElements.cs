@@ -1,6 +1,7 @@
 // Stand-in for the framework's text elements (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan,
 // MVCViewLabel, MVCViewButton, MVCViewLink, MVCViewSpanEllipsis, MVCViewImage): they render their text (or the value of their
 // value node) encoded inside their tag.
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.UI;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
@@ -39,7 +40,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel(string Id) : base(Id) { }
 
-        public MVCViewLabel(string resourceCode, dynamic controller, string id, MVCViewElement parentElement, object helpText, object title, object text)
+        public MVCViewLabel(string resourceCode, MVCControllerBase controller, string id, MVCViewElement parentElement, object helpText, object title, object text)
             : base(resourceCode)
         {
             this.Controller = controller;
@@ -88,7 +89,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         /// <summary>The URL (a string or a value wrapper); without one the link runs its triggers only.</summary>
         public object Href { get; set; }
-        public bool OpenInNewWindow { get; set; }
+        /// <summary>A bool or a boolean wrapper.</summary>
+        public object OpenInNewWindow { get; set; }
 
         protected override HtmlTextWriterTag Tag
         {
@@ -98,7 +100,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void AddElementAttributes(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Href, GetText(this.Href) ?? "#");
-            if (this.OpenInNewWindow) writer.AddAttribute(HtmlTextWriterAttribute.Target, "_blank");
+            if (IsTrue(this.OpenInNewWindow)) writer.AddAttribute(HtmlTextWriterAttribute.Target, "_blank");
         }
     }
 
