@@ -102,8 +102,8 @@ def norm(t):
 R = os.path.dirname(os.path.dirname(os.path.abspath(__file__))) + '/'
 OUT = R + '007_AlraBexServices/src/'
 SKIP = set()
-ent = parse(sorted(glob.glob(R + '004_AlraBexEntities/src/**/*.cs', recursive=True)), {})
-dcs = parse(sorted(glob.glob(R + '006_AlraBexServicesContracts/src/**/*.cs', recursive=True)), {})
+ent = parse(sorted(glob.glob(R + '004_AlraBexEntities/src/**/*.cs', recursive=True) + glob.glob(R + 'stubs/Fenlalio.CommonLibrary/Entities/**/*.cs', recursive=True)), {})
+dcs = parse(sorted(glob.glob(R + '006_AlraBexServicesContracts/src/**/*.cs', recursive=True) + glob.glob(R + 'stubs/Fenlalio.CommonLibrary/Services/Contracts/**/*.cs', recursive=True)), {})
 MODULES = {'Test': 'Test', 'Tests': None, 'ViewElements': 'ViewElements', 'ModelTests': 'ModelTests', 'LoadTests': 'LoadTests',
            'ActionsTests': 'ActionsTests', 'Vortaltests': 'Sybetec'}
 

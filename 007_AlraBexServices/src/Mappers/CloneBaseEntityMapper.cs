@@ -34,6 +34,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			entity.Identifier2 = dataContract.Identifier2;
 			entity.Name = dataContract.Name;
 			entity.Numb = dataContract.Numb;
+			entity.UniqueIdentifier = dataContract.UniqueIdentifier;
 			return entity;
 		}
 
@@ -53,6 +54,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			dataContract.Identifier2 = entity.Identifier2;
 			dataContract.Name = entity.Name;
 			dataContract.Numb = entity.Numb;
+			dataContract.UniqueIdentifier = entity.UniqueIdentifier;
 			return dataContract;
 		}
 	}

@@ -22,8 +22,10 @@ namespace AlraBex.Services.Implementation.Mappers
 			}
 			global::AlraBex.Entities.Sybetec.EmployeeSearchQueryParameters entity = new global::AlraBex.Entities.Sybetec.EmployeeSearchQueryParameters();
 			entity.AllWords2Search = dataContract.AllWords2Search;
+			entity.EndIdx = dataContract.EndIdx;
 			entity.Name = dataContract.Name;
 			entity.OrderParam = (global::AlraBex.Entities.Sybetec.EmployeeSearchOrderParamEnum?)(int?)dataContract.OrderParam;
+			entity.StartIdx = dataContract.StartIdx;
 			entity.TaskName = dataContract.TaskName;
 			entity.UserName = dataContract.UserName;
 			return entity;
@@ -37,8 +39,10 @@ namespace AlraBex.Services.Implementation.Mappers
 			}
 			global::AlraBex.Services.Contracts.Vortaltests.EmployeeSearchQueryParametersDataContract dataContract = new global::AlraBex.Services.Contracts.Vortaltests.EmployeeSearchQueryParametersDataContract();
 			dataContract.AllWords2Search = entity.AllWords2Search;
+			dataContract.EndIdx = entity.EndIdx;
 			dataContract.Name = entity.Name;
 			dataContract.OrderParam = (global::AlraBex.Services.Contracts.Vortaltests.EmployeeSearchOrderParamDataContract?)(int?)entity.OrderParam;
+			dataContract.StartIdx = entity.StartIdx;
 			dataContract.TaskName = entity.TaskName;
 			dataContract.UserName = entity.UserName;
 			return dataContract;

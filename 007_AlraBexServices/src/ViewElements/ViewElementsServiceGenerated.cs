@@ -59,7 +59,7 @@ namespace AlraBex.Services.Implementation.ViewElements
 			{
 				response.CultureCode = output.CultureCode;
 				response.TimeZone = output.TimeZone;
-				// TimeZones: no mapping from CustomList<KeyValuePair> to CustomListDataContract<KeyValuePairDataContract>
+				response.TimeZones = ServiceMapper.ToCustomListDataContract(output.TimeZones, (global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair x2) => KeyValuePairMapper.ToDataContract(x2));
 				response.UtcBEFormatValue = output.UtcBEFormatValue;
 				response.LisbonBEFormatValue = output.LisbonBEFormatValue;
 				response.CaracasBEFormatValue = output.CaracasBEFormatValue;
@@ -200,7 +200,7 @@ namespace AlraBex.Services.Implementation.ViewElements
 				response.MinValue = output.MinValue;
 				response.MaxValue = output.MaxValue;
 				response.DecimalDigits = output.DecimalDigits;
-				// CurrencyCodes: no mapping from CustomList<KeyValuePair> to CustomListDataContract<KeyValuePairDataContract>
+				response.CurrencyCodes = ServiceMapper.ToCustomListDataContract(output.CurrencyCodes, (global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair x6) => KeyValuePairMapper.ToDataContract(x6));
 				response.DisplayCurrency = output.DisplayCurrency;
 				response.CurrencyValue = output.CurrencyValue;
 				response.CurrencyCode = output.CurrencyCode;

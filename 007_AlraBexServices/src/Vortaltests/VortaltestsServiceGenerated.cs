@@ -112,10 +112,10 @@ namespace AlraBex.Services.Implementation.Vortaltests
 				response.EndIndex = output.EndIndex;
 				response.CurrentPagingStyle = output.CurrentPagingStyle;
 				response.CustomSearchMode = output.CustomSearchMode;
-				// SelectedFolder: no mapping from Fenlalio.CommonLibrary.Entities.Common.Folder to FolderDataContract
-				// ExtraFolders: no mapping from CustomList<Fenlalio.CommonLibrary.Entities.Common.Folder> to CustomListDataContract<FolderDataContract>
-				// CustomQueryResult: no mapping from CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow> to CustomListDataContract<QueryResultRowDataContract>
-				// CustomQueryColumns: no mapping from CustomList<Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn> to CustomListDataContract<QueryResultColumnDataContract>
+				response.SelectedFolder = FolderMapper.ToDataContract(output.SelectedFolder);
+				response.ExtraFolders = ServiceMapper.ToCustomListDataContract(output.ExtraFolders, (global::Fenlalio.CommonLibrary.Entities.Common.Folder x5) => FolderMapper.ToDataContract(x5));
+				response.CustomQueryResult = ServiceMapper.ToCustomListDataContract(output.CustomQueryResult, (global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow x3) => QueryResultRowMapper.ToDataContract(x3));
+				response.CustomQueryColumns = ServiceMapper.ToCustomListDataContract(output.CustomQueryColumns, (global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn x4) => QueryResultColumnMapper.ToDataContract(x4));
 			}
 			return response;
 		}
@@ -133,9 +133,9 @@ namespace AlraBex.Services.Implementation.Vortaltests
 			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitTicketEditModelBusinessTransactionOuput output = (global::AlraBex.Entities.Sybetec.BusinessTransactions.InitTicketEditModelBusinessTransactionOuput)bt.Output;
 			if (output != null)
 			{
-				// CurrentVerticalTimeline: no mapping from Fenlalio.CommonLibrary.Entities.Common.VerticalTimeline to VerticalTimelineDataContract
-				// CurrentHorizontalTimeline: no mapping from Fenlalio.CommonLibrary.Entities.Common.HorizontalTimeline to HorizontalTimelineDataContract
-				// BubbleChartObject: no mapping from Fenlalio.CommonLibrary.Entities.Common.BubbleChart to BubbleChartDataContract
+				response.CurrentVerticalTimeline = VerticalTimelineMapper.ToDataContract(output.CurrentVerticalTimeline);
+				response.CurrentHorizontalTimeline = HorizontalTimelineMapper.ToDataContract(output.CurrentHorizontalTimeline);
+				response.BubbleChartObject = BubbleChartMapper.ToDataContract(output.BubbleChartObject);
 			}
 			return response;
 		}
