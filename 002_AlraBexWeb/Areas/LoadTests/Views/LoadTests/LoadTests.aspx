@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.LoadTests.Views.LoadTestsView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>LoadTests</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.Test.Views.ActionsSampleView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>ActionsSample</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.Test.Views.AutoRefreshSampleView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>AutoRefreshSample</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmForm) %>
+</body>
+</html>

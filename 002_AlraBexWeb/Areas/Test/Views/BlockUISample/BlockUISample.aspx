@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.Test.Views.BlockUISampleView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>BlockUISample</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.Test.Views.IncludeInRepeaterTestView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>IncludeInRepeaterTest</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.Test.Views.SingleIncludeNonPrimitiveValueBindTestView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>SingleIncludeNonPrimitiveValueBindTest</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

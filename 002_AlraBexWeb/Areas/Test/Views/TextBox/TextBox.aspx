@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.Test.Views.TextBoxView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>TextBox</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.ViewElements.Views.FlatTreeInfiniteScrollTestsView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>FlatTreeInfiniteScrollTests</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

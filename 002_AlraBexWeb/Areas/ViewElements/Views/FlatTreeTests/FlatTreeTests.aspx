@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.ViewElements.Views.FlatTreeTestsView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>FlatTreeTests</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.ViewElements.Views.HomePageView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>HomePage</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

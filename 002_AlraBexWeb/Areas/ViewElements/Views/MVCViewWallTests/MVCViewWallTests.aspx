@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.ViewElements.Views.MVCViewWallTestsView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>MVCViewWallTests</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.ViewElements.Views.MvcViewCurrencyBoxTestsView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>MvcViewCurrencyBoxTests</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.ViewElements.Views.NumericBoxTestsView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>NumericBoxTests</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.ViewElements.Views.TextBoxPlaceHolderTestsView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>TextBoxPlaceHolderTests</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.ViewElements.Views.ViewElementsPerformanceTestsView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>ViewElementsPerformanceTests</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>

@@ -1,0 +1,12 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.Vortaltests.Views.EmployeeCreateView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>EmployeeCreate</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_frmmainform) %>
+</body>
+</html>

@@ -1,0 +1,13 @@
+<%@ Page Language="C#" Inherits="AlraBex.Mvc.Vortaltests.Views.EmployeeEditView" %>
+<!DOCTYPE html>
+<html>
+<head>
+	<title>EmployeeEdit</title>
+	<%= ScriptTag %>
+</head>
+<body>
+	<%= MessagesPanel %>
+	<%= RenderElement(_stpmStepManager) %>
+	<%= RenderElement(_frmMainForm) %>
+</body>
+</html>
