@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validations;
-using Fenlalio.CommonLibrary.SearchFramework.Criteria;
 using Fenlalio.CommonLibrary.SOA;
 using AlraBex.Services.Contracts.ModelTests;
 using AlraBex.Services.Contracts.ModelTests.Generated;

@@ -3,17 +3,13 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Services.Contracts.PaginationCommands;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.ReferenceData.Mvc.Models;
-using NextWay.CommonBusiness.Mvc.Models;
 
 using AlraBex.Services.Contracts.ModelTests;
 using AlraBex.Mvc.ModelTests.Models;
-using NextWay.Services.Community.Contracts;
 
 
 namespace AlraBex.Mvc.ModelTests.Models

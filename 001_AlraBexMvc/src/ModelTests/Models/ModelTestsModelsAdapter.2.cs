@@ -1,11 +1,9 @@
 using AlraBex.Services.Contracts.ModelTests;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging.Log;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Util.Extensions;
 using System.Linq.Expressions;
 using AlraBex.Services.Contracts.ModelTests.Generated;
 

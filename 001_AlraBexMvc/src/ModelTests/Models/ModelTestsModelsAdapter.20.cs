@@ -2,7 +2,6 @@
 
 namespace AlraBex.Mvc.ModelTests.Models
 {
-	using Fenlalio.CommonLibrary.MvcLib.Models.Converters;
 	using AlraBex.Mvc.ModelTests.Models;
 	using AlraBex.Services.Contracts.ModelTests;
 			

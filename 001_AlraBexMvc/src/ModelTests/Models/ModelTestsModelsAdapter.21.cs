@@ -1,17 +1,10 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataModel;
-using Fenlalio.CommonLibrary.Model;
-using Fenlalio.CommonLibrary.MvcLib.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.ReferenceData.Mvc.Client.Models;
-using GenerateDev = Fenlalio.CommonLibrary.MvcLib.Controller;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Validation = Fenlalio.CommonLibrary.MvcLib.Validation;
 using AlraBex.Services.Contracts.ModelTests;
 
 namespace AlraBex.Mvc.ModelTests.Models

@@ -1,7 +1,6 @@
 #pragma warning disable
 
 
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 

@@ -1,7 +1,6 @@
 using System.Linq;
 using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.ModelTests;
-using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;

@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.SOA;
 using AlraBex.Services.Contracts.ModelTests;
 using AlraBex.Services.Contracts.ModelTests.Generated;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.Models.Maps.Data;
-using Fenlalio.CommonLibrary.Common.Data;
 
 namespace AlraBex.Mvc.ModelTests.Models
 {

@@ -12,7 +12,7 @@ namespace AlraBex.Mvc.ModelTests.Models
     /// <summary>
     /// Helper for transforming core services - Model to be able to provide it directly to web
     /// </summary>
-    public static class ModelTestsModelsAdapter
+    public static partial class ModelTestsModelsAdapter
     {
         /// <summary>
         /// Fills a web model from a service data contract, creating the model when none is given.

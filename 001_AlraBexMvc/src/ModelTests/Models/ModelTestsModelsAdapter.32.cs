@@ -3,18 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Compression;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.UI;
-using Fenlalio.CommonLibrary.MvcLib.UI.UICompilation;
-using Fenlalio.CommonLibrary.MvcLibAuth.Models;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlraBex.Services.Contracts.ModelTests;
-using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 

@@ -8,16 +8,10 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaData;
-using Fenlalio.CommonLibrary.Services.WCF;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Theming;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.ReferenceData.Mvc.Models;
 using AlraBex.Services.Contracts.ModelTests;
 
 using AlraBex.Mvc.ModelTests.Models;

@@ -1,5 +1,4 @@
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcBase.Events;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

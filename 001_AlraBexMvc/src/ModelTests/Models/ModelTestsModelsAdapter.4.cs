@@ -3,12 +3,7 @@ using System.Web;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelActions;
-using Fenlalio.CommonLibrary.MvcLib.ModelActions.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Contracts;
-using Fenlalio.CommonLibrary.SOA.Generated;
-using Fenlalio.CommonLibrary.ServiceContracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 
@@ -18,7 +13,7 @@ using AlraBex.Services.Contracts.ModelTests.Generated;
 
 namespace AlraBex.Mvc.ModelTests.Models
 {
-    public static class ModelTestsModelsAdapter
+    public static partial class ModelTestsModelsAdapter
     {
         /// <summary>
         /// Returns the model unchanged (null if given null) when the record is null; otherwise

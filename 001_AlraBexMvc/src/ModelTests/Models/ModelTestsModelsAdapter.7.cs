@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.ReferenceData.Mvc.ReferenceData;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Mvc.ModelTests.Models

@@ -1,7 +1,6 @@
 namespace AlraBex.Mvc.ModelTests.Models
 {
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.BusinessLib;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
     using AlraBex.Services.Contracts.ModelTests;

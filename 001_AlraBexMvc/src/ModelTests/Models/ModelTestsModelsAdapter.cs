@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
 using AlraBex.Services.Contracts.ModelTests;
 using AlraBex.Services.Contracts.ModelTests.Generated;
-using Fenlalio.CommonLibrary.EFServer;
 
 namespace AlraBex.Mvc.ModelTests.Models
 {

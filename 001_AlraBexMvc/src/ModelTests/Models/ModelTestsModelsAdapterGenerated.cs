@@ -4,11 +4,9 @@ namespace AlraBex.Mvc.ModelTests.Models
     using System.Collections.Generic;
     using System.Linq;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Diagnostics;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.SOA;

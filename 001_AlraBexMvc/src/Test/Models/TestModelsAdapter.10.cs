@@ -3,10 +3,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.ServiceAccess.ClientData.V_1_0.DataContract;
-using Fenlalio.ReferenceData.ServiceAccess.Enumeration.GetReferenceData.V_1_0.DataContract;
-using Fenlalio.ReferenceData.ServiceAccess.Enumeration.GetReferenceDataSimpleValueListItems.V_1_0.DataContract;
-using Fenlalio.CommonLibrary.Security.Impersonation;
 using AlraBex.Services.Contracts.Test;
 
 namespace AlraBex.Mvc.Test.Models

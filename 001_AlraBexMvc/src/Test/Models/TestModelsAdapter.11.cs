@@ -8,8 +8,6 @@ namespace AlraBex.Mvc.Test.Models
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     
     using AlraBex.Services.Contracts;
     using AlraBex.Services.Contracts.Test;

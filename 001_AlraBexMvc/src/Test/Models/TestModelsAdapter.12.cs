@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.BOW.STS;
 using Fenlalio.CommonLibrary.SOA;
 using AlraBex.Mvc;
 using AlraBex.Mvc.Test.Models;

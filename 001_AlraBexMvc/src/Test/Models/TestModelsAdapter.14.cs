@@ -3,10 +3,8 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
-using Fenlalio.CommonLibrary.MvcLib.ContextInfo;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Common.ContextInfo;
 using System.ComponentModel.DataAnnotations;
 using AlraBex.Services.Contracts.Test;
 

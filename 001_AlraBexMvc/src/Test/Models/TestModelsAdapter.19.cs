@@ -2,14 +2,13 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Extensions;
 namespace AlraBex.Mvc.Test.Models
 {
 	/// <summary>
 	/// Maps edited form models to the service data contracts, copying only fields whose model
 	/// wrapper is present and holds a value, so unset fields keep the contract's defaults.
 	/// </summary>
-	public static class TestModelsAdapter
+	public static partial class TestModelsAdapter
 	{
 		/// <summary>
 		/// A null model gives null. Otherwise the result always carries InternalUID and the audit

@@ -7,10 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Runtime.CompilerServices;
 using AlraBex.Services.Contracts.Test;
 
-using Fenlalio.CommonLibrary.Ref;
-using Fenlalio.ReferenceData.Mvc.Ref;
-using NextWay.CommonBusiness.Mvc.Ref;
-using AlraBex.Mvc.Ref;
 
 namespace AlraBex.Mvc.Test.Models {
 	public static partial class TestModelsAdapter {

@@ -2,14 +2,10 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Identifiers;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Services.DataContracts.Filters;
 using Fenlalio.CommonLibrary.SOA;
-using Constants = Fenlalio.CommonLibrary.Constants;
 using AlraBex.Services.Contracts.Test.Generated;
 using AlraBex.Services.Contracts.Test;
 namespace AlraBex.Mvc.Test.Models

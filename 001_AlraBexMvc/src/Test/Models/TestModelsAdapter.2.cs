@@ -4,15 +4,11 @@ namespace AlraBex.Mvc.Test.Models
 
     using System.Linq;
 
-    using AlraBex.Mvc.Test.Models.ValueNodes;
     using AlraBex.Services.Contracts.Test;
 
-    using NextWay.CommonBusiness.Mvc.Helpers;
 
-    using Fenlalio.CommonLibrary.MvcLib.Controls;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.SOA;
-    using Fenlalio.CommonLibrary.MvcLib.Topology;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 

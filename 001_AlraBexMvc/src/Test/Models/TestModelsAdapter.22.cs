@@ -6,7 +6,7 @@ using AlraBex.Mvc.Test.Models;
 using AlraBex.Services.Contracts.Test;
 namespace AlraBex.Mvc.Test.Models
 {
-	public static class TestModelsAdapter
+	public static partial class TestModelsAdapter
 	{
 		#region Transform PrimitiveAttributesEntityModel
 		/// <summary>

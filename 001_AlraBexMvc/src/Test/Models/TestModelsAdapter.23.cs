@@ -1,7 +1,5 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.CommonObjects;
-using LocalizationMode = Fenlalio.CommonLibrary.CommonObjects.LocalizationMode;
 using AlraBex.Services.Contracts.Test;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 

@@ -1,11 +1,8 @@
-using NextWay.Services.Community.Contracts.ModelSearch;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.Models.Community;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 using AlraBex.Services.Contracts.Test;
-using Fenlalio.CommonLibrary.MvcLib.Models.Relations;
 namespace AlraBex.Mvc.Test.Models
 {
     public static partial class TestModelsAdapter

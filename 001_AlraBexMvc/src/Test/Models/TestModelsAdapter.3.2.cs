@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using System.Data.Entity.Spatial;
 using System.Web;
 using System.Web.Mvc;
 

@@ -1,17 +1,12 @@
 using System.Linq;
 using System.Security.Permissions;
-using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.Descriptors;
-using Fenlalio.CommonLibrary.Logger;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Task;
 using AlraBex.Mvc.Test.Models;
 using AlraBex.Services.Contracts.Test;
 

@@ -5,17 +5,8 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcPersistedEntityServices;
-using Fenlalio.CommonLibrary.ServiceHost;
-using Fenlalio.CommonLibrary.MvcPersistedEntityServices.ApplicationLayer;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcPersistedEntityServices.Helpers;
-using Fenlalio.CommonLibrary.MvcUi;
-using Fenlalio.CommonLibrary.MvcUi.LookupServices;
-using Fenlalio.CommonLibrary.MvcUi.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.ServicesContracts.Translator;
-using Fenlalio.CommonLibrary.Environment.ConfigurationManager;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 using AlraBex.Services.Contracts.Test;

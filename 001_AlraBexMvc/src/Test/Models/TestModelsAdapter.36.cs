@@ -7,7 +7,6 @@ namespace AlraBex.Mvc.Test.Models
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Reflection;
    
     public static partial class TestModelsAdapter
     {

@@ -1,22 +1,11 @@
 using System.Linq;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CryptoService;
-using Fenlalio.CommonLibrary.EZLogger;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.OfflineDataService;
-using Fenlalio.CommonLibrary.MvcLib.OfflineDataService.Search.Generated;
-using Fenlalio.CommonLibrary.MvcLib.OfflineDataService.Search.Parameters;
-using Fenlalio.CommonLibrary.MvcLib.OfflineDataService.Search.Requests;
-using Fenlalio.CommonLibrary.MvcLib.SOAHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UIComponents;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.ValidationBase;
-using Fenlalio.CommonLibrary.ValidationLib;
 
 using AlraBex.Mvc.Test.Models;
 using AlraBex.Services.Contracts;

@@ -1,10 +1,8 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.HelperInterfaces;
 using AlraBex.Mvc.Test.Models;
 using AlraBex.Services.Contracts.Test;
 using System.Linq;

@@ -3,25 +3,17 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Contracts;
-using Fenlalio.CommonLibrary.SOA.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using AlraBex.Services.Contracts;
-using Fenlalio.CommonLibrary.Proxies.SOAProxy;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlraBex.Services.Contracts.Test;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Components;
-using NW.CommonBusiness.Mvc;
-using NW.CommonBusiness.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlraBex.Mvc.Test.Models

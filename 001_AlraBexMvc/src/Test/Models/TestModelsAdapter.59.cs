@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using AlraBex.Services.Contracts.Test;
 using AlraBex.Services.Contracts.Test.Generated;
-using AlraBex.Mvc.Test.ValueNodes;
 using System;
 using System.Linq;
 

@@ -4,7 +4,6 @@ namespace AlraBex.Mvc.Test.Models
     using System.Linq;
     using System.Web.Mvc;
     using AlraBex.Services.Contracts.Test;
-    using Fenlalio.CommonLibrary.Common.Serialization;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -12,7 +11,6 @@ namespace AlraBex.Mvc.Test.Models
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.SOA.Search;
 
     public static partial class TestModelsAdapter
     {

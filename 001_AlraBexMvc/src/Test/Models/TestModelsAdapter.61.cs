@@ -1,15 +1,9 @@
-using NextWay.Services.Community.Contracts.Security;
 using AlraBex.Services.Contracts.Test;
-using NextWay.Services.Community.Contracts.QueryObjects;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.CommonTypes;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.SecureCommunication;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts.QueryObjects;
 using Fenlalio.ReferenceData.Mvc;
 using System;
 

@@ -8,23 +8,7 @@ using AlraBex.Services.Contracts.Test.Generated;
 using AlraBex.Services.Contracts.Test;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Models.Providers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Events;
-using Fenlalio.CommonLibrary.PresentationData.Common;
-using Fenlalio.CommonLibrary.SOA.Criteria.IncrementalFiltering;
-using Fenlalio.CommonLibrary.PresentationData.Common.IncrementalFiltering;
-using Fenlalio.CommonLibrary.MvcLib.Models.Configurator;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.Translator.Services.Contracts.Translations;
-using NextWay.CommonBusiness.MvcLib.Service;
-using NextWay.Services.Community.Contracts.Company;
-using NextWay.Services.Community.Contracts.Company.Criteria;
-using NextWay.Services.Community.Contracts.Communities;
-using NextWay.Services.Community.Contracts.Communities.Criteria;
-using NextWay.CommonBusiness.Services.Contracts.GlobalTerms;
-using NextWay.CommonBusiness.Services.Contracts.GlobalTerms.Criteria;
-using NextWay.CommonBusiness.Services.Contracts.Language;
-using NextWay.CommonBusiness.Services.Contracts.Language.Criteria;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlraBex.Mvc.Test.Models

@@ -2,10 +2,7 @@ using System;
 
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.Services.Contracts.Common.SOA;
-using Fenlalio.Services.Contracts.ReferenceData;
 using AlraBex.Services.Contracts.Test;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlraBex.Mvc.Test.Models

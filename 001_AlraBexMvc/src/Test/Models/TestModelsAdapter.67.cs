@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.SOA;
-using NextWay.Services.Community.Contracts.Object;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -2,9 +2,6 @@ using System;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
-using Fenlalio.CommonLibrary.MvcLib.SOA.ExportMappingGenerator;
-using Fenlalio.CommonLibrary.MvcLib.SOA.MappingGenerator;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 
 namespace AlraBex.Mvc.Test.Models
 {

@@ -5,19 +5,11 @@ namespace AlraBex.Mvc.Test.Models
     using Fenlalio.CommonLibrary.Collections;
     using AlraBex.Services.Contracts.Test;
     using Fenlalio.CommonLibrary.SOA;
-    using NextWay.CommonBusiness.Services.Contracts.GridModel;
-    using Fenlalio.CommonLibrary.MvcBase.Constants;
-    using Fenlalio.CommonLibrary.MvcBase.ControlGridHelpers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.EnumExtension;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Models.GridModels;
-    using Fenlalio.CommonLibrary.MvcLib.Models.GridModels.FilterModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.ReferenceData.Mvc.Client;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MVVMBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     
 

@@ -1,16 +1,11 @@
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.BusinessLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Common;
-using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.DictionaryContainers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translator;
 using AlraBex.Services.Contracts.Test;
 
 namespace AlraBex.Mvc.Test.Models

@@ -1,46 +1,15 @@
 using System.Linq.Expressions;
 
-using Fenlalio.CommonLibrary.Types;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.BusinessHandler;
 
-using NextWay.CommonBusiness.Mvc.StaffMembers.Models;
-using NextWay.CommonBusiness.Services.Contracts.Organisations;
-using NextWay.Services.Community.Contracts.Message.Models.Emails;
-using Fenlalio.ReferenceData.Mvc.Models.Organisations.Commons;
-using NextWay.CommonBusiness.Services.Contracts.StaffMembers.Views;
-using NextWay.CommonBusiness.Mvc.Organisations.Entities;
-using NextWay.CommonBusiness.Services.Contracts.StaffMembers.Entities;
-using NextWay.CommonBusiness.Mvc.Organisations.Models;
-using NextWay.CommonBusiness.Services.Contracts.Organisations.Entities;
-using NextWay.CommonBusiness.Mvc.Organisations.Views;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using NextWay.CommonBusiness.Services.Contracts.StaffMembers;
-using NextWay.Services.Community.Contracts.Message.Entities;
-using NextWay.CommonBusiness.Services.Contracts.Organisations.Views;
-using NextWay.CommonBusiness.Mvc.StaffMembers.Entities;
-using NextWay.CommonBusiness.Services.Contracts.StaffMembers.Entities.References;
-using NextWay.CommonBusiness.Mvc.StaffMembers.Views;
-using NextWay.CommonBusiness.Services.Contracts.StaffMembers.Views.References;
-using NextWay.CommonBusiness.Services.Contracts.StaffMembers.Views.References.Contacts;
 using Fenlalio.Translator.Services.Contracts;
-using NextWay.CommonBusiness.Services.Contracts.Organisations.Entities.References;
-using NextWay.CommonBusiness.Mvc.Organisations.Views.References;
-using NextWay.Services.Community.Contracts.Notices;
 using AlraBex.Services.Contracts.Test;
-using Fenlalio.ReferenceData.Mvc.Field;
-using Fenlalio.ReferenceData.Mvc.Models.Organisations.Entities;
-using Fenlalio.ReferenceData.Mvc.Models.Entity.Business.Common;
-using NextWay.CommonBusiness.Mvc.Organisations.Models.References.Contacts;
 using AlraBex.Mvc.Test.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.SOA.Search;
-using NextWay.CommonBusiness.Mvc.StaffMembers.Models.References;
-using NextWay.CommonBusiness.Mvc.Organisations.Models.References;
 namespace AlraBex.Mvc.Test.Models {
 	/// <summary>
 	/// CumstomModels Mvc Adapter Class

@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.SOA.Enums;
-using Fenlalio.ReferenceData.Mvc.Models;
 
 
 namespace AlraBex.Mvc.Test.Models

@@ -1,4 +1,3 @@
-using AlraBex.Mvc.Enums;
 
 namespace AlraBex.Mvc.Test.Models
 {

@@ -3,7 +3,6 @@ namespace AlraBex.Mvc.Test.Models
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.SOA;
 
     using AlraBex.Services.Contracts.Test;
@@ -12,7 +11,7 @@ namespace AlraBex.Mvc.Test.Models
     /// Adapters between service list contracts and UI tree nodes; each lookup type has a matching
     /// pair so the "more entries" flag survives the round trip in both directions.
     /// </summary>
-    public static class TestModelsAdapter
+    public static partial class TestModelsAdapter
     {
         /// <summary>
         /// Returns the given node unchanged, or a new empty one when null, if the contract list is

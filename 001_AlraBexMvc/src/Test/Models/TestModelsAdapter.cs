@@ -1,10 +1,7 @@
-using NextWay.Services.Community.Contracts;
-using NextWay.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlraBex.Services.Contracts.Test;
 

@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Resource;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlraBex.Services.Contracts.Vortaltests;

@@ -1,21 +1,12 @@
-using Fenlalio.CommonLibrary.Language.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 
 using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.Vortaltests;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
-using Any = Fenlalio.CommonLibrary.QAF.Any;
-using Fenlalio.CommonLibrary.Search.SmartExpressions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Interfaces;
-using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
-using Fenlalio.CommonLibrary.Common.Utility;
 
 
 
@@ -26,7 +17,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
     /// Represents a Model Adapter class for The entities provided by Vortaltests service
     /// The Model Adapter is responsible for transforming data from and to models used by UI controllers
     /// </summary>
-    public static class VortaltestsModelsAdapter
+    public static partial class VortaltestsModelsAdapter
     {
         
         /// <summary>

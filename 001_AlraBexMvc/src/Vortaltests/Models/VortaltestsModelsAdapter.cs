@@ -4,14 +4,11 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TextModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlraBex.Mvc;
-using AlraBex.Mvc.Vortaltests.Resources;
 namespace AlraBex.Mvc.Vortaltests.Models
 {
-using Fenlalio.CommonLibrary.Common.Helpers;
 using AlraBex.Services.Contracts.Vortaltests;
 
 //
