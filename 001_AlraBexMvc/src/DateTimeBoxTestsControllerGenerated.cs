@@ -1,16 +1,12 @@
 using System;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.BusinessEntity;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngine;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using AlraBex.Services.Contracts.ViewElements;
 using AlraBex.Mvc.ViewElements.Models;
 

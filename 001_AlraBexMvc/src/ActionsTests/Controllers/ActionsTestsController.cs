@@ -8,16 +8,12 @@ namespace AlraBex.Mvc.ActionsTests.Controllers
 	using System.Web.UI;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Mvc;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.BindingModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.Resources;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.ServicesLib;
 	using Fenlalio.CommonLibrary.Collections;
     using AlraBex.Mvc.ActionsTests.Controllers.Generated;
 

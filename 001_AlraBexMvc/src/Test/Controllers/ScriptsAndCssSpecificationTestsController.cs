@@ -1,5 +1,4 @@
 using AlraBex.Mvc.Test.Controllers.Generated;
-using Fenlalio.CommonLibrary.Localization;
 using System.Web.Mvc;
 using System.Web.Routing;
 using AlraBex.Services.Contracts.Test;

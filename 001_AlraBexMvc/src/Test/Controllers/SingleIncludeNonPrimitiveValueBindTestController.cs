@@ -1,7 +1,6 @@
 using AlraBex.Mvc.Test.Models;
 using AlraBex.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlraBex.Mvc.Test.Controllers.Generated;
 

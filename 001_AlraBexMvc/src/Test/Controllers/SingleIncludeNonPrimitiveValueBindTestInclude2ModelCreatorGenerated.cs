@@ -4,12 +4,9 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Vat = Fenlalio.ReferenceData.Mvc.VatTypeExpressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelCreators;
 
 namespace AlraBex.Mvc.Test.Controllers
 {

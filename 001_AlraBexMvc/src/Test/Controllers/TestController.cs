@@ -1,16 +1,9 @@
-using NextWay.CommonBusiness.Client.Services;
 using AlraBex.Services.Contracts.Test;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.EmailSender;
-using Fenlalio.CommonLibrary.Errors;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.General;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Web;
-using Fenlalio.Translator.Services.Contracts.Pages;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.CommonLibrary.Logging;
 
 namespace AlraBex.Mvc.Test.Controllers
 {

@@ -1,10 +1,6 @@
 using System.Web;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Globalization;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -3,9 +3,7 @@ namespace AlraBex.Mvc.Tests.Controllers {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.AOP;
-    using Fenlalio.CommonLibrary.FunctionContext;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Utils;
     using Fenlalio.CommonLibrary.Threading;
     using Fenlalio.CommonLibrary.SOA;
     

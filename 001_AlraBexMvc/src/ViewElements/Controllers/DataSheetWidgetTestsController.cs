@@ -7,7 +7,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -16,8 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Messages;
-using NextWay.Services.Community.Contracts;
-using NextWay.CommonBusiness.Mvc;
 
 namespace AlraBex.Mvc.ViewElements.Controllers
 {

@@ -2,7 +2,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Expressions;
 using AlraBex.Mvc.ViewElements.Models;
 using AlraBex.Services.Contracts.ViewElements;
 using AlraBex.Mvc.ViewElements.Controllers.Generated;

@@ -1,20 +1,12 @@
 using System;
 using System.Web.Mvc;
 
-using AlraBex.Mvc.ViewElements.RowCreators.FlatTree;
 using AlraBex.Mvc.ViewElements.ViewTemplates.FlatTree;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Json;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MapTemplates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MessageDialogHelpers;
-using AlraBex.Mvc.ViewElements.RowCreatorModels;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using AlraBex.Mvc.ViewElements.RowCreatorModels.FlatTree;
 
 namespace AlraBex.Mvc.ViewElements.Controllers
 {

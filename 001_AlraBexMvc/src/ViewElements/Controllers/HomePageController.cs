@@ -1,7 +1,3 @@
-using NextWay.CommonBusiness.Mvc;
-using NextWay.CommonBusiness.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Client;
-using NextWay.Services.Community.Contracts;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;

@@ -1,20 +1,12 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlraBex.Mvc.Test.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ShadowNodeListNodes.MVCViewSelectNodeListNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ReferenceNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using System.Web;
 using System.Web.Mvc;
-using ViewModel = AlraBex.Mvc.ViewElements.Models.ModalDialogBoxTestsModel;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.Translator.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Routers;
 using System.Web.Routing;
 
 namespace AlraBex.Mvc.ViewElements.Controllers

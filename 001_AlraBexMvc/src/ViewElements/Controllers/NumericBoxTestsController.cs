@@ -1,7 +1,6 @@
 using System.Web.Mvc;
 using AlraBex.Mvc.ViewElements.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlraBex.Mvc.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.UI;
 

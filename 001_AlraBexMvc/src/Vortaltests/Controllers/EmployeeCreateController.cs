@@ -1,9 +1,7 @@
 using AlraBex.Mvc.Vortaltests.Controllers;
 using AlraBex.Mvc.Vortaltests.Controllers.Generated;
 using AlraBex.Mvc.Vortaltests.Models;
-using Fenlalio.CommonLibrary.Directory.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Helpers;
 using System;
@@ -16,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlraBex.Services.Contracts.Vortaltests;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.Messages;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers {

@@ -1,17 +1,12 @@
 using System.Web.Mvc;
 
-using NextWay.CommonBusiness.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Services;
 
-using NextWay.Services.Community.Contracts.Requests.AccountApi;
-using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Client;
 
 using AlraBex.Mvc.Vortaltests.Models;
-using AlraBex.Mvc.Vortaltests.Processes.EmployeeManagement;
 using AlraBex.Mvc.Vortaltests.Controllers.Generated;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlraBex.Services.Contracts.Vortaltests;
 using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.AOP;
-using System.Transactions;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers
 {

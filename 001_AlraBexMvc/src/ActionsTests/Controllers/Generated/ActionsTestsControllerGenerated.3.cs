@@ -7,23 +7,13 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.Actions.Results;
-    using Fenlalio.CommonLibrary.MvcLib.Aspects;
-    using Fenlalio.CommonLibrary.MvcLib.Callbacks;
-    using Fenlalio.CommonLibrary.MvcLib.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Framework;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.ServiceClient;
-    using Fenlalio.CommonLibrary.ServiceModel;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.ReferenceData.Mvc;
-    using Fenlalio.ReferenceData.Mvc.Client;
     using Fenlalio.Translator.Services.Contracts;
     using AlraBex.Mvc.ActionsTests.Models;
     

@@ -7,39 +7,20 @@ using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Delegates;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ProjectElements;
-using Fenlalio.CommonLibrary.MvcLib.ProjectElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.Static;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Froms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Froms.Static;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts.Static;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters.Static;
 
-using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Models;
 
 using AlraBex.Mvc.ActionsTests.Models;
 
 using AlraBex.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlraBex.Mvc.ActionsTests.Controllers;
-using Fenlalio.CommonLibrary.ErrorHandling;
 
 namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 {

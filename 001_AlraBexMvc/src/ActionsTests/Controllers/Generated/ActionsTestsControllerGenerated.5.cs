@@ -9,28 +9,15 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Synchronization;
-using Fenlalio.CommonLibrary.MvcLib.Transitions.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Transitions;
-using Fenlalio.CommonLibrary.Behaviors;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Messages.SynchronizationContractsEntities;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Commands;
-using Fenlalio.CommonLibrary.Web;
-using Fenlalio.CommonLibrary.Logger;
-using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc;
 using AlraBex.Services.Contracts;
 using AlraBex.Mvc;
 using AlraBex.Mvc.ActionsTests.Controllers;
 using AlraBex.Mvc.ActionsTests.Models;
-using AlraBex.Mvc.ActionsTests.Actions.Arguments;
 
 namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 {

@@ -2,21 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.IocContainer;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ResourceHandlers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bundles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Contracts.EntityModel;
-using Fenlalio.CommonLibrary.Services.Contracts.OperationContexts;
-using Fenlalio.Translator.Services.Contracts.Constants;
 using AlraBex.Mvc.ActionsTests.Models;
-using AlraBex.Mvc.Common;
-using AlraBex.Mvc.Common.Code;
 
 namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 {

@@ -1,17 +1,10 @@
-using Fenlalio.CommonLibrary.ActionResults;
-using Fenlalio.CommonLibrary.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ValidationMetadata;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlraBex.Mvc.ActionsTests.Models;
-using AlraBex.Mvc.Session;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;

@@ -6,16 +6,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Mappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-using Fenlalio.CommonLibrary.Services.Contracts.TranslatorService;
-using NextWay.CommonBusiness.Services.Contracts.CommunityService.Contracts;
 using AlraBex.Mvc.ActionsTests.Models;
 using AlraBex.Mvc.ActionsTests.Controllers;
-using AlraBex.Mvc.ActionsTests.Mappers;
-using AlraBex.Mvc.ActionsTests.Resources;
 
 namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 {

@@ -9,10 +9,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Expressions;
-	using Fenlalio.CommonLibrary.Globalization;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.IDs;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -20,23 +17,8 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Enums;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArguments;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Transforms;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Events;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Handlers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MethodResolvers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Resolvers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Usability;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-	using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
-	using Fenlalio.CommonLibrary.MvcBase.Collections;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.ReferenceData.Helpers;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcessManagement.UI;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcessManagement.UI.Generated;
 
 	using AlraBex.Mvc.ActionsTests.Models;
 

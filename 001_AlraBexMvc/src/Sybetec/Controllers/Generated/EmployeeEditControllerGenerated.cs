@@ -4,36 +4,20 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.Translator.Constants;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-using NextWay.Services.Community.Contracts;
-using NextWay.CommonBusiness.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.CustomTypes.Basic;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Filters;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WidgetSettings;
-using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Authorization;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.ReferenceData.Mvc.Client.Stereotypes;
-using Fenlalio.CommonLibrary.Services.Stereotypes;
-using AlraBex.Mvc.Sybetec.Models;
 
 #pragma warning disable 108
 

@@ -1,8 +1,6 @@
 #region Using Statements
 using System.Web.Mvc;
 
-using Fenlalio.ReferenceData.Mvc.Client.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,25 +8,7 @@ using System.Text;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Builders;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements.Types.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements.Types.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements.Types.InlineEditing;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements.Types.Inputs;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements.Types.Misc;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements.Types.References;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements.Validators;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements.Validators.Compare;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements.Validators.Range;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements.Validators.RegularExpression;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements.Validators.Required;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.SampleGeneration;
-using Fenlalio.CommonLibrary.MvcLib.Data;
-using Fenlalio.CommonLibrary.MvcLib.DOM.Condition;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Ticker;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

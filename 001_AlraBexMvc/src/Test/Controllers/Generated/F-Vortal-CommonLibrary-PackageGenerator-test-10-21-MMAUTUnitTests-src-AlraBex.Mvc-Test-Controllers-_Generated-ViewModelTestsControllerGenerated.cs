@@ -8,14 +8,9 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.Mvc.Html;
     using System.Web.SessionState;
-    using Fenlalio.CommonLibrary.MvcBase.Security;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Menus;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Permissions;
-    using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
@@ -25,9 +20,6 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Factories;
-    using Fenlalio.CommonLibrary.MvcBase.Enums;
     using AlraBex.Mvc.Test.Models;
     using AlraBex.Mvc.Test.Controllers;
     using AlraBex.Services.Contracts.Test;

@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Web;
 using System.Web.Mvc;
 using AlraBex.Mvc;
-using AlraBex.Mvc.Controllers;
 using AlraBex.Mvc.Test;
 using AlraBex.Mvc.Test.Controllers;
 using AlraBex.Mvc.Test.Models;

@@ -5,36 +5,20 @@ using System.Text;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.WorkFlow.Controllers;
-using AlraBex.Mvc.Base;
-using AlraBex.Mvc.Metadata.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewActions;
-using Fenlalio.CommonLibrary.MvcLib.ViewActions.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewActions.Definition;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlraBex.Mvc.Test.Controllers.GlobalWorkflow;
 using AlraBex.Mvc.Test.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Providers;
-using AlraBex.Mvc.Test.Controllers.WorkFlow;
-using AlraBex.Mvc.Models;
 using AlraBex.Services.Contracts;
-using Fenlalio.CommonLibrary.Core;
 
 
 using Fenlalio.CommonLibrary.SOA;
 using AlraBex.Services.Contracts.Test;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.Common.Attributes;
 
 
-using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Client.MessageExtensions.ReferenceData.Generated;
-using AlraBex.Mvc.Test.Models.Enumerations;
 
 
 namespace AlraBex.Mvc.Test.Controllers.Generated {

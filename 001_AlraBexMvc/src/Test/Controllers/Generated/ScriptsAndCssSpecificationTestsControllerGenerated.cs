@@ -3,27 +3,18 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.RadioButtons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlraBex.Mvc.Test.Models;
-using Fenlalio.ReferenceData.Mvc;
-using NextWay.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.SOA;
-using NextWay.Services.Community.Contracts.Community;
-using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Client;
 using System.Text;
 using AlraBex.Services.Contracts.Test;
-using NextWay.Services.Community.Contracts;
 
 namespace AlraBex.Mvc.Test.Controllers.Generated
 {

@@ -3,26 +3,12 @@ using AlraBex.Mvc.Test.Models;
 using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.DBAccess.QueryBuilder;
-using Fenlalio.CommonLibrary.DBAccess.QueryBuilder.Expressions;
-using Fenlalio.CommonLibrary.DBAccess.QueryBuilder.Selects;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Formatting;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewComponents.Wrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Session;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.String;
-using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Web;
-using Fenlalio.CommonLibrary.WebApp;
 
 namespace AlraBex.Mvc.Test.Controllers.Generated
 {

@@ -6,27 +6,13 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Mail;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Globalization;
-using Fenlalio.CommonLibrary.MvcLib.ActionManagement;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.Translator.UserControls.BreadCrumbs.Models;
-using Fenlalio.Translator.UserControls.PageIcon.Models;
-using Fenlalio.Translator.UserControls.BreadCrumbs.Services.Manager;
-using Fenlalio.Translator.UserControls.PageIcon.Services.Manager;
-using Fenlalio.Translator.UserControls.MetaActionList.Models;
-using Fenlalio.Translator.UserControls.MetaActionList.Services.Manager;
-using Fenlalio.Translator.UserControls.Reporting.Models;
-using Fenlalio.Translator.UserControls.Reporting.Services.Manager;
 
 using AlraBex.Mvc.Test.Models;
 

@@ -17,28 +17,17 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
   #region using statements
 
-  using Fenlalio.CommonLibrary.Compilation;
-  using Fenlalio.CommonLibrary.Enum;
   using Fenlalio.CommonLibrary.Helpers;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
-  using Fenlalio.CommonLibrary.MvcLib.IconMapperManagement;
-  using Fenlalio.CommonLibrary.MvcLib.ModelCollections;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-  using Fenlalio.CommonLibrary.MvcLib.TreeModel.Decorator;
-  using Fenlalio.CommonLibrary.MvcLib.TreeModel.Decorator.SOA;
-  using Fenlalio.CommonLibrary.MvcLib.TreeModel.SOA;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Handsontable;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
   using Fenlalio.CommonLibrary.MvcBase;
   using Fenlalio.CommonLibrary.Services.Contracts;
-  using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-  using Fenlalio.CommonLibrary.Services.Contracts.Rules;
   using Fenlalio.CommonLibrary.SOA;
   using Fenlalio.Translator.Services.Contracts;
-  using Fenlalio.ReferenceData.Mvc;
 
   using System.Collections.Generic;
   using System.Linq;
@@ -48,19 +37,9 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
   using System.Diagnostics;
 
   using Fenlalio.CommonLibrary.Common;
-  using Fenlalio.CommonLibrary.Serialization;
-  using Fenlalio.CommonLibrary.Resources;
-  using Fenlalio.CommonLibrary.Common.Controllers;
-
-  using NextWay.CommonBusiness.Mvc.DynamicFormExecution;
-  using NextWay.CommonBusiness.Mvc.ControllerExecution.Serializer;
-  using NextWay.CommonBusiness.Mvc.ViewMemberValidation.Serializer;
-  using NextWay.CommonBusiness.Mvc.ControllerExecution.BoundArgument; 
-  using NextWay.CommonBusiness.Mvc.MetaObjectUsing;
-  using NextWay.CommonBusiness.Mvc.ModelUsing;
 
 
-  using NextWay.Services.Community.Contracts;
+
 
   using AlraBex.Mvc.ViewElements.Models;
   using AlraBex.Services.Contracts.ViewElements;

@@ -3,17 +3,12 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 
-using NextWay.CommonBusiness.Utils;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcCommon.CommonResourceReferences;
-using Fenlalio.CommonLibrary.MvcCommon;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.EventBinding;
-using Fenlalio.CommonLibrary.MvcLib.JavascriptHandlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 

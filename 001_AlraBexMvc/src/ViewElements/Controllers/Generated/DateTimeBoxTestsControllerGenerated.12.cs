@@ -5,28 +5,13 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Expressions.Terms.Functional;
-    using Fenlalio.CommonLibrary.Formatting;
-    using Fenlalio.CommonLibrary.General;
-    using Fenlalio.CommonLibrary.ICalendar;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.JsResources;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.WorkFlows.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.WorkFlows.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.WorkFlows.Services;
-    using Fenlalio.CommonLibrary.ServiceModel;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.WorkFlows;
-    using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.Translator.Services.Contracts.Data;
-    using Fenlalio.Translator.Services.Contracts.Messages.Response;
     using AlraBex.Mvc.ViewElements.Models;
     /// <summary>
     /// This is a controller generated from the designer, it's not meant to be changed.

@@ -3,48 +3,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Synchronization;
-    using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Security.Authorization;
-    using NextWay.CommonBusiness.Services.Contracts;
-    using NextWay.CommonBusiness.Mvc;
-    using NextWay.CommonBusiness.Mvc.ViewElements;
-    using NextWay.CommonBusiness.Services.Contracts.FilterObjects;
-    using Fenlalio.ReferenceData.Mvc.Client;
-    using Fenlalio.ReferenceData.Mvc.Client.Models;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Mvc;
-    using Fenlalio.CommonLibrary.Services.Mvc.ViewElements;
-    using Fenlalio.CommonLibrary.Web;
-    using Fenlalio.CommonLibrary.Services.DataContracts.Validations;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Logging;
-    using Fenlalio.CommonLibrary.MvcLib.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Mvc.ActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.Mvc.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components.Documents;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components.Documents.Register;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components.Treeview;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
-    using Fenlalio.CommonLibrary.MvcLib.Tabs;
-    using Fenlalio.CommonLibrary.MvcLib.Tabs.Contracts;
     using AlraBex.Mvc.ViewElements.Controllers;
-    using AlraBex.Mvc.ViewElements.Controllers.DataContracts;
-    using AlraBex.Mvc.ViewElements.Controllers.DataContracts.DateTimeBoxTests;
     using AlraBex.Mvc.ViewElements.Models;
-    using AlraBex.Mvc.ViewElements.Models.Domain;
     using AlraBex.Mvc.ViewElements.Views;
-    using AlraBex.Mvc.ViewElements.Views.DateTimeBoxTests;
     
     /// <summary>
     /// Defines the <see cref="DateTimeBoxTestsControllerGenerated"/>

@@ -1,24 +1,14 @@
   using System.Web;
   using System.Web.Mvc;
   using System.Web.UI;
-  using Fenlalio.CommonLibrary.Common.Mda.Com;
   using Fenlalio.CommonLibrary.Common;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
-  using Fenlalio.CommonLibrary.MvcLib.Navigation;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Fenlalio.CommonLibrary.MvcLib.Events;
   using AlraBex.Mvc;
   using AlraBex.Mvc.ViewElements.Models;
-  using AlraBex.Mvc.Models;
-  using NextWay.CommonBusiness.Client.Administration.Table;
-  using NextWay.CommonBusiness.Client.Files;
-  using NextWay.CommonBusiness.Client.Community;
-  using NextWay.CommonBusiness.Location;
-  using NextWay.CommonBusiness.License;
-  using NextWay.CommonBusiness.Client.ChangeManagement;
 
 
   namespace AlraBex.Mvc.ViewElements.Controllers.Generated

@@ -3,10 +3,7 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.ReferenceData.Model.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Model;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -14,15 +11,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.MVCTranslator;
 using Fenlalio.CommonLibrary.MvcBase;
 
-using AlraBex.ViewElements;
 using AlraBex.Mvc.ViewElements.Models;
 using AlraBex.Services.Contracts;
 
-using ReferenceDataService = Fenlalio.ReferenceData.Mvc.Client.ReferenceDataService;
-using NextWay.Services.Community.Contracts;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

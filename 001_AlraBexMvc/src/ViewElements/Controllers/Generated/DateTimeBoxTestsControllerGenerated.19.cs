@@ -1,21 +1,14 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ModalViews;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Asynch;
 using static Fenlalio.CommonLibrary.MvcLib.Definitions.AppTypeDef;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Argument;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Security.AccessControl;
-using Fenlalio.CommonLibrary.MvcLib.Definitions;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

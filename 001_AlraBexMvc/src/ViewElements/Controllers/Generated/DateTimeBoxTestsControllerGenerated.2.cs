@@ -1,26 +1,9 @@
-using NextWay.CommonBusiness.Mvc.CMS.Binders;
-using NextWay.CommonBusiness.Mvc.CMS.Controllers;
-using NextWay.CommonBusiness.Mvc.Core;
-using NextWay.CommonBusiness.Mvc.PageLayoutService;
-using NextWay.CommonBusiness.Mvc.Security;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.Common.ExtensionMethods;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serialization;
-using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.ReferenceData.Mvc.Controllers.Pickers;
-using Fenlalio.ReferenceData.Mvc.Controllers.Previewers;
-using Fenlalio.ReferenceData.Mvc.Model.Common;
-using Fenlalio.ReferenceData.Mvc.Util;
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
     using System.Collections.Generic;

@@ -4,12 +4,8 @@ using System.Web;
 using System.Web.Mvc;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DataModel;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Services.Contracts.Services.Platform.I18nMng;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils.FormsMng;
 using AlraBex.Mvc.ViewElements.Models;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

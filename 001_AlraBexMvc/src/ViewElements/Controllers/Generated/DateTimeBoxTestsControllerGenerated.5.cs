@@ -1,17 +1,10 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.DynamicMetaData;
-using Fenlalio.CommonLibrary.Common.Localization;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormStates;
-using Fenlalio.CommonLibrary.MvcLib.MvcModel.FormState;
-using Fenlalio.CommonLibrary.MvcLib.MvcModel.IModuleMetaData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ServicesLib.Queries;
-using AlraBex.Mvc.Controllers.Generated;
 using AlraBex.Mvc.ViewElements.Models;
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

@@ -1,34 +1,14 @@
-using Fenlalio.CommonLibrary.MvcBase.Enums;
-using Fenlalio.CommonLibrary.MvcBase.Basic;
-using Fenlalio.CommonLibrary.MvcBase.Parsing;
-using Fenlalio.CommonLibrary.MvcBase.TransactionManager;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.DisplayMappings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pager;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlraBex.Mvc.ViewElements.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Link;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WindowController.Enums;
-using Fenlalio.CommonLibrary.Constants;
 using System.Linq;
-using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.Translator.Services.DataContracts.Bindings;
-using Fenlalio.CommonLibrary.MvcLib.FileDownload;
-using Fenlalio.CommonLibrary.MvcLib.MenuBars;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.CodeCounter.Services.DataContracts;
-using Fenlalio.CommonLibrary.Common.CodeCounter;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

@@ -4,18 +4,12 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using System.Web.Security;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Mappings;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
-    using Fenlalio.ReferenceData;
     using Fenlalio.Translator.Services;
     using AlraBex.Mvc.ViewElements.Models;
 

@@ -9,12 +9,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using System.Security.Cryptography;
     using System.Web.Configuration;
     using System.Web;
-    using Fenlalio.ReferenceData.Mvc;
-    using Fenlalio.ReferenceData.Mvc.Managers;
-    using NextWay.CommonBusiness.Mvc;
     using Fenlalio.Translator.Services.Contracts;
-    using NextWay.CommonBusiness.Services.Contracts;
-    using NextWay.Services.Community.Contracts;
 
     #endregion
 

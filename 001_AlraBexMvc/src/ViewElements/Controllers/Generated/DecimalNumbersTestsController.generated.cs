@@ -1,21 +1,13 @@
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.Collections.Tree;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Translator;
 using AlraBex.Mvc.ViewElements.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Services = AlraBex.Services;
-using AlraBex.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Converters;
-using Fenlalio.CommonLibrary.Converters;
-using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

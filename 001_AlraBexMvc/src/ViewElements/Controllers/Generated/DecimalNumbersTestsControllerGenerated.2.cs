@@ -1,27 +1,17 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Controls;
-using Fenlalio.CommonLibrary.MvcBase.FormControls;
-using Fenlalio.CommonLibrary.MvcBase.ListControls;
-using Fenlalio.CommonLibrary.MvcBase.TableControls;
-using Fenlalio.CommonLibrary.MvcBase.TreeControls;
-using Fenlalio.CommonLibrary.MvcBase.BaseControls;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.MVCConstants;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web.UI.WebControls;
 using System.Web.Mvc;
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Factory;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Attributes;
 using AlraBex.Mvc.ViewElements.Models;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

@@ -1,22 +1,13 @@
 using AlraBex.Mvc.ViewElements.Models;
-using NextWay.CommonBusiness.Mvc.Controllers;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Models.WebFramework;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templating;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.ReferenceData.Shared.References;
-using Fenlalio.ReferenceData.Shared.References.Nodes;
-using Fenlalio.ReferenceData.Shared.Services.Metadata.References;
-using Fenlalio.ReferenceData.Shared.Services.Metadata.Settings;
-using Fenlalio.ReferenceData.Shared.Services.Metadata.Settings.Generators;
-using Fenlalio.ReferenceData.Shared.Services.Metadata.References.Inference;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated{ 

@@ -2,25 +2,16 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Library;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Session;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using NextWay.MvcCommon.Controllers;
-    using NextWay.MvcCommon.Session;
     using AlraBex.Mvc.ViewElements.Models;
     using AlraBex.Services.Contracts;
-    using NextWay.CommonBusiness.Services.Contracts;
-    using NextWay.CommonBusiness.Services.Contracts.DataObjectsParameters;
-    using Fenlalio.ReferenceData.Mvc.Client.ViewElements.Elements;
-    using Fenlalio.ReferenceData.Client.Bos;
     using System;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;

@@ -9,20 +9,13 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 	using System.Web.Mvc;
 	
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Controllers;
-	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Mvc.Resources;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.SOA;
-	using Fenlalio.CommonLibrary.UserContext;
-	using Fenlalio.ReferenceData.Mvc;
-	using Fenlalio.ReferenceData.Mvc.Client;
-	using Fenlalio.ReferenceData.ServiceContracts.Messages;
 	using Fenlalio.Translator.Services.Contracts;
 	
 	using AlraBex.Mvc.ViewElements;

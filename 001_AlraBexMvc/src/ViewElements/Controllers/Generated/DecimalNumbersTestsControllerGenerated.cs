@@ -3,8 +3,6 @@ using System.Web.UI.WebControls.WebParts;
 
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Business;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Collections;
 
 using System.Web.UI.HtmlControls;
@@ -14,25 +12,20 @@ using System.IO;
 using System.Web.Security;
 
 using System.Security.Policy;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.ReferenceData.Mvc.Controllers.ActionResults;
 
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.Common;
 
-using NextWay.CommonBusiness.Mvc;
 
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
 
 using AlraBex.Mvc.ViewElements.Models;
-using AlraBex.ObjectModel.ViewModels;
 using AlraBex.Services.Contracts;
 
 

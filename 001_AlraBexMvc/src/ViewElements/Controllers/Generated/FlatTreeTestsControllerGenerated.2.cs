@@ -3,13 +3,8 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.UI;
 
-using NextWay.CommonBusiness.Common;
-using NextWay.CommonBusiness.Common.Configuration;
-using NextWay.CommonBusiness.Mvc.Controllers;
-using NextWay.Services.Community.Contracts.BusinessObjects;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -17,14 +12,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessObjects;
-using Fenlalio.ReferenceData.Mvc;
-
-using Fenlalio.Translator.Services.Contracts.BusinessObjects;
-using Fenlalio.Translator.Services.Contracts.Querying;
 
 
-using AlraBex.Mvc.Controllers;
+
 using AlraBex.Mvc.ViewElements.Models;
 
 

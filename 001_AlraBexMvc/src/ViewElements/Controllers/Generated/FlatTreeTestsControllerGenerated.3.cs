@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Resources;
 using Microsoft.VisualBasic;
-using NextWay.CommonBusiness.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -12,15 +10,11 @@ using Fenlalio.Translator.Services.Contracts;
 using System.Web;
 using System.Web.Mvc;
 using AlraBex.Mvc.ViewElements.Models;
-using NextWay.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.ReferenceData.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using AlraBex.ViewModels.ViewElements.FlatTreeTests;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

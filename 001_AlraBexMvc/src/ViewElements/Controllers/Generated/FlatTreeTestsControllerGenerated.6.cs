@@ -7,14 +7,11 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Filter;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using CommonBusiness = NextWay.CommonBusiness;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Facades;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 // Disabling message : "The file has more than 10000 lines of code. Some Intellisense features might be unavailable."
 #pragma warning disable 5003

@@ -4,30 +4,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.UserProfile;
-using NextWay.CommonBusiness.Services.Contracts.User;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Locking;
-using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.PageParameters;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModalDialog;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MultiRow;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PerspectiveAssembler;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SingleRow;
-using Fenlalio.CommonlibraryMvc.MvcLib.Areas;
-using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.Translator.Services.Contracts;
 using AlraBex.Mvc.ViewElements.Models;
-using NextWay.CommonBusiness.Services.Contracts.Authentication;
-using NextWay.CommonBusiness.Services.Contracts.ExtensibilityManagement;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

@@ -7,7 +7,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
     
     
     public abstract partial class ModalDialogBoxTestsControllerGenerated : AlraBex.Mvc.ViewElements.Controllers.Generated.AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.ModalDialogBoxTestsModel>

@@ -1,4 +1,3 @@
-using NextWay.CommonBusiness.Mvc.Helpers;
 using System;
 using System.Linq;
 using System.Text;
@@ -11,17 +10,10 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.HtmlGenerator;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Client;
-using NextWay.Services.Community.Contracts;
-using AlraBex.Mvc.Common.References;
-using AlraBex.Mvc.ScreenActions;
 using AlraBex.Mvc.ViewElements.Models;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.Messaging;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -7,15 +6,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.Translator.MvcLib;
-using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeLists;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ReferenceNodes;
 using AlraBex.Services.Contracts.ViewElements;
 using AlraBex.Mvc.Test.Models;
 

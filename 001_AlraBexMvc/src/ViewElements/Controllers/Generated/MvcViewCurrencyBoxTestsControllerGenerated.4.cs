@@ -5,35 +5,16 @@ using AlraBex.Services.Contracts;
 using AlraBex.Mvc.ViewElements.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Files;
-using Fenlalio.CommonLibrary.MvcLib.Overrides;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridView;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc;
-using NextWay.CommonBusiness.Mvc;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Models;
-using NextWay.Services.Community.Contracts;
-using NextWay.Services.Community.Contracts.Models;
-using Fenlalio.ReferenceData.Services.Contracts;
-using NextWay.CommonBusiness.Services.Contracts;
-using NextWay.CommonBusiness.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.IntegratedSearch;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Render.FieldSetItem;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Render.FormItem;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Render.TableCell;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Render.TableRow;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

@@ -12,16 +12,12 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 	using System;
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Common.EntitiesNameSpace;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.ReferenceData.Mvc;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewHandlers;
-	using NextWay.CommonBusiness.Mvc.Controllers;
 	using AlraBex.Services.Contracts;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.Translator.Services.Contracts;

@@ -7,40 +7,19 @@ using System.Collections.Generic;
 using System.Dynamic;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Cryptography;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Mappers;
-using Fenlalio.CommonLibrary.Serializers;
-using Fenlalio.CommonLibrary.Tokens;
-using Fenlalio.CommonLibrary.Runtime;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.Service;
 
-using NextWay.Services.Community.Contracts;
-using NextWay.Services.Community.Contracts.Query;
-using NextWay.CommonBusiness.Mvc;
-using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Client;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContract;
-using Fenlalio.CommonLibrary.Services.Contracts.FaultContract;
-using Fenlalio.CommonLibrary.Services.Contracts.MessageContract;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensibility;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modals;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TypeConverters;
 
 using AlraBex.Mvc.ViewElements.Models;
 using AlraBex.Mvc.ViewElements.Controllers;

@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.Translator.Services.Contracts;
 
-using Fenlalio.ReferenceData.Mvc.Client;
 
 using AlraBex.Mvc;
 using AlraBex.Mvc.ViewElements.Models;

@@ -6,19 +6,10 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using System.Web.Routing;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definitions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewData;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Designers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Definitions;
-    using Fenlalio.CommonLibrary.MvcLib.Client.Lib;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using AlraBex;
-    using AlraBex.ServiceFacade;
-    using Fenlalio.CommonLibrary.Common.Client;
-    using NextWay.CommonBusiness.Mvc.ControllerExtenders;
     using AlraBex.Mvc.ViewElements.Controllers;
     using AlraBex.Mvc.ViewElements.Models;
     

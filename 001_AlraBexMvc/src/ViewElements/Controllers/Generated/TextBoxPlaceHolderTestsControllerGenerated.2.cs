@@ -3,34 +3,21 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using Resx = AlraBex.Resources.AlraBexResx.TextBoxPlaceHolderTests;
 
 using AlraBex.Mvc.ViewElements.Models;
 using AlraBex.Mvc.ViewElements;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CommonTypes;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Web;
 
-using Fenlalio.CommonLibrary.Actions.Events;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MD;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

@@ -5,11 +5,7 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DependencyManagement;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -18,15 +14,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using NextWay.CommonBusiness.Services.Contracts;
 
-using NextWay.CommonBusiness.Mvc;
 using AlraBex.Mvc.ViewElements.Models;
 using AlraBex.Services.Contracts;
-using NextWay.Services.Community.Contracts;
-using NextWay.Services.Community.Contracts.Services;
-using NextWay.Services.Community.Contracts.Views.BusinessObjects;
-using NextWay.Services.Community.Contracts.ViewServiceModel;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

@@ -14,10 +14,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using NextWay.CommonBusiness.Mvc;
 using AlraBex.Mvc.ViewElements.Models;
-using Fenlalio.ReferenceData.Mvc.Client;
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
     public abstract partial class TextBoxPlaceHolderTestsControllerGenerated : AlraBexControllerBase<TextBoxPlaceHolderTestsModel>

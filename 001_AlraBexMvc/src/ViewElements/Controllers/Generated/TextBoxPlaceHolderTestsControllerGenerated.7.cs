@@ -6,28 +6,17 @@ using System.Data.SqlClient;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DTO;
-using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ClientDTO;
-using Fenlalio.CommonLibrary.Services.Contracts.ClientEntities;
 using AlraBex.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dataview;
-using Fenlalio.CommonLibrary.MvcLib.Filter;
 using AlraBex.Mvc;
-using MVCTreeModelType = Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCTreeModel;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

@@ -16,8 +16,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Http;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -28,8 +26,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 
     #region Fenlalio.CommonLibrary.MvcBase References
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Filters;
-    using ControllerTracker;
     #endregion
 
     #region AlraBex.Mvc References

@@ -9,10 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
-using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
-using Fenlalio.ReferenceData.Mvc.Utils;
 
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

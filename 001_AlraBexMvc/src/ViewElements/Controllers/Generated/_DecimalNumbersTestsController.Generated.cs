@@ -3,38 +3,21 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Data.LinqProvider;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Meta;
-using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Base.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Base.MetaData;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.Base;
-using Fenlalio.CommonLibrary.MvcLib.LanguageProvider;
 using AlraBex.Services.Contracts;
 
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using NextWay.CommonBusiness.Entities.Gdv;
-using NextWay.License.Services.Contracts;
-using Fenlalio.CommonLibrary.Entities.Enumerables;
-using Fenlalio.Translator.Services.Contracts.Base;
-using Fenlalio.Translator.Services.Contracts.Enums;
-using NextWay.CommonBusiness.Services.Contracts.Messages;
-using NextWay.CommonBusiness.Services.Contracts;
 
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using AlraBex;
 using AlraBex.Mvc;
 using AlraBex.Mvc.Vortaltests.Models;
-using NextWay.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -22,7 +21,6 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlraBex.Mvc.Vortaltests.Controllers;
 using AlraBex.Services.Contracts.Vortaltests;
-using NextWay.CommonBusiness.Services.Contracts;
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 	public abstract partial class EmployeeCreateControllerGenerated : AlraBexControllerBase<EmployeeCreateModel> 
 	{

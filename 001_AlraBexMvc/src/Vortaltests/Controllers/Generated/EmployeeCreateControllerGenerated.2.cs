@@ -1,24 +1,15 @@
 #pragma warning disable 649
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.AppModel;
-using Fenlalio.CommonLibrary.CommonTypes;
-using Fenlalio.CommonLibrary.Configurations;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.Logging;
 using AlraBex.Mvc.Vortaltests.Models;
 using AlraBex.Mvc.Vortaltests.Controllers;
-using AlraBex.Mvc.Vortaltests.FieldServices;
-using Fenlalio.CommonLibrary.MvcLib.Resources;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {

@@ -2,19 +2,13 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
 
     using System.Collections.Generic;
-    using NextWay.CommonBusiness.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlraBex.Mvc.Vortaltests.Models;
     using AlraBex.Mvc.Vortaltests.Controllers;
-    using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Entities;
-    using NextWay.CommonBusiness.Mvc.GlobalizationServiceFramework.Handler;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Common.Tools;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Helpers;

@@ -9,24 +9,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 //---------------USING_SECTION-------
 using System.Web;
 
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.Factories;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Proxies;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Linq;
-using Fenlalio.CommonLibrary.Common.Attributes;
 
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.Services.Contracts.DTOs;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Responses;
 
 using Fenlalio.CommonLibrary.Helpers;
-using NextWay.CommonBusiness.Mvc.Attachments;
-using Fenlalio.CommonLibrary.Security.Context;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -34,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 //-------------USING_SECTION_END-------
 using AlraBex.Mvc.Vortaltests.Models;
-using AlraBex.Mvc.Vortaltests.Meta;
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
     //Controller interface for elements and actions

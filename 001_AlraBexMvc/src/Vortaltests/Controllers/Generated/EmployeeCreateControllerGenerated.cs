@@ -1,10 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.Common.Enums.ApplicationCore;
-using Fenlalio.CommonLibrary.ExchangeDataModels;
-using Fenlalio.CommonLibrary.Common.ExchangeModels;
-using Fenlalio.CommonLibrary.Types;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -15,28 +10,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ControllerContexts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementContract;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.TabContainers;
-using Fenlalio.CommonLibrary.Interfaces;
-using NextWay.CommonBusiness.Types.Mvc.ReferenceData.RequestModels;
-using NextWay.CommonBusiness.Types.Mvc.ReferenceData.Models;
-using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.Exceptions.MvcLib;
-using NextWay.Services.Community.Client.SDK.ReferenceData;
-using NextWay.Services.Community.Client.SDK.CommonBusiness;
-using Fenlalio.CommonLibrary.Exceptions;
-using NextWay.Services.Community.Contracts.Common.Constants;
-using Fenlalio.CommonLibrary.RetrieveResult;
-using Fenlalio.CommonLibrary.SysTable.ExchangeModels;
-using Fenlalio.CommonLibrary.SysTable;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RelatedForms.Contracts;
-using Fenlalio.CommonLibrary.PerspectiveResolution.ExchangeModels;
-using Fenlalio.Translator.Services.Contracts.Constants;
-using Fenlalio.CommonLibrary.Services.Contracts.SDK;
-using Fenlalio.CommonLibrary.PerspectiveResolution.Exceptions;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {

@@ -4,12 +4,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using System.Collections.Generic;
 using System.Web.UI;
 using System.Xml.Serialization;
-using System.util;
-using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated

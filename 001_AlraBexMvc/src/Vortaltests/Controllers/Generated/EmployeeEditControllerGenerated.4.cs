@@ -1,5 +1,4 @@
 using AlraBex.Mvc.Vortaltests.Models;
-using AlraBex.Mvc.Vortaltests.Resources;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
@@ -9,21 +8,12 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
 using System.Web.SessionState;
-using Fenlalio.CommonLibrary.CommonObjects;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.Models;
 using System.Web.Mvc.Filters;
-using Fenlalio.CommonLibrary.Mvc.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonTypes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated

@@ -2,50 +2,24 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
-using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.CommonLibrary.Common.Security;
 using System.Security.Principal;
 using System.Web.SessionState;
  
 
 using AlraBex.Mvc.Vortaltests.Models; 
 using AlraBex.Mvc.Vortaltests.Controllers;
-using Fenlalio.CommonLibrary.Common.Components; 
-using Fenlalio.CommonLibrary.Common.Resources.CustomParameters;
-using Fenlalio.CommonLibrary.Services.Contracts.Proxies;
-using NextWay.CommonBusiness.Services.Contracts.Messages;
-using NextWay.CommonBusiness.Mvc.ResourceProxy;
-using Fenlalio.ReferenceData.Mvc.Client.Proxies;
-using NextWay.Services.Community.Contracts.Messages;
-using NextWay.Services.Community.Contracts.References;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Client;
-using AlraBex.Mvc.MessageComponents;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessEntities;
-using Fenlalio.Translator.Services.Contracts.References;
-using NextWay.Services.Community.Contracts.Proxies;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Service;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.Objects;
 using Fenlalio.CommonLibrary.Common;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Common.Resources.Extensions;
-using Fenlalio.CommonLibrary.Common.Exceptions;
-using NextWay.CommonBusiness.Services.Contracts.Proxies;
-using Fenlalio.CommonLibrary.Common.Contracts.Messages;
-using Fenlalio.CommonLibrary.Common.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ModelState;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Condition;
 using Newtonsoft.Json.Linq;
-using NextWay.CommonBusiness.Mvc.ResourceProxy.Extensions;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {

@@ -10,34 +10,14 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Classes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Groups;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilterTrees;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ReportGroups;
-    using Fenlalio.CommonLibrary.Common.MessageResponse;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.MessageResponse;
-    using Fenlalio.Translator.Services.Contracts.MessageResponse;
-    using Fenlalio.Translator.Services.Contracts.Structures;
-    using Fenlalio.Translator.Services.Contracts.Structures.Action;
-    using Fenlalio.Translator.Services.Contracts.Structures.DynamicProperties;
-    using Fenlalio.Translator.Services.Contracts.Structures.Modifiers;
-    using Fenlalio.Translator.Services.Contracts.Structures.Projection;
-    using Fenlalio.Translator.Services.Contracts.Structures.Transform;
     using AlraBex.Mvc.Vortaltests.Models;
-    using AlraBex.Mvc.Vortaltests.Managers;
     using AlraBex.Services.Contracts.Vortaltests;
 
-    using NWArchitecture.ReferenceData.Mvc.Client.DataModel;
 
-    using NextWay.CommonBusiness.Mvc.Client.Controllers;
-    using Resources = AlraBex.Mvc.Language.Resources;
-    using NextWay.Services.Community.Contracts.JsonQuery;
     
     public abstract partial class EmployeeEditControllerGenerated : AlraBexControllerBase<EmployeeEditModel>
     {

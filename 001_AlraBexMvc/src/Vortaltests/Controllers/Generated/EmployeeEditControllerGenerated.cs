@@ -7,21 +7,12 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ControlBinders;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Json;
-    using Fenlalio.CommonLibrary.MvcLib.Parameters;
-    using Fenlalio.CommonLibrary.MvcLib.Perspectives;
-    using Fenlalio.CommonLibrary.MvcLib.State;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.ReferenceData.Library;
-    using Fenlalio.ReferenceData.Mvc;
-    using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.Translator.Library;
     using Fenlalio.Translator.Services.Contracts;
 
     /// <summary>

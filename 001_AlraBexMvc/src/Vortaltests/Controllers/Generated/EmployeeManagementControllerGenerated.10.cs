@@ -3,29 +3,18 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLogic;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Renderable;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Spreadsheet;
 
 
 using AlraBex.Mvc.Vortaltests.Models;
 using AlraBex.Services.Contracts.Vortaltests;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters.Evaluators;
-using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 using System.Configuration;
 
-using Fenlalio.CommonLibrary.MvcBase.ViewModel;
-using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.Translator.Services.Contracts.DataContracts;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {

@@ -4,47 +4,14 @@ using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.SereviceCommunication.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.SereviceCommunication.Utils;
-using Fenlalio.CommonLibrary.MvcLib.SereviceCommunication;
-using Fenlalio.CommonLibrary.MvcLib.SereviceCommunication.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
-using Fenlalio.CommonLibrary.MvcLib.ErrorHandling.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ErrorHandling.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ErrorHandling.Exceptions.NotificationBasedExceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.Http;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.Logging.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Logging.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ApplicationViewModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.Behaviors;
-using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ObjectModels;
-using Fenlalio.CommonLibrary.MvcLib.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.UI;
-using Fenlalio.CommonLibrary.MvcLib.UI.Styles;
-using Fenlalio.CommonLibrary.MvcLib.Web;
-using Fenlalio.CommonLibrary.MvcLib.Resources.ImplicitModel;
 
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Shared;
-using Fenlalio.CommonLibrary.MvcBase.Models.General;
-using Fenlalio.CommonLibrary.MvcBase.Models.General.GroupActions;
-using Fenlalio.CommonLibrary.MvcBase.Models.General.SharedViews;
-using Fenlalio.CommonLibrary.MvcBase.Models.Navigation;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Localization;
 
-using LocalizationModel = AlraBex.Mvc.Vortaltests.Models.LocalizationModel;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {

@@ -11,8 +11,6 @@ using AlraBex.Mvc.Vortaltests.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Directories;
-using Fenlalio.CommonLibrary.MvcLib.TableDefinition;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -22,12 +20,10 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 using AlraBex.Services.Contracts.Vortaltests;
 using Fenlalio.CommonLibrary.SOA;
-using AlraBex.Mvc.Vortaltests.Models.Attachments;
 using AlraBex.Mvc.Vortaltests;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using Fenlalio.CommonLibrary.TableDefinition;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 	/// <summary>

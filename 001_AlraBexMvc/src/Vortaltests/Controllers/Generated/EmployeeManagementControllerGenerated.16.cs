@@ -1,23 +1,14 @@
 using System;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.AOP;
-using Fenlalio.CommonLibrary.MvcBase.DynamicForms;
-using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Basic;
-using NextWay.CommonBusiness.Mvc;
 using AlraBex.Mvc.Vortaltests.Models;
-using Fenlalio.CommonLibrary.MvcLib.Collections;
 
-using Fenlalio.CommonLibrary.Common.CodeGeneration.Rendering;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Common.Generic;
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
     /// <summary>

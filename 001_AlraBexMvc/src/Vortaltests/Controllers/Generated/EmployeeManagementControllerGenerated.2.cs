@@ -13,7 +13,6 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
   using Fenlalio.CommonLibrary.Services.Contracts;
   using Fenlalio.Translator.Services.Contracts;

@@ -1,19 +1,12 @@
-using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Constants.Filtering;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlraBex.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Filtering;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Filtering.Operators;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Reports;
-using Fenlalio.Translator.Services.Contracts.Entities.Mappings;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {

@@ -7,21 +7,14 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 	using System.Web.Mvc;
 	
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Controls.FoliumControls.Callbacks;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.TreeModel.Model;
-	using Fenlalio.CommonLibrary.Constants;
-	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.MvcLib.Enums;
-	using Fenlalio.CommonLibrary.Common.Enums;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.Helpers;
 	
 	using AlraBex.Mvc.Vortaltests.Models;
-	using Fenlalio.CommonLibrary.Common.Metadata;
 	
 
 

@@ -6,42 +6,21 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 	using System.Collections.Generic;
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using NextWay.Services.Community.Contracts;
-	using NextWay.CommonBusiness.Helpers;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcLib.Config;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.Common.Localization;
-	using NextWay.CommonBusiness.Mvc;
-	using NextWay.CommonBusiness.Services.Contracts;
-	using Fenlalio.ReferenceData.Mvc.Config;
-	using Fenlalio.ReferenceData.Mvc.User;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.ReferenceData.Mvc.Client;
 	using System.Web;
 	
-	using Fenlalio.ReferenceData.Mvc.ViewHistory;
 	
-	using Fenlalio.CommonLibrary.Services.Contracts.Parameters;
 	
-	using Fenlalio.CommonLibrary.Services.Contracts.Results;
-	using Fenlalio.CommonLibrary.Services.Contracts.Services;
-	using Fenlalio.CommonLibrary.MvcLib.Executors;
-	using Fenlalio.CommonLibrary.MvcLib.Actions;
-	using Fenlalio.CommonLibrary.MvcLib.BindingDescriptors;
-	using Fenlalio.CommonLibrary.MvcLib.Bindings;
-	using Fenlalio.CommonLibrary.MvcLib.Binders;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.Messages;
-	using Fenlalio.CommonLibrary.MvcLib.Messages;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Exceptions=Fenlalio.CommonLibrary.Common.Exceptions;
-	using Fenlalio.CommonLibrary.MvcLib.Options;
 	
 	
 	// <summary>

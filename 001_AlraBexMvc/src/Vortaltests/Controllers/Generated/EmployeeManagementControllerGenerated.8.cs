@@ -2,35 +2,19 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lookups;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources.Expressions;
-using ApplicationController = AlraBex.Mvc.ApplicationController;
 using AlraBex.Mvc.Vortaltests.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Sorting;
-using Fenlalio.ReferenceData.Mvc.Client.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using AlraBex.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using NextWay.Services.Community.Contracts;
-using NextWay.CommonBusiness.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.ReferenceData.Mvc;
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated 
 {
     public abstract partial class EmployeeManagementControllerGenerated : AlraBexManagementControllerBase<EmployeeManagementModel>

@@ -4,52 +4,25 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI.WebControls;
     
-    using RGP.Common.Mvc;
-    using RGP.Common.Mvc.Common.Utils;
-    using RGP.Common.Mvc.Configurations;
-    using RGP.Common.Mvc.Extensions;
-    using RGP.Common.Mvc.Filters;
 
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ExceptionResolvers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Readers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ColumnProviders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ColumnProviders.Columns;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataReaders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.DateRange;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Grouping;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Configurations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Model;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grouping;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TextBoxes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.Views;
 
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.EntryPointInfo;
     
-    using AlraBex.Mvc.Security;
     using AlraBex.Mvc.Vortaltests.Controllers;
-    using AlraBex.Mvc.Vortaltests.Messages;
     using AlraBex.Mvc.Vortaltests.Models;
-    using AlraBex.Mvc.Vortaltests.Resources;
     
 	using AlraBex.Services.Contracts;
-	using NextWay.Util.Common.MDM;
 	using SortDirection = System.Web.UI.WebControls.SortDirection;
 
 	

@@ -7,11 +7,8 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.OVGUtils;
-using Fenlalio.CommonLibrary.MvcLib.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -23,17 +20,9 @@ using Fenlalio.Translator.Services.Contracts;
 using AlraBex.Services;
 using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.Vortaltests;
-using NextWay.CommonBusiness.Mvc.Controllers;
-using NextWay.CommonBusiness.Mvc.Integration;
-using NextWay.CommonBusiness.Mvc.Querybuilder.Models;
-using NextWay.CommonBusiness.Mvc.Utils;
-using NextWay.CommonBusiness.Mvc.ViewElements.Widgets;
-using NextWay.CommonBusiness.Mvc.ViewElements.Widgets.Generated;
-using NextWay.CommonBusiness.Services.Contracts.Vortaltests;
 
 using AlraBex.Mvc.Vortaltests.Models;
 
-using NextWay.Services.Community.Contracts;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {

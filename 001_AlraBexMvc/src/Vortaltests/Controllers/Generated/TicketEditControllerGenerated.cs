@@ -1,6 +1,5 @@
 using AlraBex.Mvc.Vortaltests.Controllers;
 using AlraBex.Mvc.Vortaltests.Models;
-using AlraBex.Mvc.Vortaltests.Views.TicketEdit.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
