@@ -161,6 +161,7 @@ namespace AlraBex.Mvc.Test.Models
     }
     public enum TextBoxPerspectiveEnum {
         Default,
+        Read,
     }
 }
 namespace AlraBex.Mvc.Test.Models
