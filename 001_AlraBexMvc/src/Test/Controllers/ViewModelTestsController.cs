@@ -76,14 +76,14 @@ namespace AlraBex.Mvc.Test.Controllers
 
         protected override ActionResult UpdateSpecificViewModelTypeInternal()
         {
-            var viewModels = this.GetViewModels<AnotherSampleViewModel>(UpdateSpecificViewModelInstanceJSONString);
+            var viewModels = this.GetViewModels<AnotherSampleViewModel>(UpdateSpecificViewModelTypeJSONString);
 
             return new EmptyResult();
         }
 
         protected override ActionResult UpdateDefaultViewModelInstanceInternal()
         {
-            var viewModels = this.GetViewModels<AnotherSampleViewModel>(UpdateSpecificViewModelInstanceJSONString);
+            var viewModels = this.GetViewModels<AnotherSampleViewModel>(UpdateDefaultViewModelInstanceJSONString);
 
             // First throws if the parsed list is empty.
             var viewModel = viewModels.First();

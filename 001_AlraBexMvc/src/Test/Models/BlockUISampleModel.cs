@@ -17,7 +17,7 @@ namespace AlraBex.Mvc.Test.Models
 		/// Passes both nullable start values to the generated base; null there means Index and
 		/// Default.
 		/// </summary>
-		public BlockUISampleModel(BlockUISampleInitActionEnum? initAction, BlockUISamplePerspectiveEnum? initPerspective) : base(initAction, initPerspective)
+		public BlockUISampleModel(BlockUISampleInitActionEnum? initAction, BlockUISamplePerspectiveEnum? perspective) : base(initAction, perspective)
 		{
 		}
 	}

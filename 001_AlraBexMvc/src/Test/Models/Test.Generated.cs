@@ -78,6 +78,7 @@ namespace AlraBex.Mvc.Test.Models
     }
     public enum IncludeInRepeaterTestPerspectiveEnum {
         Default,
+        IncludeInRepeaterConfigTestA,
     }
 }
 namespace AlraBex.Mvc.Test.Models
@@ -88,6 +89,7 @@ namespace AlraBex.Mvc.Test.Models
     }
     public enum IncludedMvc1PerspectiveEnum {
         Default,
+        Include,
     }
 }
 namespace AlraBex.Mvc.Test.Models
@@ -108,6 +110,7 @@ namespace AlraBex.Mvc.Test.Models
     }
     public enum RadioButtonGroupTestsPerspectiveEnum {
         Default,
+        radioButtonGroupTests,
     }
 }
 namespace AlraBex.Mvc.Test.Models
@@ -118,6 +121,7 @@ namespace AlraBex.Mvc.Test.Models
     }
     public enum ScriptsAndCssSpecificationTestsPerspectiveEnum {
         Default,
+        Normal,
     }
 }
 namespace AlraBex.Mvc.Test.Models
@@ -128,6 +132,7 @@ namespace AlraBex.Mvc.Test.Models
     }
     public enum ServiceTestsPerspectiveEnum {
         Default,
+        None,
     }
 }
 namespace AlraBex.Mvc.Test.Models
@@ -148,6 +153,7 @@ namespace AlraBex.Mvc.Test.Models
     }
     public enum SingleIncludeTestPerspectiveEnum {
         Default,
+        SingleIncludeTest,
     }
 }
 namespace AlraBex.Mvc.Test.Models
@@ -172,6 +178,7 @@ namespace AlraBex.Mvc.Test.Models
     }
     public enum ViewModelTestsPerspectiveEnum {
         Default,
+        Container,
     }
 }
 namespace AlraBex.Mvc.Test.Models

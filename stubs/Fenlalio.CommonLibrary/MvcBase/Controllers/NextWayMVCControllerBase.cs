@@ -492,6 +492,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             return result;
         }
 
+        /// <summary>The view models of the client's JSON, each of the type its name gives.</summary>
+        protected List<MVCViewModelBase> GetViewModels(string json)
+        {
+            return GetViewModels<MVCViewModelBase>(json);
+        }
+
         protected TViewModel GetViewModel<TViewModel>(string json)
         {
             return GetViewModels<TViewModel>(json).FirstOrDefault();

@@ -13,7 +13,6 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -31,7 +30,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated {
     /// <summary>
     /// Class with the Page Level Code generated interactions with Vortal Platform
     /// </summary>
-    public abstract class AutoRefreshSampleControllerGenerated : AlraBex.Mvc.Test.Controllers.AlraBexControllerBase<AlraBex.Mvc.Test.Models.AutoRefreshSampleModel> {
+    public abstract class AutoRefreshSampleControllerGenerated : AlraBex.Mvc.AlraBexControllerBase<AlraBex.Mvc.Test.Models.AutoRefreshSampleModel> {
         
         #region Global variables
         

@@ -23,7 +23,6 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
     using AlraBex.Mvc.Test.Models;
     using AlraBex.Mvc.Test.Controllers;
     using AlraBex.Services.Contracts.Test;
-    using Page = NextWay.CommonBusiness.Common.Page;
 
     /// <summary>
     /// All operations related with the view model tests screen.

@@ -1476,7 +1476,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
 		protected override string GetHyperLink()
 		{
 			string hyperLink = null;
-            if (this.Model != null && (this.Model.InitAction == Fenlalio.CommonLibrary.MvcBase.Models.CommonBaseInitActionEnum.Index))
+            if (this.Model != null && (this.Model.InitAction == ServiceTestsInitActionEnum.Index))
 			{
 				hyperLink = this.GetIndexHyperLink();
 			}
