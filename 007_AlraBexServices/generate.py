@@ -102,8 +102,15 @@ def norm(t):
 R = os.path.dirname(os.path.dirname(os.path.abspath(__file__))) + '/'
 OUT = R + '007_AlraBexServices/src/'
 SKIP = set()
-ent = parse(sorted(glob.glob(R + '004_AlraBexEntities/src/**/*.cs', recursive=True) + glob.glob(R + 'stubs/Fenlalio.CommonLibrary/Entities/**/*.cs', recursive=True)), {})
-dcs = parse(sorted(glob.glob(R + '006_AlraBexServicesContracts/src/**/*.cs', recursive=True) + glob.glob(R + 'stubs/Fenlalio.CommonLibrary/Services/Contracts/**/*.cs', recursive=True)), {})
+def built(part):
+    # the part's sources less the files its Excluded.props leaves out of the build
+    excluded = set()
+    if os.path.exists(R + part + '/Excluded.props'):
+        excluded = set(re.findall(r'<Compile Remove="([^"]+)"', open(R + part + '/Excluded.props').read()))
+    return [f for f in glob.glob(R + part + '/src/**/*.cs', recursive=True) if os.path.relpath(f, R + part) not in excluded]
+
+ent = parse(sorted(built('004_AlraBexEntities') + glob.glob(R + 'stubs/Fenlalio.CommonLibrary/Entities/**/*.cs', recursive=True)), {})
+dcs = parse(sorted(built('006_AlraBexServicesContracts') + glob.glob(R + 'stubs/Fenlalio.CommonLibrary/Services/Contracts/**/*.cs', recursive=True)), {})
 MODULES = {'Test': 'Test', 'Tests': None, 'ViewElements': 'ViewElements', 'ModelTests': 'ModelTests', 'LoadTests': 'LoadTests',
            'ActionsTests': 'ActionsTests', 'Vortaltests': 'Sybetec'}
 
@@ -287,8 +294,12 @@ def gen_service(mod):
         L = []
         L.append('\t\t/// <summary>\n\t\t/// Runs the %s business transaction.\n\t\t/// </summary>' % op)
         L.append('\t\tpublic virtual %s %s(%s request)\n\t\t{' % (fq(resp), op, fq(req)))
-        if bt is None:
-            notes.append(op + ' (no BT)'); continue
+        if bt is None or (inp is None and 'Input' in allprops(ent, bt)) or (outp is None and 'Output' in allprops(ent, bt)):
+            # the business transaction of 004 is not built (see 004's Excluded.props)
+            notes.append(op)
+            L.append('\t\t\tthrow new global::System.ServiceModel.FaultException("The business transaction AlraBex.%s.%s is not built.");\n\t\t}' % (entmod, op))
+            out.append('\n'.join(L))
+            continue
         L.append('\t\t\t%s bt = new %s(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));' % (fq(bt), fq(bt)))
         rprops = allprops(dcs, req)
         rprops.pop('MessageInfo', None)
@@ -434,6 +445,9 @@ for f, ms in mapper_needs.items():
             '\t\t\treturn ServiceMapper.ToEntityList(dataContract.NewEntities, ToEntity, dataContract.ExistingEntities, ToEntity, dataContract.DeletedEntities);\n\t\t}')
 
 os.makedirs(OUT + 'Mappers', exist_ok=True)
+for old in glob.glob(OUT + 'Mappers/*Mapper.cs'):
+    if open(old).read().startswith(HEADER):
+        os.remove(old)
 for f in sorted(families):
     if families[f][0] is None or f not in mapper_needs:
         continue

@@ -26,12 +26,7 @@ namespace AlraBex.Services.Implementation.LoadTests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.LoadTests.ExceptionLoadTestResponseMessage ExceptionLoadTest(global::AlraBex.Services.Contracts.LoadTests.ExceptionLoadTestRequestMessage request)
 		{
-			global::AlraBex.Entities.LoadTests.BusinessTransactions.ExceptionLoadTestBusinessTransaction bt = new global::AlraBex.Entities.LoadTests.BusinessTransactions.ExceptionLoadTestBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
-			global::AlraBex.Entities.LoadTests.BusinessTransactions.ExceptionLoadTestBusinessTransactionInput input = new global::AlraBex.Entities.LoadTests.BusinessTransactions.ExceptionLoadTestBusinessTransactionInput();
-			bt.Input = input;
-			Execute(request, bt);
-			global::AlraBex.Services.Contracts.LoadTests.ExceptionLoadTestResponseMessage response = new global::AlraBex.Services.Contracts.LoadTests.ExceptionLoadTestResponseMessage();
-			return response;
+			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.LoadTests.ExceptionLoadTest is not built.");
 		}
 
 		/// <summary>
@@ -39,18 +34,7 @@ namespace AlraBex.Services.Implementation.LoadTests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.LoadTests.InitLoadTestsModelResponseMessage InitLoadTestsModel(global::AlraBex.Services.Contracts.LoadTests.InitLoadTestsModelRequestMessage request)
 		{
-			global::AlraBex.Entities.LoadTests.BusinessTransactions.InitLoadTestsModelBusinessTransaction bt = new global::AlraBex.Entities.LoadTests.BusinessTransactions.InitLoadTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
-			global::AlraBex.Entities.LoadTests.BusinessTransactions.InitLoadTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.LoadTests.BusinessTransactions.InitLoadTestsModelBusinessTransactionInput();
-			input.ControllerInitActionName = request.ControllerInitActionName;
-			bt.Input = input;
-			Execute(request, bt);
-			global::AlraBex.Services.Contracts.LoadTests.InitLoadTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.LoadTests.InitLoadTestsModelResponseMessage();
-			global::AlraBex.Entities.LoadTests.BusinessTransactions.InitLoadTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.LoadTests.BusinessTransactions.InitLoadTestsModelBusinessTransactionOuput)bt.Output;
-			if (output != null)
-			{
-				response.FilePath = output.FilePath;
-			}
-			return response;
+			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.LoadTests.InitLoadTestsModel is not built.");
 		}
 
 		/// <summary>
@@ -58,13 +42,7 @@ namespace AlraBex.Services.Implementation.LoadTests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.LoadTests.OpenFileLoadTestResponseMessage OpenFileLoadTest(global::AlraBex.Services.Contracts.LoadTests.OpenFileLoadTestRequestMessage request)
 		{
-			global::AlraBex.Entities.LoadTests.BusinessTransactions.OpenFileLoadTestBusinessTransaction bt = new global::AlraBex.Entities.LoadTests.BusinessTransactions.OpenFileLoadTestBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
-			global::AlraBex.Entities.LoadTests.BusinessTransactions.OpenFileLoadTestBusinessTransactionInput input = new global::AlraBex.Entities.LoadTests.BusinessTransactions.OpenFileLoadTestBusinessTransactionInput();
-			input.FilePath = request.FilePath;
-			bt.Input = input;
-			Execute(request, bt);
-			global::AlraBex.Services.Contracts.LoadTests.OpenFileLoadTestResponseMessage response = new global::AlraBex.Services.Contracts.LoadTests.OpenFileLoadTestResponseMessage();
-			return response;
+			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.LoadTests.OpenFileLoadTest is not built.");
 		}
 	}
 }
