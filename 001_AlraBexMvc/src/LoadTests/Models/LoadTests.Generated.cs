@@ -19,5 +19,6 @@ namespace AlraBex.Mvc.LoadTests.Models
     /// </summary>
     public enum LoadTestsPerspectiveEnum {
         Default,
+        None,
     }
 }

@@ -8,7 +8,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers
 		/// <summary>
 		/// Controller NumericBoxTests
 		/// </summary>
-		public abstract partial class NumericBoxTestsControllerGenerated : AlraBex.Mvc.ViewElements.Controllers.AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.NumericBoxTestsModel>
+		public abstract partial class NumericBoxTestsControllerGenerated : AlraBex.Mvc.AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.NumericBoxTestsModel>
 		{
 
 						/// <summary>

@@ -16,6 +16,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum DataSheetWidgetTestsPerspectiveEnum {
         Default,
+        None,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models
@@ -84,6 +85,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum HomePagePerspectiveEnum {
         Default,
+        None,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models
@@ -94,6 +96,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum MVCViewSpanTestsPerspectiveEnum {
         Default,
+        ToUseInViewSpan,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models
@@ -144,6 +147,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum TextAreaTestsPerspectiveEnum {
         Default,
+        Perspective,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models
@@ -154,6 +158,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum TextBoxPlaceHolderTestsPerspectiveEnum {
         Default,
+        DefaultPerspective,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models

@@ -11,6 +11,7 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -21,6 +22,8 @@ using Fenlalio.CommonLibrary.MvcLib.ModelStorage;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabularList;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -470,9 +473,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         /// The view models of the client's JSON (one object or an array); an item naming its view model
         /// ("ViewModelName") is read as the type GetViewModelType gives for that name.
         /// </summary>
-        protected List<TViewModel> GetViewModels<TViewModel>(string json)
+        protected CustomList<TViewModel> GetViewModels<TViewModel>(string json)
         {
-            List<TViewModel> result = new List<TViewModel>();
+            CustomList<TViewModel> result = new CustomList<TViewModel>();
             if (string.IsNullOrEmpty(json))
                 return result;
             JToken token = JToken.Parse(json);
@@ -493,7 +496,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         }
 
         /// <summary>The view models of the client's JSON, each of the type its name gives.</summary>
-        protected List<MVCViewModelBase> GetViewModels(string json)
+        protected CustomList<MVCViewModelBase> GetViewModels(string json)
         {
             return GetViewModels<MVCViewModelBase>(json);
         }
@@ -513,14 +516,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         }
 
         /// <summary>Keeps data of an element (a tree's rows…) with the screen's model between requests.</summary>
-        protected void AddElementData(string key, object data)
+        protected void AddElementData(string key, MVCViewElementData data)
         {
             Session[ElementDataKey(key)] = data;
         }
 
-        protected object GetElementData(string key)
+        protected MVCViewElementData GetElementData(string key)
         {
-            return Session[ElementDataKey(key)];
+            return (MVCViewElementData)Session[ElementDataKey(key)];
         }
 
         protected bool HasElementData(string key)
@@ -528,6 +531,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             return Session[ElementDataKey(key)] != null;
         }
 
+
+        /// <summary>The next page of rows of a flat tree kept in the element data (the client script asks for it).</summary>
+        public ActionResult FlatTreeNextPage(string dataKey, string rowId)
+        {
+            MVCViewFlatTreeData tree = HasElementData(dataKey) ? GetElementData(dataKey) as MVCViewFlatTreeData : null;
+            if (tree != null)
+                MVCViewFlatTreeRenderer.WriteNextPage(this, tree, rowId);
+            return new EmptyResult();
+        }
         #endregion
     }
 

@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web.Configuration;
 using System.Web.Mvc.Filters;
-using VirusScanServiceConsts = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase.VirusScanServiceConsts;
 
 using AlraBex.Mvc.ActionsTests;
 using AlraBex.Mvc.ActionsTests.Models;

@@ -13,28 +13,17 @@ using MvcViewNamedElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.M
 using MvcViewElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
 using MvcViewControlElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewControlElement;
 using MvcViewEnableElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewEnableElement;
-using MvcViewSelectElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelectElement;
-using MvcViewInitSelectElement = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInitSelectElement;
 using MvcViewDateBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox;
 using MvcViewDateTimeBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox;
 using MvcViewFieldSet = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet;
 using MvcViewForm = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm;
-using MvcViewInternalLink = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInternalLink;
 using MvcViewLabel = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel;
 using MvcViewTextBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox;
-using MvcViewFloatTextBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFloatTextBox;
-using MvcViewIntegerTextBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewIntegerTextBox;
-using MvcViewNumericTextBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumericTextBox;
-using MvcViewTimeTextBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTimeTextBox;
-using MvcViewPagedTable = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewPagedTable;
 using MvcViewTableCell = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell;
 using MvcViewTableCellCollection = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection;
 using MvcViewTableHeaderCell = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableHeaderCell;
 using MvcViewTableRow = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow;
-using MvcViewTextAreaBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextAreaBox;
 using MvcViewCheckBox = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox;
-using MvcViewElementList = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementList;
-using MvcViewElementButton = global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewElementButton;
 
 namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 {

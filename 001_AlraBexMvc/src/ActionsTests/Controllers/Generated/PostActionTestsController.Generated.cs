@@ -793,7 +793,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
         {
 			// A null _currentPerspective is passed on as null here, unlike Index, which turns it
 			// into the value 0.
-			return new PostActionTestsModel(InitAction: PostActionTestsInitActionEnum.Index, CurrentPerspective: _currentPerspective);
+			return new PostActionTestsModel(initAction: PostActionTestsInitActionEnum.Index, initPerspective: _currentPerspective);
         }
 	
 		// Methods
@@ -809,7 +809,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 				BeforeModelInstanciation();
 				// With no perspective set, the value 0 is cast to the enum, so the model always
 				// gets a perspective here even though _currentPerspective may be null.
-				Model = new PostActionTestsModel(InitAction: PostActionTestsInitActionEnum.Index, CurrentPerspective: _currentPerspective.HasValue? (PostActionTestsPerspectiveEnum) _currentPerspective.Value : (PostActionTestsPerspectiveEnum) 0);
+				Model = new PostActionTestsModel(initAction: PostActionTestsInitActionEnum.Index, initPerspective: _currentPerspective.HasValue? (PostActionTestsPerspectiveEnum) _currentPerspective.Value : (PostActionTestsPerspectiveEnum) 0);
 				AfterModelInstanciation();
 			
 				// Attributes are set before default values so the defaults are applied to fully

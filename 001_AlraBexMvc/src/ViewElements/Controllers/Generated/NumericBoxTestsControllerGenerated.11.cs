@@ -20,32 +20,14 @@ using AlraBex.Mvc;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 { 
-    public abstract class NumericBoxTestsControllerGenerated : AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.NumericBoxTestsModel>
+    public abstract partial class NumericBoxTestsControllerGenerated : AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.NumericBoxTestsModel>
     {   
     
-    private Nullable<AlraBex.Mvc.ViewElements.Models.NumericBoxTestsPerspectiveEnum> _currentPerspective;  
         
         
         /////////////////////////////////////
         // BEGIN: Metadata retrieval
         /////////////////////////////////////
-
-        public override string ViewName
-        {
-            get
-            {
-    
-                return "~/ViewElements/Translated/DefaultBrowser/NumericBoxTests/Index.aspx";
-            }
-        }
-
-        public override string ScreenCode
-        {
-            get
-            {
-                return "20000187";
-            }
-        }
 
         /////////////////////////////////////
         // END: Metadata retrieval
@@ -82,7 +64,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
         /////////////////////////////////////
         //BEGIN: Index Actions (GET, POST and Internal)
         /////////////////////////////////////
-        private string _indexCultureCode;
         /// <summary>
         /// Initializes the 'NumericBox Tests' screen.
         /// </summary>

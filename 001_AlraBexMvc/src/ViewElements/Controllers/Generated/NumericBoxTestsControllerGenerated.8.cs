@@ -24,23 +24,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     public abstract partial class NumericBoxTestsControllerGenerated : AlraBexControllerBase<mdamdl.NumericBoxTestsModel>
     {
         #region Elements
-			protected MVCViewForm _frmMainForm;
-				protected MVCViewTableRow _frmMainFormFdsMinMaxNumbersAreaTblMinMaxNumbersTrMinMaxDecimalRow;
-					protected MVCViewTableCell _frmMainFormFdsMinMaxNumbersAreaTblMinMaxNumbersTrMinMaxDecimalRowTdLabel;
-						protected MVCViewLabel _lblMinMaxValueDecimalLabel;
-					protected MVCViewTableCell _frmMainFormFdsMinMaxNumbersAreaTblMinMaxNumbersTrMinMaxDecimalRowTdField;
-						protected MvcViewNumericBox _nbxMinMaxValueDecimalBox;
-					protected MVCViewTableCell _frmMainFormFdsMinMaxNumbersAreaTblMinMaxNumbersTrMinMaxDecimalRowTdValidation;
-				protected MVCViewFieldSet _frmMainFormFdsEnabledReadonlyArea;
-					protected MVCViewTable _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxes;
-						protected MVCViewTableRow _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrEnabledRow;
-							protected MVCViewTableCell _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrEnabledRowTdLabel;
-								protected MVCViewLabel _lblEnabledBoxLabel;
-							protected MVCViewTableCell _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrEnabledRowTdField;
-							protected MVCViewTableCell _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrEnabledRowTdValidation;
-						protected MVCViewTableRow _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrDisabledRow;
-						protected MVCViewTableRow _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrEnabledReadonlyRow;
-						protected MVCViewTableRow _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrDisabledReadonlyRow;
 		
         #endregion
 

@@ -16,23 +16,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
-    public abstract class TextBoxPlaceHolderTestsControllerGenerated:AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.TextBoxPlaceHolderTestsModel>
+    public abstract partial class TextBoxPlaceHolderTestsControllerGenerated:AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.TextBoxPlaceHolderTestsModel>
     {
 
         #region Properties
-
-		private Nullable<global::AlraBex.Mvc.ViewElements.Models.TextBoxPlaceHolderTestsPerspectiveEnum> _currentPerspective;
-		private string _savePlaceHolderTestViewModelJSONString;
-
-		public override string ViewName
-        {
-            get { return "TextBoxPlaceHolderTests"; }
-        }
-		
-		public override string ScreenCode
-        {
-            get { return ""; }
-        }
 
         #endregion
 
