@@ -10,9 +10,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 
     public abstract partial class DateTimeBoxTestsControllerGenerated : AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.DateTimeBoxTestsModel>
     {
-        protected MVCViewTable _fdsReadonlyAreaFdsHowLongAgoPatternTblHowLongAgoPattern;
         
-        protected MVCViewTableRow _fdsReadonlyAreaFdsHowLongAgoPatternTblHowLongAgoPatternTrLisbonRow;
         
         /// <summary>
         /// Builds the Lisbon row once: later calls do nothing while the field is non-null. Cells
@@ -40,7 +38,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         }
         
-        protected MVCViewTableCell _fdsReadonlyAreaFdsHowLongAgoPatternTblHowLongAgoPatternTrLisbonRowTdLabel;
         
         /// <summary>
         /// Builds the label cell once, holding the translated Lisbon label as its only child.
@@ -60,7 +57,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         }
         
-        protected MVCViewLabel _fdsReadonlyAreaFdsHowLongAgoPatternTblHowLongAgoPatternTrLisbonRowTdLabelLblLisbonLabel;
         
         /// <summary>
         /// The label's help text, tooltip and text are all looked up under the same key
@@ -84,7 +80,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         }
         
-        protected MVCViewTableCell _fdsReadonlyAreaFdsHowLongAgoPatternTblHowLongAgoPatternTrLisbonRowTdField;
         
         /// <summary>
         /// Builds the field cell once, holding the Lisbon date-time box as its only child.
@@ -104,7 +99,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         }
         
-        protected MVCViewDateTimeBox _dtmbLisbonHowLongAgoPatternBox;
         
         /// <summary>
         /// Creates the Lisbon date-time box once per controller instance; Model must be non-null
@@ -162,7 +156,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         }
         
-        protected MVCViewTableCell _fdsReadonlyAreaFdsHowLongAgoPatternTblHowLongAgoPatternTrLisbonRowTdValidation;
         
         /// <summary>
         /// The validation cell gets no ChildElements collection, so it renders empty and code
@@ -180,7 +173,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         }
         
-        protected MVCViewTableRow _fdsReadonlyAreaFdsHowLongAgoPatternTblHowLongAgoPatternTrCaracasRow;
         
         /// <summary>
         /// Builds the Caracas row once, with the same label, field, validation order and the same
@@ -204,7 +196,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         }
         
-        protected MVCViewTableCell _fdsReadonlyAreaFdsHowLongAgoPatternTblHowLongAgoPatternTrCaracasRowTdLabel;
         
         public virtual void InitializeReadonlyAreaHowLongAgoPatternHowLongAgoPatternCaracasRowLabelElement()
         {
@@ -221,7 +212,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         }
         
-        protected MVCViewLabel _fdsReadonlyAreaFdsHowLongAgoPatternTblHowLongAgoPatternTrCaracasRowTdLabelLblCaracasLabel;
         
         /// <summary>
         /// Same lookup pattern as the Lisbon label, under the key "CaracasLabel".
@@ -242,7 +232,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         }
         
-        protected MVCViewTableCell _fdsReadonlyAreaFdsHowLongAgoPatternTblHowLongAgoPatternTrCaracasRowTdField;
         
         /// <summary>
         /// Builds the Caracas field cell once; the box it adds is created by
@@ -263,8 +252,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         }
         
-        protected MVCViewDateTimeBox _dtmbCaracasHowLongAgoPatternBox;
         
-        protected MVCViewTableCell _fdsReadonlyAreaFdsHowLongAgoPatternTblHowLongAgoPatternTrCaracasRowTdValidation;
     }
 }

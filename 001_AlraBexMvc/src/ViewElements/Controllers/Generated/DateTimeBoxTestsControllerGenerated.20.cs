@@ -22,7 +22,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 	/// <summary>
 	/// Gets the view element tree model of the 'DateTimeBox Tests' Web application.
 	/// </summary>
-	public abstract partial class DateTimeBoxTestsControllerGenerated : AlraBex.Mvc.ViewElements.Controllers.AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.DateTimeBoxTestsModel>
+	public abstract partial class DateTimeBoxTestsControllerGenerated : AlraBex.Mvc.AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.DateTimeBoxTestsModel>
 	{
 		
 		#region Initializing elements

@@ -1,7 +1,7 @@
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
     
     
-    public abstract partial class DateTimeBoxTestsControllerGenerated : AlraBex.Mvc.ViewElements.Controllers.AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.DateTimeBoxTestsModel> {
+    public abstract partial class DateTimeBoxTestsControllerGenerated : AlraBex.Mvc.AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.DateTimeBoxTestsModel> {
         /// <summary>
         /// Builds the short-pattern table once. The null check makes repeated calls no-ops, so a
         /// caller can invoke it whenever it needs the table without creating a duplicate. The rows

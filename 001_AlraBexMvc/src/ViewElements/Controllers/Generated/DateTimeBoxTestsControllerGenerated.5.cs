@@ -15,20 +15,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 	{
 		#region Protected field elements...
 		
-		protected MVCViewFieldSet _fdsReadonlyArea;
-		protected MVCViewTable _fdsReadonlyAreaFdsShortPatternTblShortPattern;
-		protected MVCViewTableRow _fdsReadonlyAreaFdsShortPatternTblShortPatternTrZagrebRow;
-		protected MVCViewTableCell _fdsReadonlyAreaFdsShortPatternTblShortPatternTrZagrebRowTdField;
-		protected MVCViewDateTimeBox _dtmbZagrebShortPatternBox;
-		protected MVCViewTableCell _fdsReadonlyAreaFdsShortPatternTblShortPatternTrZagrebRowTdValidation;
-		protected MVCViewTableRow _fdsReadonlyAreaFdsShortPatternTblShortPatternTrBeijingRow;
-		protected MVCViewTableCell _fdsReadonlyAreaFdsShortPatternTblShortPatternTrBeijingRowTdLabel;
-		protected MVCViewLabel _fdsReadonlyAreaFdsShortPatternTblShortPatternTrBeijingRowTdLabelLblBeijingLabel;
-		protected MVCViewTableCell _fdsReadonlyAreaFdsShortPatternTblShortPatternTrBeijingRowTdField;
-		protected MVCViewDateTimeBox _dtmbBeijingShortPatternBox;
-		protected MVCViewTableCell _fdsReadonlyAreaFdsShortPatternTblShortPatternTrBeijingRowTdValidation;
-		protected MVCViewFieldSet _fdsReadonlyAreaFdsShortUTCPattern;
-		protected MVCViewTable _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPattern;
 		#endregion
 
 	

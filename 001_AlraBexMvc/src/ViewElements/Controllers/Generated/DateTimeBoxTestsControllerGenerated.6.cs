@@ -17,25 +17,9 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     /// so a derived controller can override any single node without rebuilding the rest of the
     /// tree.
     /// </summary>
-    public abstract class DateTimeBoxTestsControllerGenerated : AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.DateTimeBoxTestsModel>
+    public abstract partial class DateTimeBoxTestsControllerGenerated : AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.DateTimeBoxTestsModel>
     {
         #region Fields
-        protected MVCViewFieldSet _fdsReadonlyAreaFdsShortUTCPattern;
-        protected MVCViewTable _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPattern;
-        protected MVCViewTableRow _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrUtcRow;
-        protected MVCViewTableCell _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrUtcRowTdLabel;
-        protected MVCViewLabel _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrUtcRowTdLabelLblUtcLabel;
-        protected MVCViewTableCell _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrUtcRowTdField;
-        protected MVCViewDateTimeBox _dtmbUtcShortUTCPatternBox;
-        protected MVCViewTableCell _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrUtcRowTdValidation;
-        protected MVCViewTableRow _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrLisbonRow;
-        protected MVCViewTableCell _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrLisbonRowTdLabel;
-        protected MVCViewLabel _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrLisbonRowTdLabelLblLisbonLabel;
-        protected MVCViewTableCell _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrLisbonRowTdField;
-        protected MVCViewTableCell _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrLisbonRowTdValidation;
-        protected MVCViewTableRow _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrCaracasRow;
-        protected MVCViewTableRow _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrZagrebRow;
-        protected MVCViewTableRow _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPatternTrBeijingRow;
         #endregion // Fields
         #region Methods
         /// <summary>

@@ -3,7 +3,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     /// <summary>
     /// This is a controller class generated from the model DateTimeBoxTestsModel.
     /// </summary>
-    public abstract partial class DateTimeBoxTestsControllerGenerated : AlraBex.Mvc.ViewElements.Controllers.AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.DateTimeBoxTestsModel>
+    public abstract partial class DateTimeBoxTestsControllerGenerated : AlraBex.Mvc.AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.DateTimeBoxTestsModel>
     {
         /// <summary>
         /// Builds the Lisbon row's field cell once and puts the Lisbon date-time box in it. The

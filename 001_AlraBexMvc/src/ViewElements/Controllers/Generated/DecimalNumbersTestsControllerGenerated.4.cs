@@ -4,7 +4,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
     /// <summary>
     /// Generated class that creates the Mvc element tree presented by [Controller].
     /// </summary>
-    public abstract partial class DecimalNumbersTestsControllerGenerated : global::AlraBex.Mvc.ViewElements.Controllers.AlraBexControllerBase<global::AlraBex.Mvc.ViewElements.Models.DecimalNumbersTestsModel> {
+    public abstract partial class DecimalNumbersTestsControllerGenerated : global::AlraBex.Mvc.AlraBexControllerBase<global::AlraBex.Mvc.ViewElements.Models.DecimalNumbersTestsModel> {
         
         /// <summary>
         /// Initializes the main_form_settingsArea_settingsArea_settings3_label2_label MVCViewElement.

@@ -9,7 +9,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
     
-    public abstract partial class ModalDialogBoxTestsControllerGenerated : AlraBex.Mvc.ViewElements.Controllers.Generated.AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.ModalDialogBoxTestsModel>
+    public abstract partial class ModalDialogBoxTestsControllerGenerated : AlraBex.Mvc.AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.ModalDialogBoxTestsModel>
     {
         public virtual void InitializeModalInceptionLevel2ModalInceptionLevel2ButtonElement()
         {

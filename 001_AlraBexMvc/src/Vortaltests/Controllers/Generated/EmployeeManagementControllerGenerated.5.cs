@@ -19,7 +19,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 
 
     
-	public abstract partial class EmployeeManagementControllerGenerated : AlraBex.Mvc.Vortaltests.Controllers.AlraBexManagementControllerBase<AlraBex.Mvc.Vortaltests.Models.EmployeeManagementModel>
+	public abstract partial class EmployeeManagementControllerGenerated : AlraBex.Mvc.AlraBexManagementControllerBase<AlraBex.Mvc.Vortaltests.Models.EmployeeManagementModel>
     {
 		#region MethodsWithoutReturn
 
