@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.Attributes;
 using System.Collections;
 
 namespace AlraBex.Mvc.Test.Models 

@@ -2,6 +2,7 @@
 // model, and a node holding a list of such nodes that tells when an item is added or removed (an entity
 // list also keeps the ids of the saved entities removed).
 using System;
+using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -33,6 +34,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         /// <summary>Raised when an item node is removed from the list held as value.</summary>
         public event ChildNodeEventHandler<TNode> RemovedValueItem;
+
+        /// <summary>Removes the item node that holds the model from the list held as value.</summary>
+        public bool Remove(TModel model)
+        {
+            TNode node = HasValue ? Value.FirstOrDefault(item => item != null && ReferenceEquals(item.Value, model)) : null;
+            return node != null && Value.RemoveChildNode(node);
+        }
 
         protected override void OnValueChanged(NodeBase<TNode> oldValue, NodeBase<TNode> newValue)
         {

@@ -89,6 +89,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             return true;
         }
 
+        /// <summary>Empties the child list.</summary>
+        public void InitializeChildNodes()
+        {
+            _childNodes.Clear();
+        }
+
         /// <summary>Puts a node in the place of another child (at the end when the other is no child).</summary>
         protected void ReplaceChildNode(T oldNode, T newNode)
         {

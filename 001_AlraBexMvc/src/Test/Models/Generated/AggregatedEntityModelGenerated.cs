@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using static Fenlalio.CommonLibrary.MvcLib.Models.MVCModelBase;
 using static Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase;
-using static Fenlalio.CommonLibrary.MvcLib.ManagedProperty.ManagedPropertyBag;
 
 namespace AlraBex.Mvc.Test.Models.Generated
 {

@@ -1,7 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Form.CollectionItemGridView;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 
 namespace AlraBex.Mvc.ViewElements.RowCreatorModels.FlatTree
