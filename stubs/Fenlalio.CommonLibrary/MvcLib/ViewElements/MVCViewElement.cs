@@ -46,6 +46,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public object HelpText { get; set; }
         public object Title { get; set; }
         public string SentenceCode { get; set; }
+        /// <summary>The key of the element's data among the controller's element data (flat trees, walls).</summary>
+        public string DataKey { get; set; }
         /// <summary>A bool or a boolean wrapper; the element shows unless it holds false.</summary>
         public object IsVisible { get; set; } = true;
 

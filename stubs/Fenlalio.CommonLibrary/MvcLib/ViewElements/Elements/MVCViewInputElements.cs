@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTextBox(string Id) : base(Id) { }
 
-        public int MaxLength { get; set; }
+        public int? MaxLength { get; set; }
         public object PlaceHolder { get; set; }
         public bool AllowHtmlContent { get; set; }
         /// <summary>When true, the field is not bound back to the value node on post.</summary>
@@ -40,7 +40,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Type, this.InputType);
             string value = this.GetValueText();
             if (value != null) writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
-            if (this.MaxLength > 0) writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, this.MaxLength.ToString(CultureInfo.InvariantCulture));
+            if (this.MaxLength > 0) writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, this.MaxLength.Value.ToString(CultureInfo.InvariantCulture));
             string placeHolder = GetText(this.PlaceHolder);
             if (!string.IsNullOrEmpty(placeHolder)) writer.AddAttribute("placeholder", placeHolder);
             if (IsTrue(this.AvoidValueBinding)) writer.AddAttribute("data-avoidbinding", "true");
@@ -57,7 +57,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public override void Render(HtmlTextWriter writer)
         {
             this.AddCommonAttributes(writer);
-            if (this.MaxLength > 0) writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, this.MaxLength.ToString(CultureInfo.InvariantCulture));
+            if (this.MaxLength > 0) writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, this.MaxLength.Value.ToString(CultureInfo.InvariantCulture));
             string placeHolder = GetText(this.PlaceHolder);
             if (!string.IsNullOrEmpty(placeHolder)) writer.AddAttribute("placeholder", placeHolder);
             writer.RenderBeginTag(HtmlTextWriterTag.Textarea);

@@ -20,9 +20,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         public MVCViewFlatTree(string Id) : base(Id) { }
 
-        /// <summary>The key of the tree data among the controller's element data.</summary>
-        public string DataKey { get; set; }
-
         protected virtual string TreeCssClass
         {
             get { return "flattree"; }
