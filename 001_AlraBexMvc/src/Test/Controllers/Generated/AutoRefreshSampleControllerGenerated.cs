@@ -12,21 +12,13 @@ using Microsoft.Win32;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Primitives.Generic;
-using Fenlalio.CommonLibrary.SOA.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Xml.XPath;
 using System.Security.Cryptography;
@@ -38,7 +30,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated {
     /// <summary>
     /// Class with the Page Level Code generated interactions with Vortal Platform
     /// </summary>
-    public abstract class AutoRefreshSampleControllerGenerated : AlraBex.Mvc.Test.Controllers.AlraBexControllerBase<AlraBex.Mvc.Test.Models.AutoRefreshSampleModel> {
+    public abstract class AutoRefreshSampleControllerGenerated : AlraBex.Mvc.AlraBexControllerBase<AlraBex.Mvc.Test.Models.AutoRefreshSampleModel> {
         
         #region Global variables
         
