@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ExceptionManagment;
 
 namespace AlraBex.Entities
 {

@@ -2,8 +2,6 @@ using System;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.Extensions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Entities.Client;

@@ -122,15 +122,15 @@ namespace AlraBex.Entities.ModelTests
 						_AggregationZero2ManyIds.MarkAsSaved();
 					}
 					
-					_AggregationZero2Many.AddedItem += delegate(object sender, CustomListEventArgs<SimpleEntity> args)
+					_AggregationZero2Many.AddedItem += delegate(CustomListEventArgs<SimpleEntity> args)
 					{
 						_AggregationZero2ManyIds.Insert(args.Index, args.Item.Id);
 					};
-					_AggregationZero2Many.RemovedItem += delegate(object sender, CustomListEventArgs<SimpleEntity> args)
+					_AggregationZero2Many.RemovedItem += delegate(CustomListEventArgs<SimpleEntity> args)
 					{ 
 						_AggregationZero2ManyIds.RemoveAt(args.Index);
 					};
-					_AggregationZero2Many.ReplacedItem += delegate(object sender, CustomListReplaceItemEventArgs<SimpleEntity> args)
+					_AggregationZero2Many.ReplacedItem += delegate(CustomListReplaceItemEventArgs<SimpleEntity> args)
 					{
 						_AggregationZero2ManyIds.Insert(args.Index, args.ReplacingItem.Id);
 						_AggregationZero2ManyIds.Remove(args.ReplacedItem.Id);
@@ -147,15 +147,15 @@ namespace AlraBex.Entities.ModelTests
                   if (_AggregationZero2Many != null)
                   {
                      _AggregationZero2ManyIds.AddRange(_AggregationZero2Many.ConvertAll(inAggItem => inAggItem.Id));
-					_AggregationZero2Many.AddedItem += delegate(object sender, CustomListEventArgs<SimpleEntity> args)
+					_AggregationZero2Many.AddedItem += delegate(CustomListEventArgs<SimpleEntity> args)
 						{
 							_AggregationZero2ManyIds.Insert(args.Index, args.Item.Id);
 						};
-						_AggregationZero2Many.RemovedItem += delegate(object sender, CustomListEventArgs<SimpleEntity> args)
+						_AggregationZero2Many.RemovedItem += delegate(CustomListEventArgs<SimpleEntity> args)
 						{ 
 							_AggregationZero2ManyIds.RemoveAt(args.Index);
 						};
-						_AggregationZero2Many.ReplacedItem += delegate(object sender, CustomListReplaceItemEventArgs<SimpleEntity> args)
+						_AggregationZero2Many.ReplacedItem += delegate(CustomListReplaceItemEventArgs<SimpleEntity> args)
 						{
 							_AggregationZero2ManyIds.Insert(args.Index, args.ReplacingItem.Id);
 							_AggregationZero2ManyIds.Remove(args.ReplacedItem.Id);
@@ -275,15 +275,15 @@ namespace AlraBex.Entities.ModelTests
 						_AggregationOne2ManyIds.MarkAsSaved();
 					}
 					
-					_AggregationOne2Many.AddedItem += delegate(object sender, CustomListEventArgs<SimpleEntity> args)
+					_AggregationOne2Many.AddedItem += delegate(CustomListEventArgs<SimpleEntity> args)
 					{
 						_AggregationOne2ManyIds.Insert(args.Index, args.Item.Id);
 					};
-					_AggregationOne2Many.RemovedItem += delegate(object sender, CustomListEventArgs<SimpleEntity> args)
+					_AggregationOne2Many.RemovedItem += delegate(CustomListEventArgs<SimpleEntity> args)
 					{ 
 						_AggregationOne2ManyIds.RemoveAt(args.Index);
 					};
-					_AggregationOne2Many.ReplacedItem += delegate(object sender, CustomListReplaceItemEventArgs<SimpleEntity> args)
+					_AggregationOne2Many.ReplacedItem += delegate(CustomListReplaceItemEventArgs<SimpleEntity> args)
 					{
 						_AggregationOne2ManyIds.Insert(args.Index, args.ReplacingItem.Id);
 						_AggregationOne2ManyIds.Remove(args.ReplacedItem.Id);
@@ -300,15 +300,15 @@ namespace AlraBex.Entities.ModelTests
                   if (_AggregationOne2Many != null)
                   {
                      _AggregationOne2ManyIds.AddRange(_AggregationOne2Many.ConvertAll(inAggItem => inAggItem.Id));
-					_AggregationOne2Many.AddedItem += delegate(object sender, CustomListEventArgs<SimpleEntity> args)
+					_AggregationOne2Many.AddedItem += delegate(CustomListEventArgs<SimpleEntity> args)
 						{
 							_AggregationOne2ManyIds.Insert(args.Index, args.Item.Id);
 						};
-						_AggregationOne2Many.RemovedItem += delegate(object sender, CustomListEventArgs<SimpleEntity> args)
+						_AggregationOne2Many.RemovedItem += delegate(CustomListEventArgs<SimpleEntity> args)
 						{ 
 							_AggregationOne2ManyIds.RemoveAt(args.Index);
 						};
-						_AggregationOne2Many.ReplacedItem += delegate(object sender, CustomListReplaceItemEventArgs<SimpleEntity> args)
+						_AggregationOne2Many.ReplacedItem += delegate(CustomListReplaceItemEventArgs<SimpleEntity> args)
 						{
 							_AggregationOne2ManyIds.Insert(args.Index, args.ReplacingItem.Id);
 							_AggregationOne2ManyIds.Remove(args.ReplacedItem.Id);

@@ -8,7 +8,6 @@ namespace AlraBex.Entities.ModelTests
     using System.Data.Common;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Extensions;
     using System.Linq;
     using System.ServiceModel;
     using Microsoft.SqlServer.Server;

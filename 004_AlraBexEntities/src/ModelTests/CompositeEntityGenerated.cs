@@ -10,7 +10,6 @@ namespace AlraBex.Entities.ModelTests {
 	using System.IO;
 	
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Validations;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Serialization;
 	

@@ -11,7 +11,7 @@ namespace AlraBex.Entities.ModelTests
 	/// <summary>
 	/// Represents an InsertTable for CompositeEntity, to be used for bulk insert operations
 	/// </summary>
-	public class CompositeEntityInsertTable : InsertTable<CompositeEntity>
+	public class CompositeEntityInsertTable : InsertTable<CompositeEntity>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="CompositeEntityInsertTable" /> class.

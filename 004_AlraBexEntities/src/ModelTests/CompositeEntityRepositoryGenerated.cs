@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Common;

@@ -11,7 +11,7 @@ namespace AlraBex.Entities.ModelTests
 	/// <summary>
 	/// Represents an UpdateTable for CompositeEntity, to be used for bulk update operations
 	/// </summary>
-	public class CompositeEntityUpdateTable : UpdateTable<CompositeEntity>
+	public class CompositeEntityUpdateTable : UpdateTable<CompositeEntity>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
 		/// The counter is never reset, so a second enumeration of the same table keeps counting up

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.Common.Reflection;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Transactions;
 using System.CodeDom.Compiler;

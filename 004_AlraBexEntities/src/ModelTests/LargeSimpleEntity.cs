@@ -4,10 +4,6 @@ using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;
 using Microsoft.SqlServer.Server;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Instrumentation;
-using Fenlalio.CommonLibrary.Common.WcfClientEntities;
-using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.EntitiesBase.DallavexBaseEntity;
 using Fenlalio.ReferenceData.Entities.Client;
 
 namespace AlraBex.Entities.ModelTests

@@ -9,15 +9,10 @@ using System.Globalization;
 using System.ServiceModel; 
 using System.CodeDom.Compiler; 
 
-using Fenlalio.CommonLibrary.ExceptionHandling ; 
-using Fenlalio.CommonLibrary.Composition;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.EntitiesBase.Translations;
-using Fenlalio.CommonLibrary.EntitiesBase.Serialization;
-using Fenlalio.CommonLibrary.EntitiesBase.Serialization.EntityQueries; 
 
 namespace AlraBex.Entities.ModelTests
 {

@@ -2,17 +2,10 @@ using System;
 using System.Data;
 using System.Resources;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Strings;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntityFramework;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.BusinessRulesExceptions;
-using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Rules;
-using Fenlalio.CommonLibrary.ValidationRules;
-using Fenlalio.ObjectTranslator.Entities;
 
 namespace AlraBex.Entities.ModelTests
 {

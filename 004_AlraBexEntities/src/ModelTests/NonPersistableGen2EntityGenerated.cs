@@ -9,12 +9,7 @@ namespace AlraBex.Entities.ModelTests {
     using System.Transactions;
     using System.Data;
     using System.Linq;
-    using Fenlalio.CommonLibrary.Common.ModelsQuery;
-    using Fenlalio.CommonLibrary.Common.QueriesExecution;
-    using Fenlalio.CommonLibrary.Common.ValidationRules;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Interfaces;
-    using Fenlalio.CommonLibrary.Exceptions.Entities;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
     

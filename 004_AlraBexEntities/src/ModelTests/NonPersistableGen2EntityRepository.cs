@@ -1,7 +1,5 @@
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.DataAccessLayer;
-using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 

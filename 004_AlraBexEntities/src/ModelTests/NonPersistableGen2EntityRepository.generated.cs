@@ -6,9 +6,7 @@ using System.Data.Common;
 using System.Globalization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Extensions;
 using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;
 

@@ -13,7 +13,6 @@ namespace AlraBex.Entities.ModelTests {
     using System.Linq;
     using System.Transactions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Data;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Criteria;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts;

@@ -4,10 +4,7 @@ using System.CodeDom.Compiler;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Entities.Criteria;
-using Fenlalio.CommonLibrary.Criteria;
 using System.Xml.Serialization;
-using Fenlalio.Common.Entities;
 using System.Linq.Expressions;
 using AlraBex.Entities.ModelTests;
 

@@ -2,7 +2,6 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Criteria;
 using Fenlalio.CommonLibrary.Collections;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Criteria;
-using Fenlalio.CommonLibrary.Criteria;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using System.Data.SqlClient;

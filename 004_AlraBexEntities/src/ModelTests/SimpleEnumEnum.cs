@@ -1,7 +1,6 @@
 using System.Security.Cryptography;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ExceptionManagment;
 
 namespace AlraBex.Entities.ModelTests
 {

@@ -1,16 +1,10 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Rules;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.WCFBaseClasses;
-using Fenlalio.CommonLibrary.ValidationRules;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Transactions;
-using Fenlalio.CommonLibrary.BusinessRulesExceptions;
 
-using AlraBex.Entities.AttributeRules;
 
 namespace AlraBex.Entities.ModelTests
 {

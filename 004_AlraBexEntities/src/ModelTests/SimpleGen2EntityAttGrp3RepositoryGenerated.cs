@@ -4,9 +4,6 @@ using System.Data.Common;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Entities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Entities.Search;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using NextWay.CommonBusiness.BOLayer ;
 
 namespace AlraBex.Entities.ModelTests
 {

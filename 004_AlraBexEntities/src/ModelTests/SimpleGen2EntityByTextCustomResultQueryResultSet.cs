@@ -1,7 +1,4 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Search;
-using NextWay.CommonBusiness.BOLayer ;
 using Fenlalio.ReferenceData.Entities.Client ;
 
 namespace AlraBex.Entities.ModelTests

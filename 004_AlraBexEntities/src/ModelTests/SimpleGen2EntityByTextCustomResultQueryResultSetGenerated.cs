@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Search;
-using NextWay.CommonBusiness.BOLayer ;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlraBex.Entities.ModelTests

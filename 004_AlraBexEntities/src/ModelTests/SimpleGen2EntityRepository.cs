@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Search;
 using System.Data.SqlClient ;
-using NextWay.CommonBusiness.BOLayer ;
 
 namespace AlraBex.Entities.ModelTests
 { 

@@ -9,10 +9,8 @@ using System.Transactions;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Logging;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Xml;
 
 using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;

@@ -7,7 +7,6 @@ using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;
 
 
-using Fenlalio.CommonLibrary.EntitiesBase.Logging;
 using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
 

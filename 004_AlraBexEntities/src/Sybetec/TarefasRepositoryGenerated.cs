@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;
 
-using Fenlalio.CommonLibrary.EntitiesBase.Logging;
 using Fenlalio.CommonLibrary.Entities;
 using System.Transactions;
 

@@ -9,10 +9,7 @@ namespace AlraBex.Entities.Test {
     using System.CodeDom.Compiler;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Components;
     using Fenlalio.ReferenceData.Entities;
-    using Fenlalio.ReferenceData.Entities.Enums;
-    using Fenlalio.ReferenceData.Entities.Validation;
     using Fenlalio.CommonLibrary.Collections;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using System.Data;

@@ -142,11 +142,11 @@ namespace AlraBex.Entities.Test
             parameters.AddInParameter("Id", DbType.Int64, GetDbValue(Id));
             if (GetAuditFields.HasValue && GetAuditFields.Value)
             {
-                item = GetCustom(parameters, "[dbo].[AggregationAttributesEntityGetById]", ignoreCaches: ignoreCaches, hasauditfields: true);
+                item = GetCustom(parameters, "[dbo].[AggregationAttributesEntityGetById]", ignoreCaches: ignoreCaches, fillAuditFields: true);
             }
             else
             {
-                item = GetCustom(parameters, "[dbo].[AggregationAttributesEntityGetByIdWithoutAuditFields]", ignoreCaches: ignoreCaches, hasauditfields: false);
+                item = GetCustom(parameters, "[dbo].[AggregationAttributesEntityGetByIdWithoutAuditFields]", ignoreCaches: ignoreCaches, fillAuditFields: false);
             }
             return item;
         }
@@ -160,11 +160,11 @@ namespace AlraBex.Entities.Test
             parameters.AddInParameter("AggregationId", DbType.Int64, GetDbValue(AggregationId));
             if (GetAuditFields.HasValue && GetAuditFields.Value)
             {
-                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityGetByAggregation]", ignoreCaches: ignoreCaches, hasauditfields: true);
+                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityGetByAggregation]", ignoreCaches: ignoreCaches, fillAuditFields: true);
             }
             else
             {
-                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityGetByAggregationWithoutAuditFields]", ignoreCaches: ignoreCaches, hasauditfields: false);
+                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityGetByAggregationWithoutAuditFields]", ignoreCaches: ignoreCaches, fillAuditFields: false);
             }
             return items;
         }
@@ -178,11 +178,11 @@ namespace AlraBex.Entities.Test
             parameters.AddInParameter("NullableAggregationId", DbType.Int64, GetDbValue(NullableAggregationId));
             if (GetAuditFields.HasValue && GetAuditFields.Value)
             {
-                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityGetByNullableAggregation]", ignoreCaches: ignoreCaches, hasauditfields: true);
+                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityGetByNullableAggregation]", ignoreCaches: ignoreCaches, fillAuditFields: true);
             }
             else
             {
-                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityGetByNullableAggregationWithoutAuditFields]", ignoreCaches: ignoreCaches, hasauditfields: false);
+                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityGetByNullableAggregationWithoutAuditFields]", ignoreCaches: ignoreCaches, fillAuditFields: false);
             }
             return items;
         }
@@ -198,11 +198,11 @@ namespace AlraBex.Entities.Test
             parameters.AddInParameter("AggregationAttributesEntityId", DbType.Int64, GetDbValue(AggregationAttributesEntityId));
             if (GetAuditFields.HasValue && GetAuditFields.Value)
             {
-                items = AggregationEntity.Repository.GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByAggregationAttributesEntityAggregationList]", ignoreCaches: ignoreCaches, hasauditfields: true);
+                items = AggregationEntity.Repository.GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByAggregationAttributesEntityAggregationList]", ignoreCaches: ignoreCaches, fillAuditFields: true);
             }
             else
             {
-                items = AggregationEntity.Repository.GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByAggregationAttributesEntityAggregationListWithoutAuditFields]", ignoreCaches: ignoreCaches, hasauditfields: false);
+                items = AggregationEntity.Repository.GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByAggregationAttributesEntityAggregationListWithoutAuditFields]", ignoreCaches: ignoreCaches, fillAuditFields: false);
             }
             return items;
         }
@@ -217,11 +217,11 @@ namespace AlraBex.Entities.Test
             parameters.AddInParameter("AggregationEntityId", DbType.Int64, GetDbValue(AggregationEntityId));
             if (GetAuditFields.HasValue && GetAuditFields.Value)
             {
-                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByAggregationList]", ignoreCaches: ignoreCaches, hasauditfields: true);
+                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByAggregationList]", ignoreCaches: ignoreCaches, fillAuditFields: true);
             }
             else
             {
-                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByAggregationListWithoutAuditFields]", ignoreCaches: ignoreCaches, hasauditfields: false);
+                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByAggregationListWithoutAuditFields]", ignoreCaches: ignoreCaches, fillAuditFields: false);
             }
             return items;
         }
@@ -237,11 +237,11 @@ namespace AlraBex.Entities.Test
             parameters.AddInParameter("AggregationAttributesEntityId", DbType.Int64, GetDbValue(AggregationAttributesEntityId));
             if (GetAuditFields.HasValue && GetAuditFields.Value)
             {
-                items = AggregationEntity.Repository.GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByAggregationAttributesEntityNullableAggregationList]", ignoreCaches: ignoreCaches, hasauditfields: true);
+                items = AggregationEntity.Repository.GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByAggregationAttributesEntityNullableAggregationList]", ignoreCaches: ignoreCaches, fillAuditFields: true);
             }
             else
             {
-                items = AggregationEntity.Repository.GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByAggregationAttributesEntityNullableAggregationListWithoutAuditFields]", ignoreCaches: ignoreCaches, hasauditfields: false);
+                items = AggregationEntity.Repository.GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByAggregationAttributesEntityNullableAggregationListWithoutAuditFields]", ignoreCaches: ignoreCaches, fillAuditFields: false);
             }
             return items;
         }
@@ -256,11 +256,11 @@ namespace AlraBex.Entities.Test
             parameters.AddInParameter("AggregationEntityId", DbType.Int64, GetDbValue(AggregationEntityId));
             if (GetAuditFields.HasValue && GetAuditFields.Value)
             {
-                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByNullableAggregationList]", ignoreCaches: ignoreCaches, hasauditfields: true);
+                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByNullableAggregationList]", ignoreCaches: ignoreCaches, fillAuditFields: true);
             }
             else
             {
-                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByNullableAggregationListWithoutAuditFields]", ignoreCaches: ignoreCaches, hasauditfields: false);
+                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityByNullableAggregationListWithoutAuditFields]", ignoreCaches: ignoreCaches, fillAuditFields: false);
             }
             return items;
         }
@@ -272,11 +272,11 @@ namespace AlraBex.Entities.Test
             EntityList<AggregationAttributesEntity> items;
             if (GetAuditFields.HasValue && GetAuditFields.Value)
             {
-                items = GetCustomList("[dbo].[AggregationAttributesEntityGetAll]", ignoreCaches: ignoreCaches, hasauditfields: true);
+                items = GetCustomList("[dbo].[AggregationAttributesEntityGetAll]", ignoreCaches: ignoreCaches, fillAuditFields: true);
             }
             else
             {
-                items = GetCustomList("[dbo].[AggregationAttributesEntityGetAllWithoutAuditFields]", ignoreCaches: ignoreCaches, hasauditfields: false);
+                items = GetCustomList("[dbo].[AggregationAttributesEntityGetAllWithoutAuditFields]", ignoreCaches: ignoreCaches, fillAuditFields: false);
             }
             return items;
         }
@@ -298,11 +298,11 @@ namespace AlraBex.Entities.Test
             parameters.AddInParameter("EndIdx", DbType.Int64, GetDbValue(EndIdx ?? long.MaxValue));
             if (GetAuditFields.HasValue && GetAuditFields.Value)
             {
-                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityBulkLoad]", ignoreCaches: ignoreCaches, hasauditfields: true);
+                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityBulkLoad]", ignoreCaches: ignoreCaches, fillAuditFields: true);
             }
             else
             {
-                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityBulkLoadWithoutAuditFields]", ignoreCaches: ignoreCaches, hasauditfields: false);
+                items = GetCustomList(parameters, "[dbo].[AggregationAttributesEntityBulkLoadWithoutAuditFields]", ignoreCaches: ignoreCaches, fillAuditFields: false);
             }
             return items;
         }

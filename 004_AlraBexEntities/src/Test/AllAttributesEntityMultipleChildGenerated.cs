@@ -8,8 +8,6 @@ using System.Transactions;
 
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Entities.Properties;
-using Fenlalio.CommonLibrary.ExceptionHandling;
 
 using AlraBex.Entities;
 using AlraBex.Entities.Test;

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Logging;
 using System.Data.SqlClient;
 using Microsoft.SqlServer.Server;
 namespace AlraBex.Entities.Test

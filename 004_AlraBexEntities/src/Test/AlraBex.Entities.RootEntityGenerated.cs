@@ -6,7 +6,6 @@ namespace AlraBex.Entities.Test
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Validation;
     using System.Xml.Serialization;
     using System.IO;
     using System.Xml;

@@ -11,8 +11,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Data;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Data;
-using ExceptionResources = Fenlalio.CommonLibrary.Resources.ExceptionMessages;
 using System.Transactions;
 using System.CodeDom.Compiler;
 

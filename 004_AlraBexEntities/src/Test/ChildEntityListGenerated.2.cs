@@ -10,8 +10,6 @@ namespace AlraBex.Entities.Test {
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Common;
     using Microsoft.SqlServer.Server;
     using Microsoft.Practices.EnterpriseLibrary.Data;

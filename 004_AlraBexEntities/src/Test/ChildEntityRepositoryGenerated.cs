@@ -6,7 +6,6 @@ using System.Data.Common;
 using System.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using NextWay.CommonBusiness.EntitiesBase;
 using Microsoft.SqlServer.Server;
 
 namespace AlraBex.Entities.Test

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Services.Providers;
 using Fenlalio.ReferenceData.Entities;
 
 namespace AlraBex.Entities.Test

@@ -7,7 +7,6 @@ using System.Linq;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Services.Providers;
 
 
 using AlraBex.Entities.Test;

@@ -1,7 +1,6 @@
 namespace AlraBex.Entities.Test
 {
     using AlraBex.Entities.Test;
-    using AlraBex.Entities.TestGroupA;
 	using System.Data;
 	using System.Collections;
 	using System.Collections.Generic;
@@ -11,14 +10,11 @@ namespace AlraBex.Entities.Test
 	using System.Data.SqlTypes;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Search;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Serialization;
-	using Fenlalio.CommonLibrary.Indexing;
 	using Fenlalio.CommonLibrary.Collections;
 	using Microsoft.SqlServer.Server;
 	using System.Data.Common;
-	using Fenlalio.CommonLibrary.Data.Mapping;
 	using Fenlalio.ReferenceData.Entities.Client;
 	using System.Transactions;
 

@@ -2,11 +2,9 @@ namespace AlraBex.Entities.Test
 {
 	using System.Data.SqlClient;
 
-	using Fenlalio.CommonLibrary.Data;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Search;
 	using System.Data.Common;
 
 	using Microsoft.Practices.EnterpriseLibrary.Data;

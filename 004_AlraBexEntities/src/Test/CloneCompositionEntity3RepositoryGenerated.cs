@@ -16,11 +16,9 @@ namespace AlraBex.Entities.Test
 	using System.Data.Common;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Fenlalio.CommonLibrary.Data;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Search;
 	using Microsoft.Practices.EnterpriseLibrary.Data;
 	using System.Data.SqlClient;
 

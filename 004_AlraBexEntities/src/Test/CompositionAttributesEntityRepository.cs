@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Services; 
 using Fenlalio.CommonLibrary.Threading; 
 using Fenlalio.CommonLibrary.Exceptions; 
-using Fenlalio.CommonLibrary.Conversion; 
-using Fenlalio.CommonLibrary.ReferenceDataEntities;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.ReferenceData.Entities.Client;
 

@@ -10,9 +10,7 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.DataAccess.Interfaces;
 
 using Transactions = System.Transactions;
 

@@ -8,10 +8,8 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Common;
 using AlraBex.Entities;
-using AlraBex.Entities.TestClasses;
 
 // ReSharper disable once CheckNamespace
 namespace AlraBex.Entities.Test

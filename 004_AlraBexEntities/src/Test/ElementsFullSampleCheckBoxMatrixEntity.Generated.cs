@@ -6,16 +6,10 @@ using System.Xml;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Interfaces.ReferenceData;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
-using Fenlalio.CommonLibrary.Repositories.ReferenceData;
-using Fenlalio.CommonLibrary.Repositories;
-using Fenlalio.Commons.Common.Exceptions;
 
 namespace AlraBex.Entities.Test
 {

@@ -4,8 +4,6 @@ using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Xml;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Serialization;
 using System.Xml.Schema;
 using NextWayC=NextWay.CommonBusiness.Entities;

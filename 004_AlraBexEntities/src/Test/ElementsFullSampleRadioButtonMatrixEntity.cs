@@ -9,14 +9,10 @@ using NextWayRDE=Fenlalio.ReferenceData.Entities.Client;
 using AlraBex.Entities.Test;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration;
 using System.Xml.Schema;
 using System.Data.Common;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Xml;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.EntityProvider;
 namespace AlraBex.Entities.Test
 {
 	#region ElementsFullSampleRadioButtonMatrixEntityGenerated

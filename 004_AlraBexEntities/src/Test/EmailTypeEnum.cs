@@ -1,7 +1,6 @@
 using System.Security.Cryptography;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ExceptionManagment;
 using System.Xml.Serialization;
 
 namespace AlraBex.Entities.Test

@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Query;
 using Fenlalio.CommonLibrary.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 

@@ -12,10 +12,7 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.ReferenceData.Entities;
 using NextWay.CommonBusiness.Entities;
-using Fenlalio.CommonLibrary.Common.Util.Encryption;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Math;
-using Fenlalio.CommonLibrary.Common.Util;
 namespace AlraBex.Entities.Test
 {
 	/// <summary>

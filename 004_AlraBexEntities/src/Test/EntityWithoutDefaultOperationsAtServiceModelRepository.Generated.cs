@@ -3,7 +3,6 @@ using System.Data;
 using System.Security.Principal;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Data.QueryBuilder;
 using NextWay.CommonBusiness.Entities;
 using System.ServiceModel;
 using Microsoft.SqlServer.Server;

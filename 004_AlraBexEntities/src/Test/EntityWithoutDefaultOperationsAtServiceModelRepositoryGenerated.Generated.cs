@@ -7,7 +7,6 @@ using System.Security.Principal;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Data.QueryBuilder;
 namespace AlraBex.Entities.Test
 {
 	/// <summary>

@@ -7,7 +7,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using Microsoft.SqlServer.Server;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Entities;
 
 using Microsoft.SqlServer.Server;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using Fenlalio.CommonLibrary.Collections;
 using System.CodeDom.Compiler;
 

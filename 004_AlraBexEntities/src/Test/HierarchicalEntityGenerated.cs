@@ -9,9 +9,7 @@ namespace AlraBex.Entities.Test
 	using System.Transactions;
 
 	using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Data.Queries;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.BusinessProcess;
 
 	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	[System.Serializable()]
@@ -139,7 +137,7 @@ namespace AlraBex.Entities.Test
             {
 				if(_Child == null && this.Id > 0 && this.RuntimeState != BaseEntityStateEnum.Deleted)
 				{
-					_Child = this.Repository.ByHierarchicalEntityChild(this.Id);
+					_Child = Repository.ByHierarchicalEntityChild(this.Id);
 
                     if(_Child != null)
                     {
@@ -180,7 +178,7 @@ namespace AlraBex.Entities.Test
             {
 				if(_ReqChild == null && this.Id > 0 && this.RuntimeState != BaseEntityStateEnum.Deleted)
 				{
-					_ReqChild = this.Repository.ByHierarchicalEntityReqChild(this.Id);
+					_ReqChild = Repository.ByHierarchicalEntityReqChild(this.Id);
 
                     if(_ReqChild != null)
                     {
@@ -333,7 +331,7 @@ namespace AlraBex.Entities.Test
             {
                 if(this.RuntimeState != BaseEntityStateEnum.Deleted && _AgrChild == null && _AgrChildId > 0)
 				{
-                    _AgrChild = this.Repository.GetById(_AgrChildId.Value);
+                    _AgrChild = Repository.GetById(_AgrChildId.Value);
 				}
 				return _AgrChild;
 			}
@@ -391,7 +389,7 @@ namespace AlraBex.Entities.Test
             {
                 if(this.RuntimeState != BaseEntityStateEnum.Deleted && _ReqAgrChild == null && _ReqAgrChildId > 0)
 				{
-                    _ReqAgrChild = this.Repository.GetById(_ReqAgrChildId.Value);
+                    _ReqAgrChild = Repository.GetById(_ReqAgrChildId.Value);
 				}
 				return _ReqAgrChild;
 			}
@@ -449,7 +447,7 @@ namespace AlraBex.Entities.Test
             {
                 if(this.RuntimeState != BaseEntityStateEnum.Deleted && _HierarchicalEntityChildren == null && _HierarchicalEntityChildrenId > 0)
 				{
-                    _HierarchicalEntityChildren = this.Repository.GetById(_HierarchicalEntityChildrenId.Value);
+                    _HierarchicalEntityChildren = Repository.GetById(_HierarchicalEntityChildrenId.Value);
 				}
 				return _HierarchicalEntityChildren;
 			}
@@ -507,7 +505,7 @@ namespace AlraBex.Entities.Test
             {
                 if(this.RuntimeState != BaseEntityStateEnum.Deleted && _HierarchicalEntityChild == null && _HierarchicalEntityChildId > 0)
 				{
-                    _HierarchicalEntityChild = this.Repository.GetById(_HierarchicalEntityChildId.Value);
+                    _HierarchicalEntityChild = Repository.GetById(_HierarchicalEntityChildId.Value);
 				}
 				return _HierarchicalEntityChild;
 			}
@@ -565,7 +563,7 @@ namespace AlraBex.Entities.Test
             {
                 if(this.RuntimeState != BaseEntityStateEnum.Deleted && _HierarchicalEntityReqChild == null && _HierarchicalEntityReqChildId > 0)
 				{
-                    _HierarchicalEntityReqChild = this.Repository.GetById(_HierarchicalEntityReqChildId.Value);
+                    _HierarchicalEntityReqChild = Repository.GetById(_HierarchicalEntityReqChildId.Value);
 				}
 				return _HierarchicalEntityReqChild;
 			}

@@ -11,9 +11,6 @@ using System.Transactions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.PlatformService;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Query;
 using Fenlalio.CommonLibrary.Common;
 using System.Globalization;
 

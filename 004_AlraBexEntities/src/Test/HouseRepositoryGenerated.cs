@@ -10,11 +10,9 @@ using System.Xml;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.BusinessLayer;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.ValidationResultsMessages;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

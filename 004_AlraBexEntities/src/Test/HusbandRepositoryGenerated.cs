@@ -8,7 +8,6 @@ using System.Data.Sql;
 using System.Data.OleDb;
 using System.Data;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Runtime;
 using System.CodeDom.Compiler;
 
 namespace AlraBex.Entities.Test {
@@ -183,9 +182,9 @@ namespace AlraBex.Entities.Test {
       parms.AddInParameter("Id", DbType.Int64, GetDbValue(Id));
       Husband item;
       if (GetAuditFields == true) {
-        item = GetCustom(parms,  "[dbo].[HusbandGetById]", ignoreCaches, getAuditFields: true);
+        item = GetCustom(parms,  "[dbo].[HusbandGetById]", ignoreCaches, fillAuditFields: true);
       } else {
-        item = GetCustom(parms,  "[dbo].[HusbandGetByIdWithoutAuditFields]", ignoreCaches, getAuditFields: false);
+        item = GetCustom(parms,  "[dbo].[HusbandGetByIdWithoutAuditFields]", ignoreCaches, fillAuditFields: false);
       }
       return item;
     }
@@ -204,9 +203,9 @@ namespace AlraBex.Entities.Test {
     public virtual EntityList<Husband> GetAll(bool? GetAuditFields, bool ignoreCaches){
       EntityList<Husband> list;
       if (GetAuditFields == true) {
-        list = GetCustomList("[dbo].[HusbandGetAll]", ignoreCaches, getAuditFields: true);
+        list = GetCustomList("[dbo].[HusbandGetAll]", ignoreCaches, fillAuditFields: true);
       } else {
-        list = GetCustomList("[dbo].[HusbandGetAllWithoutAuditFields]", ignoreCaches, getAuditFields: false);
+        list = GetCustomList("[dbo].[HusbandGetAllWithoutAuditFields]", ignoreCaches, fillAuditFields: false);
       }
       return list;
     }
@@ -230,9 +229,9 @@ namespace AlraBex.Entities.Test {
       parms.AddInParameter("StartIdx", DbType.Int64, GetDbValue(StartIdx == null ? (long?)1 : StartIdx));
       parms.AddInParameter("EndIdx", DbType.Int64, GetDbValue(EndIdx == null ? (long?)long.MaxValue : EndIdx));
       if (GetAuditFields == true) {
-        list = GetCustomList(parms, "[dbo].[HusbandBulkLoad]", ignoreCaches, getAuditFields: true);
+        list = GetCustomList(parms, "[dbo].[HusbandBulkLoad]", ignoreCaches, fillAuditFields: true);
       } else {
-        list = GetCustomList(parms,  "[dbo].[HusbandBulkLoadWithoutAuditFields]", ignoreCaches, getAuditFields: false);
+        list = GetCustomList(parms,  "[dbo].[HusbandBulkLoadWithoutAuditFields]", ignoreCaches, fillAuditFields: false);
       }
       return list;
     }

@@ -6,8 +6,6 @@ using System.Data.Sql;
 using System.Data.OleDb;
 using System.Data;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Runtime;
-using Fenlalio.CommonLibrary.Text;
 using System.Collections;
 using Microsoft.SqlServer.Server;
 

@@ -1,9 +1,6 @@
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionManagment;
-using Fenlalio.CommonLibrary.DataAccess.Pagination;
-using Fenlalio.CommonLibrary.Entities.Audit;
 using System.Diagnostics.CodeAnalysis;
 
 

@@ -2,9 +2,6 @@ using System;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ExceptionManagment;
-using Fenlalio.CommonLibrary.DataAccess.Pagination;
-using Fenlalio.CommonLibrary.Entities.Audit;
 using System.Diagnostics.CodeAnalysis;
 
 

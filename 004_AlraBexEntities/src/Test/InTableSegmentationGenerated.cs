@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Messaging;
 using AlraBex.Entities.Test;
 
 namespace AlraBex.Entities.Test

@@ -1,6 +1,5 @@
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Constants.Configuration;
 using Fenlalio.CommonLibrary.Entities;
 namespace AlraBex.Entities.Test
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Constants.Configuration;
 using Fenlalio.CommonLibrary.Entities;
 namespace AlraBex.Entities.Test
 {

@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Messaging;
 using AlraBex.Entities.Test;
 
 namespace AlraBex.Entities.Test

@@ -1,6 +1,4 @@
 using System.Data.Common;
-using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
 using NextWay.CommonBusiness.Entities;
 using Fenlalio.ReferenceData.Entities;
-using NextWay.CommonBusiness.Entities.Base;
 
 
 namespace AlraBex.Entities.Test

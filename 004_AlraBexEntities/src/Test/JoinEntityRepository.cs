@@ -4,11 +4,8 @@ using System.Data.Common;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Collections;
 using CommonBusinessEntities = NextWay.CommonBusiness.Entities;
-using CommonBusinessClientDb = NextWay.CommonBusiness.Entities.ClientDB;
-using CommonBusinessEnums = NextWay.CommonBusiness.Entities.Enums;
 
 namespace AlraBex.Entities.Test
 {

@@ -6,14 +6,9 @@ using System.IO;
 using System.Data;
 using System.Data.Common;
 using System.Transactions;
-using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Translation;
-using Fenlalio.CommonLibrary.Translation.Extenders;
-using Fenlalio.CommonLibrary.Translation.ContentTranslator;
 
 namespace AlraBex.Entities.Test
 {

@@ -4,11 +4,9 @@ namespace AlraBex.Entities.Test
 	using System.Data.Common;
 	using System.Runtime.CompilerServices;
 	using Fenlalio.CommonLibrary.Collections; 
-	using Fenlalio.CommonLibrary.Constants;
 	using Fenlalio.CommonLibrary.Entities; 
 	using System.Xml.Serialization;
 	using System.CodeDom.Compiler;
-	using Fenlalio.CommonLibrary.Security; 
 	using AlraBex.Entities.Test; 
 	using AlraBex.Entities; 
 	

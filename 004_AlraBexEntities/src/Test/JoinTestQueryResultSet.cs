@@ -2,7 +2,6 @@ namespace AlraBex.Entities.Test
 {
 	using Fenlalio.CommonLibrary.Collections; 
 	using Fenlalio.CommonLibrary.Entities; 
-	using Fenlalio.CommonLibrary.Security; 
 	using AlraBex.Entities.Test; 
 	using AlraBex.Entities; 
 	

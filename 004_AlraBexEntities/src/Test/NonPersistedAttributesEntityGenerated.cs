@@ -9,17 +9,9 @@ using System.CodeDom.Compiler;
 using System.Xml;
 using System.Xml.Serialization;
 using Microsoft.SqlServer.Server;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Processing;
-using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.IO;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Logging.Processing;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Web;
-using Fenlalio.CommonLibrary.Web.Serialization;
 
 namespace AlraBex.Entities.Test
 {

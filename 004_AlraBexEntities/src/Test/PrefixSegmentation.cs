@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Serialization.Binary;
 using AlraBex.Entities.Test;
 
 namespace AlraBex.Entities.Test

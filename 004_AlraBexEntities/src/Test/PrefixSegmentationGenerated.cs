@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Serialization.Binary;
 using AlraBex.Entities.Test;
 
 namespace AlraBex.Entities.Test

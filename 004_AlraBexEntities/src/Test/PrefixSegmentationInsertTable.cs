@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary;
 using System.Data;
-using Fenlalio.CommonLibrary.Serialization.Binary;
 using System.Collections;
 using System.Collections.Generic;
 using Microsoft.SqlServer.Server;

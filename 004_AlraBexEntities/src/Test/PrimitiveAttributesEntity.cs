@@ -5,9 +5,6 @@ namespace AlraBex.Entities.Test
     using System.Xml.Serialization;
 
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Data;
-    using Data = Fenlalio.CommonLibrary.Entities.Data;
-    using Entities = Fenlalio.CommonLibrary.EntitiesBase.Entities;
     using Fenlalio.CommonLibrary.Common;
     using Microsoft.SqlServer.Server;
     using System.Data.SqlClient;

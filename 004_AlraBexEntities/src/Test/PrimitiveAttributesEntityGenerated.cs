@@ -12,15 +12,9 @@ namespace AlraBex.Entities.Test
     using System.Xml.Serialization;
     using Microsoft.Practices.EnterpriseLibrary.Data;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.ConfigurationSettings;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-    using Fenlalio.CommonLibrary.Facades;
-    using Fenlalio.CommonLibrary.Objects;
-    using Fenlalio.CommonLibrary.ProgrammingLanguage.Extensions;
-    using Fenlalio.CommonLibrary.ReferenceData;
     using Fenlalio.CommonLibrary.Serialization;
     /// <summary>
     /// The generated code is an implementation of entity PrimitiveAttributesEntity.

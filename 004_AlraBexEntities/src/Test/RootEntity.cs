@@ -3,7 +3,6 @@ namespace AlraBex.Entities.Test
 	using System; 
 	using System.Data.Common;
 	using Fenlalio.CommonLibrary.Entities; 
-	using Fenlalio.CommonLibrary.Security; 
 	using AlraBex.Entities.Test; 
 	
 	/// <summary>

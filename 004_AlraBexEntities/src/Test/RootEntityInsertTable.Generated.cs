@@ -6,12 +6,9 @@ namespace AlraBex.Entities.Test
 	using System.Runtime.CompilerServices;
 	using Microsoft.SqlServer.Server;
 	using Fenlalio.CommonLibrary.Collections; 
-	using Fenlalio.CommonLibrary.Constants;
 	using Fenlalio.CommonLibrary.Entities; 
-	using Fenlalio.CommonLibrary.Entities.DataRecords; 
 	using System.Xml.Serialization;
 	using System.Collections;
-	using Fenlalio.CommonLibrary.Security; 
 	using System.Data.SqlTypes;
 	using AlraBex.Entities.Test; 
 	

@@ -9,20 +9,12 @@ namespace AlraBex.Entities.Test
 	using System.Linq;
 	using System.Linq.Expressions;
 	using System.CodeDom.Compiler;
-	using System.Web.UI.WebControls;
 	using Microsoft.Practices.EnterpriseLibrary.Data;
-	using Fenlalio.CommonLibrary.Cache;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Constants;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Entities.Linq;
-	using Fenlalio.CommonLibrary.Factory;
-	using Fenlalio.CommonLibrary.Security; 
-	using Fenlalio.CommonLibrary.Utilities;
 	using System.Data.SqlTypes;
 	
 	using AlraBex.Entities.Test;
-	using Fenlalio.CommonLibrary.Log;
 	
 	#region RootEntityRepositoryGenerated
 	

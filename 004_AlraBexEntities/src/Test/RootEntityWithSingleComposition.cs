@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Entities.Indexing;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Xml.Schema;
-using Fenlalio.CommonLibrary.Search;
 using System.Transactions;
 using System.CodeDom.Compiler;
 

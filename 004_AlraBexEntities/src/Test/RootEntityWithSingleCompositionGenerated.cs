@@ -13,7 +13,6 @@ using System.CodeDom.Compiler;
 using System.CodeDom;
 using System.IO;
 using System.Data.SqlClient;
-using Fenlalio.CommonLibrary.Utility;
 
 namespace AlraBex.Entities.Test
 {

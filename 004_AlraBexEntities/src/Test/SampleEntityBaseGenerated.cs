@@ -3,28 +3,16 @@ using System.CodeDom.Compiler;
 using System.Data;
 using System.Data.Common;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 using System.IO;
 using System.Transactions;
 using System.Xml;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.Transactions;
-using Fenlalio.CommonLibrary.Profiling;
-using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Attributes;
-using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Messages.Validation;
-using Fenlalio.CommonLibrary.Auditing;
-using Fenlalio.CommonLibrary.Aggregations;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Reports;
 using Fenlalio.CommonLibrary.LatePersist;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.SqlQueryProvider;
 using Microsoft.SqlServer.Server;
 
 

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Entities;
 using System.Data.Common;
 using System.Data;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.RepositoryTree;
 using Microsoft.SqlServer.Server;
 
 namespace AlraBex.Entities.Test

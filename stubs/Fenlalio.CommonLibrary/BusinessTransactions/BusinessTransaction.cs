@@ -23,9 +23,8 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 			IsBillable = isBillable;
 		}
 
-		protected BusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo, bool isBillable)
-			: this(null, applicationInfo, sessionInfo, processInfo, isBillable) {
-			Name = GetType().FullName;
+		protected BusinessTransaction(string btName, ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+			: this(btName, applicationInfo, sessionInfo, processInfo, false) {
 		}
 
 		/// <summary>The transaction running on this thread, or one for the system user when none runs.</summary>

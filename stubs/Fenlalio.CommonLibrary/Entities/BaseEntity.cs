@@ -13,6 +13,32 @@ using Microsoft.SqlServer.Server;
 namespace Fenlalio.CommonLibrary.Entities
 {
 	/// <summary>
+	/// The properties changed since an entity was loaded or saved, with their values before the first change;
+	/// enumerated as property names.
+	/// </summary>
+	[Serializable]
+	public class DirtyPropertyCollection : IEnumerable<string>
+	{
+		private readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+		public int Count => values.Count;
+
+		public ICollection<string> Keys => values.Keys;
+
+		public object this[string propertyName] => values[propertyName];
+
+		public bool ContainsKey(string propertyName) => values.ContainsKey(propertyName);
+
+		public bool TryGetValue(string propertyName, out object value) => values.TryGetValue(propertyName, out value);
+
+		public void Add(string propertyName, object originalValue) => values.Add(propertyName, originalValue);
+
+		public IEnumerator<string> GetEnumerator() => values.Keys.GetEnumerator();
+
+		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+	}
+
+	/// <summary>
 	/// Base of every entity.
 	/// </summary>
 	[Serializable]
@@ -21,9 +47,10 @@ namespace Fenlalio.CommonLibrary.Entities
 		public const short GO_TO_BASE_SERIALIZATION_TOKEN = 0;
 		public const short END_OF_OBJECT_SERIALIZATION_TOKEN = -1;
 		public const short END_OF_SERIALIZATION_STREAM_TOKEN = -2;
+		public const int GUID_BYTES_COUNT = 16;
 
 		private static readonly Random random = new Random();
-		private Dictionary<string, object> persistenceValues;
+		private DirtyPropertyCollection persistenceValues;
 		private bool isNew = true;
 
 		protected BaseEntity() {
@@ -31,8 +58,11 @@ namespace Fenlalio.CommonLibrary.Entities
 		}
 
 		#region Identity, version and audit
-		public virtual long Id { get; set; }
-		public virtual int VersionNumber { get; set; }
+		protected long _Id;
+		protected int _VersionNumber;
+
+		public virtual long Id { get { return _Id; } set { _Id = value; } }
+		public virtual int VersionNumber { get { return _VersionNumber; } set { _VersionNumber = value; } }
 		public virtual int PersistOrder { get; set; }
 		public virtual string CreatedBy { get; set; }
 		public virtual DateTime? CreatedDateTime { get; set; }
@@ -63,7 +93,7 @@ namespace Fenlalio.CommonLibrary.Entities
 		}
 
 		/// <summary>The names of the properties changed since the entity was loaded or saved.</summary>
-		public ICollection<string> DirtyProperties => persistenceValues?.Keys;
+		public DirtyPropertyCollection DirtyProperties => persistenceValues;
 
 		public virtual void MarkNew() {
 			isNew = true;
@@ -107,7 +137,7 @@ namespace Fenlalio.CommonLibrary.Entities
 				return;
 			}
 			if(persistenceValues == null) {
-				persistenceValues = new Dictionary<string, object>();
+				persistenceValues = new DirtyPropertyCollection();
 			}
 			if(!persistenceValues.ContainsKey(propertyName)) {
 				persistenceValues.Add(propertyName, originalValue);
@@ -124,7 +154,7 @@ namespace Fenlalio.CommonLibrary.Entities
 			return value;
 		}
 
-		protected static bool CompareProperty(object a, object b) {
+		protected bool CompareProperty(object a, object b) {
 			return Equals(a, b);
 		}
 
@@ -213,6 +243,10 @@ namespace Fenlalio.CommonLibrary.Entities
 		public static double GetDouble(IDataReader dr, string column) => HasValue(dr, column) ? dr.GetDouble(dr.GetOrdinal(column)) : 0d;
 		public static float GetFloat(IDataReader dr, string column) => HasValue(dr, column) ? dr.GetFloat(dr.GetOrdinal(column)) : 0f;
 		public static Guid GetGuid(IDataReader dr, string column) => HasValue(dr, column) ? dr.GetGuid(dr.GetOrdinal(column)) : Guid.Empty;
+
+		public static long GetBytes(IDataReader dr, string column, long fieldOffset, byte[] buffer, int bufferOffset, int length) {
+			return HasValue(dr, column) ? dr.GetBytes(dr.GetOrdinal(column), fieldOffset, buffer, bufferOffset, length) : 0L;
+		}
 
 		public static byte[] GetBytes(IDataReader dr, string column) {
 			if(!HasValue(dr, column)) {

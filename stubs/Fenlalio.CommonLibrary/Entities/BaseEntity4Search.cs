@@ -15,5 +15,9 @@ namespace Fenlalio.CommonLibrary.Entities
 
 		/// <summary>When true, text parameters are sent with the joker character around them.</summary>
 		public bool AddJokerCharToTextFields { get; set; }
+
+		public static string GetString(System.Data.IDataReader dr, string column) => BaseEntity.GetString(dr, column);
+		public static int GetInt32(System.Data.IDataReader dr, string column) => BaseEntity.GetInt32(dr, column);
+		public static long GetInt64(System.Data.IDataReader dr, string column) => BaseEntity.GetInt64(dr, column);
 	}
 }

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.Entities
 {
 	/// <summary>A list of entities with change events and the ids removed from it.</summary>
 	[Serializable]
-	public class EntityList<T> : CustomList<T> where T : BaseEntity
+	public class EntityList<T> : CustomList<T> where T : IBaseEntity
 	{
 		private List<long> removedIds = new List<long>();
 		private List<long> addedIds = new List<long>();
@@ -32,7 +32,7 @@ namespace Fenlalio.CommonLibrary.Entities
 			if(!empty) {
 				while(reader.NodeType != XmlNodeType.EndElement && !reader.EOF) {
 					if(reader.NodeType == XmlNodeType.Element) {
-						base.Add(BaseEntityDeserializer.DeserializeFromXml<T>(reader, config));
+						base.Add((T)(object)BaseEntityDeserializer.DeserializeFromXml(typeof(T), reader, config));
 					} else {
 						reader.Read();
 					}
@@ -115,7 +115,8 @@ namespace Fenlalio.CommonLibrary.Entities
 		}
 
 		private void Forget(T item) {
-			if(item != null && !item.IsNew && item.Id > 0 && !removedIds.Contains(item.Id)) {
+			BaseEntity entity = item as BaseEntity;
+			if(item != null && (entity == null || !entity.IsNew) && item.Id > 0 && !removedIds.Contains(item.Id)) {
 				removedIds.Add(item.Id);
 			}
 		}
@@ -123,7 +124,7 @@ namespace Fenlalio.CommonLibrary.Entities
 		/// <summary>Writes each entity as an element.</summary>
 		public void ToXml(XmlWriter writer, ElementXmlSerializationConfig elemConfig) {
 			foreach(T item in this) {
-				item.SerializeToXml(writer, elemConfig?.Config);
+				(item as BaseEntity)?.SerializeToXml(writer, elemConfig?.Config);
 			}
 		}
 	}

@@ -102,6 +102,10 @@ namespace Fenlalio.CommonLibrary.Entities
 			return result;
 		}
 
+		public TFillable GetCustom<TFillable>(string procedureName, bool ignoreCaches) {
+			return GetCustom<TFillable>(null, procedureName, ignoreCaches);
+		}
+
 		/// <summary>Runs a procedure and reads its first row as a TFillable, or the default when there is none.</summary>
 		public TFillable GetCustom<TFillable>(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) {
 			using(DbCommand command = CreateCommand(parameters, procedureName))
@@ -122,9 +126,27 @@ namespace Fenlalio.CommonLibrary.Entities
 		}
 	}
 
+	/// <summary>The modes of the Add…Parameters methods.</summary>
+	public enum EntityAddParameterMode
+	{
+		Insert = 1,
+		Update = 2
+	}
+
+	/// <summary>The modes of a save.</summary>
+	public enum SaveMode
+	{
+		Insert = 1,
+		Update = 2
+	}
+
 	/// <summary>The repository of the entity T: saving, deleting and reading it.</summary>
 	public abstract class EntityRepository<T> : Repository where T : BaseEntity
 	{
+		/// <summary>The Add…Parameters modes: insert 1, update 2.</summary>
+		protected readonly int mode_INSERT = (int)EntityAddParameterMode.Insert;
+		protected readonly int mode_UPDATE = (int)EntityAddParameterMode.Update;
+
 		protected EntityRepository(string databaseName) : base(databaseName) {
 		}
 
@@ -256,6 +278,11 @@ namespace Fenlalio.CommonLibrary.Entities
 			}
 		}
 
+		/// <summary>Saves the entities of a list (as an EntityList, with its removed ids).</summary>
+		public virtual void Save(CustomList<T> entities) {
+			Save(entities as EntityList<T> ?? (entities == null ? null : new EntityList<T>(entities)));
+		}
+
 		/// <summary>Deletes the entity's children, then the entity.</summary>
 		public virtual void Delete(T entity) {
 			if(entity == null) {
@@ -296,6 +323,10 @@ namespace Fenlalio.CommonLibrary.Entities
 			return GetCustom(null, procedureName, ignoreCaches, false);
 		}
 
+		public T GetCustom(string procedureName, bool ignoreCaches, bool fillAuditFields) {
+			return GetCustom(null, procedureName, ignoreCaches, fillAuditFields);
+		}
+
 		public T GetCustom(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) {
 			return GetCustom(parameters, procedureName, ignoreCaches, false);
 		}
@@ -308,8 +339,16 @@ namespace Fenlalio.CommonLibrary.Entities
 			}
 		}
 
+		public EntityList<T> GetCustomList(string procedureName, bool ignoreCaches) {
+			return GetCustomList(null, procedureName, ignoreCaches, false, null);
+		}
+
 		public EntityList<T> GetCustomList(string procedureName, bool ignoreCaches, bool fillAuditFields) {
 			return GetCustomList(null, procedureName, ignoreCaches, fillAuditFields, null);
+		}
+
+		public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) {
+			return GetCustomList(parameters, procedureName, ignoreCaches, false, null);
 		}
 
 		public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool fillAuditFields) {

@@ -13,6 +13,11 @@ namespace Fenlalio.CommonLibrary.Entities
 	public interface IBaseEntity
 	{
 		long Id { get; set; }
+		int GetSerializationTypeCode();
+		void SerializeToBinary(BinaryWriter bw);
+		void SerializeToXml(XmlWriter writer, XmlSerializationConfig config);
+		void MarkNew();
+		void MarkNew(bool deep);
 	}
 
 	/// <summary>An entity seen through its identity.</summary>
@@ -91,18 +96,49 @@ namespace Fenlalio.CommonLibrary.Entities
 	/// <summary>Reads entities written by BaseEntity's binary and XML serialization.</summary>
 	public static class BaseEntityDeserializer
 	{
-		public static T DeserializeFromBinary<T>(BinaryReader br) where T : BaseEntity {
-			br.ReadInt32();
-			T entity = (T)Activator.CreateInstance(typeof(T), true);
+		/// <summary>Reads an entity written by SerializeToBinary: its type code, then its fields.</summary>
+		public static T DeserializeFromBinary<T>(BinaryReader br) {
+			int typeCode = br.ReadInt32();
+			BaseEntity entity = Create(typeof(T), e => e.GetSerializationTypeCode() == typeCode);
 			entity.ReadFromBinary(br);
+			return (T)(object)entity;
+		}
+
+		public static T DeserializeFromXml<T>(XmlReader reader, XmlSerializationConfig config) {
+			return (T)(object)DeserializeFromXml(typeof(T), reader, config);
+		}
+
+		internal static BaseEntity DeserializeFromXml(Type type, XmlReader reader, XmlSerializationConfig config) {
+			reader.MoveToContent();
+			string name = reader.Name;
+			BaseEntity entity = Create(type, e => e.GetXmlSerializationElementName() == name);
+			entity.ReadFromXml(reader, config);
 			return entity;
 		}
 
-		public static T DeserializeFromXml<T>(XmlReader reader, XmlSerializationConfig config) where T : BaseEntity {
-			reader.MoveToContent();
-			T entity = (T)Activator.CreateInstance(typeof(T), true);
-			entity.ReadFromXml(reader, config);
-			return entity;
+		/// <summary>An instance of the type, or, for an abstract type or interface, of the loaded entity class that matches.</summary>
+		private static BaseEntity Create(Type type, Func<BaseEntity, bool> matches) {
+			if(!type.IsAbstract && !type.IsInterface) {
+				return (BaseEntity)Activator.CreateInstance(type, true);
+			}
+			foreach(System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies()) {
+				Type[] types;
+				try {
+					types = assembly.GetTypes();
+				}
+				catch(System.Reflection.ReflectionTypeLoadException e) {
+					types = e.Types;
+				}
+				foreach(Type candidate in types) {
+					if(candidate != null && !candidate.IsAbstract && type.IsAssignableFrom(candidate) && typeof(BaseEntity).IsAssignableFrom(candidate) && candidate.GetConstructor(Type.EmptyTypes) != null) {
+						BaseEntity entity = (BaseEntity)Activator.CreateInstance(candidate);
+						if(matches(entity)) {
+							return entity;
+						}
+					}
+				}
+			}
+			throw new InvalidOperationException("No entity class of " + type.FullName + " matches the serialized data.");
 		}
 	}
 }

@@ -61,7 +61,7 @@ namespace Fenlalio.CommonLibrary.Entities
 			return new MultiLanguageAttribute<T> { Value = value };
 		}
 
-		public static explicit operator T(MultiLanguageAttribute<T> attribute) {
+		public static implicit operator T(MultiLanguageAttribute<T> attribute) {
 			return attribute == null ? default(T) : attribute.Value;
 		}
 	}

@@ -2,15 +2,26 @@
 // RepositoryParameterCollection): the named, typed values a repository passes to a procedure.
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 
 namespace Fenlalio.CommonLibrary.Entities
 {
 	/// <summary>One procedure parameter: name, type and value.</summary>
-	public class RepositoryParameter
+	public class RepositoryParameter : DbParameter
 	{
-		public string Name { get; set; }
-		public DbType DbType { get; set; }
-		public object Value { get; set; }
+		public string Name { get => ParameterName; set => ParameterName = value; }
+		public override DbType DbType { get; set; }
+		public override object Value { get; set; }
+		public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
+		public override bool IsNullable { get; set; }
+		public override string ParameterName { get; set; }
+		public override int Size { get; set; }
+		public override string SourceColumn { get; set; }
+		public override bool SourceColumnNullMapping { get; set; }
+
+		public override void ResetDbType() {
+			DbType = DbType.String;
+		}
 	}
 
 	/// <summary>The parameters of one procedure call, in order.</summary>

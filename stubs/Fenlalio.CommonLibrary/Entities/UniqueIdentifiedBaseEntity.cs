@@ -1,6 +1,7 @@
 // Stand-in for the framework's uniquely identified entity (Fenlalio.CommonLibrary.Entities.UniqueIdentifiedBaseEntity):
 // an entity that carries a unique identifier besides its id.
 using System;
+using System.Collections.Generic;
 
 namespace Fenlalio.CommonLibrary.Entities
 {
@@ -11,7 +12,7 @@ namespace Fenlalio.CommonLibrary.Entities
 		public virtual string UniqueIdentifier { get; set; }
 
 		/// <summary>A new unique identifier.</summary>
-		protected virtual string GenerateUniqueIdentifier() {
+		public virtual string GenerateUniqueIdentifier() {
 			return Guid.NewGuid().ToString();
 		}
 
@@ -20,13 +21,18 @@ namespace Fenlalio.CommonLibrary.Entities
 			UniqueIdentifier = GenerateUniqueIdentifier();
 		}
 
-		/// <summary>Gives the entity and the entities that refer to it new unique identifiers.</summary>
-		public void RefreshUniqueIdentifiers() {
+		/// <summary>Gives the entity a new unique identifier, recording the replaced one, and updates the identifiers it refers to.</summary>
+		public void RefreshUniqueIdentifiers(Dictionary<string, string> uniqueIdentifiers) {
+			string old = UniqueIdentifier;
 			AssignUniqueIdentifier();
-			RefreshUniqueIdentifiersReferences();
+			if(old != null) {
+				uniqueIdentifiers[old] = UniqueIdentifier;
+			}
+			RefreshUniqueIdentifiersReferences(uniqueIdentifiers);
 		}
 
-		protected virtual void RefreshUniqueIdentifiersReferences() {
+		/// <summary>Replaces the identifiers the entity refers to by their new values.</summary>
+		public virtual void RefreshUniqueIdentifiersReferences(Dictionary<string, string> uniqueIdentifiers) {
 		}
 	}
 }

@@ -53,6 +53,10 @@ namespace Fenlalio.CommonLibrary.Serialization
 		public void GetConfig(int typeCode, out XmlSerializationConfig config) {
 			config = Config;
 		}
+
+		public void GetConfig(string elementName, out XmlSerializationConfig config) {
+			config = Config;
+		}
 	}
 
 	/// <summary>

@@ -1,19 +1,11 @@
 using System;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.PaginationAndFilters;
 
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.ReferenceData;
 
-using NextWay.CommonBusiness.Entities.Client;
-using NextWay.CommonBusiness.Entities.Common;
-using NextWay.CommonBusiness.Entities.ViewModels;
-using AlraBex.Entities.ActionsTests.ViewModels;
 
 namespace AlraBex.Entities.ActionsTests.BusinessTransactions
 {

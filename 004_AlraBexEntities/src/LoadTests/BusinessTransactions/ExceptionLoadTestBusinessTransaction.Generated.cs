@@ -3,9 +3,7 @@ using Fenlalio.ReferenceData.Entities.Client;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.ReferenceData.Entities.Contracts;
 
 namespace AlraBex.Entities.LoadTests.BusinessTransactions
 {

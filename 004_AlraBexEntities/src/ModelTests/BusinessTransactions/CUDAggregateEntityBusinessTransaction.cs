@@ -1,12 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Parameters.Manager;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Repository;
-using Fenlalio.CommonLibrary.Entities.Repository.SearchCriteria;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Entities.Transactions;
 using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
 using AlraBex.Entities.ModelTests.BusinessTransactions;

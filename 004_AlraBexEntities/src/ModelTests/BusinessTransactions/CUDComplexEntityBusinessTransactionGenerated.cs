@@ -25,7 +25,6 @@ using Fenlalio.CommonLibrary.Common;
 
 
 
-using Fenlalio.CommonLibrary.Common.Wcf;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;

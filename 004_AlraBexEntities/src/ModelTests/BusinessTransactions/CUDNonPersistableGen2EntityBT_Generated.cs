@@ -4,11 +4,6 @@ namespace AlraBex.Entities.ModelTests.BusinessTransactions
 {
     // Begin imports for Fenlalio.CommonLibrary.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
-                using Fenlalio.CommonLibrary.Collections.Enums;
-                using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-                using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-                using Fenlalio.CommonLibrary.EntitiesBase.Security;
-                using Fenlalio.CommonLibrary.EntitiesBase.Util;
     // End imports for Fenlalio.CommonLibrary.BusinessTransactions
     
     /// <summary>
@@ -74,7 +69,7 @@ namespace AlraBex.Entities.ModelTests.BusinessTransactions
                 repoEntity.RemovedIds.AddRange(this.Input.EntitiesToDelete);
             }
             // If Save throws, Output is never assigned and keeps whatever value it held before.
-            AlraBex.Entities.NonPersistableGen2EntityGenerated.Repository.Save(repoEntity);
+            AlraBex.Entities.ModelTests.NonPersistableGen2EntityGenerated.Repository.Save(repoEntity);
             // Output is built only after the save, so it reflects the input lists as they stand
             // once Save has returned.
             this.Output = new CUDNonPersistableGen2EntityBusinessTransactionOuput();

@@ -4,11 +4,6 @@ namespace AlraBex.Entities.ModelTests.BusinessTransactions
 {
     // Begin imports for Fenlalio.CommonLibrary.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
-                using Fenlalio.CommonLibrary.Collections.Enums;
-                using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-                using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-                using Fenlalio.CommonLibrary.EntitiesBase.Security;
-                using Fenlalio.CommonLibrary.EntitiesBase.Util;
     // End imports for Fenlalio.CommonLibrary.BusinessTransactions
     
     /// <summary>
@@ -71,7 +66,7 @@ namespace AlraBex.Entities.ModelTests.BusinessTransactions
                 repoEntity.RemovedIds.AddRange(this.Input.EntitiesToDelete);
             }
             // If this call throws, the Output below is never built.
-            AlraBex.Entities.SimpleEntityGenerated.Repository.Save(repoEntity);
+            AlraBex.Entities.ModelTests.SimpleEntityGenerated.Repository.Save(repoEntity);
             this.Output = new CUDSimpleEntityBusinessTransactionOuput();
             if (((this.Input.EntitiesToCreate != null) 
                         && (this.Input.EntitiesToCreate.Count > 0)))

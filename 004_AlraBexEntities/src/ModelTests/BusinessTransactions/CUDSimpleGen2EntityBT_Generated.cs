@@ -4,11 +4,6 @@ namespace AlraBex.Entities.ModelTests.BusinessTransactions
 {
     // Begin imports for Fenlalio.CommonLibrary.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
-                using Fenlalio.CommonLibrary.Collections.Enums;
-                using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-                using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-                using Fenlalio.CommonLibrary.EntitiesBase.Security;
-                using Fenlalio.CommonLibrary.EntitiesBase.Util;
     // End imports for Fenlalio.CommonLibrary.BusinessTransactions
     
     /// <summary>
@@ -72,7 +67,7 @@ namespace AlraBex.Entities.ModelTests.BusinessTransactions
                 repoEntity.RemovedIds.AddRange(this.Input.EntitiesToDelete);
             }
             // If Save fails, the exception leaves Output unset.
-            AlraBex.Entities.SimpleGen2EntityGenerated.Repository.Save(repoEntity);
+            AlraBex.Entities.ModelTests.SimpleGen2EntityGenerated.Repository.Save(repoEntity);
             this.Output = new CUDSimpleGen2EntityBusinessTransactionOuput();
             if (((this.Input.EntitiesToCreate != null) 
                         && (this.Input.EntitiesToCreate.Count > 0)))

@@ -1,9 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Parameters.Manager;
-using Fenlalio.CommonLibrary.Entities.Repository;
-using Fenlalio.CommonLibrary.Entities.Repository.SearchCriteria;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using AlraBex.Entities.ModelTests.BusinessTransactions;

@@ -4,11 +4,6 @@ namespace AlraBex.Entities.ModelTests.BusinessTransactions
 {
     // Begin imports for Fenlalio.CommonLibrary.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
-                using Fenlalio.CommonLibrary.Collections.Enums;
-                using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-                using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-                using Fenlalio.CommonLibrary.EntitiesBase.Security;
-                using Fenlalio.CommonLibrary.EntitiesBase.Util;
     // End imports for Fenlalio.CommonLibrary.BusinessTransactions
     
     /// <summary>
@@ -53,7 +48,7 @@ namespace AlraBex.Entities.ModelTests.BusinessTransactions
             this.Output = new IndexEntityGetAllBusinessTransactionOuput();
             // GetAuditFields is nullable and is passed on unchanged, so a null value leaves the
             // choice about audit fields to the repository.
-            this.Output.QueryResult = AlraBex.Entities.IndexEntityGenerated.Repository.GetAll(this.Input.GetAuditFields);
+            this.Output.QueryResult = AlraBex.Entities.ModelTests.IndexEntityGenerated.Repository.GetAll(this.Input.GetAuditFields);
         }
         
         protected override void CreditQueueManagement()

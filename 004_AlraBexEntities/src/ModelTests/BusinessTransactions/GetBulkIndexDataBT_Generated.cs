@@ -57,7 +57,7 @@ namespace AlraBex.Entities.ModelTests.BusinessTransactions
         /// </summary>
         protected override System.Collections.IEnumerable LoadEntitiesByIds(Fenlalio.CommonLibrary.Collections.CustomList<long> customList)
         {
-            return AlraBex.Entities.IndexEntityGenerated.Repository.GetByIds(new Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord(this.Input.Ids), true);
+            return AlraBex.Entities.ModelTests.IndexEntityGenerated.Repository.GetByIds(new Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord(this.Input.Ids), true);
         }
     }
     

@@ -4,11 +4,6 @@ namespace AlraBex.Entities.ModelTests.BusinessTransactions
 {
     // Begin imports for Fenlalio.CommonLibrary.BusinessTransactions
     using Fenlalio.CommonLibrary.BusinessTransactions;
-                using Fenlalio.CommonLibrary.Collections.Enums;
-                using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-                using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-                using Fenlalio.CommonLibrary.EntitiesBase.Security;
-                using Fenlalio.CommonLibrary.EntitiesBase.Util;
     // End imports for Fenlalio.CommonLibrary.BusinessTransactions
     
     /// <summary>
@@ -50,7 +45,7 @@ namespace AlraBex.Entities.ModelTests.BusinessTransactions
             this.Output = new IndexEntityGetByIdBusinessTransactionOuput();
             // The Id and the nullable GetAuditFields are passed on unchanged. What comes back for
             // an unknown id depends on GetById.
-            this.Output.QueryResult = AlraBex.Entities.IndexEntityGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
+            this.Output.QueryResult = AlraBex.Entities.ModelTests.IndexEntityGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
         }
         
         protected override void CreditQueueManagement()

@@ -1,30 +1,16 @@
-using System.Translator.Labels;
 using System.Runtime.Remoting.Messaging;
 using System.ServiceModel;
 using System.Transactions;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Labels;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.ReferenceData;
-using Fenlalio.CommonLibrary.EntitiesBase.Connection;
-using Fenlalio.CommonLibrary.EntitiesBase.Criteria;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.ListManager;
-using Fenlalio.CommonLibrary.EntitiesBase.PDFMethodsManager;
-using Fenlalio.CommonLibrary.EntitiesBase.PersistableEntity;
-using Fenlalio.CommonLibrary.EntitiesBase.Repository;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Services.Interfaces;
-using Fenlalio.ReferenceData.Entities.Repositories.Base;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Repositories;
 
 namespace AlraBex.Entities.ModelTests.BusinessTransactions
 {

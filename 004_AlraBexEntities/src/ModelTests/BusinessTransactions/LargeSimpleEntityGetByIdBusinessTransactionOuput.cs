@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.ReferenceData.Entities.Repositories.Base;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Repositories;
 
 namespace AlraBex.Entities.ModelTests.BusinessTransactions
 {

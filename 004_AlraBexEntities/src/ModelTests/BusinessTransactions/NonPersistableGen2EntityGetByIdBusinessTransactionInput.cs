@@ -1,9 +1,6 @@
-using Fenlalio.CommonLibrary.EntitiesBase.Criteria;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.ReferenceData.Entities.Repositories.Base;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.Entities.Repositories;
 
 namespace AlraBex.Entities.ModelTests.BusinessTransactions
 {

@@ -5,7 +5,6 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
 	using AlraBex.Entities.Sybetec;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Control;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using AlraBex.Entities.Sybetec;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Control;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 /// <summary>

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Infra;
-using PropertyKeys = AlraBex.Entities.AccessProperties.PropertyKeys;
 
 
 

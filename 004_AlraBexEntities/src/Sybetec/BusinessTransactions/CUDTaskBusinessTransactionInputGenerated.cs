@@ -1,8 +1,6 @@
 using System.Transactions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Infra;
-using PropertyKeys = AlraBex.Entities.TaskProperties.PropertyKeys;
 
 
 

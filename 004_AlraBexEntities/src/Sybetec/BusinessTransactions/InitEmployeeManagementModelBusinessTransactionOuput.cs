@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Querybuilder;
 using AlraBex.Entities.Sybetec.BusinessTransactions;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions

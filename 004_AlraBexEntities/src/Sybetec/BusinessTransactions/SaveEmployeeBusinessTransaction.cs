@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using AlraBex.Entities;
 using System.Transactions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
@@ -116,7 +115,7 @@ namespace AlraBex.Entities.Sybetec.BusinessTransactions
             else
             {
                 // The duplicate path sets only ErrorCode. No save is attempted.
-                Output.ErrorCode = Helpers.AlraBexSentences.FenlalioTests.DuplicateUserName;
+                Output.ErrorCode = Helpers.AlraBexSentences.VortalTests.DuplicateUserName;
             }
         }
 

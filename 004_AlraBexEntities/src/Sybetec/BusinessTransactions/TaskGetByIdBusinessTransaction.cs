@@ -3,8 +3,6 @@ using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.DataAccess.Pagination;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions 
 {

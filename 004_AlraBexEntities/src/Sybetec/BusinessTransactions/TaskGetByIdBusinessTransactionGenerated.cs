@@ -5,15 +5,9 @@ using System.ServiceModel;
 using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;
 
-using Fenlalio.CommonLibrary.BusinessRules;
-using Fenlalio.CommonLibrary.BusinessRules.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.ExceptionManagment;
-using Fenlalio.CommonLibrary.DataAccess.Pagination;
-using Fenlalio.CommonLibrary.BusinessRules.DefaultCompiledValues;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions
 {

@@ -6,9 +6,6 @@ using System.ServiceModel;
 using AlraBex.Entities;
 using AlraBex.Entities.Sybetec;
 
-using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.Entities.DataContracts;
-using Fenlalio.CommonLibrary.DataAccess.Pagination;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions
 {

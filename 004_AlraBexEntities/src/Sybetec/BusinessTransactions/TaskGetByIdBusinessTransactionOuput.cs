@@ -6,8 +6,6 @@ using AlraBex.Entities.Sybetec;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.DataContracts;
-using Fenlalio.CommonLibrary.DataAccess.Pagination;
 
 namespace AlraBex.Entities.Sybetec.BusinessTransactions
 {

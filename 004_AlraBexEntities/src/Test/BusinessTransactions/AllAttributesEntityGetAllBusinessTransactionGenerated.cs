@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Linq;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using AlraBex.Entities.Test;
 

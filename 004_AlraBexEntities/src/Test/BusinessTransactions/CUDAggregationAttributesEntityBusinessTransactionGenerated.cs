@@ -2,9 +2,7 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.ProductEvents;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Entities;
 
 namespace AlraBex.Entities.Test.BusinessTransactions

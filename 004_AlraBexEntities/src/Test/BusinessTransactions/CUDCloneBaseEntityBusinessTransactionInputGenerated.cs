@@ -10,12 +10,12 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         /// <summary>
         /// Gets or sets the list of CloneBaseEntity to create
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneBaseEntity> EntitiesToCreate { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneBaseEntity> EntitiesToCreate { get; set; }
 
         /// <summary>
         /// Gets or sets the list of CloneBaseEntity to update
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneBaseEntity> EntitiesToUpdate { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneBaseEntity> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// Gets or sets the list of CloneBaseEntity to delete

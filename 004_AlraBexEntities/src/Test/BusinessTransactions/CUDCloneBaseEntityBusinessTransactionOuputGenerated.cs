@@ -11,11 +11,11 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         /// <summary>
         /// Gets or sets the list of created CloneBaseEntity
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneBaseEntity> CreatedEntities { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneBaseEntity> CreatedEntities { get; set; }
 
         /// <summary>
         /// Gets or sets the list of updated CloneBaseEntity
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneBaseEntity> UpdatedEntities { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneBaseEntity> UpdatedEntities { get; set; }
     }
 }

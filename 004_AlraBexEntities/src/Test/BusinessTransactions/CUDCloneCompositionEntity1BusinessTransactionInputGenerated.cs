@@ -10,12 +10,12 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         /// <summary>
         /// Gets or sets the list of CloneCompositionEntity1 to create
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneCompositionEntity1> EntitiesToCreate { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneCompositionEntity1> EntitiesToCreate { get; set; }
 
         /// <summary>
         /// Gets or sets the list of CloneCompositionEntity1 to update
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneCompositionEntity1> EntitiesToUpdate { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneCompositionEntity1> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// Gets or sets the list of CloneCompositionEntity1 to delete

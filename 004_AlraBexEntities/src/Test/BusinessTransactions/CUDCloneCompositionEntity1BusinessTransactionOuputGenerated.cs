@@ -11,11 +11,11 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         /// <summary>
         /// Gets or sets the list of created CloneCompositionEntity1
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneCompositionEntity1> CreatedEntities { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneCompositionEntity1> CreatedEntities { get; set; }
 
         /// <summary>
         /// Gets or sets the list of updated CloneCompositionEntity1
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneCompositionEntity1> UpdatedEntities { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneCompositionEntity1> UpdatedEntities { get; set; }
     }
 }

@@ -10,12 +10,12 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         /// <summary>
         /// Gets or sets the list of CloneCompositionEntity2 to create
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneCompositionEntity2> EntitiesToCreate { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneCompositionEntity2> EntitiesToCreate { get; set; }
 
         /// <summary>
         /// Gets or sets the list of CloneCompositionEntity2 to update
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneCompositionEntity2> EntitiesToUpdate { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneCompositionEntity2> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// Gets or sets the list of CloneCompositionEntity2 to delete

@@ -11,11 +11,11 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         /// <summary>
         /// Gets or sets the list of created CloneCompositionEntity2
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneCompositionEntity2> CreatedEntities { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneCompositionEntity2> CreatedEntities { get; set; }
 
         /// <summary>
         /// Gets or sets the list of updated CloneCompositionEntity2
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneCompositionEntity2> UpdatedEntities { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneCompositionEntity2> UpdatedEntities { get; set; }
     }
 }

@@ -56,7 +56,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         {
             // Creates, updates and deletes are gathered in one list so that a single Save call
             // applies them together.
-            var inputList = new EntityList<AlraBex.Entities.CloneCompositionEntity3>();
+            var inputList = new EntityList<AlraBex.Entities.Test.CloneCompositionEntity3>();
 
             // A null or empty list is skipped, so any of the three inputs may be left unset.
             if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
@@ -76,7 +76,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions
             }
 
             // If Save throws, Output is never assigned and keeps its earlier value.
-            AlraBex.Entities.CloneCompositionEntity3.Repository.Save(inputList);
+            AlraBex.Entities.Test.CloneCompositionEntity3.Repository.Save(inputList);
 
             // Output is built only after Save returns.
             this.Output = new CUDCloneCompositionEntity3BusinessTransactionOuput();
@@ -84,14 +84,14 @@ namespace AlraBex.Entities.Test.BusinessTransactions
             if (this.Input.EntitiesToCreate != null && this.Input.EntitiesToCreate.Count > 0)
             {   
                 // CreatedEntities stays null, not empty, when no entities were given to create.
-                this.Output.CreatedEntities = new CustomList<AlraBex.Entities.CloneCompositionEntity3>();
+                this.Output.CreatedEntities = new CustomList<AlraBex.Entities.Test.CloneCompositionEntity3>();
                 this.Output.CreatedEntities.AddRange(this.Input.EntitiesToCreate);
             }
 
             if (this.Input.EntitiesToUpdate != null && this.Input.EntitiesToUpdate.Count > 0)
             {
                 // UpdatedEntities follows the same rule and stays null when no updates were given.
-                this.Output.UpdatedEntities = new CustomList<AlraBex.Entities.CloneCompositionEntity3>();
+                this.Output.UpdatedEntities = new CustomList<AlraBex.Entities.Test.CloneCompositionEntity3>();
                 this.Output.UpdatedEntities.AddRange(this.Input.EntitiesToUpdate);
             }
         }

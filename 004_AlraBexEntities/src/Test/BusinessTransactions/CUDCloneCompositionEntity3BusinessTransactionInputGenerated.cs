@@ -10,12 +10,12 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         /// <summary>
         /// Gets or sets the list of CloneCompositionEntity3 to create
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneCompositionEntity3> EntitiesToCreate { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneCompositionEntity3> EntitiesToCreate { get; set; }
 
         /// <summary>
         /// Gets or sets the list of CloneCompositionEntity3 to update
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneCompositionEntity3> EntitiesToUpdate { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneCompositionEntity3> EntitiesToUpdate { get; set; }
 
         /// <summary>
         /// Gets or sets the list of CloneCompositionEntity3 to delete

@@ -11,11 +11,11 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         /// <summary>
         /// Gets or sets the list of created CloneCompositionEntity3
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneCompositionEntity3> CreatedEntities { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneCompositionEntity3> CreatedEntities { get; set; }
 
         /// <summary>
         /// Gets or sets the list of updated CloneCompositionEntity3
         /// </summary>
-        public CustomList<AlraBex.Entities.CloneCompositionEntity3> UpdatedEntities { get; set; }
+        public CustomList<AlraBex.Entities.Test.CloneCompositionEntity3> UpdatedEntities { get; set; }
     }
 }

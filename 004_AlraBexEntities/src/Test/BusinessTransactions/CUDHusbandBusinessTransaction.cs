@@ -1,10 +1,8 @@
 using System;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.ApplicationExceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Repositories;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlraBex.Entities.Test.BusinessTransactions

@@ -1,13 +1,10 @@
 using System;
 using System.Data.Common;
-using Fenlalio.CommonLibrary.ApplicationExceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Repositories;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.ValidationCommands;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
 namespace AlraBex.Entities.Test.BusinessTransactions

@@ -2,23 +2,10 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Exceptions;
 using System.Transactions;
-using Fenlalio.CommonLibrary.RestServices;
 using NextWay.CommonBusiness.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using IsolationLevel = System.Transactions.IsolationLevel;
-using Fenlalio.ReferenceData.Entities.Dtos;
-using Fenlalio.ReferenceData.Entities.Dtos.Colors;
-using Fenlalio.ReferenceData.Entities.Dtos.Localization;
-using Fenlalio.ReferenceData.Entities.Dtos.Promotions;
-using Fenlalio.ReferenceData.Entities.Dtos.Sort;
-using Fenlalio.ReferenceData.Entities.Dtos.StylingObjects;
-using Fenlalio.ReferenceData.Entities.Dtos.StylingRules;
-using Fenlalio.ReferenceData.Entities.Dtos.TravelPackages;
-using Fenlalio.ReferenceData.Services.ReferenceData;
-using Fenlalio.ReferenceData.Entities.GenericData;
-using Fenlalio.CommonLibrary.Syndication.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Sharding;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 namespace AlraBex.Entities.Test.BusinessTransactions

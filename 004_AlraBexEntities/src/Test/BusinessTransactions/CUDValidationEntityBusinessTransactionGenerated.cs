@@ -6,10 +6,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.BusinessTransactions;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.RestServices;
-	using Fenlalio.CommonLibrary.Syndication.Common;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.EntitiesBase.Sharding;
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	
 	#endregion

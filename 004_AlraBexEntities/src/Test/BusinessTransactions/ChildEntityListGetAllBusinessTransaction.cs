@@ -1,16 +1,6 @@
 using AlraBex.Entities;
-using RA.ReferenceData.Client.Repository.Contracts;
-using Fenlalio.CommonLibrary.BusinessComponent;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Collections;
-using Fenlalio.CommonLibrary.BusinessTransactions.Helpers;
-using Fenlalio.CommonLibrary.BusinessTransactions.Templates;
-using Fenlalio.CommonLibrary.CommonEntities;
-using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Configuration.FileWatcher;
-using Fenlalio.CommonLibrary.Data.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.RepositoryBase.SqlServer;
 
 namespace AlraBex.Entities.Test.BusinessTransactions {
     /// <summary>

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessEntity;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessEntity;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

@@ -1,22 +1,13 @@
 using System.Transactions;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.BusinessTransactions.Api.Enum;
-using Fenlalio.CommonLibrary.BusinessTransactions.Enum;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Repositories;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.Translator.Services.Contracts;
 
-using NextWay.CommonBusiness.Common.BusinessTransactions;
-using NextWay.CommonBusiness.Common.Dictionary;
-using NextWay.CommonBusiness.Common.DIC_Validations.Errors;
 using NextWay.CommonBusiness.Entities;
-using NextWay.CommonBusiness.Entities.Helpers;
-using NextWay.CommonBusiness.Entities.Repositories;
-using NextWay.CommonBusiness.Gateway.Integration;
 using Fenlalio.ReferenceData.Entities.Client;
 
 using Microsoft.Practices.EnterpriseLibrary.Data;

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.CommonBy.General;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

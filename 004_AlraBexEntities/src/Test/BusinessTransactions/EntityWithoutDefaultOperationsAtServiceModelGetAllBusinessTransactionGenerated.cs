@@ -26,7 +26,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions {
         /// </summary>
         protected override void ExecuteInternal() {
 Output = new EntityWithoutDefaultOperationsAtServiceModelGetAllBusinessTransactionOuput();
-Output.QueryResult = AlraBex.Entities.EntityWithoutDefaultOperationsAtServiceModelGenerated.Repository.GetAll(this.Input.GetAuditFields);
+Output.QueryResult = AlraBex.Entities.Test.EntityWithoutDefaultOperationsAtServiceModelGenerated.Repository.GetAll(this.Input.GetAuditFields);
         }
 
         /// <summary>

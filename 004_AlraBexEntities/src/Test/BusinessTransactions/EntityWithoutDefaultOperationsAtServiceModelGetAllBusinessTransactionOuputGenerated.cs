@@ -13,7 +13,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions {
         /// <summary>
         /// Holds whatever the repository's GetAll returns, which may be an empty list.
         /// </summary>
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlraBex.Entities.EntityWithoutDefaultOperationsAtServiceModel> QueryResult { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlraBex.Entities.Test.EntityWithoutDefaultOperationsAtServiceModel> QueryResult { get; set; }
 
         //CTS
         public EntityWithoutDefaultOperationsAtServiceModelGetAllBusinessTransactionOuputGenerated() { }

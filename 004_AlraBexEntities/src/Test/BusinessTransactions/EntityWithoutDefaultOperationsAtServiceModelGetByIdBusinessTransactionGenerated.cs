@@ -26,7 +26,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions {
         /// </summary>
         protected override void ExecuteInternal() {
 Output = new EntityWithoutDefaultOperationsAtServiceModelGetByIdBusinessTransactionOuput();
-Output.QueryResult = AlraBex.Entities.EntityWithoutDefaultOperationsAtServiceModelGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
+Output.QueryResult = AlraBex.Entities.Test.EntityWithoutDefaultOperationsAtServiceModelGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
         }
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions {
         /// <summary>
         /// A single entity taken as-is from the repository's GetById.
         /// </summary>
-        public AlraBex.Entities.EntityWithoutDefaultOperationsAtServiceModel QueryResult { get; set; }
+        public AlraBex.Entities.Test.EntityWithoutDefaultOperationsAtServiceModel QueryResult { get; set; }
 
         //CTS
         public EntityWithoutDefaultOperationsAtServiceModelGetByIdBusinessTransactionOuputGenerated() { }

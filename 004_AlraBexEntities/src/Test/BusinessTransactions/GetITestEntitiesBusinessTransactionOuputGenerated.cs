@@ -12,7 +12,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions {
         /// <summary>
         /// Typed as the interface so RootEntity and AggregatedEntity can share one list.
         /// </summary>
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlraBex.Entities.ITestEntity> Entities { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlraBex.Entities.Test.ITestEntity> Entities { get; set; }
 
         //CTS
         public GetITestEntitiesBusinessTransactionOuputGenerated() { }

@@ -24,7 +24,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions {
         /// </summary>
         protected override void ExecuteInternal() {
 Output = new GrandChildEntityGetAllBusinessTransactionOuput();
-Output.QueryResult = AlraBex.Entities.GrandChildEntityGenerated.Repository.GetAll(this.Input.GetAuditFields);
+Output.QueryResult = AlraBex.Entities.Test.GrandChildEntityGenerated.Repository.GetAll(this.Input.GetAuditFields);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions {
         /// </summary>
         protected override void ExecuteInternal() {
 Output = new GrandChildEntityGetByIdBusinessTransactionOuput();
-Output.QueryResult = AlraBex.Entities.GrandChildEntityGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
+Output.QueryResult = AlraBex.Entities.Test.GrandChildEntityGenerated.Repository.GetById(this.Input.Id, this.Input.GetAuditFields);
         }
 
         /// <summary>

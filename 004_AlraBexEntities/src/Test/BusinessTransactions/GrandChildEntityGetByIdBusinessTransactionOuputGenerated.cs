@@ -11,7 +11,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions {
         /// <summary>
         /// A single entity taken as-is from GetById.
         /// </summary>
-        public AlraBex.Entities.GrandChildEntity QueryResult { get; set; }
+        public AlraBex.Entities.Test.GrandChildEntity QueryResult { get; set; }
 
         //CTS
         public GrandChildEntityGetByIdBusinessTransactionOuputGenerated() { }

@@ -24,7 +24,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions {
         /// </summary>
         protected override void ExecuteInternal() {
 Output = new GrandChildListEntityGetAllBusinessTransactionOuput();
-Output.QueryResult = AlraBex.Entities.GrandChildListEntityGenerated.Repository.GetAll(this.Input.GetAuditFields);
+Output.QueryResult = AlraBex.Entities.Test.GrandChildListEntityGenerated.Repository.GetAll(this.Input.GetAuditFields);
         }
 
         /// <summary>

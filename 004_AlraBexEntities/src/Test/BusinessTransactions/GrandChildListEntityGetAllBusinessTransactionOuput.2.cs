@@ -4,7 +4,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions
     /// Partial half of the output type; it adds nothing to the generated base, so hand-written
     /// members belong here and survive regeneration.
     /// </summary>
-    public class GrandChildListEntityGetAllBusinessTransactionOuput : GrandChildListEntityGetAllBusinessTransactionOuputGenerated
+    public partial class GrandChildListEntityGetAllBusinessTransactionOuput : GrandChildListEntityGetAllBusinessTransactionOuputGenerated
     {
     }
 }

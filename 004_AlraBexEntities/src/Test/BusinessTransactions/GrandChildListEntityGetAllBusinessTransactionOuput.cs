@@ -8,7 +8,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions {
     /// Serializable output for the GrandChildListEntity get-all operation.
     /// </summary>
     [Serializable()]
-    public class GrandChildListEntityGetAllBusinessTransactionOuput: GrandChildListEntityGetAllBusinessTransactionOuputGenerated {
+    public partial class GrandChildListEntityGetAllBusinessTransactionOuput: GrandChildListEntityGetAllBusinessTransactionOuputGenerated {
         //CTS
         public GrandChildListEntityGetAllBusinessTransactionOuput() { }
     }

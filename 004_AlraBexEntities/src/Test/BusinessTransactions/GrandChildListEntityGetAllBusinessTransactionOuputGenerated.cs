@@ -12,7 +12,7 @@ namespace AlraBex.Entities.Test.BusinessTransactions {
         /// <summary>
         /// The repository list, returned as-is.
         /// </summary>
-        public Fenlalio.CommonLibrary.Collections.CustomList<AlraBex.Entities.GrandChildListEntity> QueryResult { get; set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<AlraBex.Entities.Test.GrandChildListEntity> QueryResult { get; set; }
 
         //CTS
         public GrandChildListEntityGetAllBusinessTransactionOuputGenerated() { }

@@ -5,7 +5,6 @@
 // --------------------------------------------------------------------------------------------------------------------
 using Fenlalio.CommonLibrary.Common;
 using AlraBex.Entities;
-using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 

@@ -4,7 +4,6 @@
 // </auto-generated>
 // --------------------------------------------------------------------------------------------------------------------
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.IO;
 
 
 namespace AlraBex.Entities.Test.BusinessTransactions

@@ -6,7 +6,6 @@
 using Fenlalio.CommonLibrary.Common;
 using AlraBex.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 

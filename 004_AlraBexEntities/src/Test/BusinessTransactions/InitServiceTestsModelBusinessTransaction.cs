@@ -1,9 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.Business;
-using Fenlalio.CommonLibrary.EntitiesBase.Objects;
-using Fenlalio.CommonLibrary.EntitiesBase.Components;
 using NextWay.CommonBusiness.Entities;
 using Fenlalio.ReferenceData.Entities.Client;
 using AlraBex.Entities;

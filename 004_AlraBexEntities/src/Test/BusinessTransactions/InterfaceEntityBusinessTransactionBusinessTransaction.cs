@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.BusinessRules;
 //*****DO NOT CHANGE THE NAMESPACE DECLARATION FORMAT. SHOULD ALWAYS BE -> <ESERVICE_NAME>.Entities<NAMESPACE_SUFFIX>
 
 namespace AlraBex.Entities.Test.BusinessTransactions

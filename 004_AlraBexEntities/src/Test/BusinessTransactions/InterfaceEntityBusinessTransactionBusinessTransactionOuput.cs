@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.BusinessRules;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

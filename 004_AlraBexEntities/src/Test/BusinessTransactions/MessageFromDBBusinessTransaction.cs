@@ -3,7 +3,6 @@ using System.Linq;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Metadata;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

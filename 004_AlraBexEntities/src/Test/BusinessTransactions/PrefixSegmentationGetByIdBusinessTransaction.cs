@@ -2,7 +2,6 @@ using System;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Metadata;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

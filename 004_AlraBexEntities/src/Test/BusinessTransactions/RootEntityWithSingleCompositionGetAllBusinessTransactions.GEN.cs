@@ -1,10 +1,5 @@
-using NextWay.CommonBusiness.BusinessTransactions;
 using NextWay.CommonBusiness.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
-using NextWay.CommonBusiness.BusinessLogic;
-using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Extensions;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using System.Transactions;

@@ -3,14 +3,10 @@ using System.Transactions;
 using System.Xml.Serialization;
 using AlraBex.Entities.Test;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using NextWay.CommonBusiness.Entities.TaskModels;
-using Fenlalio.CommonLibrary.Auditing;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Repositories;
-using Fenlalio.CommonLibrary.Rules;
 
 namespace AlraBex.Entities.Test.BusinessTransactions
 {

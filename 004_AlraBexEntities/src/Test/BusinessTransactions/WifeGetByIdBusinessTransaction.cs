@@ -1,8 +1,6 @@
 namespace AlraBex.Entities.Test.BusinessTransactions
 {
-    using NextWay.CommonBusiness.Rules;
     using Fenlalio.CommonLibrary.BusinessTransactions;
-    using Fenlalio.CommonLibrary.Rules;
     using AlraBex.Entities.Test;
 
     /// <summary>

@@ -1,6 +1,5 @@
 namespace AlraBex.Entities.ViewElements.BusinessTransactions
 {
-    using NextWay.CommonBusiness.Entities.ViewModels;
 
     /// <summary>
     /// This class contains the methods, that will not be generated.

@@ -65,6 +65,14 @@ namespace NextWay.CommonBusiness.Entities.Categories
 			Name = GetString(dr, "Name");
 		}
 
+		/// <summary>Equal when the other categorization has the same id, code and name.</summary>
+		public bool Equals(CategorizationGenerated other, BaseEntityComparisonOptionsCollection compareOptionsList, BaseEntityComparisonOptionsShouldCompareObjectsHandler compareHandler) {
+			if(compareHandler != null && !compareHandler(this, other)) {
+				return true;
+			}
+			return other != null && Id == other.Id && Code == other.Code && Name == other.Name;
+		}
+
 		public override string ToString() {
 			return Name ?? Code;
 		}
