@@ -169,7 +169,7 @@ namespace AlraBex.Entities.Test {
             RepositoryParameterCollection parameters = new RepositoryParameterCollection();
             parameters.AddInParameter("Id", DbType.Int64, GetDbValue(Id));
             if ((GetAuditFields.HasValue && GetAuditFields.Value)) {
-                cachedEntity = this.GetCustom(parameters, "[dbo].[AggregatedEntityGetById]", ignoreCaches);
+                cachedEntity = this.GetCustom(parameters, "[dbo].[AggregatedEntityGetById]", ignoreCaches, true);
             }
             else {
                 cachedEntity = this.GetCustom(parameters, "[dbo].[AggregatedEntityGetByIdWithoutAuditFields]", ignoreCaches);

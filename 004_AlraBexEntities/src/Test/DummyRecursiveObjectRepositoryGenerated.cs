@@ -162,7 +162,7 @@ Database.AddInParameter(command, "PersistOrder", DbType.Int32, GetDbValue(entity
 			    { "Id", DbType.Int64, GetDbValue(Id) }
             };
             if (GetAuditFields.HasValue && GetAuditFields.Value) {
-                entity = GetCustom(parameters, "[dbo].[DummyRecursiveObjectGetById]", ignoreCaches);    
+                entity = GetCustom(parameters, "[dbo].[DummyRecursiveObjectGetById]", ignoreCaches, true);    
             } else {
                 entity = GetCustom(parameters, "[dbo].[DummyRecursiveObjectGetByIdWithoutAuditFields]", ignoreCaches, false);
             }
@@ -187,7 +187,7 @@ Database.AddInParameter(command, "PersistOrder", DbType.Int32, GetDbValue(entity
                 { "DummyRecursiveObjectId", DbType.Int64, GetDbValue(DummyRecursiveObjectId) }
             };
             if (GetAuditFields.HasValue && GetAuditFields.Value) {
-                entity = GetCustomList(parameters, "[dbo].[DummyRecursiveObjectByDummyRecursiveObjectChildren]", ignoreCaches);    
+                entity = GetCustomList(parameters, "[dbo].[DummyRecursiveObjectByDummyRecursiveObjectChildren]", ignoreCaches, true);    
             } else {
                 entity = GetCustomList(parameters, "[dbo].[DummyRecursiveObjectByDummyRecursiveObjectChildrenWithoutAuditFields]", ignoreCaches, false, null);
             }
@@ -212,7 +212,7 @@ Database.AddInParameter(command, "PersistOrder", DbType.Int32, GetDbValue(entity
                 { "DummyId", DbType.Int64, GetDbValue(DummyId) }
             };
             if (GetAuditFields.HasValue && GetAuditFields.Value) {
-                entity = GetCustomList(parameters, "[dbo].[DummyRecursiveObjectByDummyRecursiveList]", ignoreCaches);    
+                entity = GetCustomList(parameters, "[dbo].[DummyRecursiveObjectByDummyRecursiveList]", ignoreCaches, true);    
             } else {
                 entity = GetCustomList(parameters, "[dbo].[DummyRecursiveObjectByDummyRecursiveListWithoutAuditFields]", ignoreCaches, false, null);
             }
@@ -264,7 +264,7 @@ Database.AddInParameter(command, "PersistOrder", DbType.Int32, GetDbValue(entity
             
             if (GetAuditFields.HasValue && GetAuditFields.Value) {
                 
-                entity = GetCustomList(parameters, "[dbo].[DummyRecursiveObjectBulkLoad]", ignoreCaches);    
+                entity = GetCustomList(parameters, "[dbo].[DummyRecursiveObjectBulkLoad]", ignoreCaches, true);    
             } else {
                 entity = GetCustomList(parameters, "[dbo].[DummyRecursiveObjectBulkLoadWithoutAuditFields]", ignoreCaches, false, null);
             }

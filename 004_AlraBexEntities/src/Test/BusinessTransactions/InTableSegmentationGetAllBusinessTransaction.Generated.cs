@@ -54,7 +54,9 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         {
 			// A new output is created each run, so an earlier result is never returned.
 			Output = new InTableSegmentationGetAllBusinessTransactionOuput();
-			// RequiredAttribute and NullableAttribute from the input are not passed on.
+			// RequiredAttribute and NullableAttribute reach the repository through the context.
+			SetContextValue("RequiredAttribute", Input.RequiredAttribute);
+			SetContextValue("NullableAttribute", Input.NullableAttribute);
 			Output.QueryResult = InTableSegmentationGenerated.Repository.GetAll(Input.GetAuditFields);
         }
 

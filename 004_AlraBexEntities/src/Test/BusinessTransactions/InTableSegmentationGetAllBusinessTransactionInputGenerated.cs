@@ -4,8 +4,8 @@ using Fenlalio.CommonLibrary.Collections;
 namespace AlraBex.Entities.Test.BusinessTransactions
 {
     /// <summary>
-    /// RequiredAttribute and NullableAttribute are never read by ExecuteInternal. Only
-    /// GetAuditFields reaches the repository.
+    /// RequiredAttribute and NullableAttribute reach the repository through the context;
+    /// GetAuditFields is passed as an argument.
     /// </summary>
     public class InTableSegmentationGetAllBusinessTransactionInputGenerated
     {

@@ -32,6 +32,12 @@ namespace AlraBex.Entities.Test.BusinessTransactions
 		public InitBlockUISampleModelBusinessTransactionInput Input { get; set; }
 		
 		public InitBlockUISampleModelBusinessTransactionOuput Output { get; set; }
+
+		protected override void ExecuteInternal()
+		{
+			// A new, empty output, as the other Init transactions give.
+			Output = new InitBlockUISampleModelBusinessTransactionOuput();
+		}
 				
 		#endregion
 		

@@ -31,6 +31,12 @@ namespace AlraBex.Entities.Test.BusinessTransactions
 		public InitIncludedMvc2ModelBusinessTransactionInput Input { get; set; }
 		
 		public InitIncludedMvc2ModelBusinessTransactionOuput Output { get; set; }
+
+		protected override void ExecuteInternal()
+		{
+			// A new, empty output, as the other Init transactions give.
+			Output = new InitIncludedMvc2ModelBusinessTransactionOuput();
+		}
 				
 		#endregion
 		

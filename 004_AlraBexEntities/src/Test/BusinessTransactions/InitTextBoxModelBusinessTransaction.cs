@@ -43,6 +43,12 @@ namespace AlraBex.Entities.Test.BusinessTransactions
     /// </summary>
     public  InitTextBoxModelBusinessTransactionOuput Output { get; set; }
 
+    protected override void ExecuteInternal()
+    {
+      // A new, empty output, as the other Init transactions give.
+      Output = new InitTextBoxModelBusinessTransactionOuput();
+    }
+
     /// <summary>
     /// The event name is Name plus "Event", for example "AlraBex.Test.InitTextBoxModelEvent".
     /// When CreditInfoDetail is null, empty or only whitespace, the detail falls back to UniqueId.

@@ -33,6 +33,12 @@ namespace AlraBex.Entities.Test.BusinessTransactions
         public MessageFromBackEndBusinessTransactionInput Input { get; set; }
         public MessageFromBackEndBusinessTransactionOuput Output { get; set; }
 
+        protected override void ExecuteInternal()
+        {
+            // A new, empty output, as the other Init transactions give.
+            Output = new MessageFromBackEndBusinessTransactionOuput();
+        }
+
         #endregion
 
         #region CreditQueueManagement

@@ -14,6 +14,12 @@ namespace AlraBex.Entities.Test.BusinessTransactions
 
 		public ServiceTestsBusinessTransactionOuput Output { get; set; }
 
+		protected override void ExecuteInternal()
+		{
+			// A new, empty output, as the other Init transactions give.
+			Output = new ServiceTestsBusinessTransactionOuput();
+		}
+
 		public ServiceTestsBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
 			: base("AlraBex.Test.ServiceTests", applicationInfo, sessionInfo, processInfo, false)
 		{
