@@ -179,7 +179,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 		}
 
 		private SqliteConnection OpenConnection() {
-			SqliteConnection connection = new SqliteConnection(connectionString);
+			// Enlist=N: the ambient transaction is joined by GetTransactionConnection, not by the provider.
+			SqliteConnection connection = new SqliteConnection(connectionString.TrimEnd(';') + ";Enlist=N");
 			connection.Open();
 			using(SqliteCommand pragma = new SqliteCommand("PRAGMA busy_timeout = 10000; PRAGMA foreign_keys = OFF;", connection)) {
 				pragma.ExecuteNonQuery();
