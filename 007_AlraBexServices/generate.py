@@ -277,7 +277,7 @@ def gen_service(mod):
     for p in iface.paths:
         for m in re.finditer(r'(\w+)ResponseMessage\s+(\w+)\s*\(\s*(\w+)RequestMessage\s+request\s*\)', open(p).read()):
             ops.append(m.group(2))
-    out = [HEADER, 'namespace AlraBex.Services.Implementation.%s\n{' % mod]
+    out = [HEADER, 'using AlraBex.Services.Implementation.Mappers;\n\nnamespace AlraBex.Services.Implementation.%s\n{' % mod]
     out.append('\t/// <summary>\n\t/// The %s service: runs each operation\'s business transaction for the request\'s caller.\n\t/// </summary>' % mod)
     out.append('\tpublic abstract partial class %sServiceGenerated : ServiceImplementationBase, global::AlraBex.Services.Contracts.%s.I%sService\n\t{' % (mod, mod, mod))
     out.append('\t\t/// <summary>\n\t\t/// Answers when the service is up.\n\t\t/// </summary>\n\t\tpublic virtual void Ping()\n\t\t{\n\t\t}')

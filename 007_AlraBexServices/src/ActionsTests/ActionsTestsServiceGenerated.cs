@@ -5,6 +5,8 @@
 //     the code is regenerated.
 // </auto-generated>
 //------------------------------------------------------------------------------
+using AlraBex.Services.Implementation.Mappers;
+
 namespace AlraBex.Services.Implementation.ActionsTests
 {
 	/// <summary>
@@ -26,7 +28,16 @@ namespace AlraBex.Services.Implementation.ActionsTests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ActionsTests.InitActionsTestsModelResponseMessage InitActionsTestsModel(global::AlraBex.Services.Contracts.ActionsTests.InitActionsTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ActionsTests.InitActionsTestsModel is not built.");
+			global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitActionsTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitActionsTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitActionsTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitActionsTestsModelBusinessTransactionInput();
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ActionsTests.InitActionsTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ActionsTests.InitActionsTestsModelResponseMessage();
+			global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitActionsTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitActionsTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -34,7 +45,16 @@ namespace AlraBex.Services.Implementation.ActionsTests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ActionsTests.InitPostActionTestsModelResponseMessage InitPostActionTestsModel(global::AlraBex.Services.Contracts.ActionsTests.InitPostActionTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ActionsTests.InitPostActionTestsModel is not built.");
+			global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitPostActionTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitPostActionTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitPostActionTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitPostActionTestsModelBusinessTransactionInput();
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ActionsTests.InitPostActionTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ActionsTests.InitPostActionTestsModelResponseMessage();
+			global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitPostActionTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitPostActionTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+			}
+			return response;
 		}
 	}
 }

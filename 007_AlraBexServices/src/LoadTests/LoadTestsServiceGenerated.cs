@@ -5,6 +5,8 @@
 //     the code is regenerated.
 // </auto-generated>
 //------------------------------------------------------------------------------
+using AlraBex.Services.Implementation.Mappers;
+
 namespace AlraBex.Services.Implementation.LoadTests
 {
 	/// <summary>
@@ -26,7 +28,12 @@ namespace AlraBex.Services.Implementation.LoadTests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.LoadTests.ExceptionLoadTestResponseMessage ExceptionLoadTest(global::AlraBex.Services.Contracts.LoadTests.ExceptionLoadTestRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.LoadTests.ExceptionLoadTest is not built.");
+			global::AlraBex.Entities.LoadTests.BusinessTransactions.ExceptionLoadTestBusinessTransaction bt = new global::AlraBex.Entities.LoadTests.BusinessTransactions.ExceptionLoadTestBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.LoadTests.BusinessTransactions.ExceptionLoadTestBusinessTransactionInput input = new global::AlraBex.Entities.LoadTests.BusinessTransactions.ExceptionLoadTestBusinessTransactionInput();
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.LoadTests.ExceptionLoadTestResponseMessage response = new global::AlraBex.Services.Contracts.LoadTests.ExceptionLoadTestResponseMessage();
+			return response;
 		}
 
 		/// <summary>
@@ -34,7 +41,18 @@ namespace AlraBex.Services.Implementation.LoadTests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.LoadTests.InitLoadTestsModelResponseMessage InitLoadTestsModel(global::AlraBex.Services.Contracts.LoadTests.InitLoadTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.LoadTests.InitLoadTestsModel is not built.");
+			global::AlraBex.Entities.LoadTests.BusinessTransactions.InitLoadTestsModelBusinessTransaction bt = new global::AlraBex.Entities.LoadTests.BusinessTransactions.InitLoadTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.LoadTests.BusinessTransactions.InitLoadTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.LoadTests.BusinessTransactions.InitLoadTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.LoadTests.InitLoadTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.LoadTests.InitLoadTestsModelResponseMessage();
+			global::AlraBex.Entities.LoadTests.BusinessTransactions.InitLoadTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.LoadTests.BusinessTransactions.InitLoadTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.FilePath = output.FilePath;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -42,7 +60,13 @@ namespace AlraBex.Services.Implementation.LoadTests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.LoadTests.OpenFileLoadTestResponseMessage OpenFileLoadTest(global::AlraBex.Services.Contracts.LoadTests.OpenFileLoadTestRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.LoadTests.OpenFileLoadTest is not built.");
+			global::AlraBex.Entities.LoadTests.BusinessTransactions.OpenFileLoadTestBusinessTransaction bt = new global::AlraBex.Entities.LoadTests.BusinessTransactions.OpenFileLoadTestBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.LoadTests.BusinessTransactions.OpenFileLoadTestBusinessTransactionInput input = new global::AlraBex.Entities.LoadTests.BusinessTransactions.OpenFileLoadTestBusinessTransactionInput();
+			input.FilePath = request.FilePath;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.LoadTests.OpenFileLoadTestResponseMessage response = new global::AlraBex.Services.Contracts.LoadTests.OpenFileLoadTestResponseMessage();
+			return response;
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace AlraBex.Services.Implementation.Mappers
 		/// <summary>
 		/// The items of a data contract list as an entity list; null for a null list.
 		/// </summary>
-		public static EntityList<TEntity> ToEntityList<TDataContract, TEntity>(CustomListDataContract<TDataContract> dataContracts, Func<TDataContract, TEntity> map) where TEntity : BaseEntity
+		public static EntityList<TEntity> ToEntityList<TDataContract, TEntity>(CustomListDataContract<TDataContract> dataContracts, Func<TDataContract, TEntity> map) where TEntity : IBaseEntity
 		{
 			if (dataContracts == null || dataContracts.Items == null)
 			{
@@ -44,7 +44,7 @@ namespace AlraBex.Services.Implementation.Mappers
 		/// An entity list from a CUD list's parts: the new entities, the existing (updated) ones and
 		/// the ids of the deleted ones.
 		/// </summary>
-		public static EntityList<TEntity> ToEntityList<TCreate, TUpdate, TEntity>(CustomListDataContract<TCreate> created, Func<TCreate, TEntity> mapCreated, CustomListDataContract<TUpdate> updated, Func<TUpdate, TEntity> mapUpdated, CustomListDataContract<long> deleted) where TEntity : BaseEntity
+		public static EntityList<TEntity> ToEntityList<TCreate, TUpdate, TEntity>(CustomListDataContract<TCreate> created, Func<TCreate, TEntity> mapCreated, CustomListDataContract<TUpdate> updated, Func<TUpdate, TEntity> mapUpdated, CustomListDataContract<long> deleted) where TEntity : IBaseEntity
 		{
 			EntityList<TEntity> entities = new EntityList<TEntity>();
 			if (created != null && created.Items != null)

@@ -5,6 +5,8 @@
 //     the code is regenerated.
 // </auto-generated>
 //------------------------------------------------------------------------------
+using AlraBex.Services.Implementation.Mappers;
+
 namespace AlraBex.Services.Implementation.ModelTests
 {
 	/// <summary>
@@ -26,7 +28,21 @@ namespace AlraBex.Services.Implementation.ModelTests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ModelTests.CUDIndexEntityResponseMessage CUDIndexEntity(global::AlraBex.Services.Contracts.ModelTests.CUDIndexEntityRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ModelTests.CUDIndexEntity is not built.");
+			global::AlraBex.Entities.ModelTests.BusinessTransactions.CUDIndexEntityBusinessTransaction bt = new global::AlraBex.Entities.ModelTests.BusinessTransactions.CUDIndexEntityBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ModelTests.BusinessTransactions.CUDIndexEntityBusinessTransactionInput input = new global::AlraBex.Entities.ModelTests.BusinessTransactions.CUDIndexEntityBusinessTransactionInput();
+			input.EntitiesToCreate = ServiceMapper.ToCustomList(request.EntitiesToCreate, (global::AlraBex.Services.Contracts.ModelTests.IndexEntityCreateDataContract x3) => IndexEntityMapper.ToEntity(x3));
+			input.EntitiesToUpdate = ServiceMapper.ToCustomList(request.EntitiesToUpdate, (global::AlraBex.Services.Contracts.ModelTests.IndexEntityUpdateDataContract x3) => IndexEntityMapper.ToEntity(x3));
+			input.EntitiesToDelete = ServiceMapper.ToCustomList(request.EntitiesToDelete, (long x3) => x3);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ModelTests.CUDIndexEntityResponseMessage response = new global::AlraBex.Services.Contracts.ModelTests.CUDIndexEntityResponseMessage();
+			global::AlraBex.Entities.ModelTests.BusinessTransactions.CUDIndexEntityBusinessTransactionOuput output = (global::AlraBex.Entities.ModelTests.BusinessTransactions.CUDIndexEntityBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CreatedEntities = ServiceMapper.ToCustomListDataContract(output.CreatedEntities, (global::AlraBex.Entities.ModelTests.IndexEntity x1) => IndexEntityMapper.ToDataContract(x1));
+				response.UpdatedEntities = ServiceMapper.ToCustomListDataContract(output.UpdatedEntities, (global::AlraBex.Entities.ModelTests.IndexEntity x1) => IndexEntityMapper.ToDataContract(x1));
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -34,7 +50,19 @@ namespace AlraBex.Services.Implementation.ModelTests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ModelTests.IndexEntityGetByIdResponseMessage IndexEntityGetById(global::AlraBex.Services.Contracts.ModelTests.IndexEntityGetByIdRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ModelTests.IndexEntityGetById is not built.");
+			global::AlraBex.Entities.ModelTests.BusinessTransactions.IndexEntityGetByIdBusinessTransaction bt = new global::AlraBex.Entities.ModelTests.BusinessTransactions.IndexEntityGetByIdBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ModelTests.BusinessTransactions.IndexEntityGetByIdBusinessTransactionInput input = new global::AlraBex.Entities.ModelTests.BusinessTransactions.IndexEntityGetByIdBusinessTransactionInput();
+			input.Id = request.Id;
+			input.GetAuditFields = request.GetAuditFields;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ModelTests.IndexEntityGetByIdResponseMessage response = new global::AlraBex.Services.Contracts.ModelTests.IndexEntityGetByIdResponseMessage();
+			global::AlraBex.Entities.ModelTests.BusinessTransactions.IndexEntityGetByIdBusinessTransactionOuput output = (global::AlraBex.Entities.ModelTests.BusinessTransactions.IndexEntityGetByIdBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.QueryResult = IndexEntityMapper.ToDataContract(output.QueryResult);
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -42,7 +70,22 @@ namespace AlraBex.Services.Implementation.ModelTests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ModelTests.InitSimpleGen2EntityTestsModelResponseMessage InitSimpleGen2EntityTestsModel(global::AlraBex.Services.Contracts.ModelTests.InitSimpleGen2EntityTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ModelTests.InitSimpleGen2EntityTestsModel is not built.");
+			global::AlraBex.Entities.ModelTests.BusinessTransactions.InitSimpleGen2EntityTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ModelTests.BusinessTransactions.InitSimpleGen2EntityTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ModelTests.BusinessTransactions.InitSimpleGen2EntityTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ModelTests.BusinessTransactions.InitSimpleGen2EntityTestsModelBusinessTransactionInput();
+			input.EntityId = request.EntityId;
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ModelTests.InitSimpleGen2EntityTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ModelTests.InitSimpleGen2EntityTestsModelResponseMessage();
+			global::AlraBex.Entities.ModelTests.BusinessTransactions.InitSimpleGen2EntityTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ModelTests.BusinessTransactions.InitSimpleGen2EntityTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.Entity = SimpleGen2EntityMapper.ToDataContract(output.Entity);
+				response.EntityAttGrp2 = SimpleGen2EntityMapper.ToDataContract(output.EntityAttGrp2);
+				response.EntityAttGrp3 = SimpleGen2EntityAttGrp3Mapper.ToDataContract(output.EntityAttGrp3);
+				response.EntityAttGrp4 = SimpleGen2EntityAttGrp4Mapper.ToDataContract(output.EntityAttGrp4);
+			}
+			return response;
 		}
 	}
 }

@@ -5,6 +5,8 @@
 //     the code is regenerated.
 // </auto-generated>
 //------------------------------------------------------------------------------
+using AlraBex.Services.Implementation.Mappers;
+
 namespace AlraBex.Services.Implementation.Test
 {
 	/// <summary>
@@ -26,7 +28,21 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.CUDAggregatedEntityResponseMessage CUDAggregatedEntity(global::AlraBex.Services.Contracts.Test.CUDAggregatedEntityRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.CUDAggregatedEntity is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDAggregatedEntityBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.CUDAggregatedEntityBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDAggregatedEntityBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.CUDAggregatedEntityBusinessTransactionInput();
+			input.EntitiesToCreate = ServiceMapper.ToCustomList(request.EntitiesToCreate, (global::AlraBex.Services.Contracts.Test.AggregatedEntityCreateDataContract x3) => AggregatedEntityMapper.ToEntity(x3));
+			input.EntitiesToUpdate = ServiceMapper.ToCustomList(request.EntitiesToUpdate, (global::AlraBex.Services.Contracts.Test.AggregatedEntityUpdateDataContract x3) => AggregatedEntityMapper.ToEntity(x3));
+			input.EntitiesToDelete = ServiceMapper.ToCustomList(request.EntitiesToDelete, (long x3) => x3);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.CUDAggregatedEntityResponseMessage response = new global::AlraBex.Services.Contracts.Test.CUDAggregatedEntityResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDAggregatedEntityBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.CUDAggregatedEntityBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CreatedEntities = ServiceMapper.ToCustomListDataContract(output.CreatedEntities, (global::AlraBex.Entities.Test.AggregatedEntity x1) => AggregatedEntityMapper.ToDataContract(x1));
+				response.UpdatedEntities = ServiceMapper.ToCustomListDataContract(output.UpdatedEntities, (global::AlraBex.Entities.Test.AggregatedEntity x1) => AggregatedEntityMapper.ToDataContract(x1));
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -34,7 +50,21 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.CUDHouseResponseMessage CUDHouse(global::AlraBex.Services.Contracts.Test.CUDHouseRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.CUDHouse is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDHouseBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.CUDHouseBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDHouseBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.CUDHouseBusinessTransactionInput();
+			input.EntitiesToCreate = ServiceMapper.ToCustomList(request.EntitiesToCreate, (global::AlraBex.Services.Contracts.Test.HouseCreateDataContract x3) => HouseMapper.ToEntity(x3));
+			input.EntitiesToUpdate = ServiceMapper.ToCustomList(request.EntitiesToUpdate, (global::AlraBex.Services.Contracts.Test.HouseUpdateDataContract x3) => HouseMapper.ToEntity(x3));
+			input.EntitiesToDelete = ServiceMapper.ToCustomList(request.EntitiesToDelete, (long x3) => x3);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.CUDHouseResponseMessage response = new global::AlraBex.Services.Contracts.Test.CUDHouseResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDHouseBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.CUDHouseBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CreatedEntities = ServiceMapper.ToCustomListDataContract(output.CreatedEntities, (global::AlraBex.Entities.Test.House x1) => HouseMapper.ToDataContract(x1));
+				response.UpdatedEntities = ServiceMapper.ToCustomListDataContract(output.UpdatedEntities, (global::AlraBex.Entities.Test.House x1) => HouseMapper.ToDataContract(x1));
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -42,7 +72,21 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.CUDHusbandResponseMessage CUDHusband(global::AlraBex.Services.Contracts.Test.CUDHusbandRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.CUDHusband is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDHusbandBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.CUDHusbandBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDHusbandBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.CUDHusbandBusinessTransactionInput();
+			input.EntitiesToCreate = ServiceMapper.ToCustomList(request.EntitiesToCreate, (global::AlraBex.Services.Contracts.Test.HusbandCreateDataContract x3) => HusbandMapper.ToEntity(x3));
+			input.EntitiesToUpdate = ServiceMapper.ToCustomList(request.EntitiesToUpdate, (global::AlraBex.Services.Contracts.Test.HusbandUpdateDataContract x3) => HusbandMapper.ToEntity(x3));
+			input.EntitiesToDelete = ServiceMapper.ToCustomList(request.EntitiesToDelete, (long x3) => x3);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.CUDHusbandResponseMessage response = new global::AlraBex.Services.Contracts.Test.CUDHusbandResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDHusbandBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.CUDHusbandBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CreatedEntities = ServiceMapper.ToCustomListDataContract(output.CreatedEntities, (global::AlraBex.Entities.Test.Husband x1) => HusbandMapper.ToDataContract(x1));
+				response.UpdatedEntities = ServiceMapper.ToCustomListDataContract(output.UpdatedEntities, (global::AlraBex.Entities.Test.Husband x1) => HusbandMapper.ToDataContract(x1));
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -50,7 +94,21 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.CUDNonPersistedAttributesEntityResponseMessage CUDNonPersistedAttributesEntity(global::AlraBex.Services.Contracts.Test.CUDNonPersistedAttributesEntityRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.CUDNonPersistedAttributesEntity is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDNonPersistedAttributesEntityBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.CUDNonPersistedAttributesEntityBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDNonPersistedAttributesEntityBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.CUDNonPersistedAttributesEntityBusinessTransactionInput();
+			input.EntitiesToCreate = ServiceMapper.ToCustomList(request.EntitiesToCreate, (global::AlraBex.Services.Contracts.Test.NonPersistedAttributesEntityCreateDataContract x3) => NonPersistedAttributesEntityMapper.ToEntity(x3));
+			input.EntitiesToUpdate = ServiceMapper.ToCustomList(request.EntitiesToUpdate, (global::AlraBex.Services.Contracts.Test.NonPersistedAttributesEntityUpdateDataContract x3) => NonPersistedAttributesEntityMapper.ToEntity(x3));
+			input.EntitiesToDelete = ServiceMapper.ToCustomList(request.EntitiesToDelete, (long x3) => x3);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.CUDNonPersistedAttributesEntityResponseMessage response = new global::AlraBex.Services.Contracts.Test.CUDNonPersistedAttributesEntityResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDNonPersistedAttributesEntityBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.CUDNonPersistedAttributesEntityBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CreatedEntities = ServiceMapper.ToCustomListDataContract(output.CreatedEntities, (global::AlraBex.Entities.Test.NonPersistedAttributesEntity x1) => NonPersistedAttributesEntityMapper.ToDataContract(x1));
+				response.UpdatedEntities = ServiceMapper.ToCustomListDataContract(output.UpdatedEntities, (global::AlraBex.Entities.Test.NonPersistedAttributesEntity x1) => NonPersistedAttributesEntityMapper.ToDataContract(x1));
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -58,7 +116,21 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.CUDRootEntityResponseMessage CUDRootEntity(global::AlraBex.Services.Contracts.Test.CUDRootEntityRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.CUDRootEntity is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDRootEntityBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.CUDRootEntityBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDRootEntityBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.CUDRootEntityBusinessTransactionInput();
+			input.EntitiesToCreate = ServiceMapper.ToCustomList(request.EntitiesToCreate, (global::AlraBex.Services.Contracts.Test.RootEntityCreateDataContract x3) => RootEntityMapper.ToEntity(x3));
+			input.EntitiesToUpdate = ServiceMapper.ToCustomList(request.EntitiesToUpdate, (global::AlraBex.Services.Contracts.Test.RootEntityUpdateDataContract x3) => RootEntityMapper.ToEntity(x3));
+			input.EntitiesToDelete = ServiceMapper.ToCustomList(request.EntitiesToDelete, (long x3) => x3);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.CUDRootEntityResponseMessage response = new global::AlraBex.Services.Contracts.Test.CUDRootEntityResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDRootEntityBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.CUDRootEntityBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CreatedEntities = ServiceMapper.ToCustomListDataContract(output.CreatedEntities, (global::AlraBex.Entities.Test.RootEntity x1) => RootEntityMapper.ToDataContract(x1));
+				response.UpdatedEntities = ServiceMapper.ToCustomListDataContract(output.UpdatedEntities, (global::AlraBex.Entities.Test.RootEntity x1) => RootEntityMapper.ToDataContract(x1));
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -66,7 +138,21 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.CUDRootEntityWithSingleCompositionResponseMessage CUDRootEntityWithSingleComposition(global::AlraBex.Services.Contracts.Test.CUDRootEntityWithSingleCompositionRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.CUDRootEntityWithSingleComposition is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDRootEntityWithSingleCompositionBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.CUDRootEntityWithSingleCompositionBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDRootEntityWithSingleCompositionBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.CUDRootEntityWithSingleCompositionBusinessTransactionInput();
+			input.EntitiesToCreate = ServiceMapper.ToCustomList(request.EntitiesToCreate, (global::AlraBex.Services.Contracts.Test.RootEntityWithSingleCompositionCreateDataContract x3) => RootEntityWithSingleCompositionMapper.ToEntity(x3));
+			input.EntitiesToUpdate = ServiceMapper.ToCustomList(request.EntitiesToUpdate, (global::AlraBex.Services.Contracts.Test.RootEntityWithSingleCompositionUpdateDataContract x3) => RootEntityWithSingleCompositionMapper.ToEntity(x3));
+			input.EntitiesToDelete = ServiceMapper.ToCustomList(request.EntitiesToDelete, (long x3) => x3);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.CUDRootEntityWithSingleCompositionResponseMessage response = new global::AlraBex.Services.Contracts.Test.CUDRootEntityWithSingleCompositionResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDRootEntityWithSingleCompositionBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.CUDRootEntityWithSingleCompositionBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CreatedEntities = ServiceMapper.ToCustomListDataContract(output.CreatedEntities, (global::AlraBex.Entities.Test.RootEntityWithSingleComposition x1) => RootEntityWithSingleCompositionMapper.ToDataContract(x1));
+				response.UpdatedEntities = ServiceMapper.ToCustomListDataContract(output.UpdatedEntities, (global::AlraBex.Entities.Test.RootEntityWithSingleComposition x1) => RootEntityWithSingleCompositionMapper.ToDataContract(x1));
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -74,7 +160,21 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.CUDSampleEntityResponseMessage CUDSampleEntity(global::AlraBex.Services.Contracts.Test.CUDSampleEntityRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.CUDSampleEntity is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDSampleEntityBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.CUDSampleEntityBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDSampleEntityBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.CUDSampleEntityBusinessTransactionInput();
+			input.EntitiesToCreate = ServiceMapper.ToCustomList(request.EntitiesToCreate, (global::AlraBex.Services.Contracts.Test.SampleEntityCreateDataContract x3) => SampleEntityMapper.ToEntity(x3));
+			input.EntitiesToUpdate = ServiceMapper.ToCustomList(request.EntitiesToUpdate, (global::AlraBex.Services.Contracts.Test.SampleEntityUpdateDataContract x3) => SampleEntityMapper.ToEntity(x3));
+			input.EntitiesToDelete = ServiceMapper.ToCustomList(request.EntitiesToDelete, (long x3) => x3);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.CUDSampleEntityResponseMessage response = new global::AlraBex.Services.Contracts.Test.CUDSampleEntityResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDSampleEntityBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.CUDSampleEntityBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CreatedEntities = ServiceMapper.ToCustomListDataContract(output.CreatedEntities, (global::AlraBex.Entities.Test.SampleEntity x1) => SampleEntityMapper.ToDataContract(x1));
+				response.UpdatedEntities = ServiceMapper.ToCustomListDataContract(output.UpdatedEntities, (global::AlraBex.Entities.Test.SampleEntity x1) => SampleEntityMapper.ToDataContract(x1));
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -82,7 +182,21 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.CUDWifeResponseMessage CUDWife(global::AlraBex.Services.Contracts.Test.CUDWifeRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.CUDWife is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDWifeBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.CUDWifeBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDWifeBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.CUDWifeBusinessTransactionInput();
+			input.EntitiesToCreate = ServiceMapper.ToCustomList(request.EntitiesToCreate, (global::AlraBex.Services.Contracts.Test.WifeCreateDataContract x3) => WifeMapper.ToEntity(x3));
+			input.EntitiesToUpdate = ServiceMapper.ToCustomList(request.EntitiesToUpdate, (global::AlraBex.Services.Contracts.Test.WifeUpdateDataContract x3) => WifeMapper.ToEntity(x3));
+			input.EntitiesToDelete = ServiceMapper.ToCustomList(request.EntitiesToDelete, (long x3) => x3);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.CUDWifeResponseMessage response = new global::AlraBex.Services.Contracts.Test.CUDWifeResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.CUDWifeBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.CUDWifeBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CreatedEntities = ServiceMapper.ToCustomListDataContract(output.CreatedEntities, (global::AlraBex.Entities.Test.Wife x1) => WifeMapper.ToDataContract(x1));
+				response.UpdatedEntities = ServiceMapper.ToCustomListDataContract(output.UpdatedEntities, (global::AlraBex.Entities.Test.Wife x1) => WifeMapper.ToDataContract(x1));
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -90,7 +204,24 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.DerivedBusinessTransactionResponseMessage DerivedBusinessTransaction(global::AlraBex.Services.Contracts.Test.DerivedBusinessTransactionRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.DerivedBusinessTransaction is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.DerivedBusinessTransactionBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.DerivedBusinessTransactionBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.DerivedBusinessTransactionBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.DerivedBusinessTransactionBusinessTransactionInput();
+			input.ListAttribute = ServiceMapper.ToCustomList(request.ListAttribute, (global::AlraBex.Services.Contracts.Test.RootEntityDataContract x0) => RootEntityMapper.ToEntity(x0));
+			input.SampleBusinessTransactionContextValue = request.SampleBusinessTransactionContextValue;
+			input.InputInDerived = request.InputInDerived;
+			input.AggEntity = ITestEntityMapper.ToEntity(request.AggEntity);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.DerivedBusinessTransactionResponseMessage response = new global::AlraBex.Services.Contracts.Test.DerivedBusinessTransactionResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.DerivedBusinessTransactionBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.DerivedBusinessTransactionBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.UserName = output.UserName;
+				response.CompanyCode = output.CompanyCode;
+				response.SampleBusinessTransactionContextValue = output.SampleBusinessTransactionContextValue;
+				response.OutputFromDerived = output.OutputFromDerived;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -98,7 +229,19 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.HouseGetByIdResponseMessage HouseGetById(global::AlraBex.Services.Contracts.Test.HouseGetByIdRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.HouseGetById is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.HouseGetByIdBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.HouseGetByIdBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.HouseGetByIdBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.HouseGetByIdBusinessTransactionInput();
+			input.Id = request.Id;
+			input.GetAuditFields = request.GetAuditFields;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.HouseGetByIdResponseMessage response = new global::AlraBex.Services.Contracts.Test.HouseGetByIdResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.HouseGetByIdBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.HouseGetByIdBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.QueryResult = HouseMapper.ToDataContract(output.QueryResult);
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -106,7 +249,19 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitAutoRefreshSampleModelResponseMessage InitAutoRefreshSampleModel(global::AlraBex.Services.Contracts.Test.InitAutoRefreshSampleModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitAutoRefreshSampleModel is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitAutoRefreshSampleModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitAutoRefreshSampleModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitAutoRefreshSampleModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitAutoRefreshSampleModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitAutoRefreshSampleModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitAutoRefreshSampleModelResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.InitAutoRefreshSampleModelBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.InitAutoRefreshSampleModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.Done = output.Done;
+				response.Regions = ServiceMapper.ToCustomListDataContract(output.Regions, (global::AlraBex.Entities.Test.AllAttributesEntity x0) => AllAttributesEntityMapper.ToDataContract(x0));
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -114,7 +269,12 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitBlockUISampleModelResponseMessage InitBlockUISampleModel(global::AlraBex.Services.Contracts.Test.InitBlockUISampleModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitBlockUISampleModel is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitBlockUISampleModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitBlockUISampleModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitBlockUISampleModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitBlockUISampleModelBusinessTransactionInput();
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitBlockUISampleModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitBlockUISampleModelResponseMessage();
+			return response;
 		}
 
 		/// <summary>
@@ -122,7 +282,20 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitElementsTriggersTestsModelResponseMessage InitElementsTriggersTestsModel(global::AlraBex.Services.Contracts.Test.InitElementsTriggersTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitElementsTriggersTestsModel is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitElementsTriggersTestsModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitElementsTriggersTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitElementsTriggersTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitElementsTriggersTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitElementsTriggersTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitElementsTriggersTestsModelResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.InitElementsTriggersTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.InitElementsTriggersTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.JSONSTestValues = output.JSONSTestValues;
+				response.TestIntegerNumber = output.TestIntegerNumber;
+				response.CultureCode = output.CultureCode;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -130,7 +303,19 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitIncludeInRepeaterTestModelResponseMessage InitIncludeInRepeaterTestModel(global::AlraBex.Services.Contracts.Test.InitIncludeInRepeaterTestModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitIncludeInRepeaterTestModel is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitIncludeInRepeaterTestModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitIncludeInRepeaterTestModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitIncludeInRepeaterTestModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitIncludeInRepeaterTestModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitIncludeInRepeaterTestModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitIncludeInRepeaterTestModelResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.InitIncludeInRepeaterTestModelBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.InitIncludeInRepeaterTestModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.IncludedAtt1 = output.IncludedAtt1;
+				response.RepeaterSource = ServiceMapper.ToCustomListDataContract(output.RepeaterSource, (string x0) => x0);
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -138,7 +323,17 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitIncludedMvc1ModelResponseMessage InitIncludedMvc1Model(global::AlraBex.Services.Contracts.Test.InitIncludedMvc1ModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitIncludedMvc1Model is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitIncludedMvc1ModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitIncludedMvc1ModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitIncludedMvc1ModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitIncludedMvc1ModelBusinessTransactionInput();
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitIncludedMvc1ModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitIncludedMvc1ModelResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.InitIncludedMvc1ModelBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.InitIncludedMvc1ModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.IncludedAtt1 = output.IncludedAtt1;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -146,7 +341,17 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitIncludedMvc2ModelResponseMessage InitIncludedMvc2Model(global::AlraBex.Services.Contracts.Test.InitIncludedMvc2ModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitIncludedMvc2Model is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitIncludedMvc2ModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitIncludedMvc2ModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitIncludedMvc2ModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitIncludedMvc2ModelBusinessTransactionInput();
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitIncludedMvc2ModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitIncludedMvc2ModelResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.InitIncludedMvc2ModelBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.InitIncludedMvc2ModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.SampleAttribute = SampleEntityMapper.ToDataContract(output.SampleAttribute);
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -154,7 +359,21 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitRadioButtonGroupTestsModelResponseMessage InitRadioButtonGroupTestsModel(global::AlraBex.Services.Contracts.Test.InitRadioButtonGroupTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitRadioButtonGroupTestsModel is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitRadioButtonGroupTestsModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitRadioButtonGroupTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitRadioButtonGroupTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitRadioButtonGroupTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitRadioButtonGroupTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitRadioButtonGroupTestsModelResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.InitRadioButtonGroupTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.InitRadioButtonGroupTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.FieldsEnabled = output.FieldsEnabled;
+				response.DummyBool = output.DummyBool;
+				response.DummyObject = DummyMapper.ToDataContract(output.DummyObject);
+				response.DummyStateList = ServiceMapper.ToCustomListDataContract(output.DummyStateList, (global::AlraBex.Entities.Test.DummyStateEnum x0) => (global::AlraBex.Services.Contracts.Test.DummyStateDataContract)(int)x0);
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -162,7 +381,13 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitScriptsAndCssSpecificationTestsModelResponseMessage InitScriptsAndCssSpecificationTestsModel(global::AlraBex.Services.Contracts.Test.InitScriptsAndCssSpecificationTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitScriptsAndCssSpecificationTestsModel is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitScriptsAndCssSpecificationTestsModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitScriptsAndCssSpecificationTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitScriptsAndCssSpecificationTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitScriptsAndCssSpecificationTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitScriptsAndCssSpecificationTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitScriptsAndCssSpecificationTestsModelResponseMessage();
+			return response;
 		}
 
 		/// <summary>
@@ -170,7 +395,18 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitServiceTestsModelResponseMessage InitServiceTestsModel(global::AlraBex.Services.Contracts.Test.InitServiceTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitServiceTestsModel is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitServiceTestsModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitServiceTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitServiceTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitServiceTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitServiceTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitServiceTestsModelResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.InitServiceTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.InitServiceTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.Test = output.Test;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -178,7 +414,18 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitSingleIncludeNonPrimitiveValueBindTestModelResponseMessage InitSingleIncludeNonPrimitiveValueBindTestModel(global::AlraBex.Services.Contracts.Test.InitSingleIncludeNonPrimitiveValueBindTestModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitSingleIncludeNonPrimitiveValueBindTestModel is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitSingleIncludeNonPrimitiveValueBindTestModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitSingleIncludeNonPrimitiveValueBindTestModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitSingleIncludeNonPrimitiveValueBindTestModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitSingleIncludeNonPrimitiveValueBindTestModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitSingleIncludeNonPrimitiveValueBindTestModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitSingleIncludeNonPrimitiveValueBindTestModelResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.InitSingleIncludeNonPrimitiveValueBindTestModelBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.InitSingleIncludeNonPrimitiveValueBindTestModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.SampleAttribute = SampleEntityMapper.ToDataContract(output.SampleAttribute);
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -186,7 +433,18 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitSingleIncludeTestModelResponseMessage InitSingleIncludeTestModel(global::AlraBex.Services.Contracts.Test.InitSingleIncludeTestModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitSingleIncludeTestModel is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitSingleIncludeTestModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitSingleIncludeTestModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitSingleIncludeTestModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitSingleIncludeTestModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitSingleIncludeTestModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitSingleIncludeTestModelResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.InitSingleIncludeTestModelBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.InitSingleIncludeTestModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.IncludedAtt1 = output.IncludedAtt1;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -194,7 +452,17 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitTextBoxModelResponseMessage InitTextBoxModel(global::AlraBex.Services.Contracts.Test.InitTextBoxModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitTextBoxModel is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitTextBoxModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitTextBoxModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitTextBoxModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitTextBoxModelBusinessTransactionInput();
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitTextBoxModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitTextBoxModelResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.InitTextBoxModelBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.InitTextBoxModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.ModelBindedTextBox = output.ModelBindedTextBox;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -202,7 +470,13 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitViewModelTestsModelResponseMessage InitViewModelTestsModel(global::AlraBex.Services.Contracts.Test.InitViewModelTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InitViewModelTestsModel is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InitViewModelTestsModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitViewModelTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitViewModelTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitViewModelTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitViewModelTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitViewModelTestsModelResponseMessage();
+			return response;
 		}
 
 		/// <summary>
@@ -210,7 +484,18 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InterfaceEntityBusinessTransactionResponseMessage InterfaceEntityBusinessTransaction(global::AlraBex.Services.Contracts.Test.InterfaceEntityBusinessTransactionRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.InterfaceEntityBusinessTransaction is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.InterfaceEntityBusinessTransactionBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InterfaceEntityBusinessTransactionBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InterfaceEntityBusinessTransactionBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InterfaceEntityBusinessTransactionBusinessTransactionInput();
+			input.InputCloneEntity = CloneBaseEntityMapper.ToEntity(request.InputCloneEntity);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InterfaceEntityBusinessTransactionResponseMessage response = new global::AlraBex.Services.Contracts.Test.InterfaceEntityBusinessTransactionResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.InterfaceEntityBusinessTransactionBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.InterfaceEntityBusinessTransactionBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.OutputCloneEntity = CloneBaseEntityMapper.ToDataContract(output.OutputCloneEntity);
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -218,7 +503,19 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.NonPersistedAttributesEntityGetByIdResponseMessage NonPersistedAttributesEntityGetById(global::AlraBex.Services.Contracts.Test.NonPersistedAttributesEntityGetByIdRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.NonPersistedAttributesEntityGetById is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.NonPersistedAttributesEntityGetByIdBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.NonPersistedAttributesEntityGetByIdBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.NonPersistedAttributesEntityGetByIdBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.NonPersistedAttributesEntityGetByIdBusinessTransactionInput();
+			input.Id = request.Id;
+			input.GetAuditFields = request.GetAuditFields;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.NonPersistedAttributesEntityGetByIdResponseMessage response = new global::AlraBex.Services.Contracts.Test.NonPersistedAttributesEntityGetByIdResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.NonPersistedAttributesEntityGetByIdBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.NonPersistedAttributesEntityGetByIdBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.QueryResult = NonPersistedAttributesEntityMapper.ToDataContract(output.QueryResult);
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -226,7 +523,19 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.RootEntityGetByIdResponseMessage RootEntityGetById(global::AlraBex.Services.Contracts.Test.RootEntityGetByIdRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.RootEntityGetById is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.RootEntityGetByIdBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.RootEntityGetByIdBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.RootEntityGetByIdBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.RootEntityGetByIdBusinessTransactionInput();
+			input.Id = request.Id;
+			input.GetAuditFields = request.GetAuditFields;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.RootEntityGetByIdResponseMessage response = new global::AlraBex.Services.Contracts.Test.RootEntityGetByIdResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.RootEntityGetByIdBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.RootEntityGetByIdBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.QueryResult = RootEntityMapper.ToDataContract(output.QueryResult);
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -234,7 +543,19 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.RootEntityWithSingleCompositionGetByIdResponseMessage RootEntityWithSingleCompositionGetById(global::AlraBex.Services.Contracts.Test.RootEntityWithSingleCompositionGetByIdRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.RootEntityWithSingleCompositionGetById is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.RootEntityWithSingleCompositionGetByIdBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.RootEntityWithSingleCompositionGetByIdBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.RootEntityWithSingleCompositionGetByIdBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.RootEntityWithSingleCompositionGetByIdBusinessTransactionInput();
+			input.Id = request.Id;
+			input.GetAuditFields = request.GetAuditFields;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.RootEntityWithSingleCompositionGetByIdResponseMessage response = new global::AlraBex.Services.Contracts.Test.RootEntityWithSingleCompositionGetByIdResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.RootEntityWithSingleCompositionGetByIdBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.RootEntityWithSingleCompositionGetByIdBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.QueryResult = RootEntityWithSingleCompositionMapper.ToDataContract(output.QueryResult);
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -242,7 +563,21 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.SampleBusinessTransactionResponseMessage SampleBusinessTransaction(global::AlraBex.Services.Contracts.Test.SampleBusinessTransactionRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.SampleBusinessTransaction is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.SampleBusinessTransactionBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.SampleBusinessTransactionBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.SampleBusinessTransactionBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.SampleBusinessTransactionBusinessTransactionInput();
+			input.ListAttribute = ServiceMapper.ToCustomList(request.ListAttribute, (global::AlraBex.Services.Contracts.Test.RootEntityDataContract x0) => RootEntityMapper.ToEntity(x0));
+			input.SampleBusinessTransactionContextValue = request.SampleBusinessTransactionContextValue;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.SampleBusinessTransactionResponseMessage response = new global::AlraBex.Services.Contracts.Test.SampleBusinessTransactionResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.SampleBusinessTransactionBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.SampleBusinessTransactionBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.UserName = output.UserName;
+				response.CompanyCode = output.CompanyCode;
+				response.SampleBusinessTransactionContextValue = output.SampleBusinessTransactionContextValue;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -250,7 +585,18 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.SampleBusinessTransactionWithServiceImplementationMethodResponseMessage SampleBusinessTransactionWithServiceImplementationMethod(global::AlraBex.Services.Contracts.Test.SampleBusinessTransactionWithServiceImplementationMethodRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.SampleBusinessTransactionWithServiceImplementationMethod is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.SampleBusinessTransactionWithServiceImplementationMethodBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.SampleBusinessTransactionWithServiceImplementationMethodBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionInput();
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.SampleBusinessTransactionWithServiceImplementationMethodResponseMessage response = new global::AlraBex.Services.Contracts.Test.SampleBusinessTransactionWithServiceImplementationMethodResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.UserName = output.UserName;
+				response.CompanyCode = output.CompanyCode;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -258,7 +604,12 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.ServiceTestsResponseMessage ServiceTests(global::AlraBex.Services.Contracts.Test.ServiceTestsRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.ServiceTests is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.ServiceTestsBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.ServiceTestsBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.ServiceTestsBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.ServiceTestsBusinessTransactionInput();
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.ServiceTestsResponseMessage response = new global::AlraBex.Services.Contracts.Test.ServiceTestsResponseMessage();
+			return response;
 		}
 
 		/// <summary>
@@ -266,7 +617,28 @@ namespace AlraBex.Services.Implementation.Test
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.ThirdDerivedBusinessTransactionResponseMessage ThirdDerivedBusinessTransaction(global::AlraBex.Services.Contracts.Test.ThirdDerivedBusinessTransactionRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Test.ThirdDerivedBusinessTransaction is not built.");
+			global::AlraBex.Entities.Test.BusinessTransactions.ThirdDerivedBusinessTransactionBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.ThirdDerivedBusinessTransactionBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.ThirdDerivedBusinessTransactionBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.ThirdDerivedBusinessTransactionBusinessTransactionInput();
+			input.ListAttribute = ServiceMapper.ToCustomList(request.ListAttribute, (global::AlraBex.Services.Contracts.Test.RootEntityDataContract x0) => RootEntityMapper.ToEntity(x0));
+			input.SampleBusinessTransactionContextValue = request.SampleBusinessTransactionContextValue;
+			input.InputInDerived = request.InputInDerived;
+			input.AggEntity = ITestEntityMapper.ToEntity(request.AggEntity);
+			input.ThirdDerivedInputAtt = request.ThirdDerivedInputAtt;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.ThirdDerivedBusinessTransactionResponseMessage response = new global::AlraBex.Services.Contracts.Test.ThirdDerivedBusinessTransactionResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.ThirdDerivedBusinessTransactionBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.ThirdDerivedBusinessTransactionBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.UserName = output.UserName;
+				response.CompanyCode = output.CompanyCode;
+				response.SampleBusinessTransactionContextValue = output.SampleBusinessTransactionContextValue;
+				response.OutputFromDerived = output.OutputFromDerived;
+				response.ThirdDerivedOutputAtt = output.ThirdDerivedOutputAtt;
+				response.AggEntity = ITestEntityMapper.ToDataContract(output.AggEntity);
+				response.SecondDerivedContextValue = output.SecondDerivedContextValue;
+			}
+			return response;
 		}
 	}
 }

@@ -5,6 +5,8 @@
 //     the code is regenerated.
 // </auto-generated>
 //------------------------------------------------------------------------------
+using AlraBex.Services.Implementation.Mappers;
+
 namespace AlraBex.Services.Implementation.ViewElements
 {
 	/// <summary>
@@ -26,7 +28,21 @@ namespace AlraBex.Services.Implementation.ViewElements
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ViewElements.InitDataSheetWidgetTestsModelResponseMessage InitDataSheetWidgetTestsModel(global::AlraBex.Services.Contracts.ViewElements.InitDataSheetWidgetTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ViewElements.InitDataSheetWidgetTestsModel is not built.");
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDataSheetWidgetTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDataSheetWidgetTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDataSheetWidgetTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDataSheetWidgetTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ViewElements.InitDataSheetWidgetTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ViewElements.InitDataSheetWidgetTestsModelResponseMessage();
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDataSheetWidgetTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDataSheetWidgetTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.ChapterCodeValue = output.ChapterCodeValue;
+				response.ChapterDescriptionValue = output.ChapterDescriptionValue;
+				response.CommentCodeValue = output.CommentCodeValue;
+				response.CommentDescriptionValue = output.CommentDescriptionValue;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -34,7 +50,28 @@ namespace AlraBex.Services.Implementation.ViewElements
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ViewElements.InitDateTimeBoxTestsModelResponseMessage InitDateTimeBoxTestsModel(global::AlraBex.Services.Contracts.ViewElements.InitDateTimeBoxTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ViewElements.InitDateTimeBoxTestsModel is not built.");
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDateTimeBoxTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDateTimeBoxTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDateTimeBoxTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDateTimeBoxTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ViewElements.InitDateTimeBoxTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ViewElements.InitDateTimeBoxTestsModelResponseMessage();
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDateTimeBoxTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDateTimeBoxTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CultureCode = output.CultureCode;
+				response.TimeZone = output.TimeZone;
+				response.TimeZones = ServiceMapper.ToCustomListDataContract(output.TimeZones, (global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair x2) => KeyValuePairMapper.ToDataContract(x2));
+				response.UtcBEFormatValue = output.UtcBEFormatValue;
+				response.LisbonBEFormatValue = output.LisbonBEFormatValue;
+				response.CaracasBEFormatValue = output.CaracasBEFormatValue;
+				response.ZagrebBEFormatValue = output.ZagrebBEFormatValue;
+				response.BeijingBEFormatValue = output.BeijingBEFormatValue;
+				response.UtcDateTime = output.UtcDateTime;
+				response.UtcFutureDateTime = output.UtcFutureDateTime;
+				response.UtcPastDateTime = output.UtcPastDateTime;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -50,7 +87,13 @@ namespace AlraBex.Services.Implementation.ViewElements
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ViewElements.InitHomePageModelResponseMessage InitHomePageModel(global::AlraBex.Services.Contracts.ViewElements.InitHomePageModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ViewElements.InitHomePageModel is not built.");
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitHomePageModelBusinessTransaction bt = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitHomePageModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitHomePageModelBusinessTransactionInput input = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitHomePageModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ViewElements.InitHomePageModelResponseMessage response = new global::AlraBex.Services.Contracts.ViewElements.InitHomePageModelResponseMessage();
+			return response;
 		}
 
 		/// <summary>
@@ -58,7 +101,22 @@ namespace AlraBex.Services.Implementation.ViewElements
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ViewElements.InitMVCViewSpanTestsModelResponseMessage InitMVCViewSpanTestsModel(global::AlraBex.Services.Contracts.ViewElements.InitMVCViewSpanTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ViewElements.InitMVCViewSpanTestsModel is not built.");
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMVCViewSpanTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMVCViewSpanTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMVCViewSpanTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMVCViewSpanTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ViewElements.InitMVCViewSpanTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ViewElements.InitMVCViewSpanTestsModelResponseMessage();
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMVCViewSpanTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMVCViewSpanTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.ComplexEntity = ComplexEntityMapper.ToDataContract(output.ComplexEntity);
+				response.CompositeEntity = CompositeEntityMapper.ToDataContract(output.CompositeEntity);
+				response.SimpleEntity = SimpleEntityMapper.ToDataContract(output.SimpleEntity);
+				response.SimpleEntityList = ServiceMapper.ToCustomListDataContract(output.SimpleEntityList, (global::AlraBex.Entities.ModelTests.SimpleEntity x2) => SimpleEntityMapper.ToDataContract(x2));
+				response.SpanText = output.SpanText;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -66,7 +124,18 @@ namespace AlraBex.Services.Implementation.ViewElements
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ViewElements.InitMVCViewWallTestsModelResponseMessage InitMVCViewWallTestsModel(global::AlraBex.Services.Contracts.ViewElements.InitMVCViewWallTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ViewElements.InitMVCViewWallTestsModel is not built.");
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMVCViewWallTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMVCViewWallTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMVCViewWallTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMVCViewWallTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ViewElements.InitMVCViewWallTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ViewElements.InitMVCViewWallTestsModelResponseMessage();
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMVCViewWallTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMVCViewWallTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.Dummy = output.Dummy;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -74,7 +143,25 @@ namespace AlraBex.Services.Implementation.ViewElements
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ViewElements.InitModalDialogBoxTestsModelResponseMessage InitModalDialogBoxTestsModel(global::AlraBex.Services.Contracts.ViewElements.InitModalDialogBoxTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ViewElements.InitModalDialogBoxTestsModel is not built.");
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitModalDialogBoxTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitModalDialogBoxTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitModalDialogBoxTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitModalDialogBoxTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ViewElements.InitModalDialogBoxTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ViewElements.InitModalDialogBoxTestsModelResponseMessage();
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitModalDialogBoxTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ViewElements.BusinessTransactions.InitModalDialogBoxTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.SelectVisible = output.SelectVisible;
+				response.SelectDataSource = ServiceMapper.ToCustomListDataContract(output.SelectDataSource, (global::AlraBex.Entities.Test.AggregatedEntity x2) => AggregatedEntityMapper.ToDataContract(x2));
+				response.MessageToDisplay = output.MessageToDisplay;
+				response.ModalDialogId = output.ModalDialogId;
+				response.SelectValue = output.SelectValue;
+				response.ShowHiddenContent = output.ShowHiddenContent;
+				response.ControlHelperBool = output.ControlHelperBool;
+				response.EditableText = output.EditableText;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -82,7 +169,26 @@ namespace AlraBex.Services.Implementation.ViewElements
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ViewElements.InitMvcViewCurrencyBoxTestsModelResponseMessage InitMvcViewCurrencyBoxTestsModel(global::AlraBex.Services.Contracts.ViewElements.InitMvcViewCurrencyBoxTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ViewElements.InitMvcViewCurrencyBoxTestsModel is not built.");
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMvcViewCurrencyBoxTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMvcViewCurrencyBoxTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMvcViewCurrencyBoxTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMvcViewCurrencyBoxTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ViewElements.InitMvcViewCurrencyBoxTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ViewElements.InitMvcViewCurrencyBoxTestsModelResponseMessage();
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMvcViewCurrencyBoxTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ViewElements.BusinessTransactions.InitMvcViewCurrencyBoxTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.Placeholder = output.Placeholder;
+				response.BoxIsEnabled = output.BoxIsEnabled;
+				response.MinValue = output.MinValue;
+				response.MaxValue = output.MaxValue;
+				response.DecimalDigits = output.DecimalDigits;
+				response.CurrencyCodes = ServiceMapper.ToCustomListDataContract(output.CurrencyCodes, (global::Fenlalio.CommonLibrary.Entities.Common.KeyValuePair x6) => KeyValuePairMapper.ToDataContract(x6));
+				response.DisplayCurrency = output.DisplayCurrency;
+				response.CurrencyValue = output.CurrencyValue;
+				response.CurrencyCode = output.CurrencyCode;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -90,7 +196,35 @@ namespace AlraBex.Services.Implementation.ViewElements
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ViewElements.InitNumericBoxTestsModelResponseMessage InitNumericBoxTestsModel(global::AlraBex.Services.Contracts.ViewElements.InitNumericBoxTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ViewElements.InitNumericBoxTestsModel is not built.");
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitNumericBoxTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitNumericBoxTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitNumericBoxTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitNumericBoxTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ViewElements.InitNumericBoxTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ViewElements.InitNumericBoxTestsModelResponseMessage();
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitNumericBoxTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ViewElements.BusinessTransactions.InitNumericBoxTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CultureCode = output.CultureCode;
+				response.TestIntegerNumber = output.TestIntegerNumber;
+				response.TestPostedIntegerNumber = output.TestPostedIntegerNumber;
+				response.TestNonNegativeIntegerNumber = output.TestNonNegativeIntegerNumber;
+				response.TestPostedNonNegativeIntegerNumber = output.TestPostedNonNegativeIntegerNumber;
+				response.TestFloatNumber = output.TestFloatNumber;
+				response.TestPostedFloatNumber = output.TestPostedFloatNumber;
+				response.TestNonNegativeFloatNumber = output.TestNonNegativeFloatNumber;
+				response.TestPostedNonNegativeFloatNumber = output.TestPostedNonNegativeFloatNumber;
+				response.MinDecimalValue = output.MinDecimalValue;
+				response.MaxDecimalValue = output.MaxDecimalValue;
+				response.MinMaxDecimalValue = output.MinMaxDecimalValue;
+				response.BindedMinDecimalValue = output.BindedMinDecimalValue;
+				response.BindedMaxDecimalValue = output.BindedMaxDecimalValue;
+				response.EnabledBoxValue = output.EnabledBoxValue;
+				response.DisabledBoxValue = output.DisabledBoxValue;
+				response.EnabledReadonlyBoxValue = output.EnabledReadonlyBoxValue;
+				response.DisabledReadonlyBoxValue = output.DisabledReadonlyBoxValue;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -98,7 +232,20 @@ namespace AlraBex.Services.Implementation.ViewElements
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ViewElements.InitTextAreaTestsModelResponseMessage InitTextAreaTestsModel(global::AlraBex.Services.Contracts.ViewElements.InitTextAreaTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ViewElements.InitTextAreaTestsModel is not built.");
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitTextAreaTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitTextAreaTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitTextAreaTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitTextAreaTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ViewElements.InitTextAreaTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ViewElements.InitTextAreaTestsModelResponseMessage();
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitTextAreaTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ViewElements.BusinessTransactions.InitTextAreaTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.TextAreaMaxLength = output.TextAreaMaxLength;
+				response.TextAreaText = output.TextAreaText;
+				response.TextAreaExceddedLimitText = output.TextAreaExceddedLimitText;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -106,7 +253,29 @@ namespace AlraBex.Services.Implementation.ViewElements
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ViewElements.InitTextBoxPlaceHolderTestsModelResponseMessage InitTextBoxPlaceHolderTestsModel(global::AlraBex.Services.Contracts.ViewElements.InitTextBoxPlaceHolderTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ViewElements.InitTextBoxPlaceHolderTestsModel is not built.");
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitTextBoxPlaceHolderTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitTextBoxPlaceHolderTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitTextBoxPlaceHolderTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitTextBoxPlaceHolderTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ViewElements.InitTextBoxPlaceHolderTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ViewElements.InitTextBoxPlaceHolderTestsModelResponseMessage();
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitTextBoxPlaceHolderTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ViewElements.BusinessTransactions.InitTextBoxPlaceHolderTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.NumericBoxValue = output.NumericBoxValue;
+				response.TextAreaValue = output.TextAreaValue;
+				response.TextBoxValue = output.TextBoxValue;
+				response.PasswordTextBoxValue = output.PasswordTextBoxValue;
+				response.ReadOnlyNumericBoxValue = output.ReadOnlyNumericBoxValue;
+				response.ReadOnlyTextAreaValue = output.ReadOnlyTextAreaValue;
+				response.ReadOnlyTextBoxValue = output.ReadOnlyTextBoxValue;
+				response.ReadOnlyPasswordTextBoxValue = output.ReadOnlyPasswordTextBoxValue;
+				response.ViewModelNumericBoxValue = output.ViewModelNumericBoxValue;
+				response.ViewModelTextAreaValue = output.ViewModelTextAreaValue;
+				response.ViewModelTextBoxValue = output.ViewModelTextBoxValue;
+				response.ViewModelPasswordValue = output.ViewModelPasswordValue;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -114,7 +283,20 @@ namespace AlraBex.Services.Implementation.ViewElements
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ViewElements.InitViewElementsPerformanceTestsModelResponseMessage InitViewElementsPerformanceTestsModel(global::AlraBex.Services.Contracts.ViewElements.InitViewElementsPerformanceTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ViewElements.InitViewElementsPerformanceTestsModel is not built.");
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitViewElementsPerformanceTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitViewElementsPerformanceTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitViewElementsPerformanceTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitViewElementsPerformanceTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ViewElements.InitViewElementsPerformanceTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ViewElements.InitViewElementsPerformanceTestsModelResponseMessage();
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitViewElementsPerformanceTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ViewElements.BusinessTransactions.InitViewElementsPerformanceTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.TextAreaValue = output.TextAreaValue;
+				response.TotalValue = output.TotalValue;
+				response.CurrentValue = output.CurrentValue;
+			}
+			return response;
 		}
 	}
 }

@@ -5,6 +5,8 @@
 //     the code is regenerated.
 // </auto-generated>
 //------------------------------------------------------------------------------
+using AlraBex.Services.Implementation.Mappers;
+
 namespace AlraBex.Services.Implementation.Vortaltests
 {
 	/// <summary>
@@ -26,7 +28,18 @@ namespace AlraBex.Services.Implementation.Vortaltests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Vortaltests.EmployeeSearchResponseMessage EmployeeSearch(global::AlraBex.Services.Contracts.Vortaltests.EmployeeSearchRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Sybetec.EmployeeSearch is not built.");
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.EmployeeSearchBusinessTransaction bt = new global::AlraBex.Entities.Sybetec.BusinessTransactions.EmployeeSearchBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.EmployeeSearchBusinessTransactionInput input = new global::AlraBex.Entities.Sybetec.BusinessTransactions.EmployeeSearchBusinessTransactionInput();
+			input.QueryParameters = EmployeeSearchQueryParametersMapper.ToEntity(request.QueryParameters);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Vortaltests.EmployeeSearchResponseMessage response = new global::AlraBex.Services.Contracts.Vortaltests.EmployeeSearchResponseMessage();
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.EmployeeSearchBusinessTransactionOuput output = (global::AlraBex.Entities.Sybetec.BusinessTransactions.EmployeeSearchBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.QueryResult = ServiceMapper.ToCustomListDataContract(output.QueryResult, (global::AlraBex.Entities.Sybetec.EmployeeSearchQueryResultSet x4) => EmployeeSearchQueryResultSetMapper.ToDataContract(x4));
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -34,7 +47,23 @@ namespace AlraBex.Services.Implementation.Vortaltests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Vortaltests.InitEmployeeCreateModelResponseMessage InitEmployeeCreateModel(global::AlraBex.Services.Contracts.Vortaltests.InitEmployeeCreateModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Sybetec.InitEmployeeCreateModel is not built.");
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeCreateModelBusinessTransaction bt = new global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeCreateModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeCreateModelBusinessTransactionInput input = new global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeCreateModelBusinessTransactionInput();
+			input.Id = request.Id;
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Vortaltests.InitEmployeeCreateModelResponseMessage response = new global::AlraBex.Services.Contracts.Vortaltests.InitEmployeeCreateModelResponseMessage();
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeCreateModelBusinessTransactionOuput output = (global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeCreateModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CurrentEmployee = EmpMapper.ToDataContract(output.CurrentEmployee);
+				response.RolesList = ServiceMapper.ToCustomListDataContract(output.RolesList, (global::AlraBex.Entities.Sybetec.Role x2) => RoleMapper.ToDataContract(x2));
+				response.CurrentTask = TaskMapper.ToDataContract(output.CurrentTask);
+				response.TasksEnum = ServiceMapper.ToCustomListDataContract(output.TasksEnum, (global::AlraBex.Entities.Sybetec.TaskCategoriesEnum x2) => (global::AlraBex.Services.Contracts.Vortaltests.TaskCategoriesDataContract)(int)x2);
+				response.PasswordText = output.PasswordText;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -42,7 +71,20 @@ namespace AlraBex.Services.Implementation.Vortaltests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Vortaltests.InitEmployeeEditModelResponseMessage InitEmployeeEditModel(global::AlraBex.Services.Contracts.Vortaltests.InitEmployeeEditModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Sybetec.InitEmployeeEditModel is not built.");
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeEditModelBusinessTransaction bt = new global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeEditModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeEditModelBusinessTransactionInput input = new global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeEditModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Vortaltests.InitEmployeeEditModelResponseMessage response = new global::AlraBex.Services.Contracts.Vortaltests.InitEmployeeEditModelResponseMessage();
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeEditModelBusinessTransactionOuput output = (global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeEditModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.EmployeeList = ServiceMapper.ToCustomListDataContract(output.EmployeeList, (global::AlraBex.Entities.Sybetec.Emp x5) => EmpMapper.ToDataContract(x5));
+				response.CurrentEmployee = EmpMapper.ToDataContract(output.CurrentEmployee);
+				response.CurrentEmployeeId = output.CurrentEmployeeId;
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -50,7 +92,34 @@ namespace AlraBex.Services.Implementation.Vortaltests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Vortaltests.InitEmployeeManagementModelResponseMessage InitEmployeeManagementModel(global::AlraBex.Services.Contracts.Vortaltests.InitEmployeeManagementModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Sybetec.InitEmployeeManagementModel is not built.");
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeManagementModelBusinessTransaction bt = new global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeManagementModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeManagementModelBusinessTransactionInput input = new global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeManagementModelBusinessTransactionInput();
+			input.InitialSearchParameters = EmployeeSearchQueryParametersMapper.ToEntity(request.InitialSearchParameters);
+			input.PerpectiveName = request.PerpectiveName;
+			input.LoggedUserCode = request.LoggedUserCode;
+			input.ControllerScreenCode = request.ControllerScreenCode;
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Vortaltests.InitEmployeeManagementModelResponseMessage response = new global::AlraBex.Services.Contracts.Vortaltests.InitEmployeeManagementModelResponseMessage();
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeManagementModelBusinessTransactionOuput output = (global::AlraBex.Entities.Sybetec.BusinessTransactions.InitEmployeeManagementModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.MatchingResult = ServiceMapper.ToCustomListDataContract(output.MatchingResult, (global::AlraBex.Entities.Sybetec.EmployeeSearchQueryResultSet x0) => EmployeeSearchQueryResultSetMapper.ToDataContract(x0));
+				response.SearchCriteria = EmployeeSearchQueryParametersMapper.ToDataContract(output.SearchCriteria);
+				response.DisplayAdvancedParams = output.DisplayAdvancedParams;
+				response.SearchExecuted = output.SearchExecuted;
+				response.PageNumber = output.PageNumber;
+				response.StartIndex = output.StartIndex;
+				response.EndIndex = output.EndIndex;
+				response.CurrentPagingStyle = output.CurrentPagingStyle;
+				response.CustomSearchMode = output.CustomSearchMode;
+				response.SelectedFolder = FolderMapper.ToDataContract(output.SelectedFolder);
+				response.ExtraFolders = ServiceMapper.ToCustomListDataContract(output.ExtraFolders, (global::Fenlalio.CommonLibrary.Entities.Common.Folder x5) => FolderMapper.ToDataContract(x5));
+				response.CustomQueryResult = ServiceMapper.ToCustomListDataContract(output.CustomQueryResult, (global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultRow x3) => QueryResultRowMapper.ToDataContract(x3));
+				response.CustomQueryColumns = ServiceMapper.ToCustomListDataContract(output.CustomQueryColumns, (global::Fenlalio.CommonLibrary.Entities.Querybuilder.QueryResultColumn x4) => QueryResultColumnMapper.ToDataContract(x4));
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -58,7 +127,19 @@ namespace AlraBex.Services.Implementation.Vortaltests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Vortaltests.InitTicketEditModelResponseMessage InitTicketEditModel(global::AlraBex.Services.Contracts.Vortaltests.InitTicketEditModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Sybetec.InitTicketEditModel is not built.");
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitTicketEditModelBusinessTransaction bt = new global::AlraBex.Entities.Sybetec.BusinessTransactions.InitTicketEditModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitTicketEditModelBusinessTransactionInput input = new global::AlraBex.Entities.Sybetec.BusinessTransactions.InitTicketEditModelBusinessTransactionInput();
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Vortaltests.InitTicketEditModelResponseMessage response = new global::AlraBex.Services.Contracts.Vortaltests.InitTicketEditModelResponseMessage();
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.InitTicketEditModelBusinessTransactionOuput output = (global::AlraBex.Entities.Sybetec.BusinessTransactions.InitTicketEditModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.CurrentVerticalTimeline = VerticalTimelineMapper.ToDataContract(output.CurrentVerticalTimeline);
+				response.CurrentHorizontalTimeline = HorizontalTimelineMapper.ToDataContract(output.CurrentHorizontalTimeline);
+				response.BubbleChartObject = BubbleChartMapper.ToDataContract(output.BubbleChartObject);
+			}
+			return response;
 		}
 
 		/// <summary>
@@ -66,7 +147,19 @@ namespace AlraBex.Services.Implementation.Vortaltests
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Vortaltests.SaveEmployeeResponseMessage SaveEmployee(global::AlraBex.Services.Contracts.Vortaltests.SaveEmployeeRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.Sybetec.SaveEmployee is not built.");
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.SaveEmployeeBusinessTransaction bt = new global::AlraBex.Entities.Sybetec.BusinessTransactions.SaveEmployeeBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.SaveEmployeeBusinessTransactionInput input = new global::AlraBex.Entities.Sybetec.BusinessTransactions.SaveEmployeeBusinessTransactionInput();
+			input.Employee = EmpMapper.ToEntity(request.Employee);
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Vortaltests.SaveEmployeeResponseMessage response = new global::AlraBex.Services.Contracts.Vortaltests.SaveEmployeeResponseMessage();
+			global::AlraBex.Entities.Sybetec.BusinessTransactions.SaveEmployeeBusinessTransactionOuput output = (global::AlraBex.Entities.Sybetec.BusinessTransactions.SaveEmployeeBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.ErrorCode = output.ErrorCode;
+				response.SavedEmployee = EmpMapper.ToDataContract(output.SavedEmployee);
+			}
+			return response;
 		}
 	}
 }
