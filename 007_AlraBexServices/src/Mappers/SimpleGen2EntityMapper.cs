@@ -22,6 +22,81 @@ namespace AlraBex.Services.Implementation.Mappers
 			}
 			global::AlraBex.Services.Contracts.ModelTests.SimpleGen2EntityDataContract dataContract = new global::AlraBex.Services.Contracts.ModelTests.SimpleGen2EntityDataContract();
 			dataContract.Id = entity.Id;
+			dataContract.BooleanAtt = entity.BooleanAtt;
+			dataContract.DateAtt = entity.DateAtt;
+			dataContract.DecimalAtt = entity.DecimalAtt;
+			dataContract.DefaultLanguage = entity.DefaultLanguage;
+			dataContract.IntegerAtt = entity.IntegerAtt;
+			// MultiLangAtt: no mapping from MultiLanguageAttribute<string> to MultiLanguageDataContractValueCollection<string>
+			dataContract.NonPersistableCompositionOne2Many = NonPersistableGen2EntityMapper.ToCUDListDataContract(entity.NonPersistableCompositionOne2Many);
+			dataContract.SimpleCompositionOne2Many = SimpleGen2EntityMapper.ToCUDListDataContract(entity.SimpleCompositionOne2Many);
+			dataContract.SimpleCompositionZero2One = SimpleGen2EntityMapper.ToDataContract(entity.SimpleCompositionZero2One);
+			dataContract.SimpleGen2EntitySimpleCompositionOne2ManyId = entity.SimpleGen2EntitySimpleCompositionOne2ManyId;
+			dataContract.SimpleGen2EntitySimpleCompositionZero2OneId = entity.SimpleGen2EntitySimpleCompositionZero2OneId;
+			dataContract.TextAtt = entity.TextAtt;
+			dataContract.TextAtt2 = entity.TextAtt2;
+			return dataContract;
+		}
+
+		public static global::AlraBex.Services.Contracts.ModelTests.SimpleGen2EntityCreateDataContract ToCreateDataContract(global::AlraBex.Entities.ModelTests.SimpleGen2Entity entity)
+		{
+			if (entity == null)
+			{
+				return null;
+			}
+			global::AlraBex.Services.Contracts.ModelTests.SimpleGen2EntityCreateDataContract dataContract = new global::AlraBex.Services.Contracts.ModelTests.SimpleGen2EntityCreateDataContract();
+			dataContract.Id = entity.Id;
+			dataContract.BooleanAtt = entity.BooleanAtt;
+			dataContract.DateAtt = entity.DateAtt;
+			dataContract.DecimalAtt = entity.DecimalAtt;
+			dataContract.DefaultLanguage = entity.DefaultLanguage;
+			dataContract.IntegerAtt = entity.IntegerAtt;
+			// MultiLangAtt: no mapping from MultiLanguageAttribute<string> to MultiLanguageDataContractValueCollection<string>
+			dataContract.NonPersistableCompositionOne2Many = NonPersistableGen2EntityMapper.ToCUDListDataContract(entity.NonPersistableCompositionOne2Many);
+			dataContract.SimpleCompositionOne2Many = SimpleGen2EntityMapper.ToCUDListDataContract(entity.SimpleCompositionOne2Many);
+			dataContract.SimpleCompositionZero2One = SimpleGen2EntityMapper.ToDataContract(entity.SimpleCompositionZero2One);
+			dataContract.SimpleGen2EntitySimpleCompositionOne2ManyId = entity.SimpleGen2EntitySimpleCompositionOne2ManyId;
+			dataContract.SimpleGen2EntitySimpleCompositionZero2OneId = entity.SimpleGen2EntitySimpleCompositionZero2OneId;
+			dataContract.TextAtt = entity.TextAtt;
+			dataContract.TextAtt2 = entity.TextAtt2;
+			return dataContract;
+		}
+
+		public static global::AlraBex.Services.Contracts.ModelTests.SimpleGen2EntityUpdateDataContract ToUpdateDataContract(global::AlraBex.Entities.ModelTests.SimpleGen2Entity entity)
+		{
+			if (entity == null)
+			{
+				return null;
+			}
+			global::AlraBex.Services.Contracts.ModelTests.SimpleGen2EntityUpdateDataContract dataContract = new global::AlraBex.Services.Contracts.ModelTests.SimpleGen2EntityUpdateDataContract();
+			dataContract.Id = entity.Id;
+			dataContract.VersionNumber = entity.VersionNumber;
+			dataContract.BooleanAtt = entity.BooleanAtt;
+			dataContract.DateAtt = entity.DateAtt;
+			dataContract.DecimalAtt = entity.DecimalAtt;
+			dataContract.DefaultLanguage = entity.DefaultLanguage;
+			dataContract.IntegerAtt = entity.IntegerAtt;
+			// MultiLangAtt: no mapping from MultiLanguageAttribute<string> to MultiLanguageDataContractValueCollection<string>
+			dataContract.NonPersistableCompositionOne2Many = NonPersistableGen2EntityMapper.ToCUDListDataContract(entity.NonPersistableCompositionOne2Many);
+			dataContract.SimpleCompositionOne2Many = SimpleGen2EntityMapper.ToCUDListDataContract(entity.SimpleCompositionOne2Many);
+			dataContract.SimpleCompositionZero2One = SimpleGen2EntityMapper.ToDataContract(entity.SimpleCompositionZero2One);
+			dataContract.SimpleGen2EntitySimpleCompositionOne2ManyId = entity.SimpleGen2EntitySimpleCompositionOne2ManyId;
+			dataContract.SimpleGen2EntitySimpleCompositionZero2OneId = entity.SimpleGen2EntitySimpleCompositionZero2OneId;
+			dataContract.TextAtt = entity.TextAtt;
+			dataContract.TextAtt2 = entity.TextAtt2;
+			return dataContract;
+		}
+
+		public static global::AlraBex.Services.Contracts.ModelTests.SimpleGen2EntityCUDListDataContract ToCUDListDataContract(global::Fenlalio.CommonLibrary.Entities.EntityList<global::AlraBex.Entities.ModelTests.SimpleGen2Entity> entities)
+		{
+			if (entities == null)
+			{
+				return null;
+			}
+			global::AlraBex.Services.Contracts.ModelTests.SimpleGen2EntityCUDListDataContract dataContract = new global::AlraBex.Services.Contracts.ModelTests.SimpleGen2EntityCUDListDataContract();
+			dataContract.NewEntities = ServiceMapper.ToCustomListDataContract(entities.Where(x => x.IsNew), ToCreateDataContract);
+			dataContract.ExistingEntities = ServiceMapper.ToCustomListDataContract(entities.Where(x => !x.IsNew), ToUpdateDataContract);
+			dataContract.DeletedEntities = ServiceMapper.ToCustomListDataContract(entities.RemovedIds, (long x) => x);
 			return dataContract;
 		}
 	}
