@@ -1,3 +1,6 @@
+using System.ServiceModel;
+using System.Xml;
+
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.SOA;
 
@@ -44,7 +47,16 @@ namespace AlraBex.Services.Implementation
 		protected virtual void Execute(RequestMessageBase request, BusinessTransaction businessTransaction)
 		{
 			OnBeforeExecute(request, businessTransaction);
-			businessTransaction.Execute();
+			try
+			{
+				businessTransaction.Execute();
+			}
+			catch (FaultException<string> fault) when (XmlConvert.EncodeLocalName(fault.Code.Name) != fault.Code.Name)
+			{
+				// SOAP sends a fault code as an XML name, so a code such as "666" goes encoded
+				// ("_x0036_66"; XmlConvert.DecodeName gives it back).
+				throw new FaultException<string>(fault.Detail, fault.Reason, new FaultCode(XmlConvert.EncodeLocalName(fault.Code.Name), fault.Code.Namespace), fault.Action);
+			}
 		}
 
 		/// <summary>
