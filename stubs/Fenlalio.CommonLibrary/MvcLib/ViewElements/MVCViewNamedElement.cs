@@ -5,7 +5,7 @@ using System.Web.UI;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {
-    public class MVCViewNamedElement : MVCViewElement
+    public class MVCViewNamedElement : MVCViewCompositeElement<MVCViewElement>
     {
         public MVCViewNamedElement() { }
 

@@ -31,7 +31,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
     }
 
-    public class MVCViewFieldSet : MVCViewElement
+    public class MVCViewFieldSet : MVCViewCompositeElement<MVCViewElement>
     {
         public MVCViewFieldSet() { }
 
@@ -68,7 +68,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
     }
 
-    public class MVCViewDiv : MVCViewElement
+    public class MVCViewDiv : MVCViewCompositeElement<MVCViewElement>
     {
         public MVCViewDiv() { }
 
@@ -83,7 +83,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
     }
 
-    public class MVCViewTable : MVCViewElement
+    public class MVCViewTable : MVCViewCompositeElement<MVCViewElement>
     {
         public MVCViewTable() { }
 
@@ -100,7 +100,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     }
 
     /// <summary>A table row: renders its Cells, then any child elements.</summary>
-    public class MVCViewTableRow : MVCViewElement
+    public class MVCViewTableRow : MVCViewCompositeElement<MVCViewElement>
     {
         public MVCViewTableRow() { }
 
@@ -133,7 +133,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
     }
 
-    public class MVCViewTableCell : MVCViewElement
+    public class MVCViewTableCell : MVCViewCompositeElement<MVCViewElement>
     {
         public MVCViewTableCell() { }
 

@@ -1,4 +1,5 @@
-// Stand-in for the framework's input elements (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox,
+// Stand-in for the framework's input elements (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInputBase,
+// MVCViewTextBoxBase, MVCViewTextBox,
 // MVCViewTextArea, MvcViewNumericBox, MvcViewCurrencyBox, MVCViewDateBox, MVCViewDateTimeBox, MVCViewCheckBox):
 // form fields named as the controller sets them, holding the value of their value node, so that a posted
 // form binds back to the node.
@@ -6,18 +7,44 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System;
 using System.Globalization;
 using System.Web.UI;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
+    /// <summary>An input bound to a value node.</summary>
+    public class MVCViewInputBase : MVCViewControlElement
+    {
+        public MVCViewInputBase() { }
+
+        public MVCViewInputBase(string Id) : base(Id) { }
+    }
+
+    /// <summary>A text input: its length and place holder.</summary>
+    public class MVCViewTextBoxBase : MVCViewInputBase
+    {
+        public MVCViewTextBoxBase() { }
+
+        public MVCViewTextBoxBase(string Id) : base(Id) { }
+
+        public int? MaxLength { get; set; }
+        public object PlaceHolder { get; set; }
+    }
+
+    /// <summary>A text input whose Value is of the given wrapper type.</summary>
+    public class MVCViewTextBoxBase<T> : MVCViewTextBoxBase
+    {
+        public MVCViewTextBoxBase() { }
+
+        public MVCViewTextBoxBase(string Id) : base(Id) { }
+    }
+
     /// <summary>A one-line text field.</summary>
-    public class MVCViewTextBox : MVCViewControlElement
+    public class MVCViewTextBox : MVCViewTextBoxBase<IValueWrapper<string>>
     {
         public MVCViewTextBox() { }
 
         public MVCViewTextBox(string Id) : base(Id) { }
 
-        public int? MaxLength { get; set; }
-        public object PlaceHolder { get; set; }
         public bool AllowHtmlContent { get; set; }
         /// <summary>When true, the field is not bound back to the value node on post.</summary>
         public object AvoidValueBinding { get; set; }
