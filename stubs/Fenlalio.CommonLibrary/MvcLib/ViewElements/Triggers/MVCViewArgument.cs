@@ -69,7 +69,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         }
     }
 
-    /// <summary>A script expression evaluated in the page, or, when Value is a wrapper or node, its value.</summary>
+    /// <summary>A value sent as it is; with AvoidCommas (no quotes) a script expression evaluated in the page.</summary>
     public class MVCViewLiteralArgumentValue : MVCViewArgumentValueBase
     {
         public MVCViewLiteralArgumentValue() { }
@@ -80,12 +80,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         }
 
         public object Value { get; set; }
-        /// <summary>Write the expression without quotes around it.</summary>
+        /// <summary>Write the value without quotes around it: it is a script expression.</summary>
         public bool AvoidCommas { get; set; }
 
         public override void AddClientData(Dictionary<string, object> data)
         {
-            data["kind"] = this.Value is string ? "js" : "value";
+            data["kind"] = this.AvoidCommas ? "js" : "value";
             data["value"] = MVCViewElement.GetText(this.Value);
         }
     }

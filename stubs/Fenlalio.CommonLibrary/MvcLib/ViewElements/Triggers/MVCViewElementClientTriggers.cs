@@ -30,7 +30,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     public class MVCViewElementJavascriptMethodCallTrigger : MVCViewElementTrigger
     {
         public string MethodName { get; set; }
-        public MVCViewArgumentCollection Arguments { get; set; }
         /// <summary>Passes the element as the first argument.</summary>
         public bool InsertThisLiteralAsFirstArgument { get; set; }
 

@@ -11,6 +11,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
     public abstract class MVCViewElementTrigger
     {
+        /// <summary>The arguments the trigger sends.</summary>
+        public MVCViewArgumentCollection Arguments { get; set; }
+
         /// <summary>What the client script needs to run the trigger, for the element that holds it.</summary>
         public abstract object GetClientData(MVCViewElement element);
     }
@@ -31,7 +34,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         public bool UseAjax { get; set; }
         public bool BlockForm { get; set; }
         public HttpVerbs Method { get; set; } = HttpVerbs.Post;
-        public MVCViewArgumentCollection Arguments { get; set; }
 
         /// <summary>The URL of the action: /{area}/{controller}/{action} under the application root.</summary>
         public string GetActionUrl()
