@@ -238,7 +238,7 @@
                 break;
             case 'viewmodel':
                 var models = viewModels[trigger.name] || (viewModels[trigger.name] = {});
-                var model = models[trigger.key] || (models[trigger.key] = {});
+                var model = models[trigger.key] || (models[trigger.key] = { ViewModelName: trigger.name, ViewModelKey: trigger.key });
                 var value = elementValue(el);
                 if (trigger.propertyKey) {
                     var map = model[trigger.property] || (model[trigger.property] = {});
