@@ -501,6 +501,14 @@
             if (options.autoOpen && dialog.getAttribute('data-open') !== 'true') openDialog(dialog);
         });
         list('[data-autorefresh]').forEach(startAutoRefresh);
+        // A view model starts with the values its elements show.
+        list('[data-onchange],[data-onclick]').forEach(function (el) {
+            ['data-onchange', 'data-onclick'].forEach(function (attribute) {
+                var triggers;
+                try { triggers = JSON.parse(el.getAttribute(attribute) || '[]'); } catch (e) { return; }
+                triggers.forEach(function (t) { if (t.type === 'viewmodel') runTrigger(t, el); });
+            });
+        });
         list('table[data-flattree][id]').forEach(function (tree) { refreshVisibility(tree.id); });
         checkInfiniteScroll();
     }
