@@ -4,6 +4,7 @@ namespace AlraBex.Services.Contracts.Tests
 
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.Common;
+	using Fenlalio.CommonLibrary.Exceptions;
 
 	using NUnit.Framework;
 	

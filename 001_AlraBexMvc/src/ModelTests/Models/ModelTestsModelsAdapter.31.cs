@@ -16,7 +16,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web;
 using AlraBex.Services.Contracts;
-using NextWay.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Translator.Services.Contracts;
 using AlraBex.Services.Contracts.ModelTests.Generated;

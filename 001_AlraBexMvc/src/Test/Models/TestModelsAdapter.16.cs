@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Mvc;
 
 
 namespace AlraBex.Mvc.Test.Models

@@ -11,6 +11,7 @@ using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlraBex.Services.Contracts.Test;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common;

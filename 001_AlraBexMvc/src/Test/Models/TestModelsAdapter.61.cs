@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Mvc;
 using System;
 
 namespace AlraBex.Mvc.Test.Models

@@ -8,7 +8,6 @@ namespace AlraBex.Mvc.Test.Models
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.ReferenceData.Mvc.Client;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using AlraBex.Services.Contracts.Vortaltests;
-using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlraBex.Mvc.Vortaltests.Models

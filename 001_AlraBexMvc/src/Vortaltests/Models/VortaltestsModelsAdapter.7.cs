@@ -3,6 +3,7 @@ using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.Vortaltests;
 
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
