@@ -2,7 +2,7 @@
 <!DOCTYPE html>
 <html>
 <head>
-	<title>IncludedMvc2</title>
+	<title><%: ViewData["CurrentPageName"] %></title>
 	<%= ScriptTag %>
 </head>
 <body>

@@ -2,7 +2,7 @@
 <!DOCTYPE html>
 <html>
 <head>
-	<title>ScriptsAndCssSpecificationTests</title>
+	<title><%: ViewData["CurrentPageName"] %></title>
 	<%= ScriptTag %>
 </head>
 <body>

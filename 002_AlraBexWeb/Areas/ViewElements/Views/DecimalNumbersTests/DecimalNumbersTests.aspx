@@ -2,7 +2,7 @@
 <!DOCTYPE html>
 <html>
 <head>
-	<title>DecimalNumbersTests</title>
+	<title><%: ViewData["CurrentPageName"] %></title>
 	<%= ScriptTag %>
 	<% foreach (string script in ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)ViewContext.Controller).ScriptFiles) { %><script type="text/javascript" src="<%: script %>"></script><% } %>
 </head>

@@ -2,7 +2,7 @@
 <!DOCTYPE html>
 <html>
 <head>
-	<title>MVCViewWallTests</title>
+	<title><%: ViewData["CurrentPageName"] %></title>
 	<%= ScriptTag %>
 </head>
 <body>

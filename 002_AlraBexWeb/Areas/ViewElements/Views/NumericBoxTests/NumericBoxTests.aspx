@@ -2,7 +2,7 @@
 <!DOCTYPE html>
 <html>
 <head>
-	<title>NumericBoxTests</title>
+	<title><%: ViewData["CurrentPageName"] %></title>
 	<%= ScriptTag %>
 </head>
 <body>
