@@ -51,6 +51,28 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         {
             AddChildNode(model);
         }
+
+        /// <summary>The trace the model writes its errors to.</summary>
+        protected ModelTrace Trace()
+        {
+            return new ModelTrace(GetType());
+        }
+    }
+
+    /// <summary>Writes a model's errors to the application's trace listeners.</summary>
+    public class ModelTrace
+    {
+        private readonly Type _source;
+
+        public ModelTrace(Type source)
+        {
+            _source = source;
+        }
+
+        public void Error(Exception exception, string message)
+        {
+            System.Diagnostics.Trace.TraceError("{0}: {1} {2}", _source.FullName, message, exception);
+        }
     }
 
     [Serializable]

@@ -1,0 +1,18 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlraBex.Mvc.ModelTests.Models.Generated;
+using AlraBex.Mvc.ModelTests.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlraBex.Mvc.ModelTests.Models
+{
+	[Serializable]
+	public partial class SimpleGen2EntityModel : SimpleGen2EntityModelGenerated
+	{
+		public SimpleGen2EntityModel()
+		{
+			
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using AlraBex.Mvc.ModelTests.Models.Generated;
+using AlraBex.Mvc.ModelTests.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+namespace AlraBex.Mvc.ModelTests.Models
+{
+	[Serializable]
+	public partial class SimpleGen2EntityModelCollection : SimpleGen2EntityModelCollectionGenerated
+	{
+
+	}
+}
