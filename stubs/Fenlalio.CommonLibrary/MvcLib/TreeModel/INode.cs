@@ -25,6 +25,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     public interface INodeIdentifier
     {
         string Name { get; set; }
+
+        /// <summary>Finds the node again in its model (the name it is bound under).</summary>
+        string Id { get; }
     }
 
     public interface INodeValidator

@@ -11,6 +11,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public INode Owner { get; set; }
 
+        public string Id
+        {
+            get { return Name; }
+        }
+
         public override string ToString()
         {
             return Name;
