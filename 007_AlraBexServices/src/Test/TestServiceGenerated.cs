@@ -5,6 +5,8 @@
 //     the code is regenerated.
 // </auto-generated>
 //------------------------------------------------------------------------------
+using AlraBex.Services.Implementation.Mappers;
+
 namespace AlraBex.Services.Implementation.Test
 {
 	/// <summary>
@@ -368,7 +370,7 @@ namespace AlraBex.Services.Implementation.Test
 			{
 				response.FieldsEnabled = output.FieldsEnabled;
 				response.DummyBool = output.DummyBool;
-				// DummyObject: no mapping from Dummy to DummyDataContract
+				response.DummyObject = DummyMapper.ToDataContract(output.DummyObject);
 				response.DummyStateList = ServiceMapper.ToCustomListDataContract(output.DummyStateList, (global::AlraBex.Entities.Test.DummyStateEnum x0) => (global::AlraBex.Services.Contracts.Test.DummyStateDataContract)(int)x0);
 			}
 			return response;

@@ -1,8 +1,6 @@
 #region Namespaces
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.Rules;
-using Fenlalio.CommonLibrary.Documents;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 
@@ -34,6 +32,12 @@ namespace AlraBex.Entities.Test.BusinessTransactions
 
         public MessageFromBackEndBusinessTransactionInput Input { get; set; }
         public MessageFromBackEndBusinessTransactionOuput Output { get; set; }
+
+        protected override void ExecuteInternal()
+        {
+            // A new, empty output, as the other Init transactions give.
+            Output = new MessageFromBackEndBusinessTransactionOuput();
+        }
 
         #endregion
 

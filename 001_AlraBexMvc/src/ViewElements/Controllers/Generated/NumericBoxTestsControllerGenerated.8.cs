@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Contexts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -7,28 +6,12 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using NextWay.CommonBusiness.Contexts.Wait;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.TimeZone;
-using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Business;
-using Fenlalio.CommonLibrary.MvcLib.DataGrid;
-using Fenlalio.CommonLibrary.MvcBase.Business;
-using Fenlalio.CommonLibrary.Caching.MemoryCaches;
-using Fenlalio.CommonLibrary.ErrorHandling;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.Security.Authorization;
-using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.Translator.Services.Localization;
-using Fenlalio.CommonLibrary.Senders;
-using Fenlalio.CommonLibrary.Messages.Html;
-using Fenlalio.CommonLibrary.Mvc;
 using mda = AlraBex;
 using mdamdl = AlraBex.Mvc.ViewElements.Models;
 using mdacon = AlraBex.Mvc.ViewElements.Controllers;
@@ -41,23 +24,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     public abstract partial class NumericBoxTestsControllerGenerated : AlraBexControllerBase<mdamdl.NumericBoxTestsModel>
     {
         #region Elements
-			protected MVCViewForm _frmMainForm;
-				protected MVCViewTableRow _frmMainFormFdsMinMaxNumbersAreaTblMinMaxNumbersTrMinMaxDecimalRow;
-					protected MVCViewTableCell _frmMainFormFdsMinMaxNumbersAreaTblMinMaxNumbersTrMinMaxDecimalRowTdLabel;
-						protected MVCViewLabel _lblMinMaxValueDecimalLabel;
-					protected MVCViewTableCell _frmMainFormFdsMinMaxNumbersAreaTblMinMaxNumbersTrMinMaxDecimalRowTdField;
-						protected MvcViewNumericBox _nbxMinMaxValueDecimalBox;
-					protected MVCViewTableCell _frmMainFormFdsMinMaxNumbersAreaTblMinMaxNumbersTrMinMaxDecimalRowTdValidation;
-				protected MVCViewFieldSet _frmMainFormFdsEnabledReadonlyArea;
-					protected MVCViewTable _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxes;
-						protected MVCViewTableRow _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrEnabledRow;
-							protected MVCViewTableCell _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrEnabledRowTdLabel;
-								protected MVCViewLabel _lblEnabledBoxLabel;
-							protected MVCViewTableCell _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrEnabledRowTdField;
-							protected MVCViewTableCell _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrEnabledRowTdValidation;
-						protected MVCViewTableRow _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrDisabledRow;
-						protected MVCViewTableRow _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrEnabledReadonlyRow;
-						protected MVCViewTableRow _frmMainFormFdsEnabledReadonlyAreaTblEnabledReadonlyBoxesTrDisabledReadonlyRow;
 		
         #endregion
 

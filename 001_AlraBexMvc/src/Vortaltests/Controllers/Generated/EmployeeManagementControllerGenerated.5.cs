@@ -7,26 +7,19 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 	using System.Web.Mvc;
 	
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Controls.FoliumControls.Callbacks;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.TreeModel.Model;
-	using Fenlalio.CommonLibrary.Constants;
-	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.MvcLib.Enums;
-	using Fenlalio.CommonLibrary.Common.Enums;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.Helpers;
 	
 	using AlraBex.Mvc.Vortaltests.Models;
-	using Fenlalio.CommonLibrary.Common.Metadata;
 	
 
 
     
-	public abstract partial class EmployeeManagementControllerGenerated : AlraBex.Mvc.Vortaltests.Controllers.AlraBexManagementControllerBase<AlraBex.Mvc.Vortaltests.Models.EmployeeManagementModel>
+	public abstract partial class EmployeeManagementControllerGenerated : AlraBex.Mvc.AlraBexManagementControllerBase<AlraBex.Mvc.Vortaltests.Models.EmployeeManagementModel>
     {
 		#region MethodsWithoutReturn
 
