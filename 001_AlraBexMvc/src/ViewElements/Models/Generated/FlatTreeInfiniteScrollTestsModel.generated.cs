@@ -7,6 +7,7 @@ using ValueNodes=Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Models=Fenlalio.CommonLibrary.MvcLib.Models;
 using System.ComponentModel.DataAnnotations;
 using AlraBex.Mvc.ViewElements.Models;
+using AlraBex.Mvc.ViewElements.RowCreatorModels.FlatTree;
 
 namespace AlraBex.Mvc.ViewElements.Models.Generated
 {
