@@ -19,6 +19,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Views
             return element == null ? string.Empty : element.ToString();
         }
 
+        /// <summary>The include as HTML (the included screen); nothing when the controller did not publish it.</summary>
+        public string RenderElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.IMVCViewInclude include)
+        {
+            return include == null ? string.Empty : include.ToString();
+        }
+
         /// <summary>The messages the controller added to the panel (ViewData["Messages"]), as HTML.</summary>
         public string MessagesPanel
         {
