@@ -238,7 +238,7 @@
                 break;
             case 'viewmodel':
                 var models = viewModels[trigger.name] || (viewModels[trigger.name] = {});
-                var model = models[trigger.key] || (models[trigger.key] = {});
+                var model = models[trigger.key] || (models[trigger.key] = { ViewModelName: trigger.name, ViewModelKey: trigger.key });
                 var value = elementValue(el);
                 if (trigger.propertyKey) {
                     var map = model[trigger.property] || (model[trigger.property] = {});
@@ -501,6 +501,14 @@
             if (options.autoOpen && dialog.getAttribute('data-open') !== 'true') openDialog(dialog);
         });
         list('[data-autorefresh]').forEach(startAutoRefresh);
+        // A view model starts with the values its elements show.
+        list('[data-onchange],[data-onclick]').forEach(function (el) {
+            ['data-onchange', 'data-onclick'].forEach(function (attribute) {
+                var triggers;
+                try { triggers = JSON.parse(el.getAttribute(attribute) || '[]'); } catch (e) { return; }
+                triggers.forEach(function (t) { if (t.type === 'viewmodel') runTrigger(t, el); });
+            });
+        });
         list('table[data-flattree][id]').forEach(function (tree) { refreshVisibility(tree.id); });
         checkInfiniteScroll();
     }
@@ -574,6 +582,17 @@
         closeDialog: function (id) { closeDialog(byId(id)); },
         block: block
     };
+    // The script expressions of the generated arguments ask whether an element is shown: $('#id').is(':visible').
+    if (!window.$) {
+        window.$ = function (selector) {
+            var el = document.querySelector(selector);
+            return {
+                is: function (what) {
+                    return what === ':visible' && !!el && el.style.display !== 'none' && !!(el.offsetWidth || el.offsetHeight || el.getClientRects().length);
+                }
+            };
+        };
+    }
     window.toggleVisibility = window.toggleVisibility || function (selector) {
         var el = document.querySelector(selector);
         if (el) el.style.display = el.style.display === 'none' ? '' : 'none';
