@@ -2,6 +2,7 @@
 // a list of data contracts sent through a service, with the flag that more items follow.
 using System.Runtime.Serialization;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Common;
 
 namespace Fenlalio.CommonLibrary.SOA
 {
@@ -18,6 +19,27 @@ namespace Fenlalio.CommonLibrary.SOA
         public int Count
         {
             get { return Items == null ? 0 : Items.Count; }
+        }
+
+        /// <summary>True when the contract's items are the list (both null included).</summary>
+        public static bool operator ==(CustomListDataContract<T> contract, BaseList<T> list)
+        {
+            return ReferenceEquals(contract, null) ? ReferenceEquals(list, null) : ReferenceEquals(contract.Items, list);
+        }
+
+        public static bool operator !=(CustomListDataContract<T> contract, BaseList<T> list)
+        {
+            return !(contract == list);
+        }
+
+        public override bool Equals(object obj)
+        {
+            return ReferenceEquals(this, obj);
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
         }
 
         /// <summary>Adds an item to Items (which must be set first).</summary>

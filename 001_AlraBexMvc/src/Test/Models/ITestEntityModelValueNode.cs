@@ -12,6 +12,10 @@ namespace AlraBex.Mvc.Test.Models
 	[Serializable]
 	public class ITestEntityModelValueNode : MVCModelValueNodeBase<ITestEntityModel>
 	{
+		public ITestEntityModelValueNode()
+		{
+		}
+
 		public ITestEntityModelValueNode(ITestEntityModel value) : base(value)
 		{
 

@@ -49,6 +49,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public Int64ValueNode() { }
 
         public Int64ValueNode(long? value) : base(value) { }
+
+        // A comparison with a node that holds no value is false, as with a null long?.
+        public static bool operator <(Int64ValueNode node, long value) { return node.Value < value; }
+
+        public static bool operator >(Int64ValueNode node, long value) { return node.Value > value; }
+
+        public static bool operator <=(Int64ValueNode node, long value) { return node.Value <= value; }
+
+        public static bool operator >=(Int64ValueNode node, long value) { return node.Value >= value; }
     }
 
     [Serializable]
