@@ -129,8 +129,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 						tempTables.Add(CreateTempTable(connection, parameter.ParameterName.TrimStart('@'), parameter.Value as IEnumerable<SqlDataRecord>));
 					}
 				}
+				HashSet<string> bound = new HashSet<string>(sqliteCommand.Parameters.Cast<SqliteParameter>().Select(p => p.ParameterName), StringComparer.OrdinalIgnoreCase);
 				foreach(Match m in Regex.Matches(sqliteCommand.CommandText, @"@(\w+)")) {
-					if(!sqliteCommand.Parameters.Contains("@" + m.Groups[1].Value)) {
+					if(bound.Add("@" + m.Groups[1].Value)) {
 						sqliteCommand.Parameters.Add(new SqliteParameter("@" + m.Groups[1].Value, DBNull.Value));
 					}
 				}
