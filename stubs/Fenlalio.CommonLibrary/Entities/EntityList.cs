@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.Serialization;
 
 namespace Fenlalio.CommonLibrary.Entities
 {
-	/// <summary>A list of entities with change events and the ids removed from it.</summary>
+	/// <summary>A list of entities with change events (none for a null item) and the ids removed from it.</summary>
 	[Serializable]
 	public class EntityList<T> : CustomList<T> where T : IBaseEntity
 	{
@@ -85,7 +85,10 @@ namespace Fenlalio.CommonLibrary.Entities
 
 		public new void Insert(int index, T item) {
 			base.Insert(index, item);
-			if(item != null && item.Id > 0) {
+			if(item == null) {
+				return;
+			}
+			if(item.Id > 0) {
 				addedIds.Add(item.Id);
 				removedIds.Remove(item.Id);
 			}
@@ -105,7 +108,9 @@ namespace Fenlalio.CommonLibrary.Entities
 			T item = base[index];
 			base.RemoveAt(index);
 			Forget(item);
-			RemovedItem?.Invoke(new CustomListEventArgs<T>(item, index));
+			if(item != null) {
+				RemovedItem?.Invoke(new CustomListEventArgs<T>(item, index));
+			}
 		}
 
 		public new void Clear() {
