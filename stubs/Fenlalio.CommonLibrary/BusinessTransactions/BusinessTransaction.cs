@@ -82,8 +82,7 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
 			BusinessTransaction previous = current;
 			current = this;
 			try {
-				using(TransactionScope scope = new TransactionScope(TransactionScopeOption.Required,
-					new TransactionOptions { IsolationLevel = IsolationLevel.ReadCommitted, Timeout = TransactionManager.DefaultTimeout })) {
+				using(TransactionScope scope = new TransactionScope(TransactionScopeOption.Required, Entities.BaseEntity.DefaultTransactionOptions)) {
 					ExecuteInternal();
 					CreditQueueManagement();
 					scope.Complete();

@@ -166,8 +166,9 @@ namespace Fenlalio.CommonLibrary.Entities
 		#endregion
 
 		#region Persistence
+		/// <summary>Read committed, or the isolation level of the ambient transaction (a scope joining it must match it).</summary>
 		public static TransactionOptions DefaultTransactionOptions =>
-			new TransactionOptions { IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted, Timeout = TransactionManager.DefaultTimeout };
+			new TransactionOptions { IsolationLevel = Transaction.Current?.IsolationLevel ?? System.Transactions.IsolationLevel.ReadCommitted, Timeout = TransactionManager.DefaultTimeout };
 
 		public virtual void Persist() {
 			throw new NotSupportedException(ClassName + " cannot be persisted.");
