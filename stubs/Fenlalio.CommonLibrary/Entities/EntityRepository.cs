@@ -93,13 +93,46 @@ namespace Fenlalio.CommonLibrary.Entities
 		/// <summary>Runs a procedure and reads each row as a TFillable (an IFillable row class or an entity).</summary>
 		public PagedList<TFillable> GetCustomList<TFillable>(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) {
 			PagedList<TFillable> result = new PagedList<TFillable>();
+			long pageSize = AskOneMoreRow(parameters);
 			using(DbCommand command = CreateCommand(parameters, procedureName))
 			using(IDataReader dr = Database.ExecuteReader(command)) {
 				while(dr.Read()) {
+					if(result.Count == pageSize) {
+						result.HasMoreEntities = true;
+						break;
+					}
 					result.Add(FillRow<TFillable>(dr, true));
 				}
 			}
+			RestorePage(parameters, pageSize);
 			return result;
+		}
+
+		/// <summary>
+		/// For a paged query (StartIdx and EndIdx given), asks for one row past the page, so that the caller learns
+		/// whether more rows follow; gives the page size, or -1 when the query is not paged.
+		/// </summary>
+		protected static long AskOneMoreRow(RepositoryParameterCollection parameters) {
+			RepositoryParameter start = parameters?.Find(p => string.Equals(p.Name, "StartIdx", StringComparison.OrdinalIgnoreCase));
+			RepositoryParameter end = parameters?.Find(p => string.Equals(p.Name, "EndIdx", StringComparison.OrdinalIgnoreCase));
+			if(start == null || end == null || start.Value == null || end.Value == null || start.Value == DBNull.Value || end.Value == DBNull.Value) {
+				return -1;
+			}
+			long first = Convert.ToInt64(start.Value);
+			long last = Convert.ToInt64(end.Value);
+			if(last == long.MaxValue || last < first) {
+				return -1;
+			}
+			end.Value = last + 1;
+			return last - first + 1;
+		}
+
+		/// <summary>Gives the caller's EndIdx back after AskOneMoreRow.</summary>
+		protected static void RestorePage(RepositoryParameterCollection parameters, long pageSize) {
+			if(pageSize >= 0) {
+				RepositoryParameter end = parameters.Find(p => string.Equals(p.Name, "EndIdx", StringComparison.OrdinalIgnoreCase));
+				end.Value = Convert.ToInt64(end.Value) - 1;
+			}
 		}
 
 		public TFillable GetCustom<TFillable>(string procedureName, bool ignoreCaches) {
@@ -358,16 +391,18 @@ namespace Fenlalio.CommonLibrary.Entities
 		/// <summary>Runs a read procedure and gives the entities of its rows (at most maxCount when given).</summary>
 		public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool fillAuditFields, int? maxCount) {
 			EntityList<T> result = new EntityList<T>();
+			long pageSize = AskOneMoreRow(parameters);
 			using(DbCommand command = CreateCommand(parameters, procedureName))
 			using(IDataReader dr = Database.ExecuteReader(command)) {
 				while(dr.Read()) {
-					if(maxCount.HasValue && result.Count >= maxCount.Value) {
+					if(result.Count == pageSize || (maxCount.HasValue && result.Count >= maxCount.Value)) {
 						result.HasMoreEntities = true;
 						break;
 					}
 					result.Add(FillRow<T>(dr, fillAuditFields));
 				}
 			}
+			RestorePage(parameters, pageSize);
 			return result;
 		}
 
