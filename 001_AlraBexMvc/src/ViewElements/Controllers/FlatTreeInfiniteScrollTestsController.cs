@@ -1,5 +1,6 @@
 using System;
 using System.Web.Mvc;
+using AlraBex.Mvc.ViewElements.RowCreators.FlatTree;
 
 using AlraBex.Mvc.ViewElements.ViewTemplates.FlatTree;
 
@@ -7,6 +8,8 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using AlraBex.Mvc.ViewElements.RowCreatorModels;
+using AlraBex.Mvc.ViewElements.RowCreatorModels.FlatTree;
 
 namespace AlraBex.Mvc.ViewElements.Controllers
 {

@@ -1,4 +1,5 @@
 using AlraBex.Mvc.ViewElements.Controllers.Generated;
+using AlraBex.Mvc.ViewElements.RowCreators.FlatTree;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,6 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using AlraBex.Mvc.ViewElements.RowCreatorModels.FlatTree;
 using AlraBex.Mvc.ViewElements.Models;
 
 namespace AlraBex.Mvc.ViewElements.Controllers

@@ -13,6 +13,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.Services.Contracts;
 using AlraBex.Mvc.ViewElements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using AlraBex.Mvc.ViewElements.RowCreators.Wall;
+using AlraBex.Mvc.ViewElements.RowCreatorModels.Wall;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 namespace AlraBex.Mvc.ViewElements.Controllers

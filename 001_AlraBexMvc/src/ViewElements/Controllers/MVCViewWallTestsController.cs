@@ -13,6 +13,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using AlraBex.Mvc.ViewElements.RowCreators.Wall;
+using AlraBex.Mvc.ViewElements.RowCreatorModels.Wall;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabularList;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 

@@ -1,3 +1,4 @@
+using NextWay.Services.Community.Contracts;
 using System;
 using System.Collections.Generic;
 using System.Dynamic;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 using System.Web;
 using System.Web.Mvc;
+using NextWay.Services.Community.Contracts;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;

@@ -13,6 +13,7 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
     using Fenlalio.Translator.Services.Contracts;
     using AlraBex.Services.Contracts;
     using AlraBex.Mvc.Sybetec.Controllers;
+    using NextWay.Services.Community.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using System.Web.Mvc.Ajax;
     

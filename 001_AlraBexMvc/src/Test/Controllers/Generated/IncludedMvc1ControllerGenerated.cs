@@ -18,6 +18,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.Translator.Services.Contracts;
 using AlraBex.Services.Contracts.Test;
 using AlraBex.Mvc.Test.Models.Generated;

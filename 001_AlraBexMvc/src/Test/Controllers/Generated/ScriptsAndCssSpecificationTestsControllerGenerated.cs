@@ -15,6 +15,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Text;
 using AlraBex.Services.Contracts.Test;
+using NextWay.Services.Community.Contracts;
 
 namespace AlraBex.Mvc.Test.Controllers.Generated
 {

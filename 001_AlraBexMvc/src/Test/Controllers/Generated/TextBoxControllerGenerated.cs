@@ -6,6 +6,7 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

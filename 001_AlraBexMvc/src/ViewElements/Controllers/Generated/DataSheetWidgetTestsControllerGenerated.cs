@@ -37,6 +37,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
   using System.Diagnostics;
 
   using Fenlalio.CommonLibrary.Common;
+  using Fenlalio.CommonLibrary.Serialization;
 
 
 

@@ -10,6 +10,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using System.Web.Configuration;
     using System.Web;
     using Fenlalio.Translator.Services.Contracts;
+    using NextWay.Services.Community.Contracts;
 
     #endregion
 

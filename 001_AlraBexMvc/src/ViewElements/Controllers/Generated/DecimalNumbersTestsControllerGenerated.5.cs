@@ -2,6 +2,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
+    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -10,6 +10,7 @@ using Fenlalio.Translator.Services.Contracts;
 using System.Web;
 using System.Web.Mvc;
 using AlraBex.Mvc.ViewElements.Models;
+using NextWay.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

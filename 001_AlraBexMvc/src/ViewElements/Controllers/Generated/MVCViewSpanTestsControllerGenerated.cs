@@ -5,6 +5,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
     using System.Collections.Generic;
     using System.Linq;
     using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

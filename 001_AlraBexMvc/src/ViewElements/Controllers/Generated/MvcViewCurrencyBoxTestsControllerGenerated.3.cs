@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlraBex.Mvc.ViewElements;
 using System.ComponentModel.DataAnnotations;
 using AlraBex.Mvc.ViewElements.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using AlraBex.Services.Contracts;
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

@@ -16,7 +16,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     /// Base for the currency box test page controller. It copies the service's initial values into
     /// the page model and builds options for the currency dropdown.
     /// </summary>
-    public abstract class MvcViewCurrencyBoxTestsControllerGenerated : AlraBexControllerBase<MvcViewCurrencyBoxTestsModel>
+    public abstract partial class MvcViewCurrencyBoxTestsControllerGenerated : AlraBexControllerBase<MvcViewCurrencyBoxTestsModel>
     {
 		/// <summary>
 		/// Only fields the response actually carries are copied. A null string, an empty nullable

@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.UI.WebControls;
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

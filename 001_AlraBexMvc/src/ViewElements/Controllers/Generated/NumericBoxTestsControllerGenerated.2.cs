@@ -5,6 +5,7 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Collections.Generic;
 using System.Dynamic;
+using NextWay.Services.Community.Contracts;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;

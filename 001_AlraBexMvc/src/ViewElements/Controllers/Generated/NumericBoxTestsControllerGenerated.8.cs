@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase;
 using System.Web;
 using System.Web.Mvc;
+using Fenlalio.CommonLibrary.Exceptions;
 using mda = AlraBex;
 using mdamdl = AlraBex.Mvc.ViewElements.Models;
 using mdacon = AlraBex.Mvc.ViewElements.Controllers;

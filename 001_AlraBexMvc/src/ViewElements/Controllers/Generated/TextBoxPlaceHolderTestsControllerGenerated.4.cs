@@ -17,6 +17,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlraBex.Mvc.ViewElements.Models;
 using AlraBex.Services.Contracts;
+using NextWay.Services.Community.Contracts;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.States;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 
 namespace AlraBex.Mvc.ViewElements.RowCreators.FlatTree
 {

@@ -6,10 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 using Fenlalio.CommonLibrary.MvcLib.Infinity;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Comparing;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Badges;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlraBex.Mvc.ViewElements.RowCreators.FlatTree

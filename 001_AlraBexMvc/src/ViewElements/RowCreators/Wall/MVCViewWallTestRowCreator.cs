@@ -1,6 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Model;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using AlraBex.Mvc.ViewElements.RowCreatorModels.Wall;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

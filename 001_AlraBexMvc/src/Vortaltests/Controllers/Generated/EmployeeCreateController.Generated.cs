@@ -5,6 +5,7 @@ using System.Web.Mvc;
 using AlraBex;
 using AlraBex.Mvc;
 using AlraBex.Mvc.Vortaltests.Models;
+using NextWay.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;

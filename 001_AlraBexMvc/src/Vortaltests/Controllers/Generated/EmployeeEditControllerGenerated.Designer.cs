@@ -28,7 +28,6 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
     public abstract partial class EmployeeEditControllerGenerated : AlraBexControllerBase<EmployeeEditModel> {
         #region Constants
 
-        private const string AREA_NAME = "Vortaltests";
 
         #endregion
 
@@ -50,8 +49,6 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 
         #region Properties
 
-        public override string AreaName { get { return "Vortaltests"; } }
-        public override string ControllerName { get { return "EmployeeEdit"; } }
 
         #endregion
 

@@ -12,6 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.Common;
 using AlraBex.Mvc.Vortaltests.Models;
 using AlraBex.Services.Contracts.Vortaltests;

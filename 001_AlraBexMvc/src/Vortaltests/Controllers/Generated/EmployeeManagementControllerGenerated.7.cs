@@ -5,6 +5,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 	using AlraBex.Services.Contracts;
 	using System.Collections.Generic;
 	using System.ServiceModel;
+	using NextWay.Services.Community.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;

@@ -22,6 +22,7 @@ using AlraBex.Services.Contracts;
 using AlraBex.Services.Contracts.Vortaltests;
 
 using AlraBex.Mvc.Vortaltests.Models;
+using NextWay.Services.Community.Contracts;
 
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
