@@ -1,5 +1,6 @@
 using AlraBex.Mvc.ActionsTests.Models;
 using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 namespace AlraBex.Mvc.ActionsTests.Controllers

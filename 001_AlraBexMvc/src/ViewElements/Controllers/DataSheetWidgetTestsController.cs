@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Messages;
+using NextWay.Services.Community.Contracts;
 
 namespace AlraBex.Mvc.ViewElements.Controllers
 {

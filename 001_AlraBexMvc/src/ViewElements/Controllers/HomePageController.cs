@@ -1,3 +1,4 @@
+using NextWay.Services.Community.Contracts;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;

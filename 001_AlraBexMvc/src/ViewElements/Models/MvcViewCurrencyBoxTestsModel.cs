@@ -1,6 +1,7 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 namespace AlraBex.Mvc.ViewElements.Models
 {
@@ -13,7 +14,7 @@ namespace AlraBex.Mvc.ViewElements.Models
 		/// <summary>
 		/// Passes both nullable arguments through unchanged.
 		/// </summary>
-		public MvcViewCurrencyBoxTestsModel(MvcViewCurrencyBoxTestsInitActionEnum? initAction, MvcViewCurrencyBoxTestsPerspectiveEnum? initPerspective) : base(initAction, initPerspective)
+		public MvcViewCurrencyBoxTestsModel(MvcViewCurrencyBoxTestsInitActionEnum? InitAction, MvcViewCurrencyBoxTestsPerspectiveEnum? CurrentPerspective) : base(InitAction, CurrentPerspective)
 		{
 		}
 	}

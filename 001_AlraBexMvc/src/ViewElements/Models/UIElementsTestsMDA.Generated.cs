@@ -37,6 +37,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum DecimalNumbersTestsPerspectiveEnum {
         Default,
+        DecimalNumbersTests,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models

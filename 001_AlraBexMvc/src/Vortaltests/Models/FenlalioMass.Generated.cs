@@ -22,6 +22,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
     /// </summary>
     public enum EmployeeCreatePerspectiveEnum {
         Default,
+        Create,
         Update,
         View,
     }

@@ -258,12 +258,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             return null;
         }
 
-        /// <summary>Publishes an element to the view under a name.</summary>
-        protected void AddViewElementInstance(string name, MVCViewElement element)
-        {
-            ViewData[name] = element;
-        }
-
         /// <summary>The master page of the screen's view (none unless a screen names one).</summary>
         protected virtual string MasterPageName
         {
@@ -437,6 +431,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         {
             if (element != null && actionKeys.Any(key => !HasCreditsToPerformAction(key)))
                 element.IsEnabled = false;
+        }
+
+        protected void GetServiceActionConfiguration(string actionKey, MVCViewElement element)
+        {
+            GetServiceActionConfiguration(new[] { actionKey }, element);
         }
 
         /// <summary>A configured value of an element (appSettings "prefix.type.id.key"), applied only when set.</summary>

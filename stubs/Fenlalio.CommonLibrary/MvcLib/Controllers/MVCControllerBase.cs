@@ -7,6 +7,7 @@ using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Newtonsoft.Json;
 
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
@@ -144,6 +145,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public string GenerateContentUrl(string path)
         {
             return Url.Content("~/" + path.Replace('\\', '/').TrimStart('/'));
+        }
+
+        #endregion
+
+        #region Element instances
+
+        /// <summary>Publishes an element to the view (and to GetViewElementInstance) under a name.</summary>
+        protected void AddViewElementInstance(string name, MVCViewElement element)
+        {
+            ViewData[name] = element;
+        }
+
+        /// <summary>The element published under a name.</summary>
+        public T GetViewElementInstance<T>(string name) where T : MVCViewElement
+        {
+            return ViewData[name] as T;
         }
 
         #endregion

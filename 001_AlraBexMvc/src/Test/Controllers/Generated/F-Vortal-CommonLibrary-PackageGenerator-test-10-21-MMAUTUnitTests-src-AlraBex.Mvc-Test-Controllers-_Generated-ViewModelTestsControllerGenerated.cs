@@ -20,6 +20,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
+    using Fenlalio.CommonLibrary.Exceptions;
     using AlraBex.Mvc.Test.Models;
     using AlraBex.Mvc.Test.Controllers;
     using AlraBex.Services.Contracts.Test;

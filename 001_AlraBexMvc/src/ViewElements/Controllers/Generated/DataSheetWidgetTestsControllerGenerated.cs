@@ -38,6 +38,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 
   using Fenlalio.CommonLibrary.Common;
   using Fenlalio.CommonLibrary.Serialization;
+  using NextWay.Services.Community.Contracts;
 
 
 

@@ -15,6 +15,7 @@ using Fenlalio.CommonLibrary.MvcBase;
 
 using AlraBex.Mvc.ViewElements.Models;
 using AlraBex.Services.Contracts;
+using NextWay.Services.Community.Contracts;
 
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using Fenlalio.CommonLibrary.Helpers;
 using AlraBex.Mvc;
 using AlraBex.Mvc.ViewElements.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;

@@ -10,7 +10,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.ReferenceData;
     using Fenlalio.Translator.Services;
     using AlraBex.Mvc.ViewElements.Models;
 

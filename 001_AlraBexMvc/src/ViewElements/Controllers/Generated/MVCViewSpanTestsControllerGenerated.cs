@@ -21,6 +21,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
+    using NextWay.Services.Community.Contracts;
     using AlraBex.Services.Contracts;
     using AlraBex.Mvc;
     using AlraBex.Mvc.ViewElements.Models;

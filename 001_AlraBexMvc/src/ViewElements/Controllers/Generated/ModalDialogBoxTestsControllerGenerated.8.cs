@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using NextWay.Services.Community.Contracts;
 using AlraBex.Mvc.ViewElements.Models;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated

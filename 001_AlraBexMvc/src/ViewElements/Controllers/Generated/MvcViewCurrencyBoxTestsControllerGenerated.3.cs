@@ -12,6 +12,7 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlraBex.Mvc.ViewElements;
 using System.ComponentModel.DataAnnotations;
 using AlraBex.Mvc.ViewElements.Models;

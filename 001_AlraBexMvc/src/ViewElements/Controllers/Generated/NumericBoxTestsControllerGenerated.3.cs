@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Web;
+using NextWay.Services.Community.Contracts;
 
 using System.Security.Principal;
 using System;

@@ -6,6 +6,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlraBex.Mvc.Vortaltests.Models;
     using AlraBex.Mvc.Vortaltests.Controllers;
+    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -7,6 +7,7 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 using System.Web.UI;
 using System.Xml.Serialization;
+using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated

@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using AlraBex.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
+using NextWay.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated 
