@@ -7,6 +7,7 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -15,6 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Messages;
+using NextWay.Services.Community.Contracts;
 
 namespace AlraBex.Mvc.ViewElements.Controllers
 {

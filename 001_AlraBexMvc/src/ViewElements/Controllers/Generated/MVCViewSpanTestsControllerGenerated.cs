@@ -5,6 +5,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
     using System.Collections.Generic;
     using System.Linq;
     using Fenlalio.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -20,6 +21,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
+    using NextWay.Services.Community.Contracts;
     using AlraBex.Services.Contracts;
     using AlraBex.Mvc;
     using AlraBex.Mvc.ViewElements.Models;
