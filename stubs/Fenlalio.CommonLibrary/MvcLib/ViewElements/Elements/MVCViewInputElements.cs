@@ -5,6 +5,7 @@
 // form binds back to the node.
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -224,14 +225,37 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             string zone = GetText(this.TimeZoneCode);
             if (!string.IsNullOrEmpty(zone) && zone != "UTC")
             {
+                TimeZoneInfo timeZone = FindTimeZone(zone);
+                if (timeZone != null) date = TimeZoneInfo.ConvertTimeFromUtc(DateTime.SpecifyKind(date, DateTimeKind.Utc), timeZone);
+            }
+            return date.ToString(GetFormat(this.Pattern), CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>Windows time zone names the screens use, by their IANA names (Mono on Linux knows only these).</summary>
+        private static readonly Dictionary<string, string> IanaTimeZones = new Dictionary<string, string>
+        {
+            { "China Standard Time", "Asia/Shanghai" },
+            { "Central European Standard Time", "Europe/Warsaw" },
+            { "Venezuela Standard Time", "America/Caracas" },
+            { "GMT Standard Time", "Europe/London" },
+            { "W. Europe Standard Time", "Europe/Berlin" },
+            { "Romance Standard Time", "Europe/Paris" }
+        };
+
+        /// <summary>The time zone of a code (its Windows or IANA name), or null.</summary>
+        private static TimeZoneInfo FindTimeZone(string zone)
+        {
+            string iana;
+            foreach (string id in IanaTimeZones.TryGetValue(zone, out iana) ? new[] { zone, iana } : new[] { zone })
+            {
                 try
                 {
-                    date = TimeZoneInfo.ConvertTimeFromUtc(DateTime.SpecifyKind(date, DateTimeKind.Utc), TimeZoneInfo.FindSystemTimeZoneById(zone));
+                    return TimeZoneInfo.FindSystemTimeZoneById(id);
                 }
                 catch (TimeZoneNotFoundException) { }
                 catch (InvalidTimeZoneException) { }
             }
-            return date.ToString(GetFormat(this.Pattern), CultureInfo.InvariantCulture);
+            return null;
         }
 
         protected override void AddElementAttributes(HtmlTextWriter writer)
