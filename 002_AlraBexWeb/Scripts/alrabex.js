@@ -263,6 +263,8 @@
                 window.open(withQuery(trigger.url, argumentPairs(trigger.args)), '_blank');
                 break;
             case 'redirect':
+                // A link to the same URL goes there by itself.
+                if (el.tagName === 'A' && el.getAttribute('href') === trigger.url) break;
                 if (trigger.back) window.history.back();
                 else window.location.href = trigger.url;
                 break;

@@ -2,6 +2,7 @@
 // MVCViewLabel, MVCViewButton, MVCViewLink, MVCViewSpanEllipsis, MVCViewImage): they render their text (or the value of their
 // value node) encoded inside their tag.
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using System.Linq;
 using System.Web.UI;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
@@ -99,8 +100,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void AddElementAttributes(HtmlTextWriter writer)
         {
-            writer.AddAttribute(HtmlTextWriterAttribute.Href, GetText(this.Href) ?? "#");
-            if (IsTrue(this.OpenInNewWindow)) writer.AddAttribute(HtmlTextWriterAttribute.Target, "_blank");
+            // A link that only redirects goes to its action's URL as a plain link.
+            Triggers.MVCViewElementRedirectToActionTrigger redirect = this.OnClick.OfType<Triggers.MVCViewElementRedirectToActionTrigger>().FirstOrDefault();
+            string href = GetText(this.Href) ?? (redirect != null ? redirect.GetActionUrl() : null);
+            writer.AddAttribute(HtmlTextWriterAttribute.Href, href ?? "#");
+            if (href != null && IsTrue(this.OpenInNewWindow)) writer.AddAttribute(HtmlTextWriterAttribute.Target, "_blank");
         }
     }
 
