@@ -295,7 +295,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
     }
 
-    /// <summary>A check box, checked when its value node holds true; it posts "true" when checked.</summary>
+    /// <summary>A check box, checked when its value node holds true; it posts "true" when checked, else "false".</summary>
     public class MVCViewCheckBox : MVCViewControlElement
     {
         public MVCViewCheckBox() { }
@@ -308,6 +308,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
             writer.AddAttribute(HtmlTextWriterAttribute.Value, "true");
             if (IsTrue(this.Value ?? this.GetValueNode())) writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
+            writer.RenderEndTag();
+            if (string.IsNullOrEmpty(this.Name) || !this.IsEnabled) return;
+            // Posted after the box, so an unchecked box posts "false" and a checked one "true" first.
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, this.Name);
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, "false");
             writer.RenderBeginTag(HtmlTextWriterTag.Input);
             writer.RenderEndTag();
         }
