@@ -152,6 +152,10 @@
             }
         });
         replaceById(container);
+        // Triggers written into the answer run now.
+        Array.prototype.forEach.call(container.querySelectorAll('[data-run]'), function (el) {
+            runTriggers(el, 'data-run');
+        });
     }
 
     function replaceById(container) {

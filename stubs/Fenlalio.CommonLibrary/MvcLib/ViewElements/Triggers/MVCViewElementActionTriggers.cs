@@ -83,18 +83,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     {
         public override object GetClientData(MVCViewElement element)
         {
-            Dictionary<string, object> data = this.GetActionData("popup");
-            return data;
-        }
-
-        /// <summary>Writes a link that opens the popup.</summary>
-        public void Render(HtmlTextWriter writer)
-        {
-            writer.AddAttribute(HtmlTextWriterAttribute.Href, this.GetActionUrl());
-            writer.AddAttribute(HtmlTextWriterAttribute.Target, "_blank");
-            writer.RenderBeginTag(HtmlTextWriterTag.A);
-            writer.WriteEncodedText(this.ActionName);
-            writer.RenderEndTag();
+            return this.GetActionData("popup");
         }
     }
 }

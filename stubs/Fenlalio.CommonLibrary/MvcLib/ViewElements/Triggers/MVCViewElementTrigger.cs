@@ -4,6 +4,7 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Collections.Generic;
 using System.Web;
+using System.Web.UI;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 
@@ -16,6 +17,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         /// <summary>What the client script needs to run the trigger, for the element that holds it.</summary>
         public abstract object GetClientData(MVCViewElement element);
+
+        /// <summary>
+        /// Writes the trigger into an HTML answer so that it runs as soon as the client script receives it
+        /// (a hidden span whose data-run attribute holds it).
+        /// </summary>
+        public void Render(MVCViewElement element, HtmlTextWriter writer, string eventName)
+        {
+            writer.AddAttribute("data-run", Newtonsoft.Json.JsonConvert.SerializeObject(new[] { this.GetClientData(element) }));
+            if (!string.IsNullOrEmpty(eventName)) writer.AddAttribute("data-event", eventName);
+            writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
+            writer.RenderBeginTag(HtmlTextWriterTag.Span);
+            writer.RenderEndTag();
+        }
     }
 
     public class MVCViewElementTriggerCollection : CustomList<MVCViewElementTrigger>
