@@ -152,6 +152,10 @@
             }
         });
         replaceById(container);
+        // Triggers written into the answer run now.
+        Array.prototype.forEach.call(container.querySelectorAll('[data-run]'), function (el) {
+            runTriggers(el, 'data-run');
+        });
     }
 
     function replaceById(container) {
@@ -263,6 +267,8 @@
                 window.open(withQuery(trigger.url, argumentPairs(trigger.args)), '_blank');
                 break;
             case 'redirect':
+                // A link to the same URL goes there by itself.
+                if (el.tagName === 'A' && el.getAttribute('href') === trigger.url) break;
                 if (trigger.back) window.history.back();
                 else window.location.href = trigger.url;
                 break;
