@@ -1,6 +1,7 @@
 // Stand-in for the framework's view element base (Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement):
 // an element of the tree a controller builds; it renders itself and its children as plain HTML, and its
 // triggers as data attributes that the client script (Scripts/alrabex.js) reads.
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -35,7 +36,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public string Id { get; set; }
         public string Name { get; set; }
         /// <summary>The controller that built the element (an MVCControllerBase).</summary>
-        public dynamic Controller { get; set; }
+        public MVCControllerBase Controller { get; set; }
         public MVCViewElement ParentElement { get; set; }
         public MVCViewElementCollection<MVCViewElement> ChildElements { get; set; }
         public string CssClass { get; set; }
@@ -45,7 +46,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public object HelpText { get; set; }
         public object Title { get; set; }
         public string SentenceCode { get; set; }
-        public bool IsVisible { get; set; } = true;
+        /// <summary>A bool or a boolean wrapper; the element shows unless it holds false.</summary>
+        public object IsVisible { get; set; } = true;
+
+        /// <summary>False when IsVisible holds false.</summary>
+        public bool IsShown
+        {
+            get { return !(GetPlainValue(this.IsVisible) is bool) || (bool)GetPlainValue(this.IsVisible); }
+        }
         public bool IsEnabled { get; set; } = true;
         public bool IsReadOnly { get; set; }
         public string WidgetName { get; set; }
@@ -156,7 +164,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             string title = GetText(this.Title) ?? GetText(this.HelpText);
             if (!string.IsNullOrEmpty(title)) writer.AddAttribute(HtmlTextWriterAttribute.Title, title);
             if (!this.Width.IsEmpty) writer.AddStyleAttribute(HtmlTextWriterStyle.Width, this.Width.ToString(CultureInfo.InvariantCulture));
-            if (!this.IsVisible) writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
+            if (!this.IsShown) writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
             if (!string.IsNullOrEmpty(this.SentenceCode)) writer.AddAttribute("data-sentencecode", this.SentenceCode);
             if (_attributes != null)
             {
@@ -203,11 +211,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             return plain.ToString();
         }
 
-        /// <summary>The items of a collection value node (or any sequence) that are of the node type.</summary>
+        /// <summary>The items of a collection value node (its value's items), or of any sequence, that are of the node type.</summary>
         public static IEnumerable<TNode> GetItems<TNode>(object source)
         {
-            System.Collections.IEnumerable items = source as System.Collections.IEnumerable ?? GetPlainValue(source) as System.Collections.IEnumerable;
-            return items == null || items is string ? Enumerable.Empty<TNode>() : items.OfType<TNode>().ToList();
+            if (source == null) return Enumerable.Empty<TNode>();
+            PropertyInfo valueProperty = source.GetType().GetProperty("Value", BindingFlags.Public | BindingFlags.Instance);
+            object items = source;
+            if (valueProperty != null && valueProperty.GetIndexParameters().Length == 0 && typeof(System.Collections.IEnumerable).IsAssignableFrom(valueProperty.PropertyType) && valueProperty.PropertyType != typeof(string))
+            {
+                PropertyInfo hasValue = source.GetType().GetProperty("HasValue", BindingFlags.Public | BindingFlags.Instance);
+                items = hasValue != null && hasValue.PropertyType == typeof(bool) && !(bool)hasValue.GetValue(source, null) ? null : valueProperty.GetValue(source, null);
+            }
+            System.Collections.IEnumerable sequence = items as System.Collections.IEnumerable;
+            return sequence == null || sequence is string ? Enumerable.Empty<TNode>() : sequence.OfType<TNode>().ToList();
         }
 
         /// <summary>True when a bool, a boolean wrapper or a boolean node holds true.</summary>
