@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc;
 using AlraBex.Services.Contracts.Vortaltests;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Resources=AlraBex;
