@@ -197,6 +197,9 @@ def conv(src, dt, et, direction, ctx):
     # aggregation list
     if bd == 'AggregationListDataContract' and be == 'AggregationList':
         return 'ServiceMapper.%s(%s)' % ('ToAggregationList' if direction == 'in' else 'ToAggregationListDataContract', src)
+    # multi-language attributes
+    if bd.startswith('MultiLanguageDataContractValueCollection<') and be.startswith('MultiLanguageAttribute<'):
+        return 'ServiceMapper.%s(%s)' % ('ToMultiLanguageAttribute' if direction == 'in' else 'ToMultiLanguageDataContract', src)
     # lists
     lkd, eld = list_kind(nd)
     lke, ele = list_kind(ne)

@@ -28,7 +28,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			entity.DefaultLanguage = dataContract.DefaultLanguage;
 			entity.EnumAtt = (global::AlraBex.Entities.ModelTests.SimpleEnumEnum)(int)dataContract.EnumAtt;
 			entity.IntegerAtt = dataContract.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageDataContractValueCollection<string> to MultiLanguageAttribute<string>
+			entity.MultiLangAtt = ServiceMapper.ToMultiLanguageAttribute(dataContract.MultiLangAtt);
 			entity.SimpleCompositionOne2Many = SimpleEntityMapper.ToEntityList(dataContract.SimpleCompositionOne2Many);
 			entity.TextAtt = dataContract.TextAtt;
 			return entity;
@@ -50,7 +50,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			entity.DefaultLanguage = dataContract.DefaultLanguage;
 			entity.EnumAtt = (global::AlraBex.Entities.ModelTests.SimpleEnumEnum)(int)dataContract.EnumAtt;
 			entity.IntegerAtt = dataContract.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageDataContractValueCollection<string> to MultiLanguageAttribute<string>
+			entity.MultiLangAtt = ServiceMapper.ToMultiLanguageAttribute(dataContract.MultiLangAtt);
 			entity.SimpleCompositionOne2Many = SimpleEntityMapper.ToEntityList(dataContract.SimpleCompositionOne2Many);
 			entity.TextAtt = dataContract.TextAtt;
 			return entity;
@@ -79,7 +79,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			dataContract.DefaultLanguage = entity.DefaultLanguage;
 			dataContract.EnumAtt = (global::AlraBex.Services.Contracts.ModelTests.SimpleEnumDataContract)(int)entity.EnumAtt;
 			dataContract.IntegerAtt = entity.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageAttribute<string> to MultiLanguageDataContractValueCollection<string>
+			dataContract.MultiLangAtt = ServiceMapper.ToMultiLanguageDataContract(entity.MultiLangAtt);
 			dataContract.SimpleCompositionOne2Many = SimpleEntityMapper.ToCUDListDataContract(entity.SimpleCompositionOne2Many);
 			dataContract.TextAtt = entity.TextAtt;
 			return dataContract;

@@ -27,7 +27,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			dataContract.DecimalAtt = entity.DecimalAtt;
 			dataContract.DefaultLanguage = entity.DefaultLanguage;
 			dataContract.IntegerAtt = entity.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageAttribute<string> to MultiLanguageDataContractValueCollection<string>
+			dataContract.MultiLangAtt = ServiceMapper.ToMultiLanguageDataContract(entity.MultiLangAtt);
 			dataContract.SimpleGen2EntityNonPersistableCompositionOne2ManyId = entity.SimpleGen2EntityNonPersistableCompositionOne2ManyId;
 			dataContract.TextAtt = entity.TextAtt;
 			dataContract.TextAtt2 = entity.TextAtt2;
@@ -48,7 +48,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			dataContract.DecimalAtt = entity.DecimalAtt;
 			dataContract.DefaultLanguage = entity.DefaultLanguage;
 			dataContract.IntegerAtt = entity.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageAttribute<string> to MultiLanguageDataContractValueCollection<string>
+			dataContract.MultiLangAtt = ServiceMapper.ToMultiLanguageDataContract(entity.MultiLangAtt);
 			dataContract.SimpleGen2EntityNonPersistableCompositionOne2ManyId = entity.SimpleGen2EntityNonPersistableCompositionOne2ManyId;
 			dataContract.TextAtt = entity.TextAtt;
 			dataContract.TextAtt2 = entity.TextAtt2;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 using Fenlalio.CommonLibrary.Collections;
@@ -111,6 +112,34 @@ namespace AlraBex.Services.Implementation.Mappers
 			AggregationListDataContract dataContract = new AggregationListDataContract();
 			dataContract.NewAggregationIds.AddRange(ids.AddedIds);
 			dataContract.RemovedAggregationIds.AddRange(ids.RemovedIds);
+			return dataContract;
+		}
+
+		/// <summary>
+		/// A multi-language attribute with the data contract's value of each language.
+		/// </summary>
+		public static MultiLanguageAttribute<T> ToMultiLanguageAttribute<T>(MultiLanguageDataContractValueCollection<T> dataContract)
+		{
+			if (dataContract == null)
+			{
+				return null;
+			}
+			MultiLanguageAttribute<T> attribute = new MultiLanguageAttribute<T>();
+			attribute.Values = dataContract.ToDictionary(x => CultureInfo.GetCultureInfo(x.Language ?? string.Empty), x => x.Value);
+			return attribute;
+		}
+
+		/// <summary>
+		/// The value of each language of a multi-language attribute.
+		/// </summary>
+		public static MultiLanguageDataContractValueCollection<T> ToMultiLanguageDataContract<T>(MultiLanguageAttribute<T> attribute)
+		{
+			if (attribute == null)
+			{
+				return null;
+			}
+			MultiLanguageDataContractValueCollection<T> dataContract = new MultiLanguageDataContractValueCollection<T>();
+			dataContract.AddRange(attribute.Values.Select(x => new MultiLanguageDataContractValue<T> { Language = x.Key.Name, Value = x.Value }));
 			return dataContract;
 		}
 	}

@@ -33,7 +33,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			entity.EnumAtt = (global::AlraBex.Entities.ModelTests.SimpleEnumEnum)(int)dataContract.EnumAtt;
 			entity.IndexEntitySimpleCompositionOne2ManyId = dataContract.IndexEntitySimpleCompositionOne2ManyId;
 			entity.IntegerAtt = dataContract.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageDataContractValueCollection<string> to MultiLanguageAttribute<string>
+			entity.MultiLangAtt = ServiceMapper.ToMultiLanguageAttribute(dataContract.MultiLangAtt);
 			entity.SimpleCompositionOne2Many = SimpleEntityMapper.ToEntityList(dataContract.SimpleCompositionOne2Many);
 			entity.SimpleEntitySimpleCompositionOne2ManyId = dataContract.SimpleEntitySimpleCompositionOne2ManyId;
 			entity.TextAtt = dataContract.TextAtt;
@@ -61,7 +61,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			entity.EnumAtt = (global::AlraBex.Entities.ModelTests.SimpleEnumEnum)(int)dataContract.EnumAtt;
 			entity.IndexEntitySimpleCompositionOne2ManyId = dataContract.IndexEntitySimpleCompositionOne2ManyId;
 			entity.IntegerAtt = dataContract.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageDataContractValueCollection<string> to MultiLanguageAttribute<string>
+			entity.MultiLangAtt = ServiceMapper.ToMultiLanguageAttribute(dataContract.MultiLangAtt);
 			entity.SimpleCompositionOne2Many = SimpleEntityMapper.ToEntityList(dataContract.SimpleCompositionOne2Many);
 			entity.SimpleEntitySimpleCompositionOne2ManyId = dataContract.SimpleEntitySimpleCompositionOne2ManyId;
 			entity.TextAtt = dataContract.TextAtt;
@@ -96,7 +96,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			dataContract.EnumAtt = (global::AlraBex.Services.Contracts.ModelTests.SimpleEnumDataContract)(int)entity.EnumAtt;
 			dataContract.IndexEntitySimpleCompositionOne2ManyId = entity.IndexEntitySimpleCompositionOne2ManyId;
 			dataContract.IntegerAtt = entity.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageAttribute<string> to MultiLanguageDataContractValueCollection<string>
+			dataContract.MultiLangAtt = ServiceMapper.ToMultiLanguageDataContract(entity.MultiLangAtt);
 			dataContract.SimpleCompositionOne2Many = SimpleEntityMapper.ToCUDListDataContract(entity.SimpleCompositionOne2Many);
 			dataContract.SimpleEntitySimpleCompositionOne2ManyId = entity.SimpleEntitySimpleCompositionOne2ManyId;
 			dataContract.TextAtt = entity.TextAtt;
@@ -122,7 +122,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			dataContract.EnumAtt = (global::AlraBex.Services.Contracts.ModelTests.SimpleEnumDataContract)(int)entity.EnumAtt;
 			dataContract.IndexEntitySimpleCompositionOne2ManyId = entity.IndexEntitySimpleCompositionOne2ManyId;
 			dataContract.IntegerAtt = entity.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageAttribute<string> to MultiLanguageDataContractValueCollection<string>
+			dataContract.MultiLangAtt = ServiceMapper.ToMultiLanguageDataContract(entity.MultiLangAtt);
 			dataContract.SimpleCompositionOne2Many = SimpleEntityMapper.ToCUDListDataContract(entity.SimpleCompositionOne2Many);
 			dataContract.SimpleEntitySimpleCompositionOne2ManyId = entity.SimpleEntitySimpleCompositionOne2ManyId;
 			dataContract.TextAtt = entity.TextAtt;
@@ -149,7 +149,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			dataContract.EnumAtt = (global::AlraBex.Services.Contracts.ModelTests.SimpleEnumDataContract)(int)entity.EnumAtt;
 			dataContract.IndexEntitySimpleCompositionOne2ManyId = entity.IndexEntitySimpleCompositionOne2ManyId;
 			dataContract.IntegerAtt = entity.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageAttribute<string> to MultiLanguageDataContractValueCollection<string>
+			dataContract.MultiLangAtt = ServiceMapper.ToMultiLanguageDataContract(entity.MultiLangAtt);
 			dataContract.SimpleCompositionOne2Many = SimpleEntityMapper.ToCUDListDataContract(entity.SimpleCompositionOne2Many);
 			dataContract.SimpleEntitySimpleCompositionOne2ManyId = entity.SimpleEntitySimpleCompositionOne2ManyId;
 			dataContract.TextAtt = entity.TextAtt;

@@ -27,7 +27,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			dataContract.DecimalAtt = entity.DecimalAtt;
 			dataContract.DefaultLanguage = entity.DefaultLanguage;
 			dataContract.IntegerAtt = entity.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageAttribute<string> to MultiLanguageDataContractValueCollection<string>
+			dataContract.MultiLangAtt = ServiceMapper.ToMultiLanguageDataContract(entity.MultiLangAtt);
 			dataContract.NonPersistableCompositionOne2Many = NonPersistableGen2EntityMapper.ToCUDListDataContract(entity.NonPersistableCompositionOne2Many);
 			dataContract.SimpleCompositionOne2Many = SimpleGen2EntityMapper.ToCUDListDataContract(entity.SimpleCompositionOne2Many);
 			dataContract.SimpleCompositionZero2One = SimpleGen2EntityMapper.ToDataContract(entity.SimpleCompositionZero2One);
@@ -51,7 +51,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			dataContract.DecimalAtt = entity.DecimalAtt;
 			dataContract.DefaultLanguage = entity.DefaultLanguage;
 			dataContract.IntegerAtt = entity.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageAttribute<string> to MultiLanguageDataContractValueCollection<string>
+			dataContract.MultiLangAtt = ServiceMapper.ToMultiLanguageDataContract(entity.MultiLangAtt);
 			dataContract.NonPersistableCompositionOne2Many = NonPersistableGen2EntityMapper.ToCUDListDataContract(entity.NonPersistableCompositionOne2Many);
 			dataContract.SimpleCompositionOne2Many = SimpleGen2EntityMapper.ToCUDListDataContract(entity.SimpleCompositionOne2Many);
 			dataContract.SimpleCompositionZero2One = SimpleGen2EntityMapper.ToDataContract(entity.SimpleCompositionZero2One);
@@ -76,7 +76,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			dataContract.DecimalAtt = entity.DecimalAtt;
 			dataContract.DefaultLanguage = entity.DefaultLanguage;
 			dataContract.IntegerAtt = entity.IntegerAtt;
-			// MultiLangAtt: no mapping from MultiLanguageAttribute<string> to MultiLanguageDataContractValueCollection<string>
+			dataContract.MultiLangAtt = ServiceMapper.ToMultiLanguageDataContract(entity.MultiLangAtt);
 			dataContract.NonPersistableCompositionOne2Many = NonPersistableGen2EntityMapper.ToCUDListDataContract(entity.NonPersistableCompositionOne2Many);
 			dataContract.SimpleCompositionOne2Many = SimpleGen2EntityMapper.ToCUDListDataContract(entity.SimpleCompositionOne2Many);
 			dataContract.SimpleCompositionZero2One = SimpleGen2EntityMapper.ToDataContract(entity.SimpleCompositionZero2One);
