@@ -14,7 +14,7 @@ for i in $(seq 1 60); do
     sleep 1
 done
 echo "AlraBex services are on http://127.0.0.1:8731/ (log: .run/host.log)"
-(cd 002_AlraBexWeb && nohup fastcgi-mono-server4 /applications=/:"$root/002_AlraBexWeb" /socket=tcp:127.0.0.1:9000 \
+(cd 002_AlraBexWeb; nohup fastcgi-mono-server4 /applications=/:"$root/002_AlraBexWeb" /socket=tcp:127.0.0.1:9000 \
     > "$root/.run/fastcgi.log" 2>&1 & echo $! > "$root/.run/fastcgi.pid")
 nginx -p "$root/" -c scripts/nginx.conf
 for i in $(seq 1 60); do
