@@ -2,7 +2,6 @@ using System.ServiceModel;
 using System.Xml;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.SOA;
 
 using AlraBex.Services.Contracts;
 
@@ -19,17 +18,28 @@ namespace AlraBex.Services.Implementation
 		/// </summary>
 		protected virtual ApplicationInfo GetApplicationInfo(RequestMessageBase request)
 		{
-			RequestMessageInfo caller = request.MessageInfo ?? new RequestMessageInfo();
-			return new ApplicationInfo { ApplicationName = caller.ApplicationName.ToString() };
+			ApplicationInfo application = new ApplicationInfo();
+			if (request.MessageInfo != null)
+			{
+				application.ApplicationName = request.MessageInfo.ApplicationName.ToString();
+			}
+			return application;
 		}
 
 		/// <summary>
-		/// The session of the caller: its user, company and language.
+		/// The session of the caller: its user, company and language (without a caller, the session's
+		/// defaults: the system user and company of the settings).
 		/// </summary>
 		protected virtual SessionInfo GetSessionInfo(RequestMessageBase request)
 		{
-			RequestMessageInfo caller = request.MessageInfo ?? new RequestMessageInfo();
-			return new SessionInfo { UserCode = caller.UserCode, CompanyCode = caller.CompanyCode, LanguageCode = caller.LanguageCode };
+			SessionInfo session = new SessionInfo();
+			if (request.MessageInfo != null)
+			{
+				session.UserCode = request.MessageInfo.UserCode;
+				session.CompanyCode = request.MessageInfo.CompanyCode;
+				session.LanguageCode = request.MessageInfo.LanguageCode;
+			}
+			return session;
 		}
 
 		/// <summary>
