@@ -73,9 +73,13 @@ namespace Fenlalio.CommonLibrary.Common
         {
             bool isValid = base.Validate();
             INode valueNode = _value as INode;
-            if (valueNode != null && !valueNode.Validate())
+            if (valueNode != null)
             {
-                isValid = false;
+                if (!valueNode.Validate())
+                {
+                    isValid = false;
+                }
+                ValidationMessages.AddRange(valueNode.ValidationMessages);
             }
             return isValid;
         }

@@ -15,7 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         bool IsEnabled { get; set; }
 
-        /// <summary>The messages of the last Validate.</summary>
+        /// <summary>The messages of the last Validate, the node's and those of the nodes below it.</summary>
         CustomList<string> ValidationMessages { get; }
 
         /// <summary>Runs the validators of the node and of the nodes below it.</summary>

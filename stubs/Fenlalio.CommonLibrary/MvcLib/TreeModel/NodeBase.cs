@@ -111,7 +111,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             }
         }
 
-        /// <summary>Validates the children, then this node with its validator; the messages land in ValidationMessages.</summary>
+        /// <summary>Validates the children, then this node with its validator; ValidationMessages gathers the messages of the node and of the nodes below it.</summary>
         public virtual bool Validate()
         {
             _validationMessages.Clear();
@@ -126,6 +126,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             if (Validator != null && !Validator.Validate(this))
             {
                 isValid = false;
+            }
+            foreach (T node in _childNodes.ToList())
+            {
+                if (node != null)
+                {
+                    _validationMessages.AddRange(node.ValidationMessages);
+                }
             }
             return isValid;
         }
