@@ -63,6 +63,23 @@ namespace Fenlalio.CommonLibrary.Common
             }
         }
 
+        /// <summary>Sets the value; asOriginalValue also takes it as the original one, and without notify no value-changed event is raised.</summary>
+        public void SetAttributeValue(TValue value, bool asOriginalValue = false, bool notify = true)
+        {
+            if (notify)
+            {
+                Value = value;
+            }
+            else
+            {
+                _value = value;
+            }
+            if (asOriginalValue)
+            {
+                OriginalValue = value;
+            }
+        }
+
         /// <summary>Takes the value as the original one: the node is no longer dirty.</summary>
         public virtual void MarkAsSaved()
         {

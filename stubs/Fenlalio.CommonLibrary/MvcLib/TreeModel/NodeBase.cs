@@ -34,6 +34,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public virtual INodeValidator Validator { get; set; }
 
+        /// <summary>The name of the wizard step the node is edited in.</summary>
+        public string StepName { get; set; }
+
         public CustomList<T> ChildNodes
         {
             get { return _childNodes; }

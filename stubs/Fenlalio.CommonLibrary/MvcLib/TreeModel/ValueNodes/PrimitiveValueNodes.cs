@@ -2,6 +2,7 @@
 // one node type per primitive, each holding a value of its type (a nullable one for value types).
 using System;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
@@ -28,7 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     }
 
     [Serializable]
-    public class Int16ValueNode : ValueNodeBase<short?, INode>
+    public class Int16ValueNode : NumericValueNodeBase<short>
     {
         public Int16ValueNode() { }
 
@@ -36,7 +37,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     }
 
     [Serializable]
-    public class Int32ValueNode : ValueNodeBase<int?, INode>
+    public class Int32ValueNode : NumericValueNodeBase<int>
     {
         public Int32ValueNode() { }
 
@@ -44,7 +45,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     }
 
     [Serializable]
-    public class Int64ValueNode : ValueNodeBase<long?, INode>
+    public class Int64ValueNode : NumericValueNodeBase<long>
     {
         public Int64ValueNode() { }
 
@@ -61,7 +62,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     }
 
     [Serializable]
-    public class DecimalValueNode : ValueNodeBase<decimal?, INode>
+    public class DecimalValueNode : NumericValueNodeBase<decimal>
     {
         public DecimalValueNode() { }
 
@@ -69,7 +70,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     }
 
     [Serializable]
-    public class DoubleValueNode : ValueNodeBase<double?, INode>
+    public class DoubleValueNode : NumericValueNodeBase<double>
     {
         public DoubleValueNode() { }
 
@@ -77,7 +78,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     }
 
     [Serializable]
-    public class FloatValueNode : ValueNodeBase<float?, INode>
+    public class FloatValueNode : NumericValueNodeBase<float>
     {
         public FloatValueNode() { }
 
@@ -106,6 +107,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public BinaryValueNode() { }
 
         public BinaryValueNode(byte[] value) : base(value) { }
+    }
+
+    /// <summary>A node holding a number, with the least and the greatest value its box takes (none when null).</summary>
+    [Serializable]
+    public abstract class NumericValueNodeBase<T> : ValueNodeBase<T?, INode> where T : struct
+    {
+        protected NumericValueNodeBase() { }
+
+        protected NumericValueNodeBase(T? value) : base(value) { }
+
+        public IValueWrapper<T> MinValue { get; set; }
+
+        public IValueWrapper<T> MaxValue { get; set; }
     }
 
     /// <summary>A node holding a member of the enum T.</summary>
