@@ -1,8 +1,4 @@
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-using Fenlalio.CommonLibrary.EntitiesBase.Business;
-using Fenlalio.CommonLibrary.EntitiesBase.Objects;
-using Fenlalio.CommonLibrary.EntitiesBase.Components;
 using NextWay.CommonBusiness.Entities;
 using Fenlalio.ReferenceData.Entities.Client;
 using AlraBex.Entities;
@@ -46,6 +42,12 @@ namespace AlraBex.Entities.Test.BusinessTransactions
     /// Property for the BT output
     /// </summary>
     public  InitTextBoxModelBusinessTransactionOuput Output { get; set; }
+
+    protected override void ExecuteInternal()
+    {
+      // A new, empty output, as the other Init transactions give.
+      Output = new InitTextBoxModelBusinessTransactionOuput();
+    }
 
     /// <summary>
     /// The event name is Name plus "Event", for example "AlraBex.Test.InitTextBoxModelEvent".
