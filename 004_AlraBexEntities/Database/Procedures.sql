@@ -1046,6 +1046,9 @@ SELECT * FROM Role ORDER BY Id;
 -- PROCEDURE dbo.RoleGetAllWithoutAuditFields
 SELECT * FROM Role ORDER BY Id;
 
+-- PROCEDURE dbo.FolderGetFoldersByUserCode
+SELECT * FROM Folder WHERE UserCode = @UserCode AND CompanyCode = @CompanyCode AND ScreenCode = @ScreenCode ORDER BY Name;
+
 -- PROCEDURE usp_RefreshEntityResources
 -- Upsert of one <Entity>_Resources row: only the statements for the table that @Entity names take effect.
 INSERT OR REPLACE INTO IndexEntity_Resources (InstanceId, ColumnName, ColumnLanguage, ColumnValue)

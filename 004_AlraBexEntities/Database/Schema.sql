@@ -303,6 +303,21 @@ CREATE TABLE Role (
 	RoleType INT
 );
 
+CREATE TABLE Folder (
+	Id INTEGER PRIMARY KEY AUTOINCREMENT,
+	VersionNumber INTEGER NOT NULL DEFAULT 1,
+	CreatedBy TEXT,
+	CreatedDateTime TEXT,
+	LastModifiedBy TEXT,
+	LastModifiedDateTime TEXT,
+	Name TEXT,
+	Label TEXT,
+	FolderCode TEXT,
+	UserCode TEXT,
+	CompanyCode TEXT,
+	ScreenCode TEXT
+);
+
 CREATE TABLE IndexEntity_Resources (
 	InstanceId INTEGER NOT NULL,
 	ColumnName TEXT NOT NULL,
