@@ -37,6 +37,8 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
   using System.Diagnostics;
 
   using Fenlalio.CommonLibrary.Common;
+  using Fenlalio.CommonLibrary.Serialization;
+  using NextWay.Services.Community.Contracts;
 
 
 

@@ -5,6 +5,7 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,6 +18,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlraBex.Mvc.ViewElements.Models;
 using AlraBex.Services.Contracts;
+using NextWay.Services.Community.Contracts;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
