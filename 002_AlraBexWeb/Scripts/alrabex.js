@@ -152,6 +152,10 @@
             }
         });
         replaceById(container);
+        // Triggers written into the answer run now.
+        Array.prototype.forEach.call(container.querySelectorAll('[data-run]'), function (el) {
+            runTriggers(el, 'data-run');
+        });
     }
 
     function replaceById(container) {
@@ -238,7 +242,7 @@
                 break;
             case 'viewmodel':
                 var models = viewModels[trigger.name] || (viewModels[trigger.name] = {});
-                var model = models[trigger.key] || (models[trigger.key] = {});
+                var model = models[trigger.key] || (models[trigger.key] = { ViewModelName: trigger.name, ViewModelKey: trigger.key });
                 var value = elementValue(el);
                 if (trigger.propertyKey) {
                     var map = model[trigger.property] || (model[trigger.property] = {});
@@ -263,6 +267,8 @@
                 window.open(withQuery(trigger.url, argumentPairs(trigger.args)), '_blank');
                 break;
             case 'redirect':
+                // A link to the same URL goes there by itself.
+                if (el.tagName === 'A' && el.getAttribute('href') === trigger.url) break;
                 if (trigger.back) window.history.back();
                 else window.location.href = trigger.url;
                 break;
@@ -501,6 +507,14 @@
             if (options.autoOpen && dialog.getAttribute('data-open') !== 'true') openDialog(dialog);
         });
         list('[data-autorefresh]').forEach(startAutoRefresh);
+        // A view model starts with the values its elements show.
+        list('[data-onchange],[data-onclick]').forEach(function (el) {
+            ['data-onchange', 'data-onclick'].forEach(function (attribute) {
+                var triggers;
+                try { triggers = JSON.parse(el.getAttribute(attribute) || '[]'); } catch (e) { return; }
+                triggers.forEach(function (t) { if (t.type === 'viewmodel') runTrigger(t, el); });
+            });
+        });
         list('table[data-flattree][id]').forEach(function (tree) { refreshVisibility(tree.id); });
         checkInfiniteScroll();
     }
@@ -574,6 +588,17 @@
         closeDialog: function (id) { closeDialog(byId(id)); },
         block: block
     };
+    // The script expressions of the generated arguments ask whether an element is shown: $('#id').is(':visible').
+    if (!window.$) {
+        window.$ = function (selector) {
+            var el = document.querySelector(selector);
+            return {
+                is: function (what) {
+                    return what === ':visible' && !!el && el.style.display !== 'none' && !!(el.offsetWidth || el.offsetHeight || el.getClientRects().length);
+                }
+            };
+        };
+    }
     window.toggleVisibility = window.toggleVisibility || function (selector) {
         var el = document.querySelector(selector);
         if (el) el.style.display = el.style.display === 'none' ? '' : 'none';

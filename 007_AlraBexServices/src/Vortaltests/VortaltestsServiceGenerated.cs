@@ -5,6 +5,8 @@
 //     the code is regenerated.
 // </auto-generated>
 //------------------------------------------------------------------------------
+using AlraBex.Services.Implementation.Mappers;
+
 namespace AlraBex.Services.Implementation.Vortaltests
 {
 	/// <summary>
@@ -56,7 +58,7 @@ namespace AlraBex.Services.Implementation.Vortaltests
 			if (output != null)
 			{
 				response.CurrentEmployee = EmpMapper.ToDataContract(output.CurrentEmployee);
-				// RolesList: no mapping from CustomList<Role> to CustomListDataContract<RoleDataContract>
+				response.RolesList = ServiceMapper.ToCustomListDataContract(output.RolesList, (global::AlraBex.Entities.Sybetec.Role x2) => RoleMapper.ToDataContract(x2));
 				response.CurrentTask = TaskMapper.ToDataContract(output.CurrentTask);
 				response.TasksEnum = ServiceMapper.ToCustomListDataContract(output.TasksEnum, (global::AlraBex.Entities.Sybetec.TaskCategoriesEnum x2) => (global::AlraBex.Services.Contracts.Vortaltests.TaskCategoriesDataContract)(int)x2);
 				response.PasswordText = output.PasswordText;

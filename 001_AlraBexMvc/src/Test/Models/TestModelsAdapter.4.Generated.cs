@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.HelperInterfaces;
 using AlraBex.Mvc.Test.Models;
 using AlraBex.Services.Contracts.Test;
 using System.Linq;

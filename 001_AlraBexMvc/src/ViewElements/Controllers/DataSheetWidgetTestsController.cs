@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Messages;
 using NextWay.Services.Community.Contracts;
-using NextWay.CommonBusiness.Mvc;
 
 namespace AlraBex.Mvc.ViewElements.Controllers
 {

@@ -1,17 +1,10 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.DynamicMetaData;
-using Fenlalio.CommonLibrary.Common.Localization;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormStates;
-using Fenlalio.CommonLibrary.MvcLib.MvcModel.FormState;
-using Fenlalio.CommonLibrary.MvcLib.MvcModel.IModuleMetaData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ServicesLib.Queries;
-using AlraBex.Mvc.Controllers.Generated;
 using AlraBex.Mvc.ViewElements.Models;
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
@@ -22,20 +15,6 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 	{
 		#region Protected field elements...
 		
-		protected MVCViewFieldSet _fdsReadonlyArea;
-		protected MVCViewTable _fdsReadonlyAreaFdsShortPatternTblShortPattern;
-		protected MVCViewTableRow _fdsReadonlyAreaFdsShortPatternTblShortPatternTrZagrebRow;
-		protected MVCViewTableCell _fdsReadonlyAreaFdsShortPatternTblShortPatternTrZagrebRowTdField;
-		protected MVCViewDateTimeBox _dtmbZagrebShortPatternBox;
-		protected MVCViewTableCell _fdsReadonlyAreaFdsShortPatternTblShortPatternTrZagrebRowTdValidation;
-		protected MVCViewTableRow _fdsReadonlyAreaFdsShortPatternTblShortPatternTrBeijingRow;
-		protected MVCViewTableCell _fdsReadonlyAreaFdsShortPatternTblShortPatternTrBeijingRowTdLabel;
-		protected MVCViewLabel _fdsReadonlyAreaFdsShortPatternTblShortPatternTrBeijingRowTdLabelLblBeijingLabel;
-		protected MVCViewTableCell _fdsReadonlyAreaFdsShortPatternTblShortPatternTrBeijingRowTdField;
-		protected MVCViewDateTimeBox _dtmbBeijingShortPatternBox;
-		protected MVCViewTableCell _fdsReadonlyAreaFdsShortPatternTblShortPatternTrBeijingRowTdValidation;
-		protected MVCViewFieldSet _fdsReadonlyAreaFdsShortUTCPattern;
-		protected MVCViewTable _fdsReadonlyAreaFdsShortUTCPatternTblShortUTCPattern;
 		#endregion
 
 	

@@ -5,39 +5,21 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.TypeConversion;
 
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Translator;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.TempData;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using NextWay.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 {
-    public abstract class TextBoxPlaceHolderTestsControllerGenerated:AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.TextBoxPlaceHolderTestsModel>
+    public abstract partial class TextBoxPlaceHolderTestsControllerGenerated:AlraBexControllerBase<AlraBex.Mvc.ViewElements.Models.TextBoxPlaceHolderTestsModel>
     {
 
         #region Properties
-
-		private Nullable<global::AlraBex.Mvc.ViewElements.Models.TextBoxPlaceHolderTestsPerspectiveEnum> _currentPerspective;
-		private string _savePlaceHolderTestViewModelJSONString;
-
-		public override string ViewName
-        {
-            get { return "TextBoxPlaceHolderTests"; }
-        }
-		
-		public override string ScreenCode
-        {
-            get { return ""; }
-        }
 
         #endregion
 

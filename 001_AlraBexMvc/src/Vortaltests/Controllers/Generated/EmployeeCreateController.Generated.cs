@@ -22,7 +22,6 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlraBex.Mvc.Vortaltests.Controllers;
 using AlraBex.Services.Contracts.Vortaltests;
-using NextWay.CommonBusiness.Services.Contracts;
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 	public abstract partial class EmployeeCreateControllerGenerated : AlraBexControllerBase<EmployeeCreateModel> 
 	{

@@ -1,20 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CustomTags;
-using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Proxies;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlraBex.Mvc.Vortaltests.Models;
@@ -35,7 +28,6 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
     public abstract partial class EmployeeEditControllerGenerated : AlraBexControllerBase<EmployeeEditModel> {
         #region Constants
 
-        private const string AREA_NAME = "Vortaltests";
 
         #endregion
 
@@ -57,8 +49,6 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 
         #region Properties
 
-        public override string AreaName { get { return "Vortaltests"; } }
-        public override string ControllerName { get { return "EmployeeEdit"; } }
 
         #endregion
 
