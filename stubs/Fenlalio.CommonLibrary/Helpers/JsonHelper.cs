@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.Helpers
 {
     public static class JsonHelper
     {
-        public static string SerializeToHtmlAttribute(this object value)
+        public static string SerializeToHtmlAttribute<T>(this T value)
         {
             return JsonConvert.SerializeObject(value);
         }

@@ -3,6 +3,7 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
@@ -17,7 +18,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     }
 
     [Serializable]
-    public class ValueWrapper<T> : IValueWrapper<T>
+    public class ValueWrapper<T> : IValueWrapper<T>, IMVCViewArgumentValue
     {
         public ValueWrapper() { }
 
@@ -48,7 +49,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     }
 
     [Serializable]
-    public class BooleanValueWrapper : ValueWrapper<bool>
+    public class BooleanValueWrapper : ValueWrapper<bool?>
     {
         public static readonly BooleanValueWrapper TRUE = new BooleanValueWrapper(true);
 
