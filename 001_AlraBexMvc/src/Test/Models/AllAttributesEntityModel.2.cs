@@ -15,12 +15,12 @@ namespace AlraBex.Mvc.Test.Models
     public partial class AllAttributesEntityModel
     {
         /// <summary>
-        /// Builds the service contract for this model through TransformToContract, the same
+        /// Builds the service contract for this model through TestModelsAdapter.Transform, the same
         /// conversion GetDataContracts applies to each item of a list.
         /// </summary>
         public AlraBex.Services.Contracts.Test.AllAttributesEntityDataContract GetDataContract()
         {
-            return TransformToContract(this );
+            return TestModelsAdapter.Transform(this );
         }
 
         public static List<AlraBex.Services.Contracts.Test.AllAttributesEntityDataContract> GetDataContracts(List<AllAttributesEntityModel> models)
@@ -32,7 +32,7 @@ namespace AlraBex.Mvc.Test.Models
                 return new List<AlraBex.Services.Contracts.Test.AllAttributesEntityDataContract>();
             }
             
-            return models.Select(TransformToContract).ToList();
+            return models.Select(TestModelsAdapter.Transform).ToList();
         }
     }
 }

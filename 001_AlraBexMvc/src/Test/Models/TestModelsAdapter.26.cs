@@ -109,7 +109,7 @@ namespace AlraBex.Mvc.Test.Models {
                 }
                 // Both a null list and an empty list are skipped, so in either case TextListAtt
                 // keeps whatever the model already held.
-                if (dc.TextListAtt!=default(Fenlalio.CommonLibrary.Common.BaseList<string>) && dc.TextListAtt.Count>0) {
+                if (dc.TextListAtt!=null && dc.TextListAtt.Count>0) {
                     model.TextListAtt.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
                     // OriginalValue is given the node created just above before any children are
                     // added. If that node type is a class, the children added below are visible

@@ -6,6 +6,7 @@ using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
 using AlraBex.Services.Contracts.Test.Generated;
 using AlraBex.Mvc.Test.Models;
 

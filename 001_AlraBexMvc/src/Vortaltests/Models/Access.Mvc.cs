@@ -306,7 +306,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
         //<param name="TaskModel">
         //TaskModel must have a InternalUID
         //</param>
-        public static AlraBex.Services.Contracts.Vortaltests.TaskCreateDataContract TransformToCreate(AlraBex.Mvc.Vortaltests.Models.TaskModel model)
+        public static AlraBex.Services.Contracts.Vortaltests.TaskCreateDataContract TransformToCreate(this AlraBex.Mvc.Vortaltests.Models.TaskModel model)
         {
     		AlraBex.Services.Contracts.Vortaltests.TaskCreateDataContract dc = null;
             if ((model != null))

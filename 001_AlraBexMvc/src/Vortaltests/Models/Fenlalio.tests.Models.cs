@@ -101,7 +101,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
 		/// </summary>
 		/// <param name="model">The EmpModel instance to transform</param>
 		/// <returns>The transformed EmpUpdateDataContract instance</returns>
-		public static EmpUpdateDataContract TransformToUpdate(EmpModel model)
+		public static EmpUpdateDataContract TransformToUpdate(this EmpModel model)
 		{
 			EmpUpdateDataContract dc = null;
 			if (model != null)
@@ -171,7 +171,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
 		/// </summary>
 		/// <param name="model">The EmpModel instance to transform</param>
 		/// <returns>The transformed EmpCreateDataContract instance</returns>
-		public static EmpCreateDataContract TransformToCreate(EmpModel model)
+		public static EmpCreateDataContract TransformToCreate(this EmpModel model)
 		{
 			EmpCreateDataContract dc = null;
 			if (model != null)

@@ -25,7 +25,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
         /// whose wrapper is null or has no value are left at the contract's defaults rather than
         /// sent as explicit nulls.
         /// </summary>
-        public static TaskUpdateDataContract TransformToUpdate( TaskModel model )
+        public static TaskUpdateDataContract TransformToUpdate( this TaskModel model )
         {
             TaskUpdateDataContract dc = null;
 

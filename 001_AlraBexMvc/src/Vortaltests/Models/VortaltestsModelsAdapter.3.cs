@@ -94,7 +94,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
         /// </summary>
         /// <param name="model">The TarefasModel Model to transform.</param>
         /// <returns>A new instance of TarefasCreateDataContract.</returns>
-        public static TarefasCreateDataContract TransformToCreate(TarefasModel model)
+        public static TarefasCreateDataContract TransformToCreate(this TarefasModel model)
         {
             TarefasCreateDataContract dataContract = null;
 
@@ -157,7 +157,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
         /// </summary>
         /// <param name="model">The TarefasModel Model to transform.</param>
         /// <returns>A new instance of TarefasUpdateDataContract.</returns>
-        public static TarefasUpdateDataContract TransformToUpdate(TarefasModel model)
+        public static TarefasUpdateDataContract TransformToUpdate(this TarefasModel model)
         {
             TarefasUpdateDataContract dataContract = null;
 

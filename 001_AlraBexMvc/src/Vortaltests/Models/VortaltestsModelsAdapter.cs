@@ -245,7 +245,7 @@ public static partial class VortaltestsModelsAdapter
 	/// Model AccessUpdateDataContract: 
 	///<param name="model"> The model of type AccessModel  </param> 
 	///<returns>AccessUpdateDataContract, the adaption of the source AccessModel, Dependent Tables also apply.</returns>
-	public static AccessUpdateDataContract TransformToUpdate(AccessModel model)
+	public static AccessUpdateDataContract TransformToUpdate(this AccessModel model)
 	{
 		AccessUpdateDataContract dc = null;
 
@@ -298,7 +298,7 @@ public static partial class VortaltestsModelsAdapter
 	/// Model AccessCreateDataContract: 
 	///<param name="model"> The model of type AccessModel  </param> 
 	///<returns>AccessCreateDataContract, the adaption of the source AccessModel, Dependent Tables also apply.</returns>
-	public static AccessCreateDataContract TransformToCreate(AccessModel model)
+	public static AccessCreateDataContract TransformToCreate(this AccessModel model)
 	{
 		AccessCreateDataContract dc = null;
 

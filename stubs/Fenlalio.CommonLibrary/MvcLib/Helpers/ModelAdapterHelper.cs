@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 {
     public static class ModelAdapterHelper
     {
-        public static void FillModelAudit(object model, object dataContract)
+        public static void FillModelAudit(this object model, object dataContract)
         {
             ModelHelper.CopyAuditData(dataContract, model);
         }

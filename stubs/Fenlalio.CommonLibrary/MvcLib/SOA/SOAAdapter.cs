@@ -36,16 +36,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.SOA
         /// One id node per id the contract holds (its new ids less its removed ones), each loaded: its original
         /// value is its value.
         /// </summary>
-        public static NodeBase<Int64ValueNode> TransformToNodeCollectionBase(AggregationListDataContract dataContract)
+        public static NodeBase<Int64ValueNode> TransformToNodeCollectionBase(this AggregationListDataContract dataContract)
         {
-            NodeBase<Int64ValueNode> nodes = new NodeBase<Int64ValueNode>();
+            return TransformToNodeCollectionBase<Int64ValueNode>(dataContract);
+        }
+
+        /// <summary>As <see cref="TransformToNodeCollectionBase(AggregationListDataContract)"/>, with id nodes of the type given.</summary>
+        public static NodeBase<TNode> TransformToNodeCollectionBase<TNode>(AggregationListDataContract dataContract)
+            where TNode : Int64ValueNode, new()
+        {
+            NodeBase<TNode> nodes = new NodeBase<TNode>();
             if (dataContract != null && dataContract.NewAggregationIds != null)
             {
                 foreach (long id in dataContract.NewAggregationIds)
                 {
                     if (dataContract.RemovedAggregationIds == null || !dataContract.RemovedAggregationIds.Contains(id))
                     {
-                        Int64ValueNode node = new Int64ValueNode();
+                        TNode node = new TNode();
                         node.Value = id;
                         node.OriginalValue = id;
                         nodes.AddChildNode(node);

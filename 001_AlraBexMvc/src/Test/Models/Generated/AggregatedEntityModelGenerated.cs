@@ -30,7 +30,7 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			Name = new StringValueNode();
             this.AddChildNode(Name);
 			
-			ChildEntity = new ITestEntityModelValueNode();
+			ChildEntity = new ITestEntityModelValueNode(null);
             this.AddChildNode(ChildEntity);
 			
 			ChildEntities = new ITestEntityModelValueNodeCollection();

@@ -17,5 +17,6 @@ namespace AlraBex.Services.Contracts.LoadTests.Generated
 	/// </summary>
 	[DataContract]
 	public partial class ExceptionLoadTestResponseMessageGenerated
-	{	}
+	{
+	}
 }

@@ -16,48 +16,7 @@ namespace AlraBex.Services.Contracts.ModelTests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.ModelTests.AggregateEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class AggregateEntityCreateDataContractGenerated
+	public partial class AggregateEntityCreateDataContractGenerated : AggregateEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AggregationOne2ManyIds.
-		/// </summary>
-		[DataMember]
-		public AggregationListDataContract AggregationOne2ManyIds { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AggregationOne2OneId.
-		/// </summary>
-		[DataMember]
-		public long AggregationOne2OneId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AggregationZero2ManyIds.
-		/// </summary>
-		[DataMember]
-		public AggregationListDataContract AggregationZero2ManyIds { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AggregationZero2OneId.
-		/// </summary>
-		[DataMember]
-		public long? AggregationZero2OneId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ComplexEntityAggregationsId.
-		/// </summary>
-		[DataMember]
-		public long? ComplexEntityAggregationsId { get; set; }
 	}
 }

@@ -16,30 +16,7 @@ namespace AlraBex.Services.Contracts.ModelTests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.ModelTests.ComplexEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class ComplexEntityCreateDataContractGenerated
+	public partial class ComplexEntityCreateDataContractGenerated : ComplexEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Aggregations.
-		/// </summary>
-		[DataMember]
-		public AggregateEntityCUDListDataContract Aggregations { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Compositions.
-		/// </summary>
-		[DataMember]
-		public CompositeEntityCUDListDataContract Compositions { get; set; }
 	}
 }

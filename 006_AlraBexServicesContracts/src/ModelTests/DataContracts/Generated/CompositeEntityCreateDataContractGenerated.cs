@@ -16,48 +16,7 @@ namespace AlraBex.Services.Contracts.ModelTests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.ModelTests.CompositeEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class CompositeEntityCreateDataContractGenerated
+	public partial class CompositeEntityCreateDataContractGenerated : CompositeEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ComplexEntityCompositionsId.
-		/// </summary>
-		[DataMember]
-		public long? ComplexEntityCompositionsId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CompositionOne2Many.
-		/// </summary>
-		[DataMember]
-		public SimpleEntityCUDListDataContract CompositionOne2Many { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CompositionOne2One.
-		/// </summary>
-		[DataMember]
-		public SimpleEntityDataContract CompositionOne2One { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CompositionZero2Many.
-		/// </summary>
-		[DataMember]
-		public SimpleEntityCUDListDataContract CompositionZero2Many { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CompositionZero2One.
-		/// </summary>
-		[DataMember]
-		public SimpleEntityDataContract CompositionZero2One { get; set; }
 	}
 }

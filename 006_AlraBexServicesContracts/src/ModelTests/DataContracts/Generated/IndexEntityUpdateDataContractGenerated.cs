@@ -16,74 +16,8 @@ namespace AlraBex.Services.Contracts.ModelTests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.ModelTests.IndexEntityUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class IndexEntityUpdateDataContractGenerated
+	public partial class IndexEntityUpdateDataContractGenerated : IndexEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the BooleanAtt.
-		/// </summary>
-		[DataMember]
-		public bool BooleanAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the DateAtt.
-		/// </summary>
-		[DataMember]
-		public DateTime DateAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the DecimalAtt.
-		/// </summary>
-		[DataMember]
-		public decimal DecimalAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the DefaultLanguage.
-		/// </summary>
-		[DataMember]
-		public string DefaultLanguage { get; set; }
-
-		/// <summary>
-		/// Gets or sets the EnumAtt.
-		/// </summary>
-		[DataMember]
-		public SimpleEnumDataContract EnumAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the IntegerAtt.
-		/// </summary>
-		[DataMember]
-		public int IntegerAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the MultiLangAtt.
-		/// </summary>
-		[DataMember]
-		public MultiLanguageDataContractValueCollection<string> MultiLangAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the SimpleCompositionOne2Many.
-		/// </summary>
-		[DataMember]
-		public SimpleEntityCUDListDataContract SimpleCompositionOne2Many { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TextAtt.
-		/// </summary>
-		[DataMember]
-		public string TextAtt { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,60 +16,7 @@ namespace AlraBex.Services.Contracts.ModelTests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.ModelTests.NonPersistableEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class NonPersistableEntityCreateDataContractGenerated
+	public partial class NonPersistableEntityCreateDataContractGenerated : NonPersistableEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the BooleanAtt.
-		/// </summary>
-		[DataMember]
-		public bool BooleanAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CompositionZero2Many.
-		/// </summary>
-		[DataMember]
-		public SimpleEntityCUDListDataContract CompositionZero2Many { get; set; }
-
-		/// <summary>
-		/// Gets or sets the DateAtt.
-		/// </summary>
-		[DataMember]
-		public DateTime DateAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the DecimalAtt.
-		/// </summary>
-		[DataMember]
-		public decimal DecimalAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the IntegerAtt.
-		/// </summary>
-		[DataMember]
-		public int IntegerAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TextAtt.
-		/// </summary>
-		[DataMember]
-		public string TextAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TextAtt2.
-		/// </summary>
-		[DataMember]
-		public string TextAtt2 { get; set; }
 	}
 }

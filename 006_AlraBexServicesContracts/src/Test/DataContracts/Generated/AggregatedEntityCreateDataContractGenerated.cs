@@ -16,38 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.AggregatedEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	[KnownType(typeof(RootEntityDataContract))]
-	[KnownType(typeof(AggregatedEntityDataContract))]
-	public partial class AggregatedEntityCreateDataContractGenerated
+	public partial class AggregatedEntityCreateDataContractGenerated : AggregatedEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ChildEntities.
-		/// </summary>
-		[DataMember]
-		public CustomListDataContract<ITestEntityDataContract> ChildEntities { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ChildEntity.
-		/// </summary>
-		[DataMember]
-		public ITestEntityDataContract ChildEntity { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
 	}
 }

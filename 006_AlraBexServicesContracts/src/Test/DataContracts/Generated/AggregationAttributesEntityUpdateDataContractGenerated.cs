@@ -16,44 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.AggregationAttributesEntityUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class AggregationAttributesEntityUpdateDataContractGenerated
+	public partial class AggregationAttributesEntityUpdateDataContractGenerated : AggregationAttributesEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AggregationId.
-		/// </summary>
-		[DataMember]
-		public long AggregationId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AggregationListIds.
-		/// </summary>
-		[DataMember]
-		public AggregationListDataContract AggregationListIds { get; set; }
-
-		/// <summary>
-		/// Gets or sets the NullableAggregationId.
-		/// </summary>
-		[DataMember]
-		public long? NullableAggregationId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the NullableAggregationListIds.
-		/// </summary>
-		[DataMember]
-		public AggregationListDataContract NullableAggregationListIds { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,36 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.AllAttributesEntityChildCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class AllAttributesEntityChildCreateDataContractGenerated
+	public partial class AllAttributesEntityChildCreateDataContractGenerated : AllAttributesEntityChildDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AllAttributesEntityCompositionId.
-		/// </summary>
-		[DataMember]
-		public long? AllAttributesEntityCompositionId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the IsActive.
-		/// </summary>
-		[DataMember]
-		public bool IsActive { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
 	}
 }

@@ -16,42 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.AllAttributesEntityMultipleChildCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class AllAttributesEntityMultipleChildCreateDataContractGenerated
+	public partial class AllAttributesEntityMultipleChildCreateDataContractGenerated : AllAttributesEntityMultipleChildDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AggregationId.
-		/// </summary>
-		[DataMember]
-		public long? AggregationId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AllAttributesEntityMultipleCompositionId.
-		/// </summary>
-		[DataMember]
-		public long? AllAttributesEntityMultipleCompositionId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the IsActive.
-		/// </summary>
-		[DataMember]
-		public bool IsActive { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
 	}
 }

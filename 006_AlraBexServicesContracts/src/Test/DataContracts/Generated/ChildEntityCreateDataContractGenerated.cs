@@ -16,60 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.ChildEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class ChildEntityCreateDataContractGenerated
+	public partial class ChildEntityCreateDataContractGenerated : ChildEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Children.
-		/// </summary>
-		[DataMember]
-		public GrandChildEntityCUDListDataContract Children { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ParentId.
-		/// </summary>
-		[DataMember]
-		public long? ParentId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the RootEntityListNullableCompositionId.
-		/// </summary>
-		[DataMember]
-		public long? RootEntityListNullableCompositionId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the RootEntitySimpleCompositionId.
-		/// </summary>
-		[DataMember]
-		public long? RootEntitySimpleCompositionId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the RootEntitySimpleNullableCompositionId.
-		/// </summary>
-		[DataMember]
-		public long? RootEntitySimpleNullableCompositionId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the RootEntityWithSingleCompositionSimpleCompositionId.
-		/// </summary>
-		[DataMember]
-		public long? RootEntityWithSingleCompositionSimpleCompositionId { get; set; }
 	}
 }

@@ -16,50 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.ChildEntityListUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class ChildEntityListUpdateDataContractGenerated
+	public partial class ChildEntityListUpdateDataContractGenerated : ChildEntityListDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Children.
-		/// </summary>
-		[DataMember]
-		public GrandChildListEntityCUDListDataContract Children { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ParentId.
-		/// </summary>
-		[DataMember]
-		public long? ParentId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the RootEntityListCompositionId.
-		/// </summary>
-		[DataMember]
-		public long? RootEntityListCompositionId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the RootEntityWithSingleCompositionListCompositionId.
-		/// </summary>
-		[DataMember]
-		public long? RootEntityWithSingleCompositionListCompositionId { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,74 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.CloneBaseEntityUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class CloneBaseEntityUpdateDataContractGenerated
+	public partial class CloneBaseEntityUpdateDataContractGenerated : CloneBaseEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AggIds.
-		/// </summary>
-		[DataMember]
-		public AggregationListDataContract AggIds { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CloneCompositionEntity1CompId.
-		/// </summary>
-		[DataMember]
-		public long? CloneCompositionEntity1CompId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CloneCompositionEntity2CompId.
-		/// </summary>
-		[DataMember]
-		public long? CloneCompositionEntity2CompId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CloneCompositionEntity3CompId.
-		/// </summary>
-		[DataMember]
-		public long? CloneCompositionEntity3CompId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CloneCompositionEntity4CompId.
-		/// </summary>
-		[DataMember]
-		public long? CloneCompositionEntity4CompId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Identifier2.
-		/// </summary>
-		[DataMember]
-		public string Identifier2 { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Numb.
-		/// </summary>
-		[DataMember]
-		public int Numb { get; set; }
-
-		/// <summary>
-		/// Gets or sets the UniqueIdentifier.
-		/// </summary>
-		[DataMember]
-		public string UniqueIdentifier { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

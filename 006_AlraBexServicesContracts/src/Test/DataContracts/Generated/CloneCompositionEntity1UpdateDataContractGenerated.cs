@@ -16,38 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.CloneCompositionEntity1UpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class CloneCompositionEntity1UpdateDataContractGenerated
+	public partial class CloneCompositionEntity1UpdateDataContractGenerated : CloneCompositionEntity1DataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Comp.
-		/// </summary>
-		[DataMember]
-		public CloneBaseEntityCUDListDataContract Comp { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
-		/// <summary>
-		/// Gets or sets the UniqueIdentifier.
-		/// </summary>
-		[DataMember]
-		public string UniqueIdentifier { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

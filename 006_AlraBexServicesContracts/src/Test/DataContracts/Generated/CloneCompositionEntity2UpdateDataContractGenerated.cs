@@ -16,32 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.CloneCompositionEntity2UpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class CloneCompositionEntity2UpdateDataContractGenerated
+	public partial class CloneCompositionEntity2UpdateDataContractGenerated : CloneCompositionEntity2DataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Comp.
-		/// </summary>
-		[DataMember]
-		public CloneBaseEntityDataContract Comp { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,30 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.CloneCompositionEntity4CreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class CloneCompositionEntity4CreateDataContractGenerated
+	public partial class CloneCompositionEntity4CreateDataContractGenerated : CloneCompositionEntity4DataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Comp.
-		/// </summary>
-		[DataMember]
-		public CloneBaseEntityCUDListDataContract Comp { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
 	}
 }

@@ -16,32 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.CloneCompositionEntity4UpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class CloneCompositionEntity4UpdateDataContractGenerated
+	public partial class CloneCompositionEntity4UpdateDataContractGenerated : CloneCompositionEntity4DataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Comp.
-		/// </summary>
-		[DataMember]
-		public CloneBaseEntityCUDListDataContract Comp { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

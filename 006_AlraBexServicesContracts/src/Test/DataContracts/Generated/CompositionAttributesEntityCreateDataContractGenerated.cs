@@ -16,30 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.CompositionAttributesEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class CompositionAttributesEntityCreateDataContractGenerated
+	public partial class CompositionAttributesEntityCreateDataContractGenerated : CompositionAttributesEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Composition.
-		/// </summary>
-		[DataMember]
-		public ChildEntityDataContract Composition { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CompositionList.
-		/// </summary>
-		[DataMember]
-		public ChildEntityListCUDListDataContract CompositionList { get; set; }
 	}
 }

@@ -16,32 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.CompositionAttributesEntityUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class CompositionAttributesEntityUpdateDataContractGenerated
+	public partial class CompositionAttributesEntityUpdateDataContractGenerated : CompositionAttributesEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Composition.
-		/// </summary>
-		[DataMember]
-		public ChildEntityDataContract Composition { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CompositionList.
-		/// </summary>
-		[DataMember]
-		public ChildEntityListCUDListDataContract CompositionList { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,18 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.CompositionEntity1CreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class CompositionEntity1CreateDataContractGenerated
+	public partial class CompositionEntity1CreateDataContractGenerated : CompositionEntity1DataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
 	}
 }

@@ -16,20 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.CompositionEntity1UpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class CompositionEntity1UpdateDataContractGenerated
+	public partial class CompositionEntity1UpdateDataContractGenerated : CompositionEntity1DataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,18 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.CompositionEntity2CreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class CompositionEntity2CreateDataContractGenerated
+	public partial class CompositionEntity2CreateDataContractGenerated : CompositionEntity2DataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
 	}
 }

@@ -16,20 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.CompositionEntity2UpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class CompositionEntity2UpdateDataContractGenerated
+	public partial class CompositionEntity2UpdateDataContractGenerated : CompositionEntity2DataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

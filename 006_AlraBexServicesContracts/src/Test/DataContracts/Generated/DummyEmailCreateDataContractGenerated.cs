@@ -16,36 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.DummyEmailCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class DummyEmailCreateDataContractGenerated
+	public partial class DummyEmailCreateDataContractGenerated : DummyEmailDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the EmailAddress.
-		/// </summary>
-		[DataMember]
-		public string EmailAddress { get; set; }
-
-		/// <summary>
-		/// Gets or sets the EmailType.
-		/// </summary>
-		[DataMember]
-		public EmailTypeDataContract EmailType { get; set; }
-
-		/// <summary>
-		/// Gets or sets the OwnerId.
-		/// </summary>
-		[DataMember]
-		public long? OwnerId { get; set; }
 	}
 }

@@ -16,38 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.DummyEmailUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class DummyEmailUpdateDataContractGenerated
+	public partial class DummyEmailUpdateDataContractGenerated : DummyEmailDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the EmailAddress.
-		/// </summary>
-		[DataMember]
-		public string EmailAddress { get; set; }
-
-		/// <summary>
-		/// Gets or sets the EmailType.
-		/// </summary>
-		[DataMember]
-		public EmailTypeDataContract EmailType { get; set; }
-
-		/// <summary>
-		/// Gets or sets the OwnerId.
-		/// </summary>
-		[DataMember]
-		public long? OwnerId { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,50 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.DummyRecursiveObjectUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class DummyRecursiveObjectUpdateDataContractGenerated
+	public partial class DummyRecursiveObjectUpdateDataContractGenerated : DummyRecursiveObjectDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Children.
-		/// </summary>
-		[DataMember]
-		public DummyRecursiveObjectCUDListDataContract Children { get; set; }
-
-		/// <summary>
-		/// Gets or sets the DummyRecursiveListId.
-		/// </summary>
-		[DataMember]
-		public long? DummyRecursiveListId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the DummyRecursiveObjectChildrenId.
-		/// </summary>
-		[DataMember]
-		public long? DummyRecursiveObjectChildrenId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Label.
-		/// </summary>
-		[DataMember]
-		public string Label { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,56 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.DummyUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class DummyUpdateDataContractGenerated
+	public partial class DummyUpdateDataContractGenerated : DummyDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ActivationDate.
-		/// </summary>
-		[DataMember]
-		public DateTime? ActivationDate { get; set; }
-
-		/// <summary>
-		/// Gets or sets the DefaultLanguage.
-		/// </summary>
-		[DataMember]
-		public string DefaultLanguage { get; set; }
-
-		/// <summary>
-		/// Gets or sets the EmailList.
-		/// </summary>
-		[DataMember]
-		public DummyEmailCUDListDataContract EmailList { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public MultiLanguageDataContractValueCollection<string> Name { get; set; }
-
-		/// <summary>
-		/// Gets or sets the RecursiveList.
-		/// </summary>
-		[DataMember]
-		public DummyRecursiveObjectCUDListDataContract RecursiveList { get; set; }
-
-		/// <summary>
-		/// Gets or sets the State.
-		/// </summary>
-		[DataMember]
-		public DummyStateDataContract? State { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,30 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.ElementsFullSampleCheckBoxMatrixEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class ElementsFullSampleCheckBoxMatrixEntityCreateDataContractGenerated
+	public partial class ElementsFullSampleCheckBoxMatrixEntityCreateDataContractGenerated : ElementsFullSampleCheckBoxMatrixEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Answer.
-		/// </summary>
-		[DataMember]
-		public CustomListDataContract<string> Answer { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Content.
-		/// </summary>
-		[DataMember]
-		public string Content { get; set; }
 	}
 }

@@ -16,66 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.ElementsFullSampleGridEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class ElementsFullSampleGridEntityCreateDataContractGenerated
+	public partial class ElementsFullSampleGridEntityCreateDataContractGenerated : ElementsFullSampleGridEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CheckBox.
-		/// </summary>
-		[DataMember]
-		public bool CheckBox { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CheckBoxMatrix.
-		/// </summary>
-		[DataMember]
-		public ElementsFullSampleCheckBoxMatrixEntityCUDListDataContract CheckBoxMatrix { get; set; }
-
-		/// <summary>
-		/// Gets or sets the RadioButton.
-		/// </summary>
-		[DataMember]
-		public int RadioButton { get; set; }
-
-		/// <summary>
-		/// Gets or sets the RadioButtonMatrix.
-		/// </summary>
-		[DataMember]
-		public ElementsFullSampleRadioButtonMatrixEntityCUDListDataContract RadioButtonMatrix { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Rdbg.
-		/// </summary>
-		[DataMember]
-		public long Rdbg { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Select.
-		/// </summary>
-		[DataMember]
-		public long Select { get; set; }
-
-		/// <summary>
-		/// Gets or sets the SelectMultiple.
-		/// </summary>
-		[DataMember]
-		public CustomListDataContract<long> SelectMultiple { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TextBox.
-		/// </summary>
-		[DataMember]
-		public string TextBox { get; set; }
 	}
 }

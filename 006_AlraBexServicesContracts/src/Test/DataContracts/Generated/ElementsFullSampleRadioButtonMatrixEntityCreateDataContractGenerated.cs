@@ -16,30 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.ElementsFullSampleRadioButtonMatrixEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class ElementsFullSampleRadioButtonMatrixEntityCreateDataContractGenerated
+	public partial class ElementsFullSampleRadioButtonMatrixEntityCreateDataContractGenerated : ElementsFullSampleRadioButtonMatrixEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Answer.
-		/// </summary>
-		[DataMember]
-		public string Answer { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Content.
-		/// </summary>
-		[DataMember]
-		public string Content { get; set; }
 	}
 }

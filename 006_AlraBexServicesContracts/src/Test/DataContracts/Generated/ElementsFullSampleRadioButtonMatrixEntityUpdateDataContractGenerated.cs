@@ -16,32 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.ElementsFullSampleRadioButtonMatrixEntityUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class ElementsFullSampleRadioButtonMatrixEntityUpdateDataContractGenerated
+	public partial class ElementsFullSampleRadioButtonMatrixEntityUpdateDataContractGenerated : ElementsFullSampleRadioButtonMatrixEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Answer.
-		/// </summary>
-		[DataMember]
-		public string Answer { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Content.
-		/// </summary>
-		[DataMember]
-		public string Content { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,30 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.GrandChildEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class GrandChildEntityCreateDataContractGenerated
+	public partial class GrandChildEntityCreateDataContractGenerated : GrandChildEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ChildEntityChildrenId.
-		/// </summary>
-		[DataMember]
-		public long? ChildEntityChildrenId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
 	}
 }

@@ -16,72 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.HierarchicalEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class HierarchicalEntityCreateDataContractGenerated
+	public partial class HierarchicalEntityCreateDataContractGenerated : HierarchicalEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AgrChildId.
-		/// </summary>
-		[DataMember]
-		public long? AgrChildId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AgrChildrenIds.
-		/// </summary>
-		[DataMember]
-		public AggregationListDataContract AgrChildrenIds { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Child.
-		/// </summary>
-		[DataMember]
-		public HierarchicalEntityDataContract Child { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Children.
-		/// </summary>
-		[DataMember]
-		public HierarchicalEntityCUDListDataContract Children { get; set; }
-
-		/// <summary>
-		/// Gets or sets the HierarchicalEntityChildId.
-		/// </summary>
-		[DataMember]
-		public long? HierarchicalEntityChildId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the HierarchicalEntityChildrenId.
-		/// </summary>
-		[DataMember]
-		public long? HierarchicalEntityChildrenId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the HierarchicalEntityReqChildId.
-		/// </summary>
-		[DataMember]
-		public long? HierarchicalEntityReqChildId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ReqAgrChildId.
-		/// </summary>
-		[DataMember]
-		public long? ReqAgrChildId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ReqChild.
-		/// </summary>
-		[DataMember]
-		public HierarchicalEntityDataContract ReqChild { get; set; }
 	}
 }

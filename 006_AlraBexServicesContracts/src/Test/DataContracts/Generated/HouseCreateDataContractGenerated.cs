@@ -16,60 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.HouseCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class HouseCreateDataContractGenerated
+	public partial class HouseCreateDataContractGenerated : HouseDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the BuildDate.
-		/// </summary>
-		[DataMember]
-		public DateTime? BuildDate { get; set; }
-
-		/// <summary>
-		/// Gets or sets the HusbandHousesId.
-		/// </summary>
-		[DataMember]
-		public long? HusbandHousesId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the IsForSale.
-		/// </summary>
-		[DataMember]
-		public bool? IsForSale { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
-		/// <summary>
-		/// Gets or sets the NumberOfRooms.
-		/// </summary>
-		[DataMember]
-		public int? NumberOfRooms { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ViewDescription.
-		/// </summary>
-		[DataMember]
-		public string ViewDescription { get; set; }
-
-		/// <summary>
-		/// Gets or sets the WifeHousesId.
-		/// </summary>
-		[DataMember]
-		public long? WifeHousesId { get; set; }
 	}
 }

@@ -16,48 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.HusbandCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class HusbandCreateDataContractGenerated
+	public partial class HusbandCreateDataContractGenerated : HusbandDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Houses.
-		/// </summary>
-		[DataMember]
-		public HouseCUDListDataContract Houses { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ListMarriage.
-		/// </summary>
-		[DataMember]
-		public MarriageListCUDListDataContract ListMarriage { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ListNullableMarriage.
-		/// </summary>
-		[DataMember]
-		public MarriageListCUDListDataContract ListNullableMarriage { get; set; }
-
-		/// <summary>
-		/// Gets or sets the SimpleMarriage.
-		/// </summary>
-		[DataMember]
-		public MarriageDataContract SimpleMarriage { get; set; }
-
-		/// <summary>
-		/// Gets or sets the SimpleNullableMarriage.
-		/// </summary>
-		[DataMember]
-		public MarriageDataContract SimpleNullableMarriage { get; set; }
 	}
 }

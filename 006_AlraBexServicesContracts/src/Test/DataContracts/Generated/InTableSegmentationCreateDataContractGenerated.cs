@@ -16,36 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.InTableSegmentationCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class InTableSegmentationCreateDataContractGenerated
+	public partial class InTableSegmentationCreateDataContractGenerated : InTableSegmentationDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the JoinAttribute.
-		/// </summary>
-		[DataMember]
-		public string JoinAttribute { get; set; }
-
-		/// <summary>
-		/// Gets or sets the NullableAttribute.
-		/// </summary>
-		[DataMember]
-		public string NullableAttribute { get; set; }
-
-		/// <summary>
-		/// Gets or sets the RequiredAttribute.
-		/// </summary>
-		[DataMember]
-		public string RequiredAttribute { get; set; }
 	}
 }

@@ -16,24 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.InTableSegmentationJoinCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class InTableSegmentationJoinCreateDataContractGenerated
+	public partial class InTableSegmentationJoinCreateDataContractGenerated : InTableSegmentationJoinDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the JoinAttribute.
-		/// </summary>
-		[DataMember]
-		public string JoinAttribute { get; set; }
 	}
 }

@@ -16,26 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.InTableSegmentationJoinUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class InTableSegmentationJoinUpdateDataContractGenerated
+	public partial class InTableSegmentationJoinUpdateDataContractGenerated : InTableSegmentationJoinDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the JoinAttribute.
-		/// </summary>
-		[DataMember]
-		public string JoinAttribute { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

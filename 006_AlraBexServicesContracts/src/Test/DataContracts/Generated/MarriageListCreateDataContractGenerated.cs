@@ -16,48 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.MarriageListCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class MarriageListCreateDataContractGenerated
+	public partial class MarriageListCreateDataContractGenerated : MarriageListDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ChurchName.
-		/// </summary>
-		[DataMember]
-		public string ChurchName { get; set; }
-
-		/// <summary>
-		/// Gets or sets the HusbandListMarriageId.
-		/// </summary>
-		[DataMember]
-		public long? HusbandListMarriageId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the HusbandListNullableMarriageId.
-		/// </summary>
-		[DataMember]
-		public long? HusbandListNullableMarriageId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the WifeListMarriageId.
-		/// </summary>
-		[DataMember]
-		public long? WifeListMarriageId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the WifeListNullableMarriageId.
-		/// </summary>
-		[DataMember]
-		public long? WifeListNullableMarriageId { get; set; }
 	}
 }

@@ -16,50 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.MarriageListUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class MarriageListUpdateDataContractGenerated
+	public partial class MarriageListUpdateDataContractGenerated : MarriageListDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ChurchName.
-		/// </summary>
-		[DataMember]
-		public string ChurchName { get; set; }
-
-		/// <summary>
-		/// Gets or sets the HusbandListMarriageId.
-		/// </summary>
-		[DataMember]
-		public long? HusbandListMarriageId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the HusbandListNullableMarriageId.
-		/// </summary>
-		[DataMember]
-		public long? HusbandListNullableMarriageId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the WifeListMarriageId.
-		/// </summary>
-		[DataMember]
-		public long? WifeListMarriageId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the WifeListNullableMarriageId.
-		/// </summary>
-		[DataMember]
-		public long? WifeListNullableMarriageId { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

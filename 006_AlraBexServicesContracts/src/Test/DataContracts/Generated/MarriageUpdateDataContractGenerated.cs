@@ -16,50 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.MarriageUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class MarriageUpdateDataContractGenerated
+	public partial class MarriageUpdateDataContractGenerated : MarriageDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ChurchName.
-		/// </summary>
-		[DataMember]
-		public string ChurchName { get; set; }
-
-		/// <summary>
-		/// Gets or sets the HusbandSimpleMarriageId.
-		/// </summary>
-		[DataMember]
-		public long? HusbandSimpleMarriageId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the HusbandSimpleNullableMarriageId.
-		/// </summary>
-		[DataMember]
-		public long? HusbandSimpleNullableMarriageId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the WifeSimpleMarriageId.
-		/// </summary>
-		[DataMember]
-		public long? WifeSimpleMarriageId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the WifeSimpleNullableMarriageId.
-		/// </summary>
-		[DataMember]
-		public long? WifeSimpleNullableMarriageId { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

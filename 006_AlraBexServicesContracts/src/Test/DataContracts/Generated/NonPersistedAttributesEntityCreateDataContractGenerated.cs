@@ -16,30 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.NonPersistedAttributesEntityCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class NonPersistedAttributesEntityCreateDataContractGenerated
+	public partial class NonPersistedAttributesEntityCreateDataContractGenerated : NonPersistedAttributesEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the NonPersistedTextAtt.
-		/// </summary>
-		[DataMember]
-		public string NonPersistedTextAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TextListAtt.
-		/// </summary>
-		[DataMember]
-		public CustomListDataContract<string> TextListAtt { get; set; }
 	}
 }

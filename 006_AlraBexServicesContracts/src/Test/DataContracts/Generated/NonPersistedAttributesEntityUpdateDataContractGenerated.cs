@@ -16,32 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.NonPersistedAttributesEntityUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class NonPersistedAttributesEntityUpdateDataContractGenerated
+	public partial class NonPersistedAttributesEntityUpdateDataContractGenerated : NonPersistedAttributesEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the NonPersistedTextAtt.
-		/// </summary>
-		[DataMember]
-		public string NonPersistedTextAtt { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TextListAtt.
-		/// </summary>
-		[DataMember]
-		public CustomListDataContract<string> TextListAtt { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,24 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.PrefixSegmentationCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class PrefixSegmentationCreateDataContractGenerated
+	public partial class PrefixSegmentationCreateDataContractGenerated : PrefixSegmentationDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TestAttribute.
-		/// </summary>
-		[DataMember]
-		public string TestAttribute { get; set; }
 	}
 }

@@ -16,26 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.PrefixSegmentationUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class PrefixSegmentationUpdateDataContractGenerated
+	public partial class PrefixSegmentationUpdateDataContractGenerated : PrefixSegmentationDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TestAttribute.
-		/// </summary>
-		[DataMember]
-		public string TestAttribute { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

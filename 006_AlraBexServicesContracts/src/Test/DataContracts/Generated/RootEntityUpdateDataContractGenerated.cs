@@ -16,88 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.RootEntityUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	[KnownType(typeof(RootEntityDataContract))]
-	[KnownType(typeof(AggregatedEntityDataContract))]
-	public partial class RootEntityUpdateDataContractGenerated
+	public partial class RootEntityUpdateDataContractGenerated : RootEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ChildEntities.
-		/// </summary>
-		[DataMember]
-		public CustomListDataContract<ITestEntityDataContract> ChildEntities { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ChildEntity.
-		/// </summary>
-		[DataMember]
-		public ITestEntityDataContract ChildEntity { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ListAggregationIds.
-		/// </summary>
-		[DataMember]
-		public AggregationListDataContract ListAggregationIds { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ListComposition.
-		/// </summary>
-		[DataMember]
-		public ChildEntityListCUDListDataContract ListComposition { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ListNullableAggregationIds.
-		/// </summary>
-		[DataMember]
-		public AggregationListDataContract ListNullableAggregationIds { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ListNullableComposition.
-		/// </summary>
-		[DataMember]
-		public ChildEntityCUDListDataContract ListNullableComposition { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
-		/// <summary>
-		/// Gets or sets the SimpleAggregationId.
-		/// </summary>
-		[DataMember]
-		public long SimpleAggregationId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the SimpleComposition.
-		/// </summary>
-		[DataMember]
-		public ChildEntityDataContract SimpleComposition { get; set; }
-
-		/// <summary>
-		/// Gets or sets the SimpleNullableAggregationId.
-		/// </summary>
-		[DataMember]
-		public long? SimpleNullableAggregationId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the SimpleNullableComposition.
-		/// </summary>
-		[DataMember]
-		public ChildEntityDataContract SimpleNullableComposition { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

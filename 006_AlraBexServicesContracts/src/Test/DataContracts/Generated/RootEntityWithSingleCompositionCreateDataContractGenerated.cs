@@ -16,36 +16,7 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.RootEntityWithSingleCompositionCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class RootEntityWithSingleCompositionCreateDataContractGenerated
+	public partial class RootEntityWithSingleCompositionCreateDataContractGenerated : RootEntityWithSingleCompositionDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ListComposition.
-		/// </summary>
-		[DataMember]
-		public ChildEntityListCUDListDataContract ListComposition { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
-		/// <summary>
-		/// Gets or sets the SimpleComposition.
-		/// </summary>
-		[DataMember]
-		public ChildEntityDataContract SimpleComposition { get; set; }
 	}
 }

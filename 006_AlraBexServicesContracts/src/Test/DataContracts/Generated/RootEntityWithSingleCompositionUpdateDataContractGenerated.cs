@@ -16,38 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.RootEntityWithSingleCompositionUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class RootEntityWithSingleCompositionUpdateDataContractGenerated
+	public partial class RootEntityWithSingleCompositionUpdateDataContractGenerated : RootEntityWithSingleCompositionDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the ListComposition.
-		/// </summary>
-		[DataMember]
-		public ChildEntityListCUDListDataContract ListComposition { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
-		/// <summary>
-		/// Gets or sets the SimpleComposition.
-		/// </summary>
-		[DataMember]
-		public ChildEntityDataContract SimpleComposition { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,86 +16,8 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Test.ValidationEntityUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class ValidationEntityUpdateDataContractGenerated
+	public partial class ValidationEntityUpdateDataContractGenerated : ValidationEntityDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Num1.
-		/// </summary>
-		[DataMember]
-		public int? Num1 { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Num2.
-		/// </summary>
-		[DataMember]
-		public int? Num2 { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Num3.
-		/// </summary>
-		[DataMember]
-		public int? Num3 { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Num4.
-		/// </summary>
-		[DataMember]
-		public int? Num4 { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Num5.
-		/// </summary>
-		[DataMember]
-		public int? Num5 { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Num6.
-		/// </summary>
-		[DataMember]
-		public int? Num6 { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TextAtt1.
-		/// </summary>
-		[DataMember]
-		public string TextAtt1 { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TextAtt2.
-		/// </summary>
-		[DataMember]
-		public string TextAtt2 { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TextAtt3.
-		/// </summary>
-		[DataMember]
-		public string TextAtt3 { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TextAtt4.
-		/// </summary>
-		[DataMember]
-		public string TextAtt4 { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TextAtt5.
-		/// </summary>
-		[DataMember]
-		public string TextAtt5 { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

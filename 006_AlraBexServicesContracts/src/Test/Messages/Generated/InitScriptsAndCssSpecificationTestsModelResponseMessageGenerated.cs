@@ -17,5 +17,6 @@ namespace AlraBex.Services.Contracts.Test.Generated
 	/// </summary>
 	[DataContract]
 	public partial class InitScriptsAndCssSpecificationTestsModelResponseMessageGenerated
-	{	}
+	{
+	}
 }

@@ -17,5 +17,6 @@ namespace AlraBex.Services.Contracts.ViewElements.Generated
 	/// </summary>
 	[DataContract]
 	public partial class InitHomePageModelResponseMessageGenerated
-	{	}
+	{
+	}
 }

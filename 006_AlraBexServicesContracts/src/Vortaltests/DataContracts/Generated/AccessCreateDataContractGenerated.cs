@@ -16,36 +16,7 @@ namespace AlraBex.Services.Contracts.Vortaltests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Vortaltests.AccessCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class AccessCreateDataContractGenerated
+	public partial class AccessCreateDataContractGenerated : AccessDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AccessState.
-		/// </summary>
-		[DataMember]
-		public AccessStateDataContract AccessState { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Password.
-		/// </summary>
-		[DataMember]
-		public byte[] Password { get; set; }
-
-		/// <summary>
-		/// Gets or sets the UserName.
-		/// </summary>
-		[DataMember]
-		public string UserName { get; set; }
 	}
 }

@@ -16,38 +16,8 @@ namespace AlraBex.Services.Contracts.Vortaltests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Vortaltests.AccessUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class AccessUpdateDataContractGenerated
+	public partial class AccessUpdateDataContractGenerated : AccessDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the AccessState.
-		/// </summary>
-		[DataMember]
-		public AccessStateDataContract AccessState { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Password.
-		/// </summary>
-		[DataMember]
-		public byte[] Password { get; set; }
-
-		/// <summary>
-		/// Gets or sets the UserName.
-		/// </summary>
-		[DataMember]
-		public string UserName { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,48 +16,7 @@ namespace AlraBex.Services.Contracts.Vortaltests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Vortaltests.EmpCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class EmpCreateDataContractGenerated
+	public partial class EmpCreateDataContractGenerated : EmpDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CurrentRoleId.
-		/// </summary>
-		[DataMember]
-		public long CurrentRoleId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Password.
-		/// </summary>
-		[DataMember]
-		public byte[] Password { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Tasks.
-		/// </summary>
-		[DataMember]
-		public TaskCUDListDataContract Tasks { get; set; }
-
-		/// <summary>
-		/// Gets or sets the UserName.
-		/// </summary>
-		[DataMember]
-		public string UserName { get; set; }
 	}
 }

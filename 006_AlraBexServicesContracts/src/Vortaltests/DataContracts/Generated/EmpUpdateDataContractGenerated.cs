@@ -16,50 +16,8 @@ namespace AlraBex.Services.Contracts.Vortaltests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Vortaltests.EmpUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class EmpUpdateDataContractGenerated
+	public partial class EmpUpdateDataContractGenerated : EmpDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CurrentRoleId.
-		/// </summary>
-		[DataMember]
-		public long CurrentRoleId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Password.
-		/// </summary>
-		[DataMember]
-		public byte[] Password { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Tasks.
-		/// </summary>
-		[DataMember]
-		public TaskCUDListDataContract Tasks { get; set; }
-
-		/// <summary>
-		/// Gets or sets the UserName.
-		/// </summary>
-		[DataMember]
-		public string UserName { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,24 +16,7 @@ namespace AlraBex.Services.Contracts.Vortaltests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Vortaltests.RoleCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class RoleCreateDataContractGenerated
+	public partial class RoleCreateDataContractGenerated : RoleDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the RoleType.
-		/// </summary>
-		[DataMember]
-		public RoleTypeDataContract? RoleType { get; set; }
 	}
 }

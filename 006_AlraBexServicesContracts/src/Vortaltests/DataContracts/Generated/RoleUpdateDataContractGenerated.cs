@@ -16,26 +16,8 @@ namespace AlraBex.Services.Contracts.Vortaltests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Vortaltests.RoleUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class RoleUpdateDataContractGenerated
+	public partial class RoleUpdateDataContractGenerated : RoleDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the RoleType.
-		/// </summary>
-		[DataMember]
-		public RoleTypeDataContract? RoleType { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

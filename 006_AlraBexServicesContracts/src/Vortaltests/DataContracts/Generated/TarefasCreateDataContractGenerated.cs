@@ -16,30 +16,7 @@ namespace AlraBex.Services.Contracts.Vortaltests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Vortaltests.TarefasCreateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class TarefasCreateDataContractGenerated
+	public partial class TarefasCreateDataContractGenerated : TarefasDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CategoryId.
-		/// </summary>
-		[DataMember]
-		public long? CategoryId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TaskName.
-		/// </summary>
-		[DataMember]
-		public string TaskName { get; set; }
 	}
 }

@@ -7,6 +7,7 @@
 //------------------------------------------------------------------------------
 using AlraBex.Services.Contracts.Vortaltests;
 using Fenlalio.CommonLibrary.SOA;
+using NextWay.CommonBusiness.Services.Contracts.Categories;
 using System;
 using System.Runtime.Serialization;
 
@@ -41,5 +42,11 @@ namespace AlraBex.Services.Contracts.Vortaltests.Generated
 		/// </summary>
 		[DataMember]
 		public string TaskName { get; set; }
+
+		/// <summary>
+		/// Gets or sets the VirtualCategory.
+		/// </summary>
+		[DataMember]
+		public CategorizationDataContract VirtualCategory { get; set; }
 	}
 }

@@ -16,32 +16,8 @@ namespace AlraBex.Services.Contracts.Vortaltests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Vortaltests.TarefasUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class TarefasUpdateDataContractGenerated
+	public partial class TarefasUpdateDataContractGenerated : TarefasDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the CategoryId.
-		/// </summary>
-		[DataMember]
-		public long? CategoryId { get; set; }
-
-		/// <summary>
-		/// Gets or sets the TaskName.
-		/// </summary>
-		[DataMember]
-		public string TaskName { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -16,50 +16,8 @@ namespace AlraBex.Services.Contracts.Vortaltests.Generated
 	/// Generated part of <see cref="AlraBex.Services.Contracts.Vortaltests.TaskUpdateDataContract"/>.
 	/// </summary>
 	[DataContract]
-	public partial class TaskUpdateDataContractGenerated
+	public partial class TaskUpdateDataContractGenerated : TaskDataContract
 	{
-		/// <summary>
-		/// Gets or sets the Id.
-		/// </summary>
-		[DataMember]
-		public long Id { get; set; }
-
-		/// <summary>
-		/// Gets or sets the InternalUID.
-		/// </summary>
-		[DataMember]
-		public Guid InternalUID { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Category.
-		/// </summary>
-		[DataMember]
-		public TaskCategoriesDataContract Category { get; set; }
-
-		/// <summary>
-		/// Gets or sets the Name.
-		/// </summary>
-		[DataMember]
-		public string Name { get; set; }
-
-		/// <summary>
-		/// Gets or sets the NewEndDate.
-		/// </summary>
-		[DataMember]
-		public DateTime? NewEndDate { get; set; }
-
-		/// <summary>
-		/// Gets or sets the NewStartDate.
-		/// </summary>
-		[DataMember]
-		public DateTime? NewStartDate { get; set; }
-
-		/// <summary>
-		/// Gets or sets the OwnerId.
-		/// </summary>
-		[DataMember]
-		public long OwnerId { get; set; }
-
 		/// <summary>
 		/// Gets or sets the VersionNumber.
 		/// </summary>

@@ -49,6 +49,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public Int64ValueNode() { }
 
         public Int64ValueNode(long? value) : base(value) { }
+
+        /// <summary>The node's value (null for no node), so an id node compares as its number.</summary>
+        public static implicit operator long?(Int64ValueNode node)
+        {
+            return node == null ? null : node.Value;
+        }
     }
 
     [Serializable]
