@@ -129,8 +129,9 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 						tempTables.Add(CreateTempTable(connection, parameter.ParameterName.TrimStart('@'), parameter.Value as IEnumerable<SqlDataRecord>));
 					}
 				}
+				HashSet<string> bound = new HashSet<string>(sqliteCommand.Parameters.Cast<SqliteParameter>().Select(p => p.ParameterName), StringComparer.OrdinalIgnoreCase);
 				foreach(Match m in Regex.Matches(sqliteCommand.CommandText, @"@(\w+)")) {
-					if(!sqliteCommand.Parameters.Contains("@" + m.Groups[1].Value)) {
+					if(bound.Add("@" + m.Groups[1].Value)) {
 						sqliteCommand.Parameters.Add(new SqliteParameter("@" + m.Groups[1].Value, DBNull.Value));
 					}
 				}
@@ -179,7 +180,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 		}
 
 		private SqliteConnection OpenConnection() {
-			SqliteConnection connection = new SqliteConnection(connectionString);
+			// Enlist=N: the ambient transaction is joined by GetTransactionConnection, not by the provider.
+			SqliteConnection connection = new SqliteConnection(connectionString.TrimEnd(';') + ";Enlist=N");
 			connection.Open();
 			using(SqliteCommand pragma = new SqliteCommand("PRAGMA busy_timeout = 10000; PRAGMA foreign_keys = OFF;", connection)) {
 				pragma.ExecuteNonQuery();

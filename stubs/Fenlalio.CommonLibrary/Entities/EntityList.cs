@@ -9,9 +9,9 @@ using Fenlalio.CommonLibrary.Serialization;
 
 namespace Fenlalio.CommonLibrary.Entities
 {
-	/// <summary>A list of entities with change events and the ids removed from it.</summary>
+	/// <summary>A list of entities with change events (none for a null item) and the ids removed from it.</summary>
 	[Serializable]
-	public class EntityList<T> : CustomList<T> where T : BaseEntity
+	public class EntityList<T> : CustomList<T> where T : IBaseEntity
 	{
 		private List<long> removedIds = new List<long>();
 		private List<long> addedIds = new List<long>();
@@ -32,7 +32,7 @@ namespace Fenlalio.CommonLibrary.Entities
 			if(!empty) {
 				while(reader.NodeType != XmlNodeType.EndElement && !reader.EOF) {
 					if(reader.NodeType == XmlNodeType.Element) {
-						base.Add(BaseEntityDeserializer.DeserializeFromXml<T>(reader, config));
+						base.Add((T)(object)BaseEntityDeserializer.DeserializeFromXml(typeof(T), reader, config));
 					} else {
 						reader.Read();
 					}
@@ -85,7 +85,10 @@ namespace Fenlalio.CommonLibrary.Entities
 
 		public new void Insert(int index, T item) {
 			base.Insert(index, item);
-			if(item != null && item.Id > 0) {
+			if(item == null) {
+				return;
+			}
+			if(item.Id > 0) {
 				addedIds.Add(item.Id);
 				removedIds.Remove(item.Id);
 			}
@@ -105,7 +108,9 @@ namespace Fenlalio.CommonLibrary.Entities
 			T item = base[index];
 			base.RemoveAt(index);
 			Forget(item);
-			RemovedItem?.Invoke(new CustomListEventArgs<T>(item, index));
+			if(item != null) {
+				RemovedItem?.Invoke(new CustomListEventArgs<T>(item, index));
+			}
 		}
 
 		public new void Clear() {
@@ -115,7 +120,8 @@ namespace Fenlalio.CommonLibrary.Entities
 		}
 
 		private void Forget(T item) {
-			if(item != null && !item.IsNew && item.Id > 0 && !removedIds.Contains(item.Id)) {
+			BaseEntity entity = item as BaseEntity;
+			if(item != null && (entity == null || !entity.IsNew) && item.Id > 0 && !removedIds.Contains(item.Id)) {
 				removedIds.Add(item.Id);
 			}
 		}
@@ -123,7 +129,7 @@ namespace Fenlalio.CommonLibrary.Entities
 		/// <summary>Writes each entity as an element.</summary>
 		public void ToXml(XmlWriter writer, ElementXmlSerializationConfig elemConfig) {
 			foreach(T item in this) {
-				item.SerializeToXml(writer, elemConfig?.Config);
+				(item as BaseEntity)?.SerializeToXml(writer, elemConfig?.Config);
 			}
 		}
 	}

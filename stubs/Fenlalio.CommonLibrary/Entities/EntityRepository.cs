@@ -93,13 +93,50 @@ namespace Fenlalio.CommonLibrary.Entities
 		/// <summary>Runs a procedure and reads each row as a TFillable (an IFillable row class or an entity).</summary>
 		public PagedList<TFillable> GetCustomList<TFillable>(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) {
 			PagedList<TFillable> result = new PagedList<TFillable>();
+			long pageSize = AskOneMoreRow(parameters);
 			using(DbCommand command = CreateCommand(parameters, procedureName))
 			using(IDataReader dr = Database.ExecuteReader(command)) {
 				while(dr.Read()) {
+					if(result.Count == pageSize) {
+						result.HasMoreEntities = true;
+						break;
+					}
 					result.Add(FillRow<TFillable>(dr, true));
 				}
 			}
+			RestorePage(parameters, pageSize);
 			return result;
+		}
+
+		/// <summary>
+		/// For a paged query (StartIdx and EndIdx given), asks for one row past the page, so that the caller learns
+		/// whether more rows follow; gives the page size, or -1 when the query is not paged.
+		/// </summary>
+		protected static long AskOneMoreRow(RepositoryParameterCollection parameters) {
+			RepositoryParameter start = parameters?.Find(p => string.Equals(p.Name, "StartIdx", StringComparison.OrdinalIgnoreCase));
+			RepositoryParameter end = parameters?.Find(p => string.Equals(p.Name, "EndIdx", StringComparison.OrdinalIgnoreCase));
+			if(start == null || end == null || start.Value == null || end.Value == null || start.Value == DBNull.Value || end.Value == DBNull.Value) {
+				return -1;
+			}
+			long first = Convert.ToInt64(start.Value);
+			long last = Convert.ToInt64(end.Value);
+			if(last == long.MaxValue || last < first) {
+				return -1;
+			}
+			end.Value = last + 1;
+			return last - first + 1;
+		}
+
+		/// <summary>Gives the caller's EndIdx back after AskOneMoreRow.</summary>
+		protected static void RestorePage(RepositoryParameterCollection parameters, long pageSize) {
+			if(pageSize >= 0) {
+				RepositoryParameter end = parameters.Find(p => string.Equals(p.Name, "EndIdx", StringComparison.OrdinalIgnoreCase));
+				end.Value = Convert.ToInt64(end.Value) - 1;
+			}
+		}
+
+		public TFillable GetCustom<TFillable>(string procedureName, bool ignoreCaches) {
+			return GetCustom<TFillable>(null, procedureName, ignoreCaches);
 		}
 
 		/// <summary>Runs a procedure and reads its first row as a TFillable, or the default when there is none.</summary>
@@ -122,9 +159,27 @@ namespace Fenlalio.CommonLibrary.Entities
 		}
 	}
 
+	/// <summary>The modes of the Add…Parameters methods.</summary>
+	public enum EntityAddParameterMode
+	{
+		Insert = 1,
+		Update = 2
+	}
+
+	/// <summary>The modes of a save.</summary>
+	public enum SaveMode
+	{
+		Insert = 1,
+		Update = 2
+	}
+
 	/// <summary>The repository of the entity T: saving, deleting and reading it.</summary>
 	public abstract class EntityRepository<T> : Repository where T : BaseEntity
 	{
+		/// <summary>The Add…Parameters modes: insert 1, update 2.</summary>
+		protected readonly int mode_INSERT = (int)EntityAddParameterMode.Insert;
+		protected readonly int mode_UPDATE = (int)EntityAddParameterMode.Update;
+
 		protected EntityRepository(string databaseName) : base(databaseName) {
 		}
 
@@ -256,6 +311,11 @@ namespace Fenlalio.CommonLibrary.Entities
 			}
 		}
 
+		/// <summary>Saves the entities of a list (as an EntityList, with its removed ids).</summary>
+		public virtual void Save(CustomList<T> entities) {
+			Save(entities as EntityList<T> ?? (entities == null ? null : new EntityList<T>(entities)));
+		}
+
 		/// <summary>Deletes the entity's children, then the entity.</summary>
 		public virtual void Delete(T entity) {
 			if(entity == null) {
@@ -296,6 +356,10 @@ namespace Fenlalio.CommonLibrary.Entities
 			return GetCustom(null, procedureName, ignoreCaches, false);
 		}
 
+		public T GetCustom(string procedureName, bool ignoreCaches, bool fillAuditFields) {
+			return GetCustom(null, procedureName, ignoreCaches, fillAuditFields);
+		}
+
 		public T GetCustom(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) {
 			return GetCustom(parameters, procedureName, ignoreCaches, false);
 		}
@@ -308,8 +372,16 @@ namespace Fenlalio.CommonLibrary.Entities
 			}
 		}
 
+		public EntityList<T> GetCustomList(string procedureName, bool ignoreCaches) {
+			return GetCustomList(null, procedureName, ignoreCaches, false, null);
+		}
+
 		public EntityList<T> GetCustomList(string procedureName, bool ignoreCaches, bool fillAuditFields) {
 			return GetCustomList(null, procedureName, ignoreCaches, fillAuditFields, null);
+		}
+
+		public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches) {
+			return GetCustomList(parameters, procedureName, ignoreCaches, false, null);
 		}
 
 		public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool fillAuditFields) {
@@ -319,16 +391,18 @@ namespace Fenlalio.CommonLibrary.Entities
 		/// <summary>Runs a read procedure and gives the entities of its rows (at most maxCount when given).</summary>
 		public EntityList<T> GetCustomList(RepositoryParameterCollection parameters, string procedureName, bool ignoreCaches, bool fillAuditFields, int? maxCount) {
 			EntityList<T> result = new EntityList<T>();
+			long pageSize = AskOneMoreRow(parameters);
 			using(DbCommand command = CreateCommand(parameters, procedureName))
 			using(IDataReader dr = Database.ExecuteReader(command)) {
 				while(dr.Read()) {
-					if(maxCount.HasValue && result.Count >= maxCount.Value) {
+					if(result.Count == pageSize || (maxCount.HasValue && result.Count >= maxCount.Value)) {
 						result.HasMoreEntities = true;
 						break;
 					}
 					result.Add(FillRow<T>(dr, fillAuditFields));
 				}
 			}
+			RestorePage(parameters, pageSize);
 			return result;
 		}
 

@@ -16,6 +16,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum DataSheetWidgetTestsPerspectiveEnum {
         Default,
+        None,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models
@@ -36,6 +37,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum DecimalNumbersTestsPerspectiveEnum {
         Default,
+        DecimalNumbersTests,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models
@@ -84,6 +86,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum HomePagePerspectiveEnum {
         Default,
+        None,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models
@@ -94,6 +97,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum MVCViewSpanTestsPerspectiveEnum {
         Default,
+        ToUseInViewSpan,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models
@@ -144,6 +148,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum TextAreaTestsPerspectiveEnum {
         Default,
+        Perspective,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models
@@ -154,6 +159,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum TextBoxPlaceHolderTestsPerspectiveEnum {
         Default,
+        DefaultPerspective,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models

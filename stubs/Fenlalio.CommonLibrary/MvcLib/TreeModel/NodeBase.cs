@@ -34,6 +34,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public virtual INodeValidator Validator { get; set; }
 
+        /// <summary>The name of the wizard step the node is edited in.</summary>
+        public string StepName { get; set; }
+
         public CustomList<T> ChildNodes
         {
             get { return _childNodes; }
@@ -111,7 +114,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             }
         }
 
-        /// <summary>Validates the children, then this node with its validator; the messages land in ValidationMessages.</summary>
+        /// <summary>Validates the children, then this node with its validator; ValidationMessages gathers the messages of the node and of the nodes below it.</summary>
         public virtual bool Validate()
         {
             _validationMessages.Clear();
@@ -126,6 +129,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             if (Validator != null && !Validator.Validate(this))
             {
                 isValid = false;
+            }
+            foreach (T node in _childNodes.ToList())
+            {
+                if (node != null)
+                {
+                    _validationMessages.AddRange(node.ValidationMessages);
+                }
             }
             return isValid;
         }

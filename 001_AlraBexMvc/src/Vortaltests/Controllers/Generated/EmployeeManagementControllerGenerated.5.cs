@@ -11,6 +11,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
+	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.Helpers;
 	
@@ -19,7 +20,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 
 
     
-	public abstract partial class EmployeeManagementControllerGenerated : AlraBex.Mvc.Vortaltests.Controllers.AlraBexManagementControllerBase<AlraBex.Mvc.Vortaltests.Models.EmployeeManagementModel>
+	public abstract partial class EmployeeManagementControllerGenerated : AlraBex.Mvc.AlraBexManagementControllerBase<AlraBex.Mvc.Vortaltests.Models.EmployeeManagementModel>
     {
 		#region MethodsWithoutReturn
 

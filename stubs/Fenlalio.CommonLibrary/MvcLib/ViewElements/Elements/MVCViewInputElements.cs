@@ -1,23 +1,51 @@
-// Stand-in for the framework's input elements (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox,
+// Stand-in for the framework's input elements (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInputBase,
+// MVCViewTextBoxBase, MVCViewTextBox,
 // MVCViewTextArea, MvcViewNumericBox, MvcViewCurrencyBox, MVCViewDateBox, MVCViewDateTimeBox, MVCViewCheckBox):
 // form fields named as the controller sets them, holding the value of their value node, so that a posted
 // form binds back to the node.
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Web.UI;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
+    /// <summary>An input bound to a value node.</summary>
+    public class MVCViewInputBase : MVCViewControlElement
+    {
+        public MVCViewInputBase() { }
+
+        public MVCViewInputBase(string Id) : base(Id) { }
+    }
+
+    /// <summary>A text input: its length and place holder.</summary>
+    public class MVCViewTextBoxBase : MVCViewInputBase
+    {
+        public MVCViewTextBoxBase() { }
+
+        public MVCViewTextBoxBase(string Id) : base(Id) { }
+
+        public int? MaxLength { get; set; }
+        public object PlaceHolder { get; set; }
+    }
+
+    /// <summary>A text input whose Value is of the given wrapper type.</summary>
+    public class MVCViewTextBoxBase<T> : MVCViewTextBoxBase
+    {
+        public MVCViewTextBoxBase() { }
+
+        public MVCViewTextBoxBase(string Id) : base(Id) { }
+    }
+
     /// <summary>A one-line text field.</summary>
-    public class MVCViewTextBox : MVCViewControlElement
+    public class MVCViewTextBox : MVCViewTextBoxBase<IValueWrapper<string>>
     {
         public MVCViewTextBox() { }
 
         public MVCViewTextBox(string Id) : base(Id) { }
 
-        public int MaxLength { get; set; }
-        public object PlaceHolder { get; set; }
         public bool AllowHtmlContent { get; set; }
         /// <summary>When true, the field is not bound back to the value node on post.</summary>
         public object AvoidValueBinding { get; set; }
@@ -40,7 +68,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Type, this.InputType);
             string value = this.GetValueText();
             if (value != null) writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
-            if (this.MaxLength > 0) writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, this.MaxLength.ToString(CultureInfo.InvariantCulture));
+            if (this.MaxLength > 0) writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, this.MaxLength.Value.ToString(CultureInfo.InvariantCulture));
             string placeHolder = GetText(this.PlaceHolder);
             if (!string.IsNullOrEmpty(placeHolder)) writer.AddAttribute("placeholder", placeHolder);
             if (IsTrue(this.AvoidValueBinding)) writer.AddAttribute("data-avoidbinding", "true");
@@ -57,7 +85,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public override void Render(HtmlTextWriter writer)
         {
             this.AddCommonAttributes(writer);
-            if (this.MaxLength > 0) writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, this.MaxLength.ToString(CultureInfo.InvariantCulture));
+            if (this.MaxLength > 0) writer.AddAttribute(HtmlTextWriterAttribute.Maxlength, this.MaxLength.Value.ToString(CultureInfo.InvariantCulture));
             string placeHolder = GetText(this.PlaceHolder);
             if (!string.IsNullOrEmpty(placeHolder)) writer.AddAttribute("placeholder", placeHolder);
             writer.RenderBeginTag(HtmlTextWriterTag.Textarea);
@@ -197,14 +225,37 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             string zone = GetText(this.TimeZoneCode);
             if (!string.IsNullOrEmpty(zone) && zone != "UTC")
             {
+                TimeZoneInfo timeZone = FindTimeZone(zone);
+                if (timeZone != null) date = TimeZoneInfo.ConvertTimeFromUtc(DateTime.SpecifyKind(date, DateTimeKind.Utc), timeZone);
+            }
+            return date.ToString(GetFormat(this.Pattern), CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>Windows time zone names the screens use, by their IANA names (Mono on Linux knows only these).</summary>
+        private static readonly Dictionary<string, string> IanaTimeZones = new Dictionary<string, string>
+        {
+            { "China Standard Time", "Asia/Shanghai" },
+            { "Central European Standard Time", "Europe/Warsaw" },
+            { "Venezuela Standard Time", "America/Caracas" },
+            { "GMT Standard Time", "Europe/London" },
+            { "W. Europe Standard Time", "Europe/Berlin" },
+            { "Romance Standard Time", "Europe/Paris" }
+        };
+
+        /// <summary>The time zone of a code (its Windows or IANA name), or null.</summary>
+        private static TimeZoneInfo FindTimeZone(string zone)
+        {
+            string iana;
+            foreach (string id in IanaTimeZones.TryGetValue(zone, out iana) ? new[] { zone, iana } : new[] { zone })
+            {
                 try
                 {
-                    date = TimeZoneInfo.ConvertTimeFromUtc(DateTime.SpecifyKind(date, DateTimeKind.Utc), TimeZoneInfo.FindSystemTimeZoneById(zone));
+                    return TimeZoneInfo.FindSystemTimeZoneById(id);
                 }
                 catch (TimeZoneNotFoundException) { }
                 catch (InvalidTimeZoneException) { }
             }
-            return date.ToString(GetFormat(this.Pattern), CultureInfo.InvariantCulture);
+            return null;
         }
 
         protected override void AddElementAttributes(HtmlTextWriter writer)
@@ -244,7 +295,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
     }
 
-    /// <summary>A check box, checked when its value node holds true; it posts "true" when checked.</summary>
+    /// <summary>A check box, checked when its value node holds true; it posts "true" when checked, else "false".</summary>
     public class MVCViewCheckBox : MVCViewControlElement
     {
         public MVCViewCheckBox() { }
@@ -257,6 +308,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
             writer.AddAttribute(HtmlTextWriterAttribute.Value, "true");
             if (IsTrue(this.Value ?? this.GetValueNode())) writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
+            writer.RenderBeginTag(HtmlTextWriterTag.Input);
+            writer.RenderEndTag();
+            if (string.IsNullOrEmpty(this.Name) || !this.IsEnabled) return;
+            // Posted after the box, so an unchecked box posts "false" and a checked one "true" first.
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, "hidden");
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, this.Name);
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, "false");
             writer.RenderBeginTag(HtmlTextWriterTag.Input);
             writer.RenderEndTag();
         }

@@ -6,14 +6,14 @@ namespace NextWay.CommonBusiness.Mvc.Categories.Models
 {
 	public static class CategoriesModelsAdapter
 	{
-		/// <summary>The category's id, code and name as a data contract; null for no model.</summary>
+		/// <summary>The category's id as a data contract; null for no model.</summary>
 		public static CategorizationDataContract Transform(CategorizationModel model)
 		{
 			if (model == null)
 			{
 				return null;
 			}
-			return new CategorizationDataContract { Id = model.Id.Value ?? 0, Code = model.Code.Value, Name = model.Name.Value };
+			return new CategorizationDataContract { Id = model.Id.Value ?? 0 };
 		}
 
 		/// <summary>Fills the model (a new one when there is none) from the data contract, as loaded.</summary>
@@ -25,8 +25,6 @@ namespace NextWay.CommonBusiness.Mvc.Categories.Models
 			}
 			model = model ?? new CategorizationModel();
 			model.Id.Value = model.Id.OriginalValue = dc.Id;
-			model.Code.Value = model.Code.OriginalValue = dc.Code;
-			model.Name.Value = model.Name.OriginalValue = dc.Name;
 			return model;
 		}
 	}

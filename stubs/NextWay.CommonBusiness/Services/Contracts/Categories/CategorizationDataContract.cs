@@ -1,5 +1,5 @@
 // Stand-in for the common business categorization data contract (NextWay.CommonBusiness.Services.Contracts.Categories):
-// a category (id, code and name) as it travels in a service message.
+// the category an entity refers to, by id, as it travels in a service message.
 using System.Runtime.Serialization;
 
 namespace NextWay.CommonBusiness.Services.Contracts.Categories
@@ -9,11 +9,5 @@ namespace NextWay.CommonBusiness.Services.Contracts.Categories
 	{
 		[DataMember]
 		public long Id { get; set; }
-
-		[DataMember]
-		public string Code { get; set; }
-
-		[DataMember]
-		public string Name { get; set; }
 	}
 }

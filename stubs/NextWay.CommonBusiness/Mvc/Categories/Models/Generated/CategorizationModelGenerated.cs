@@ -1,37 +1,45 @@
-// Stand-in for the common business categorization model (NextWay.CommonBusiness.Mvc.Categories.Models.Generated):
-// a category (code and name) shown on a screen.
+// Stand-in for the common business package's categorization model (NextWay.CommonBusiness.Mvc.Categories.Models):
+// the model of a categorization an entity model holds, and the value node that holds it.
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace NextWay.CommonBusiness.Mvc.Categories.Models.Generated
 {
-	[Serializable]
-	public abstract class CategorizationModelGenerated : MVCEntityModelBase
-	{
-		protected CategorizationModelGenerated()
-		{
-			AddChildNode(Code = new StringValueNode());
-			AddChildNode(Name = new StringValueNode());
-		}
+    [Serializable]
+    public abstract class CategorizationModelGenerated : MVCEntityModelBase
+    {
+        public override object Clone()
+        {
+            return Clone(false);
+        }
 
-		public StringValueNode Code { get; private set; }
+        /// <summary>A copy with the same id; with markAsNew, flagged new with a random id.</summary>
+        public virtual CategorizationModel Clone(bool markAsNew)
+        {
+            CategorizationModel target = new CategorizationModel();
+            target.Id.Value = Id.Value;
+            if (markAsNew)
+            {
+                target.MarkNew();
+                target.Id = GenerateRandomId();
+            }
+            return target;
+        }
+    }
 
-		public StringValueNode Name { get; private set; }
+    [Serializable]
+    public class CategorizationModelValueNode : MVCEntityModelValueNodeBase<CategorizationModel>
+    {
+        public CategorizationModelValueNode() { }
 
-		/// <summary>A copy of the category; marked new, with a new id, when markAsNew is set.</summary>
-		public virtual CategorizationModel Clone(bool markAsNew)
-		{
-			CategorizationModel copy = new CategorizationModel();
-			copy.Id.Value = Id.Value;
-			copy.Code.Value = Code.Value;
-			copy.Name.Value = Name.Value;
-			if (markAsNew)
-			{
-				copy.MarkNew();
-				copy.Id.Value = GenerateRandomId().Value;
-			}
-			return copy;
-		}
-	}
+        public CategorizationModelValueNode(CategorizationModel value) : base(value) { }
+    }
+}
+
+namespace NextWay.CommonBusiness.Mvc.Categories.Models
+{
+    [Serializable]
+    public class CategorizationModel : Generated.CategorizationModelGenerated
+    {
+    }
 }
