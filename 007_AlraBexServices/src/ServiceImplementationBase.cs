@@ -1,5 +1,7 @@
+using System.ServiceModel;
+using System.Xml;
+
 using Fenlalio.CommonLibrary.BusinessTransactions;
-using Fenlalio.CommonLibrary.SOA;
 
 using AlraBex.Services.Contracts;
 
@@ -16,17 +18,28 @@ namespace AlraBex.Services.Implementation
 		/// </summary>
 		protected virtual ApplicationInfo GetApplicationInfo(RequestMessageBase request)
 		{
-			RequestMessageInfo caller = request.MessageInfo ?? new RequestMessageInfo();
-			return new ApplicationInfo { ApplicationName = caller.ApplicationName.ToString() };
+			ApplicationInfo application = new ApplicationInfo();
+			if (request.MessageInfo != null)
+			{
+				application.ApplicationName = request.MessageInfo.ApplicationName.ToString();
+			}
+			return application;
 		}
 
 		/// <summary>
-		/// The session of the caller: its user, company and language.
+		/// The session of the caller: its user, company and language (without a caller, the session's
+		/// defaults: the system user and company of the settings).
 		/// </summary>
 		protected virtual SessionInfo GetSessionInfo(RequestMessageBase request)
 		{
-			RequestMessageInfo caller = request.MessageInfo ?? new RequestMessageInfo();
-			return new SessionInfo { UserCode = caller.UserCode, CompanyCode = caller.CompanyCode, LanguageCode = caller.LanguageCode };
+			SessionInfo session = new SessionInfo();
+			if (request.MessageInfo != null)
+			{
+				session.UserCode = request.MessageInfo.UserCode;
+				session.CompanyCode = request.MessageInfo.CompanyCode;
+				session.LanguageCode = request.MessageInfo.LanguageCode;
+			}
+			return session;
 		}
 
 		/// <summary>
@@ -44,7 +57,16 @@ namespace AlraBex.Services.Implementation
 		protected virtual void Execute(RequestMessageBase request, BusinessTransaction businessTransaction)
 		{
 			OnBeforeExecute(request, businessTransaction);
-			businessTransaction.Execute();
+			try
+			{
+				businessTransaction.Execute();
+			}
+			catch (FaultException<string> fault) when (XmlConvert.EncodeLocalName(fault.Code.Name) != fault.Code.Name)
+			{
+				// SOAP sends a fault code as an XML name, so a code such as "666" goes encoded
+				// ("_x0036_66"; XmlConvert.DecodeName gives it back).
+				throw new FaultException<string>(fault.Detail, fault.Reason, new FaultCode(XmlConvert.EncodeLocalName(fault.Code.Name), fault.Code.Namespace), fault.Action);
+			}
 		}
 
 		/// <summary>
