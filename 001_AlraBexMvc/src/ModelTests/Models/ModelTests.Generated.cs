@@ -19,5 +19,6 @@ namespace AlraBex.Mvc.ModelTests.Models
     /// </summary>
     public enum SimpleGen2EntityTestsPerspectiveEnum {
         Default,
+        DefaultPerspective,
     }
 }

@@ -27,6 +27,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum DateTimeBoxTestsPerspectiveEnum {
         Default,
+        Detail,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models

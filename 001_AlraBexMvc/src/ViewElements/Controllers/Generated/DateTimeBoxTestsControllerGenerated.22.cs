@@ -63,7 +63,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             // get null.
             if (this.Model != null)
             {
-                if (this.Model.CurrentPerspective == MvcPersspectivesEnum.Detail)
+                if (this.Model.CurrentPerspective == DateTimeBoxTestsPerspectiveEnum.Detail)
                 {
                     result = @"20000840";
                 }
@@ -83,7 +83,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             // Unlike GetPageId, a null model gives a null package id here.
             if (this.Model != null)
             {
-                if (this.Model.CurrentPerspective == MvcPersspectivesEnum.Detail)
+                if (this.Model.CurrentPerspective == DateTimeBoxTestsPerspectiveEnum.Detail)
                 {
                     result = @"view.elements.20000840";
                 }

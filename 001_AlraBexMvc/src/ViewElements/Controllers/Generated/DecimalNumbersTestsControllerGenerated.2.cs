@@ -5,6 +5,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.MVCConstants;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web.UI.WebControls;
 using System.Web.Mvc;
