@@ -280,32 +280,72 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         #region Posted values
 
         /// <summary>
-        /// Binds each posted value into the value node of the element that rendered it: the node whose
-        /// MVCViewElementNodeIdentifier carries the posted name.
+        /// Binds each posted value into the value node of the element that rendered it: the elements are
+        /// built on the current model and the value posted under an element's name goes into the node the
+        /// element is bound to; a posted name no element carries goes into the node whose
+        /// MVCViewElementNodeIdentifier has that name. The elements are built again afterwards, on the
+        /// bound values.
         /// </summary>
         protected void UpdateValueNodes(FormCollection formData)
         {
             if (formData == null || Model == null)
                 return;
+            Dictionary<string, INode> targets = new Dictionary<string, INode>();
             List<INode> nodes = new List<INode>();
             CollectNodes(Model, nodes, new HashSet<INode>());
-            if (!nodes.Any(n => n.NodeId is MVCViewElementNodeIdentifier))
-            {
-                // A model made for this request names no node yet: building the elements names them.
-                InitializeElements();
-                ResetElements();
-                nodes.Clear();
-                CollectNodes(Model, nodes, new HashSet<INode>());
-            }
             foreach (INode node in nodes)
             {
                 MVCViewElementNodeIdentifier nodeId = node.NodeId as MVCViewElementNodeIdentifier;
-                if (nodeId == null || nodeId.Name == null || !node.IsEnabled)
-                    continue;
-                string[] posted = formData.GetValues(nodeId.Name);
-                if (posted == null)
-                    continue;
-                SetNodeValue(node, posted);
+                if (nodeId != null && nodeId.Name != null)
+                    targets[nodeId.Name] = node;
+            }
+            InitializeElements();
+            foreach (MVCViewElement element in BuiltElements())
+            {
+                INode node = element.ValueNode == null || string.IsNullOrEmpty(element.Name) ? null : element.ValueNode() as INode;
+                if (node != null)
+                    targets[element.Name] = node;
+            }
+            ResetElements();
+            foreach (KeyValuePair<string, INode> target in targets)
+            {
+                string[] posted = formData.GetValues(target.Key);
+                if (posted != null && target.Value.IsEnabled)
+                    SetNodeValue(target.Value, posted);
+            }
+        }
+
+        /// <summary>The elements built so far: those the screen's fields hold and their children.</summary>
+        private List<MVCViewElement> BuiltElements()
+        {
+            List<MVCViewElement> elements = new List<MVCViewElement>();
+            HashSet<MVCViewElement> seen = new HashSet<MVCViewElement>();
+            foreach (FieldInfo field in ElementFields())
+                AddElement(field.GetValue(this) as MVCViewElement, elements, seen);
+            return elements;
+        }
+
+        private static void AddElement(MVCViewElement element, List<MVCViewElement> elements, HashSet<MVCViewElement> seen)
+        {
+            if (element == null || !seen.Add(element))
+                return;
+            elements.Add(element);
+            if (element.ChildElements != null)
+            {
+                foreach (MVCViewElement child in element.ChildElements)
+                    AddElement(child, elements, seen);
+            }
+        }
+
+        private IEnumerable<FieldInfo> ElementFields()
+        {
+            for (Type type = GetType(); type != null && type != typeof(NextWayMVCControllerBase<T>); type = type.BaseType)
+            {
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (typeof(MVCViewElement).IsAssignableFrom(field.FieldType))
+                        yield return field;
+                }
             }
         }
 
@@ -375,14 +415,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         /// <summary>Forgets the elements built so far (every element field of the screen), so they are built again.</summary>
         private void ResetElements()
         {
-            for (Type type = GetType(); type != null && type != typeof(NextWayMVCControllerBase<T>); type = type.BaseType)
-            {
-                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    if (typeof(MVCViewElement).IsAssignableFrom(field.FieldType))
-                        field.SetValue(this, null);
-                }
-            }
+            foreach (FieldInfo field in ElementFields())
+                field.SetValue(this, null);
         }
 
         #endregion
