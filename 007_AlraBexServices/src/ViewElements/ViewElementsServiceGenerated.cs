@@ -79,7 +79,26 @@ namespace AlraBex.Services.Implementation.ViewElements
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.ViewElements.InitDecimalNumbersTestsModelResponseMessage InitDecimalNumbersTestsModel(global::AlraBex.Services.Contracts.ViewElements.InitDecimalNumbersTestsModelRequestMessage request)
 		{
-			throw new global::System.ServiceModel.FaultException("The business transaction AlraBex.ViewElements.InitDecimalNumbersTestsModel is not built.");
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDecimalNumbersTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDecimalNumbersTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDecimalNumbersTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDecimalNumbersTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.ViewElements.InitDecimalNumbersTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ViewElements.InitDecimalNumbersTestsModelResponseMessage();
+			global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDecimalNumbersTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ViewElements.BusinessTransactions.InitDecimalNumbersTestsModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.Placeholder = output.Placeholder;
+				response.BoxIsEnabled = output.BoxIsEnabled;
+				response.MinValue = output.MinValue;
+				response.MaxValue = output.MaxValue;
+				response.FixedDecimalDigits = output.FixedDecimalDigits;
+				response.UseThousandsSeparator = output.UseThousandsSeparator;
+				response.AllowNegativeNumbers = output.AllowNegativeNumbers;
+				response.DecimalDigits = output.DecimalDigits;
+				response.DecimalValue = output.DecimalValue;
+			}
+			return response;
 		}
 
 		/// <summary>
