@@ -2,7 +2,7 @@
 <!DOCTYPE html>
 <html>
 <head>
-	<title><%: ViewData["CurrentPageName"] %></title>
+	<title><%: ViewData["CurrentPageName"] ?? "ActionsTests" %></title>
 	<%= ScriptTag %>
 </head>
 <body>

@@ -2,7 +2,7 @@
 <!DOCTYPE html>
 <html>
 <head>
-	<title><%: ViewData["CurrentPageName"] %></title>
+	<title><%: ViewData["CurrentPageName"] ?? "PostActionTests" %></title>
 	<%= ScriptTag %>
 </head>
 <body>

@@ -2,7 +2,7 @@
 <!DOCTYPE html>
 <html>
 <head>
-	<title><%: ViewData["CurrentPageName"] %></title>
+	<title><%: ViewData["CurrentPageName"] ?? "IncludedMvc1" %></title>
 	<%= ScriptTag %>
 </head>
 <body>

@@ -2,7 +2,7 @@
 <!DOCTYPE html>
 <html>
 <head>
-	<title><%: ViewData["CurrentPageName"] %></title>
+	<title><%: ViewData["CurrentPageName"] ?? "DecimalNumbersTests" %></title>
 	<%= ScriptTag %>
 	<% foreach (string script in ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)ViewContext.Controller).ScriptFiles) { %><script type="text/javascript" src="<%: script %>"></script><% } %>
 </head>

@@ -2,7 +2,7 @@
 <!DOCTYPE html>
 <html>
 <head>
-	<title><%: ViewData["CurrentPageName"] %></title>
+	<title><%: ViewData["CurrentPageName"] ?? "ModalDialogBoxTests" %></title>
 	<%= ScriptTag %>
 </head>
 <body>
