@@ -22,6 +22,7 @@ using Fenlalio.CommonLibrary.MvcLib.ModelStorage;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabularList;
 using Newtonsoft.Json;
@@ -305,6 +306,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                 INode node = element.ValueNode == null || string.IsNullOrEmpty(element.Name) ? null : element.ValueNode() as INode;
                 if (node != null)
                     targets[element.Name] = node;
+                if (element is IMVCViewInclude)
+                    element.GetType().GetMethod("CollectBoundNodes").Invoke(element, new object[] { targets });
             }
             ResetElements();
             foreach (KeyValuePair<string, INode> target in targets)
@@ -321,20 +324,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             List<MVCViewElement> elements = new List<MVCViewElement>();
             HashSet<MVCViewElement> seen = new HashSet<MVCViewElement>();
             foreach (FieldInfo field in ElementFields())
-                AddElement(field.GetValue(this) as MVCViewElement, elements, seen);
+                MVCViewElementTree.Walk(field.GetValue(this) as MVCViewElement, elements, seen);
             return elements;
-        }
-
-        private static void AddElement(MVCViewElement element, List<MVCViewElement> elements, HashSet<MVCViewElement> seen)
-        {
-            if (element == null || !seen.Add(element))
-                return;
-            elements.Add(element);
-            if (element.ChildElements != null)
-            {
-                foreach (MVCViewElement child in element.ChildElements)
-                    AddElement(child, elements, seen);
-            }
         }
 
         private IEnumerable<FieldInfo> ElementFields()

@@ -1,0 +1,37 @@
+// Part of the controller-layer stand-in: the elements of a built element tree (children, table cells and any
+// other element collection an element holds).
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+
+namespace Fenlalio.CommonLibrary.MvcLib.Controllers
+{
+    internal static class MVCViewElementTree
+    {
+        /// <summary>Adds the element and every element below it, each once.</summary>
+        public static void Walk(MVCViewElement element, List<MVCViewElement> elements, HashSet<MVCViewElement> seen)
+        {
+            if (element == null || !seen.Add(element))
+                return;
+            elements.Add(element);
+            foreach (PropertyInfo property in element.GetType().GetProperties())
+            {
+                if (property.PropertyType == typeof(string) || !typeof(IEnumerable).IsAssignableFrom(property.PropertyType) || property.GetIndexParameters().Length > 0)
+                    continue;
+                IEnumerable items = property.GetValue(element) as IEnumerable;
+                if (items == null)
+                    continue;
+                foreach (object item in items)
+                {
+                    if (item == null)
+                        continue;
+                    MVCViewElement child = item as MVCViewElement;
+                    if (child == null)
+                        break;
+                    Walk(child, elements, seen);
+                }
+            }
+        }
+    }
+}
