@@ -27,6 +27,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabularList;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Controllers
 {
@@ -504,6 +505,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                 return result;
             JToken token = JToken.Parse(json);
             IEnumerable<JToken> items = token is JArray ? (IEnumerable<JToken>)token : new[] { token };
+            JsonSerializer serializer = JsonSerializer.Create(new JsonSerializerSettings
+            {
+                ContractResolver = new ViewModelContractResolver(),
+                // A value the client sends that the property cannot take leaves the property as it is.
+                Error = (sender, args) => args.ErrorContext.Handled = true
+            });
             foreach (JToken item in items)
             {
                 Type type = typeof(TViewModel);
@@ -514,7 +521,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                     if (named != null && typeof(TViewModel).IsAssignableFrom(named))
                         type = named;
                 }
-                result.Add((TViewModel)item.ToObject(type));
+                if (!type.IsAbstract)
+                    result.Add((TViewModel)item.ToObject(type, serializer));
             }
             return result;
         }
@@ -565,6 +573,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             return new EmptyResult();
         }
         #endregion
+    }
+
+    /// <summary>Reads a view model (a tree node, so enumerable) as an object of properties.</summary>
+    internal class ViewModelContractResolver : DefaultContractResolver
+    {
+        protected override JsonContract CreateContract(Type objectType)
+        {
+            return typeof(MVCModelBase).IsAssignableFrom(objectType) ? CreateObjectContract(objectType) : base.CreateContract(objectType);
+        }
     }
 
     /// <summary>A configured value of an element; ApplyValue hands it on only when it is set.</summary>
