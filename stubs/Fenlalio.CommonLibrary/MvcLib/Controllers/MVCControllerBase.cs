@@ -144,7 +144,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         /// <summary>The url of a file below the web root (backslashes taken as slashes).</summary>
         public string GenerateContentUrl(string path)
         {
-            return Url.Content("~/" + path.Replace('\\', '/').TrimStart('/'));
+            // An included controller shares its parent's context but was never initialized with a UrlHelper.
+            UrlHelper url = Url ?? new UrlHelper(ControllerContext.RequestContext);
+            return url.Content("~/" + path.Replace('\\', '/').TrimStart('/'));
         }
 
         #endregion
