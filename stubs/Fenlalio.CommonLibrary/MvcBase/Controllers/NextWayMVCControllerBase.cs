@@ -193,10 +193,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             get { return UserContext.CurrentUserContext; }
         }
 
-        /// <summary>The argument a post-back trigger sent with the form.</summary>
+        /// <summary>The command argument a post-back trigger sent with the form ("commandArguments").</summary>
         public string PostBackArguments
         {
-            get { return Request == null ? null : Request["PostBackArguments"]; }
+            get { return Request == null ? null : Request["commandArguments"]; }
         }
 
         /// <summary>The url of the screen's current context (set by UpdateCurrentContextUrl).</summary>
