@@ -22,10 +22,12 @@ using Fenlalio.CommonLibrary.MvcLib.ModelStorage;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabularList;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Controllers
 {
@@ -191,10 +193,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             get { return UserContext.CurrentUserContext; }
         }
 
-        /// <summary>The argument a post-back trigger sent with the form.</summary>
+        /// <summary>The command argument a post-back trigger sent with the form ("commandArguments").</summary>
         public string PostBackArguments
         {
-            get { return Request == null ? null : Request["PostBackArguments"]; }
+            get { return Request == null ? null : Request["commandArguments"]; }
         }
 
         /// <summary>The url of the screen's current context (set by UpdateCurrentContextUrl).</summary>
@@ -305,6 +307,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                 INode node = element.ValueNode == null || string.IsNullOrEmpty(element.Name) ? null : element.ValueNode() as INode;
                 if (node != null)
                     targets[element.Name] = node;
+                if (element is IMVCViewInclude)
+                    element.GetType().GetMethod("CollectBoundNodes").Invoke(element, new object[] { targets });
             }
             ResetElements();
             foreach (KeyValuePair<string, INode> target in targets)
@@ -321,20 +325,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             List<MVCViewElement> elements = new List<MVCViewElement>();
             HashSet<MVCViewElement> seen = new HashSet<MVCViewElement>();
             foreach (FieldInfo field in ElementFields())
-                AddElement(field.GetValue(this) as MVCViewElement, elements, seen);
+                MVCViewElementTree.Walk(field.GetValue(this) as MVCViewElement, elements, seen);
             return elements;
-        }
-
-        private static void AddElement(MVCViewElement element, List<MVCViewElement> elements, HashSet<MVCViewElement> seen)
-        {
-            if (element == null || !seen.Add(element))
-                return;
-            elements.Add(element);
-            if (element.ChildElements != null)
-            {
-                foreach (MVCViewElement child in element.ChildElements)
-                    AddElement(child, elements, seen);
-            }
         }
 
         private IEnumerable<FieldInfo> ElementFields()
@@ -513,6 +505,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                 return result;
             JToken token = JToken.Parse(json);
             IEnumerable<JToken> items = token is JArray ? (IEnumerable<JToken>)token : new[] { token };
+            JsonSerializer serializer = JsonSerializer.Create(new JsonSerializerSettings
+            {
+                ContractResolver = new ViewModelContractResolver(),
+                // A value the client sends that the property cannot take leaves the property as it is.
+                Error = (sender, args) => args.ErrorContext.Handled = true
+            });
             foreach (JToken item in items)
             {
                 Type type = typeof(TViewModel);
@@ -523,7 +521,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                     if (named != null && typeof(TViewModel).IsAssignableFrom(named))
                         type = named;
                 }
-                result.Add((TViewModel)item.ToObject(type));
+                if (!type.IsAbstract)
+                    result.Add((TViewModel)item.ToObject(type, serializer));
             }
             return result;
         }
@@ -574,6 +573,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             return new EmptyResult();
         }
         #endregion
+    }
+
+    /// <summary>Reads a view model (a tree node, so enumerable) as an object of properties.</summary>
+    internal class ViewModelContractResolver : DefaultContractResolver
+    {
+        protected override JsonContract CreateContract(Type objectType)
+        {
+            return typeof(MVCModelBase).IsAssignableFrom(objectType) ? CreateObjectContract(objectType) : base.CreateContract(objectType);
+        }
     }
 
     /// <summary>A configured value of an element; ApplyValue hands it on only when it is set.</summary>
