@@ -101,6 +101,11 @@ namespace Fenlalio.CommonLibrary.Common
             return isValid;
         }
 
+        protected override INode HeldNode
+        {
+            get { return _value as INode; }
+        }
+
         protected virtual void OnValueChanged(TValue oldValue, TValue newValue)
         {
             if (TypedValueChanged != null)

@@ -26,7 +26,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     {
         string Name { get; set; }
 
-        /// <summary>Finds the node again in its model (the name it is bound under).</summary>
+        /// <summary>Finds the node again in its model (GetChildNodeRecursive).</summary>
         string Id { get; }
     }
 

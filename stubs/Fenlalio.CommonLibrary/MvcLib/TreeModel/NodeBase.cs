@@ -11,8 +11,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     /// <summary>Tells of a child node added to or removed from a node.</summary>
     public delegate void ChildNodeEventHandler<T>(T childNode);
 
+    /// <summary>A node that finds a node below it by id.</summary>
+    internal interface IChildNodeSearch
+    {
+        INode GetChildNodeRecursive(string id);
+    }
+
     [Serializable]
-    public class NodeBase<T> : INode, IEnumerable<T> where T : INode
+    public class NodeBase<T> : INode, IEnumerable<T>, IChildNodeSearch where T : INode
     {
         private readonly CustomList<T> _childNodes = new CustomList<T>();
         private readonly CustomList<string> _validationMessages = new CustomList<string>();
@@ -26,7 +32,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public event ChildNodeEventHandler<T> ChildNodeRemoved;
 
-        public virtual INodeIdentifier NodeId { get; set; }
+        private INodeIdentifier _nodeId;
+
+        /// <summary>The node's identifier; a node not yet named to a view element has one of its own.</summary>
+        public virtual INodeIdentifier NodeId
+        {
+            get { return _nodeId ?? (_nodeId = new NodeIdentifier { Owner = this }); }
+            set { _nodeId = value; }
+        }
 
         public virtual INode ParentNode { get; set; }
 
@@ -112,6 +125,36 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             {
                 newNode.ParentNode = this;
             }
+        }
+
+        /// <summary>The node this one holds as its value, if any (searched as one of its children).</summary>
+        protected virtual INode HeldNode
+        {
+            get { return null; }
+        }
+
+        /// <summary>Finds the node whose identifier has the id given among the nodes below this one (children, the
+        /// nodes they hold as value, and so on down); null when there is none.</summary>
+        public INode GetChildNodeRecursive(string id)
+        {
+            foreach (INode node in _childNodes.Cast<INode>().Concat(new[] { HeldNode }))
+            {
+                if (node == null)
+                {
+                    continue;
+                }
+                if (node.NodeId.Id == id)
+                {
+                    return node;
+                }
+                IChildNodeSearch search = node as IChildNodeSearch;
+                INode found = search == null ? null : search.GetChildNodeRecursive(id);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
         }
 
         /// <summary>Validates the children, then this node with its validator; ValidationMessages gathers the messages of the node and of the nodes below it.</summary>

@@ -7,13 +7,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     [Serializable]
     public class NodeIdentifier : INodeIdentifier
     {
+        private readonly Guid _id = Guid.NewGuid();
+
         public string Name { get; set; }
 
         public INode Owner { get; set; }
 
+        /// <summary>The identifier's own Guid (as text): the page sends it back to find the node again.</summary>
         public string Id
         {
-            get { return Name; }
+            get { return _id.ToString(); }
         }
 
         public override string ToString()
