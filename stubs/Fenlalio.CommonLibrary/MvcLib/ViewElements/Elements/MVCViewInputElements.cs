@@ -183,6 +183,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             Short,
             ShortDate,
+            ShortDate_ShortTime,
             ShortPattern,
             ShortUTCPattern,
             Long,
@@ -211,6 +212,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 case DatePattern.LongUTCDateTimePattern:
                     return "yyyy-MM-dd HH:mm:ss";
                 case DatePattern.LongUTCPattern:
+                case DatePattern.ShortDate_ShortTime:
                     return "yyyy-MM-dd HH:mm";
                 default:
                     return "yyyy-MM-dd";
