@@ -144,16 +144,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public abstract IEnumerable<MVCViewGridRow> CreateRows();
     }
 
-    /// <summary>Makes the row of the node at a row index.</summary>
-    public class MVCViewGridRowCreator<T>
-    {
-        public MVCViewGridRowCreator(Func<int, T, MVCViewGridRow> create)
-        {
-            this.Create = create;
-        }
-
-        public Func<int, T, MVCViewGridRow> Create { get; private set; }
-    }
+    /// <summary>Makes the row of the node at a row index (made from a lambda).</summary>
+    public delegate MVCViewGridRow MVCViewGridRowCreator<T>(int rowIndex, T item);
 
     /// <summary>One row per node of a collection value node, in order.</summary>
     public class MVCViewGridCollectionValueNodeRowsCreator<TNode, TModel> : MVCViewGridRowsCreatorBase
@@ -169,7 +161,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public override IEnumerable<MVCViewGridRow> CreateRows()
         {
-            return MVCViewElement.GetItems<TNode>(_source).Select((item, index) => _creator.Create(index, item)).ToList();
+            return MVCViewElement.GetItems<TNode>(_source).Select((item, index) => _creator(index, item)).ToList();
         }
     }
 }
