@@ -55,6 +55,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             get { return _childNodes; }
         }
 
+        /// <summary>The child node at an index.</summary>
+        public T this[int index]
+        {
+            get { return _childNodes[index]; }
+        }
+
         public bool HasChildNodes
         {
             get { return _childNodes.Count > 0; }
@@ -82,6 +88,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public virtual void AddChildNode(T node)
         {
             _childNodes.Add(node);
+            if (node != null)
+            {
+                node.ParentNode = this;
+            }
+            if (ChildNodeAdded != null)
+            {
+                ChildNodeAdded(node);
+            }
+        }
+
+        /// <summary>Adds a child node at an index.</summary>
+        public virtual void InsertChildNode(int index, T node)
+        {
+            _childNodes.Insert(index, node);
             if (node != null)
             {
                 node.ParentNode = this;
