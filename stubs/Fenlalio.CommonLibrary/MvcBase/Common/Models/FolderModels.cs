@@ -1,6 +1,6 @@
 // Stand-in for the framework's common models (Fenlalio.CommonLibrary.MvcBase.Common.Models): a key and value
-// pair, and a folder (a saved search or perspective of a management screen) with its owner, query and
-// arguments.
+// pair (its generated model and the model over it), and a folder (a saved search or perspective of a management
+// screen) with its owner, query and arguments.
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
@@ -11,9 +11,9 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     [Serializable]
-    public class KeyValuePairModel : MVCModelBase
+    public class KeyValuePairModelGenerated : MVCModelBase
     {
-        public KeyValuePairModel()
+        public KeyValuePairModelGenerated()
         {
             AddChildNode(Key = new StringValueNode());
             AddChildNode(Value = new StringValueNode());
@@ -21,6 +21,16 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 
         public StringValueNode Key { get; private set; }
         public StringValueNode Value { get; private set; }
+    }
+
+    [Serializable]
+    public class KeyValuePairModel : KeyValuePairModelGenerated
+    {
+        /// <summary>The generated model that holds the pair's key and value.</summary>
+        public KeyValuePairModelGenerated Model
+        {
+            get { return this; }
+        }
     }
 
     [Serializable]
