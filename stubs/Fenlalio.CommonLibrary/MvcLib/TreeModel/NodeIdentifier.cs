@@ -1,6 +1,7 @@
 // Stand-in for the framework's node identifiers (Fenlalio.CommonLibrary.MvcLib.TreeModel): the name of a
 // node and the node that owns it; a view element's identifier also carries the element's label.
 using System;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 {
@@ -33,6 +34,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             Owner = owner;
         }
 
-        public string Label { get; set; }
+        public IValueWrapper<string> Label { get; set; }
     }
 }
