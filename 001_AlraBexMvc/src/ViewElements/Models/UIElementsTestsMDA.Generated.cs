@@ -119,6 +119,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum ModalDialogBoxTestsPerspectiveEnum {
         Default,
+        Mva,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models
