@@ -38,6 +38,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
     }
     public enum EmployeeEditPerspectiveEnum {
         Default,
+        Add,
         Update,
         View,
     }

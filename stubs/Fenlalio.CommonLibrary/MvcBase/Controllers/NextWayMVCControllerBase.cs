@@ -163,9 +163,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                 afterModelCallback();
         }
 
-        /// <summary>Fills the model through the screen's init transaction.</summary>
+        /// <summary>Fills the model through the screen's init transaction (and the url the screen was opened from).</summary>
         public void InitModel()
         {
+            string previousContextUrl = Request == null ? null : Request["prevCtxUrl"];
+            if (Model != null && previousContextUrl != null)
+                Model.PreviousContextUrl.Value = previousContextUrl;
             InitModelInternal();
         }
 

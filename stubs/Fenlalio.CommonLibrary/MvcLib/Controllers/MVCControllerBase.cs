@@ -123,6 +123,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return new HtmlTextWriter(Response.Output);
         }
 
+        /// <summary>
+        /// Writes into an HTML answer the instruction that sets the CSS class of a page element (a hidden span
+        /// whose data-run trigger, type "setclass", the client script runs when the answer arrives).
+        /// </summary>
+        public void WriteSetCssClass(string elementId, string cssClass, HtmlTextWriter writer)
+        {
+            writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
+            writer.AddAttribute("data-run", JsonConvert.SerializeObject(new[] { new { type = "setclass", id = elementId, css = cssClass } }));
+            writer.RenderBeginTag(HtmlTextWriterTag.Span);
+            writer.RenderEndTag();
+        }
+
+        /// <summary>Called once a page tool bar is built, so a screen can adjust it.</summary>
+        protected virtual void OnPageToolBarInitialize(MVCViewElement toolBar)
+        {
+        }
+
         /// <summary>The script files the screen asks for (web-root paths without extension), for its view to include.</summary>
         public IList<string> ScriptFiles
         {

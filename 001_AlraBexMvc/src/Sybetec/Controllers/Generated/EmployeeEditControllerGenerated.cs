@@ -19,14 +19,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Common;
+using AlraBex.Mvc.Vortaltests.Models;
 
 #pragma warning disable 108
 
-namespace AlraBex.Mvc.Sybetec.Controllers.Generated
+namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
   public abstract partial class EmployeeEditControllerGenerated : AlraBexControllerBase<EmployeeEditModel>
   {
-    private  const  string AREA_NAME = "Sybetec";
     private  const  string CONTROLLER_NAME = "EmployeeEdit";
     private  const  string VIEW_NAME = "EmployeeEdit";
 
@@ -34,10 +34,8 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
     private  EmployeeEditPerspectiveEnum?  _currentPerspective;
     #region Gui Elements
     protected  MVCViewForm _frmMainForm;
-    protected  MVCViewTable _frmMainFormTblMainTable;
     protected  MVCViewTableRow _frmMainFormTblMainTableTrRow1;
     protected  MVCViewTableCell _frmMainFormTblMainTableTrRow1TdCell1;
-    protected  MVCViewToolBarWidget < ToolBarEnum > _tbToolBar;
     protected  MVCViewButton _tbToolBarBtnPreviousStep;
     protected  MVCViewButton _btnUpdate;
     protected  MVCViewButton _tbToolBarBtnNextStep;
@@ -45,38 +43,14 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
     protected  MVCViewLink _tbToolBarLnkBack;
     protected  MVCViewTableRow _frmMainFormTblMainTableTrRow2;
     protected  MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1;
-    protected  MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1TblContent;
     protected  MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1;
     protected  MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1TdCell1;
     protected  MVCViewSpan _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1TdCell1SpnActionTitle;
-    protected  MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMain;
-    protected  MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1;
-    protected  MVCViewStepsPlaceHolder _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace;
-    protected  MVCViewTableRow _frmMainFormTblMainTableTrRow3;
-    protected  MVCViewTableCell _frmMainFormTblMainTableTrRow3TdCell1;
-    protected  MVCViewToolBarWidget < ToolBarEnum > _tbToolBarPlaceHolder;
-    protected  MVCViewButton _tbToolBarPlaceHolderBtnPreviousStep;
-    protected  MVCViewButton _tbToolBarPlaceHolderBtnUpdate;
-    protected  MVCViewButton _tbToolBarPlaceHolderBtnNextStep;
-    protected  MVCViewButton _tbToolBarPlaceHolderBtnClosePopUp;
-    protected  MVCViewLink _tbToolBarPlaceHolderLnkBack;
-    protected  MVCViewStepManager _stpmStepManager;
     protected  MVCViewStep _stpstep1;
     protected  MVCViewTable _stpstep1TblContainer;
     protected  MVCViewTableRow _stpstep1TblContainerTrRow1;
     protected  MVCViewTableCell _stpstep1TblContainerTrRow1TdCell1;
     protected  MVCViewFieldSet _fdsHeaderP2Gen;
-    protected  MVCViewTable _fdsHeaderP2GenTblHeaderTable;
-    protected  MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow1;
-    protected  MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow1TdCell1;
-    protected  MVCViewLabel _lblUniqueIdentifierGen;
-    protected  MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow1TdCell2;
-    protected  MVCViewSpan _fdsHeaderP2GenTblHeaderTableTrRow1TdCell2SpnUniqueIdentifier;
-    protected  MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow1TdCell3;
-    protected  MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow2;
-    protected  MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow2TdCell2edit;
-    protected  MVCViewSelect _selEmployeeSelect;
-    protected  MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow2TdLinkDetailCell;
     protected  MVCViewStep _stpstep2;
     protected  MVCViewTable _stpstep2TblContainer;
     protected  MVCViewTableRow _stpstep2TblContainerTrRow1;
@@ -105,24 +79,6 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
     /// </summary>
     protected virtual ToolBarEnum? GetToolBarSelectedItem(){ return default(ToolBarEnum?); }
 
-		///<summary>
-		///Retrieves the Release name.
-		///</summary>
-		public override string ReleaseName
-		{
-			get { return "AlraBex"; }
-		}
-
-		public override string AreaName
-		{
-			get{ return AREA_NAME; }
-		}
-		
-		public override string ControllerName
-		{
-			get{ return CONTROLLER_NAME; }
-		}
-
 		public override string ViewName
 		{
 			get{ return VIEW_NAME; }
@@ -132,7 +88,7 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
 		{
 		    // The screen code is the release name, the area and the controller joined by dots. It
 		    // prefixes the keys of the screen's elements.
-		    get { return "AlraBex.Sybetec.EmployeeEdit"; }
+		    get { return "AlraBex.Vortaltests.EmployeeEdit"; }
 		}
 		public override List<string> BreadCrumbAvailabledScreenCodes()
 	    {

@@ -10,6 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlraBex.Mvc.Vortaltests.Models;
 
 namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
