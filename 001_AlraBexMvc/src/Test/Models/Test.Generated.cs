@@ -100,6 +100,7 @@ namespace AlraBex.Mvc.Test.Models
     }
     public enum IncludedMvc2PerspectiveEnum {
         Default,
+        NotSpecified = Default,
     }
 }
 namespace AlraBex.Mvc.Test.Models

@@ -119,6 +119,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum ModalDialogBoxTestsPerspectiveEnum {
         Default,
+        Mva = Default,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models

@@ -1,6 +1,7 @@
 // Stand-in for the framework's tree model contracts (Fenlalio.CommonLibrary.MvcLib.TreeModel): a node of a
 // model tree, the identifier that names it to the view, and the validator it runs.
 using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 {
@@ -28,6 +29,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         /// <summary>Finds the node again in its model (GetChildNodeRecursive).</summary>
         string Id { get; }
+
+        /// <summary>The label of the element the node is shown in.</summary>
+        IValueWrapper<string> Label { get; set; }
     }
 
     public interface INodeValidator

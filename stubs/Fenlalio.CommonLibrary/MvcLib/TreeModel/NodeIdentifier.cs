@@ -1,5 +1,5 @@
 // Stand-in for the framework's node identifiers (Fenlalio.CommonLibrary.MvcLib.TreeModel): the name of a
-// node and the node that owns it; a view element's identifier also carries the element's label.
+// node, the node that owns it, its own id and the label of the element it is shown in.
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
@@ -13,6 +13,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public string Name { get; set; }
 
         public INode Owner { get; set; }
+
+        /// <summary>The label of the element the node is shown in.</summary>
+        public IValueWrapper<string> Label { get; set; }
 
         /// <summary>The identifier's own Guid (as text): the page sends it back to find the node again.</summary>
         public string Id
@@ -33,7 +36,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         {
             Owner = owner;
         }
-
-        public IValueWrapper<string> Label { get; set; }
     }
 }

@@ -2,6 +2,7 @@
 // an element of the tree a controller builds; it renders itself and its children as plain HTML, and its
 // triggers as data attributes that the client script (Scripts/alrabex.js) reads.
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -72,6 +73,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             get { return _attributes ?? (_attributes = new Dictionary<string, string>()); }
         }
 
+        private Dictionary<IValueWrapper<string>, IValueWrapper<string>> _addAttributes;
+        /// <summary>More attributes, name and value as wrappers (read when the element renders).</summary>
+        public IDictionary<IValueWrapper<string>, IValueWrapper<string>> AddAttributes
+        {
+            get { return _addAttributes ?? (_addAttributes = new Dictionary<IValueWrapper<string>, IValueWrapper<string>>()); }
+        }
+
         private MVCViewElementTriggerCollection _onClick;
         public MVCViewElementTriggerCollection OnClick
         {
@@ -99,14 +107,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public void SetSentenceCode(string sentenceCode)
         {
             this.SentenceCode = sentenceCode;
-        }
-
-        public void AddAttributes(IDictionary<string, string> attributes)
-        {
-            foreach (KeyValuePair<string, string> attribute in attributes)
-            {
-                this.Attributes[attribute.Key] = attribute.Value;
-            }
         }
 
         /// <summary>Writes the element and its children as HTML.</summary>
@@ -173,6 +173,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 foreach (KeyValuePair<string, string> attribute in _attributes)
                 {
                     writer.AddAttribute(attribute.Key, attribute.Value);
+                }
+            }
+            if (_addAttributes != null)
+            {
+                foreach (KeyValuePair<IValueWrapper<string>, IValueWrapper<string>> attribute in _addAttributes)
+                {
+                    writer.AddAttribute(GetText(attribute.Key), GetText(attribute.Value));
                 }
             }
             this.AddTriggers(writer, "data-onclick", _onClick);

@@ -155,7 +155,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 
             // Editable text starts as an empty string node, so SetEditableText always has a node
             // to write into.
-            Model.EditableText.Value = new StringValueNode();
+            Model.EditableText.Value = String.Empty;
         }
 
         /// <summary>
