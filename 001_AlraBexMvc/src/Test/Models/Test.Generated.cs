@@ -100,7 +100,7 @@ namespace AlraBex.Mvc.Test.Models
     }
     public enum IncludedMvc2PerspectiveEnum {
         Default,
-        NotSpecified,
+        NotSpecified = Default,
     }
 }
 namespace AlraBex.Mvc.Test.Models

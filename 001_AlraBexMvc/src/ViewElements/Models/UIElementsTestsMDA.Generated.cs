@@ -119,7 +119,7 @@ namespace AlraBex.Mvc.ViewElements.Models
     }
     public enum ModalDialogBoxTestsPerspectiveEnum {
         Default,
-        Mva,
+        Mva = Default,
     }
 }
 namespace AlraBex.Mvc.ViewElements.Models
