@@ -101,7 +101,7 @@ namespace AlraBex.Services.Implementation.Mappers
 		}
 
 		/// <summary>
-		/// The ids an aggregation list adds and removes.
+		/// The ids an aggregation list holds, and those it removes.
 		/// </summary>
 		public static AggregationListDataContract ToAggregationListDataContract(AggregationList ids)
 		{
@@ -110,7 +110,7 @@ namespace AlraBex.Services.Implementation.Mappers
 				return null;
 			}
 			AggregationListDataContract dataContract = new AggregationListDataContract();
-			dataContract.NewAggregationIds.AddRange(ids.AddedIds);
+			dataContract.NewAggregationIds.AddRange(ids);
 			dataContract.RemovedAggregationIds.AddRange(ids.RemovedIds);
 			return dataContract;
 		}
