@@ -163,9 +163,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                 afterModelCallback();
         }
 
-        /// <summary>Fills the model through the screen's init transaction.</summary>
+        /// <summary>Fills the model through the screen's init transaction (and the url the screen was opened from).</summary>
         public void InitModel()
         {
+            string previousContextUrl = Request == null ? null : Request["prevCtxUrl"];
+            if (Model != null && previousContextUrl != null)
+                Model.PreviousContextUrl.Value = previousContextUrl;
             InitModelInternal();
         }
 
@@ -193,10 +196,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             get { return UserContext.CurrentUserContext; }
         }
 
-        /// <summary>The argument a post-back trigger sent with the form.</summary>
+        /// <summary>The command argument a post-back trigger sent with the form ("commandArguments").</summary>
         public string PostBackArguments
         {
-            get { return Request == null ? null : Request["PostBackArguments"]; }
+            get { return Request == null ? null : Request["commandArguments"]; }
         }
 
         /// <summary>The url of the screen's current context (set by UpdateCurrentContextUrl).</summary>
