@@ -31,6 +31,15 @@ namespace Fenlalio.ReferenceData.Entities.Core
 			return DefaultValue;
 		}
 
+		/// <summary>The description in the language only when exactCultureOnly, else as GetValueFromCulture(languageCode).</summary>
+		public string GetValueFromCulture(string languageCode, bool exactCultureOnly) {
+			string value;
+			if(!exactCultureOnly) {
+				return GetValueFromCulture(languageCode);
+			}
+			return languageCode != null && values.TryGetValue(languageCode, out value) ? value : null;
+		}
+
 		public override string ToString() {
 			return DefaultValue;
 		}

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
