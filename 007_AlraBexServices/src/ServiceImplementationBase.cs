@@ -1,7 +1,9 @@
 using System.ServiceModel;
+using System.Threading;
 using System.Xml;
 
 using Fenlalio.CommonLibrary.BusinessTransactions;
+using Microsoft.Practices.EnterpriseLibrary.Data;
 
 using AlraBex.Services.Contracts;
 
@@ -13,6 +15,27 @@ namespace AlraBex.Services.Implementation
 	/// </summary>
 	public abstract class ServiceImplementationBase
 	{
+		/// <summary>
+		/// Answers the Ping endpoints: the back end waits beSleep ms and, when goToDB, goes to the
+		/// application database after waiting dbSleep ms there.
+		/// </summary>
+		public virtual void Ping(int? beSleep, int? dbSleep, bool? goToDB)
+		{
+			if (beSleep > 0)
+			{
+				Thread.Sleep(beSleep.Value);
+			}
+			if (goToDB == true)
+			{
+				if (dbSleep > 0)
+				{
+					Thread.Sleep(dbSleep.Value);
+				}
+				Database database = new Database("MDATests");
+				database.ExecuteScalar(database.GetSqlStringCommand("SELECT 1"));
+			}
+		}
+
 		/// <summary>
 		/// The application the request is made from.
 		/// </summary>

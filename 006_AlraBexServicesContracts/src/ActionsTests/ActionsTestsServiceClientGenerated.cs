@@ -32,6 +32,14 @@ namespace AlraBex.Services.Contracts.ActionsTests
 		}
 
 		/// <summary>
+		/// Pings the service's back end and, when goToDB, its database.
+		/// </summary>
+		public virtual void Ping(int? beSleep, int? dbSleep, bool? goToDB)
+		{
+			base.Channel.Ping(beSleep, dbSleep, goToDB);
+		}
+
+		/// <summary>
 		/// Calls the InitActionsTestsModel operation of the service.
 		/// </summary>
 		public virtual InitActionsTestsModelResponseMessage InitActionsTestsModel(InitActionsTestsModelRequestMessage request)

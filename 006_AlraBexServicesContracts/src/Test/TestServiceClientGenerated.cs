@@ -32,6 +32,14 @@ namespace AlraBex.Services.Contracts.Test
 		}
 
 		/// <summary>
+		/// Pings the service's back end and, when goToDB, its database.
+		/// </summary>
+		public virtual void Ping(int? beSleep, int? dbSleep, bool? goToDB)
+		{
+			base.Channel.Ping(beSleep, dbSleep, goToDB);
+		}
+
+		/// <summary>
 		/// Calls the CUDAggregatedEntity operation of the service.
 		/// </summary>
 		public virtual CUDAggregatedEntityResponseMessage CUDAggregatedEntity(CUDAggregatedEntityRequestMessage request)

@@ -32,6 +32,14 @@ namespace AlraBex.Services.Contracts.Tests
 		}
 
 		/// <summary>
+		/// Pings the service's back end and, when goToDB, its database.
+		/// </summary>
+		public virtual void Ping(int? beSleep, int? dbSleep, bool? goToDB)
+		{
+			base.Channel.Ping(beSleep, dbSleep, goToDB);
+		}
+
+		/// <summary>
 		/// Closes the client, or aborts it when its channel has faulted.
 		/// </summary>
 		public void Dispose()

@@ -22,6 +22,13 @@ namespace AlraBex.Services.Contracts.ViewElements
 		void Ping();
 
 		/// <summary>
+		/// Answers when the service is up, after making the back end wait beSleep ms and, when goToDB,
+		/// going to the database after dbSleep ms.
+		/// </summary>
+		[OperationContract(Name = "PingBackEnd")]
+		void Ping(int? beSleep, int? dbSleep, bool? goToDB);
+
+		/// <summary>
 		/// Runs the InitDataSheetWidgetTestsModel business transaction.
 		/// </summary>
 		[OperationContract]

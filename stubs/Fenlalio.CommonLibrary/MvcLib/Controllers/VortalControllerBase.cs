@@ -1,6 +1,6 @@
 // Stand-in for the framework's Ping controller base (Fenlalio.CommonLibrary.MvcLib.Controllers.VortalControllerBase):
-// Ping makes the front end wait feSleep milliseconds, then, unless goToBE is false, pings the service (the
-// back end and its database answer that call; beSleep, dbSleep and goToDB have no channel in Ping()).
+// Ping makes the front end wait feSleep milliseconds, then, unless goToBE is false, pings the service, whose
+// back end waits beSleep milliseconds and, when goToDB, goes to its database after dbSleep milliseconds.
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Threading;
@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             if (feSleep.HasValue)
                 threadManager.Sleep(feSleep.Value);
             if (goToBE != false)
-                service.Ping();
+                service.Ping(beSleep, dbSleep, goToDB);
             Response.Write("OK");
         }
     }
