@@ -1,0 +1,37 @@
+using NUnit.Framework;
+
+namespace AlraBex.Mvc.Tests.Screens
+{
+    /// <summary>The screens of the Test area, requested from the running web site.</summary>
+    [TestFixture]
+    public class TestAreaScreensTests
+    {
+        [TestCase("Test/TextBox/Index", "<input id=\"txtModelBindedTextBox\" name=\"txtModelBindedTextBox\"")]
+        [TestCase("Test/BlockUISample/Index", "id=\"frmMainForm_fdsFieldSetToBlock_spnText\"")]
+        [TestCase("Test/IncludedMvc1/Index", "id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\"")]
+        [TestCase("Test/ScriptsAndCssSpecificationTests/Index", "id=\"btnAddTestCSS\"")]
+        [TestCase("Test/ServiceTests/Index", "id=\"btnAssemblyExclude\"")]
+        public void EntryActionRendersTheScreen(string path, string element)
+        {
+            Site site = new Site();
+
+            string page = site.Get(path);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<form method=\"post\" id=\"frmMainForm\"", page);
+            StringAssert.Contains(element, page);
+        }
+
+        [Test]
+        public void ServiceTestsAssemblyCallsTheServiceAndRendersTheScreenAgain()
+        {
+            Site site = new Site();
+            site.Get("Test/ServiceTests/Index");
+
+            string page = site.Get("Test/ServiceTests/Assembly");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("id=\"fdsMergeAssembly\"", page);
+        }
+    }
+}
