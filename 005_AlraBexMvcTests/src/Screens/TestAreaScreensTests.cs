@@ -33,5 +33,17 @@ namespace AlraBex.Mvc.Tests.Screens
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains("id=\"fdsMergeAssembly\"", page);
         }
+
+        [Test]
+        public void IncludedMvc1PostBackAnswersNothing()
+        {
+            Site site = new Site();
+            site.Get("Test/IncludedMvc1/Index");
+
+            string answer = site.Post("Test/IncludedMvc1/PostBack", true, "frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1", "posted");
+
+            Assert.AreEqual(200, site.Status);
+            Assert.AreEqual("", answer.Trim());
+        }
     }
 }
