@@ -9,6 +9,8 @@ namespace AlraBex.Mvc.Tests.Screens
     [TestFixture]
     public class ActionsLoadModelScreensTests
     {
+        [TestCase("ActionsTests/ActionsTests/Index", "id=\"btnViewModelPostActionBoundArgumentsButton\"")]
+        [TestCase("ActionsTests/PostActionTests/Index", "<option value=\"4\">4</option>")]
         [TestCase("LoadTests/LoadTests/Index", "id=\"btnCallExceptionLoadTest\"")]
         public void EntryActionRendersTheScreen(string path, string element)
         {
@@ -18,6 +20,48 @@ namespace AlraBex.Mvc.Tests.Screens
 
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains(element, page);
+        }
+
+        [Test]
+        public void ActionsTestsAjaxPostActionAnswersThePostedValues()
+        {
+            Site site = new Site();
+            site.Get("ActionsTests/ActionsTests/Index");
+
+            string fragment = site.Post("ActionsTests/ActionsTests/AjaxPostAction", true, "intValue", "7", "decimalValue", "2.5",
+                "stringValue", "hello", "dateValue", "2024-03-01", "dateTimeValue", "2024-03-01 10:20");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.StartsWith("<input id=\"nbxPostedIntValue\"", fragment.Trim());
+            StringAssert.IsMatch("<input id=\"nbxPostedIntValue\"[^>]* value=\"7\"", fragment);
+            StringAssert.IsMatch("<input id=\"nbxPostedDecimalValue\"[^>]* value=\"2.5\"", fragment);
+            StringAssert.IsMatch("<input id=\"txtPostedStringValue\"[^>]* value=\"hello\"", fragment);
+            StringAssert.IsMatch("<input id=\"dtbPostedDateValue\"[^>]* value=\"2024-03-01", fragment);
+            StringAssert.IsMatch("<input id=\"dtmbPostedDateTimeValue\"[^>]* value=\"2024-03-01 10:20", fragment);
+        }
+
+        [Test]
+        public void PostActionTestsPostActionAnswersThePostedValue()
+        {
+            Site site = new Site();
+            site.Get("ActionsTests/PostActionTests/Index");
+
+            string fragment = site.Post("ActionsTests/PostActionTests/PostAction", true, "value1", "posted first", "value2", "Dummy Value 2");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("^<input id=\"txtPostedStringValue\"[^>]* value=\"posted first\"", fragment.Trim());
+        }
+
+        [Test]
+        public void PostActionTestsGetActionAnswersTheValueOfTheQuery()
+        {
+            Site site = new Site();
+            site.Get("ActionsTests/PostActionTests/Index");
+
+            string fragment = site.Get("ActionsTests/PostActionTests/GetAction?value1=got+first&value2=Dummy+Value+2", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("^<input id=\"txtPostedStringValue\"[^>]* value=\"got first\"", fragment.Trim());
         }
 
         [Test]
@@ -56,6 +100,7 @@ namespace AlraBex.Mvc.Tests.Screens
             StringAssert.Contains("ExceptionLoadTestBusinessTransaction", answer);
         }
 
+        [TestCase("ActionsTests")]
         [TestCase("LoadTests")]
         [TestCase("ModelTests")]
         [TestCase("Test")]

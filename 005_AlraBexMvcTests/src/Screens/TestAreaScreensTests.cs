@@ -10,6 +10,9 @@ namespace AlraBex.Mvc.Tests.Screens
         [TestCase("Test/BlockUISample/Index", "id=\"frmMainForm_fdsFieldSetToBlock_spnText\"")]
         [TestCase("Test/IncludedMvc1/Index", "id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\"")]
         [TestCase("Test/ScriptsAndCssSpecificationTests/Index", "id=\"btnAddTestCSS\"")]
+        [TestCase("Test/ElementsTriggersTests/Index", "id=\"btnSaveViewModel\"")]
+        [TestCase("Test/SingleIncludeTest/Index", "id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\"")]
+        [TestCase("Test/ViewModelTests/Index", "id=\"chkCheckBox\"")]
         [TestCase("Test/ServiceTests/Index", "id=\"btnAssemblyExclude\"")]
         public void EntryActionRendersTheScreen(string path, string element)
         {
@@ -44,6 +47,30 @@ namespace AlraBex.Mvc.Tests.Screens
 
             Assert.AreEqual(200, site.Status);
             Assert.AreEqual("", answer.Trim());
+        }
+
+        [Test]
+        public void ElementsTriggersTestsSaveBindsThePostedNumber()
+        {
+            Site site = new Site();
+            site.Get("Test/ElementsTriggersTests/Index");
+
+            string page = site.Post("Test/ElementsTriggersTests/Save", true, "nbxIntegerNumericBox", "12", "txtTextBox", "abc");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"nbxIntegerNumericBox\"[^>]* value=\"12\"", page);
+        }
+
+        [Test]
+        public void SingleIncludeTestRefreshBindsThePostedText()
+        {
+            Site site = new Site();
+            site.Get("Test/SingleIncludeTest/Index");
+
+            string page = site.Post("Test/SingleIncludeTest/Refresh", true, "frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1", "host text");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1\"[^>]* value=\"host text\"", page);
         }
     }
 }

@@ -10,6 +10,11 @@ namespace AlraBex.Mvc.Tests.Screens
         // "" is the site's default page, HomePage/Index
         [TestCase("", "href=\"/ViewElements/DecimalNumbersTests/Index\"")]
         [TestCase("ViewElements/MVCViewWallTests/Index", "<span>Wall Row : 24</span>")]
+        [TestCase("ViewElements/DataSheetWidgetTests/Index", "id=\"ChapterWidget\"")]
+        [TestCase("ViewElements/DecimalNumbersTests/Index", "id=\"nbxFloatResultValue\"")]
+        [TestCase("ViewElements/NumericBoxTests/Index", "data-min=\"7.77\" data-max=\"13.13\"")]
+        [TestCase("ViewElements/TextAreaTests/Index", "<textarea id=\"txaTextAreaFixedMaxLength\" name=\"txaTextAreaFixedMaxLength\" maxlength=\"30\">")]
+        [TestCase("ViewElements/TextBoxPlaceHolderTests/Index", "placeholder=\"ReadOnly Password TextBox Value\"")]
         [TestCase("ViewElements/ViewElementsPerformanceTests/Index", "id=\"btnBatteryWidgetButton\"")]
         public void EntryActionRendersTheScreen(string path, string element)
         {
@@ -45,6 +50,59 @@ namespace AlraBex.Mvc.Tests.Screens
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains("id=\"divBatteryWidgetElementDiv\"", fragment);
             StringAssert.IsMatch(@"id=""BatteryWidgetTest""[\s\S]*\b30\b\D+\b120\b", fragment);
+        }
+
+        [Test]
+        public void DecimalNumbersSettingsUpdatedBindsThePostedSettings()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/DecimalNumbersTests/Index");
+
+            string form = site.Post("ViewElements/DecimalNumbersTests/SettingsUpdated", true, "nbxDecimalDigits", "3", "nbxMaxValue", "100");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"nbxDecimalDigits\"[^>]* value=\"3\"", form);
+            StringAssert.IsMatch("<input id=\"nbxMaxValue\"[^>]* value=\"100\"", form);
+        }
+
+        [Test]
+        public void NumericBoxSaveShowsThePostedNumbers()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/NumericBoxTests/Index");
+
+            string fragment = site.Post("ViewElements/NumericBoxTests/Save", true, "nbxIntegerNumericBox", "42", "nbxNonNegativeIntegerNumericBox", "7",
+                "nbxFloatNumericBox", "1.5", "nbxNonNegativeFloatNumericBox", "2.25");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"nbxIntegerNumericBoxPostedValue\"[^>]* value=\"42\"", fragment);
+            StringAssert.IsMatch("<input id=\"nbxNonNegativeIntegerNumericBoxPostedValue\"[^>]* value=\"7\"", fragment);
+            StringAssert.IsMatch("<input id=\"nbxFloatNumericBoxPostedValue\"[^>]* value=\"1.5\"", fragment);
+            StringAssert.IsMatch("<input id=\"nbxNonNegativeFloatNumericBoxPostedValue\"[^>]* value=\"2.25\"", fragment);
+        }
+
+        [Test]
+        public void TextAreaIndexTakesTheMaxLengthArgument()
+        {
+            Site site = new Site();
+
+            string page = site.Get("ViewElements/TextAreaTests/Index?maxLength=17");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<textarea id=\"txaTextAreaMaxLength\" name=\"txaTextAreaMaxLength\" maxlength=\"17\">", page);
+        }
+
+        [Test]
+        public void TextBoxPlaceHolderSaveBindsAndDisablesTheBoundTextBox()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/TextBoxPlaceHolderTests/Index");
+
+            string fragment = site.Post("ViewElements/TextBoxPlaceHolderTests/Save", true, "txtBindedTextBox", "typed", "nbxBindedNumericBox", "55");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"txtBindedTextBox\"[^>]* disabled=\"disabled\"[^>]* value=\"typed\"", fragment);
+            StringAssert.IsMatch("<input id=\"nbxBindedNumericBox\"[^>]* value=\"55\"", fragment);
         }
     }
 }
