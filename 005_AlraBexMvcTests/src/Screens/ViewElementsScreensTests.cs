@@ -9,6 +9,7 @@ namespace AlraBex.Mvc.Tests.Screens
     {
         // "" is the site's default page, HomePage/Index
         [TestCase("", "href=\"/ViewElements/DecimalNumbersTests/Index\"")]
+        [TestCase("ViewElements/FlatTreeTests/Index", "<tr id=\"fltFlatTree_Header_5\"")]
         [TestCase("ViewElements/MVCViewWallTests/Index", "<span>Wall Row : 24</span>")]
         [TestCase("ViewElements/DataSheetWidgetTests/Index", "id=\"ChapterWidget\"")]
         [TestCase("ViewElements/DecimalNumbersTests/Index", "id=\"nbxFloatResultValue\"")]
@@ -103,6 +104,44 @@ namespace AlraBex.Mvc.Tests.Screens
             Assert.AreEqual(200, site.Status);
             StringAssert.IsMatch("<input id=\"txtBindedTextBox\"[^>]* disabled=\"disabled\"[^>]* value=\"typed\"", fragment);
             StringAssert.IsMatch("<input id=\"nbxBindedNumericBox\"[^>]* value=\"55\"", fragment);
+        }
+
+        [Test]
+        public void FlatTreeAddAtLastAnswersTheNewChildRow()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/FlatTreeTests/Index");
+
+            string fragment = site.Get("ViewElements/FlatTreeTests/AddAtLast?ReferenceLine=1&newRowFilter=", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.StartsWith("<table data-flattree=\"fltFlatTree\">", fragment.Trim());
+            StringAssert.IsMatch("<tr id=\"fltFlatTree_8\"[^>]* data-parent=\"1\"", fragment);
+        }
+
+        [Test]
+        public void FlatTreeRemoveLineRemovesAKnownRow()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/FlatTreeTests/Index");
+
+            string answer = site.Get("ViewElements/FlatTreeTests/RemoveLine?LineIdentifier=2", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<tr id=\"fltFlatTree_2\" data-remove=\"true\">", answer);
+            StringAssert.Contains("Row Removed!", answer);
+        }
+
+        [Test]
+        public void FlatTreeRemoveLineWarnsOfAnUnknownRow()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/FlatTreeTests/Index");
+
+            string answer = site.Get("ViewElements/FlatTreeTests/RemoveLine?LineIdentifier=999", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("Row not found. No Row Removed!", answer);
         }
     }
 }
