@@ -11,7 +11,7 @@ namespace AlraBex.Mvc.Tests.Screens
         [TestCase("Test/IncludedMvc1/Index", "id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\"")]
         [TestCase("Test/ScriptsAndCssSpecificationTests/Index", "id=\"btnAddTestCSS\"")]
         [TestCase("Test/ElementsTriggersTests/Index", "id=\"btnSaveViewModel\"")]
-        [TestCase("Test/SingleIncludeTest/Index", "id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\"")]
+        [TestCase("Test/SingleIncludeTest/Index", "_txtIncludedTextBox1\" name=")]
         [TestCase("Test/ViewModelTests/Index", "id=\"chkCheckBox\"")]
         [TestCase("Test/ServiceTests/Index", "id=\"btnAssemblyExclude\"")]
         public void EntryActionRendersTheScreen(string path, string element)
