@@ -9,6 +9,7 @@ namespace AlraBex.Mvc.Tests.Screens
         [TestCase("Test/TextBox/Index", "<input id=\"txtModelBindedTextBox\" name=\"txtModelBindedTextBox\"")]
         [TestCase("Test/BlockUISample/Index", "id=\"frmMainForm_fdsFieldSetToBlock_spnText\"")]
         [TestCase("Test/IncludedMvc1/Index", "id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\"")]
+        [TestCase("Test/RadioButtonGroupTests/Index", "id=\"frmMainForm_tblMainForm_trRow3_tdCell2_rdbgPrimitiveRDBG_5\"")]
         [TestCase("Test/ScriptsAndCssSpecificationTests/Index", "id=\"btnAddTestCSS\"")]
         [TestCase("Test/ElementsTriggersTests/Index", "id=\"btnSaveViewModel\"")]
         [TestCase("Test/SingleIncludeTest/Index", "_txtIncludedTextBox1\" name=")]
@@ -71,6 +72,21 @@ namespace AlraBex.Mvc.Tests.Screens
 
             Assert.AreEqual(200, site.Status);
             StringAssert.IsMatch("<input id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1\"[^>]* value=\"host text\"", page);
+        }
+
+        [Test]
+        public void RadioButtonGroupToggleEnableFlipsTheFieldsEnabledState()
+        {
+            const string radio = "<input type=\"radio\" id=\"frmMainForm_tblMainForm_trRow1_tdCell2_rdbgChoiceDummy_0\"[^>]*";
+            Site site = new Site();
+            StringAssert.IsMatch(radio + "disabled=\"disabled\"", site.Get("Test/RadioButtonGroupTests/Index"));
+
+            string enabled = site.Get("Test/RadioButtonGroupTests/ToggleEnable", true);
+            string disabled = site.Get("Test/RadioButtonGroupTests/ToggleEnable", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch(radio + "value=\"true\" />", enabled);
+            StringAssert.IsMatch(radio + "disabled=\"disabled\"", disabled);
         }
     }
 }
