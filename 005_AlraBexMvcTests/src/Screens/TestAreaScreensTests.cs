@@ -88,5 +88,18 @@ namespace AlraBex.Mvc.Tests.Screens
             StringAssert.IsMatch(radio + "value=\"true\" />", enabled);
             StringAssert.IsMatch(radio + "disabled=\"disabled\"", disabled);
         }
+
+        [Test]
+        public void TextBoxPostBackBindsThePostedTextIntoBoxAndSpan()
+        {
+            Site site = new Site();
+            site.Get("Test/TextBox/Index");
+
+            string page = site.Post("Test/TextBox/PostBack", true, "txtModelBindedTextBox", "hello 42");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<input id=\"txtModelBindedTextBox\" name=\"txtModelBindedTextBox\" type=\"text\" value=\"hello 42\" />", page);
+            StringAssert.Contains("<span id=\"frmMainForm_fdsModelBindedTextBox_spnModelBindedTextBoxValue\">hello 42</span>", page);
+        }
     }
 }
