@@ -129,5 +129,48 @@ namespace AlraBex.Mvc.Tests.Screens
                 "CommonLibrary.ICommonService", "CommonLibrary.IAppProfilesService", "Translator.ICoreService" })
                 StringAssert.IsMatch("<td id=" + service + @"\.Result [^>]*>Success</td>", page);
         }
+
+        [Test]
+        public void ActionsTestsViewModelAjaxPostActionCopiesTheSingleViewModel()
+        {
+            Site site = new Site();
+            site.Get("ActionsTests/ActionsTests/Index");
+
+            string fragment = site.Post("ActionsTests/ActionsTests/ViewModelAjaxPostAction", true, "viewModelValue",
+                "{\"IntValue\":5,\"DecimalValue\":1.25,\"StringValue\":\"vm text\",\"DateValue\":\"2024-05-06T00:00:00\",\"DateTimeValue\":\"2024-05-06T07:08:00\"}");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"nbxPostedViewModelIntValue\"[^>]* value=\"5\"", fragment);
+            StringAssert.IsMatch("<input id=\"nbxPostedViewModelDecimalValue\"[^>]* value=\"1.25\"", fragment);
+            StringAssert.IsMatch("<input id=\"txtPostedViewModelStringValue\"[^>]* value=\"vm text\"", fragment);
+            StringAssert.IsMatch("<input id=\"dtbPostedViewModelDateValue\"[^>]* value=\"2024-05-06", fragment);
+            StringAssert.IsMatch("<input id=\"dtmbPostedViewModelDateTimeValue\"[^>]* value=\"2024-05-06 07:08", fragment);
+        }
+
+        [Test]
+        public void ActionsTestsViewModelAjaxPostActionKeepsTheValuesWhenTwoViewModelsCome()
+        {
+            Site site = new Site();
+            site.Get("ActionsTests/ActionsTests/Index");
+            site.Post("ActionsTests/ActionsTests/ViewModelAjaxPostAction", true, "viewModelValue", "{\"IntValue\":5}");
+
+            string fragment = site.Post("ActionsTests/ActionsTests/ViewModelAjaxPostAction", true, "viewModelValue", "[{\"IntValue\":6},{\"IntValue\":7}]");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"nbxPostedViewModelIntValue\"[^>]* value=\"5\"", fragment);
+        }
+
+        [Test]
+        public void ActionsTestsViewModelPostActionBoundArgumentsCopiesTheBoundViewModel()
+        {
+            Site site = new Site();
+            site.Get("ActionsTests/ActionsTests/Index");
+
+            string fragment = site.Post("ActionsTests/ActionsTests/ViewModelPostActionBoundArguments", true, "viewModelValue", "{\"IntValue\":9,\"StringValue\":\"bound\"}");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"nbxPostedViewModelIntValue\"[^>]* value=\"9\"", fragment);
+            StringAssert.IsMatch("<input id=\"txtPostedViewModelStringValue\"[^>]* value=\"bound\"", fragment);
+        }
     }
 }

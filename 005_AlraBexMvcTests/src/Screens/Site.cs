@@ -18,6 +18,9 @@ namespace AlraBex.Mvc.Tests.Screens
         /// <summary>The status code of the last answer.</summary>
         public int Status { get; private set; }
 
+        /// <summary>The messages of the last answer (an Ajax answer carries them in its X-Messages header).</summary>
+        public string Messages { get; private set; }
+
         /// <summary>GETs the path; an Ajax call sends X-Requested-With as the client script does.</summary>
         public string Get(string path, bool ajax = false)
         {
@@ -61,6 +64,7 @@ namespace AlraBex.Mvc.Tests.Screens
             using (StreamReader reader = new StreamReader(response.GetResponseStream()))
             {
                 Status = (int)response.StatusCode;
+                Messages = response.Headers["X-Messages"];
                 return reader.ReadToEnd();
             }
         }

@@ -101,5 +101,29 @@ namespace AlraBex.Mvc.Tests.Screens
             StringAssert.Contains("<input id=\"txtModelBindedTextBox\" name=\"txtModelBindedTextBox\" type=\"text\" value=\"hello 42\" />", page);
             StringAssert.Contains("<span id=\"frmMainForm_fdsModelBindedTextBox_spnModelBindedTextBoxValue\">hello 42</span>", page);
         }
+
+        [Test]
+        public void ElementsTriggersTestsSaveViewModelTellsThatValuesCame()
+        {
+            Site site = new Site();
+            site.Get("Test/ElementsTriggersTests/Index");
+
+            site.Post("Test/ElementsTriggersTests/SaveViewModel", true, "jSONTestValues", "[{\"NumericTestValue\":3,\"TextBoxTestValue\":\"x\"}]");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("View Model Values!", site.Messages);
+        }
+
+        [Test]
+        public void ElementsTriggersTestsSaveViewModelTellsThatNoValuesCame()
+        {
+            Site site = new Site();
+            site.Get("Test/ElementsTriggersTests/Index");
+
+            site.Post("Test/ElementsTriggersTests/SaveViewModel", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("No View Model Values.", site.Messages);
+        }
     }
 }

@@ -143,5 +143,47 @@ namespace AlraBex.Mvc.Tests.Screens
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains("Row not found. No Row Removed!", answer);
         }
+
+        [Test]
+        public void DataSheetWidgetSaveViewModelShowsTheSavedTexts()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/DataSheetWidgetTests/Index");
+
+            string fragment = site.Post("ViewElements/DataSheetWidgetTests/SaveViewModel", true, "jSONString",
+                "[{\"ChapterCode\":\"C1\",\"ChapterDescription\":\"Chapter one\",\"CommentCode\":\"K1\",\"CommentDescription\":\"Comment one\"}]");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<div id=\"divChapterWidgetDiv\">[\\s\\S]*<input id=\"ChapterContent\"[^>]* value=\"Chapter one\"", fragment);
+            StringAssert.IsMatch("<div id=\"divCommentWidgetDiv\">[\\s\\S]*<input id=\"CommentCode\"[^>]* value=\"K1\"", fragment);
+        }
+
+        [Test]
+        public void DecimalNumbersSaveViewModelTellsTheSavedValue()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/DecimalNumbersTests/Index");
+
+            site.Post("ViewElements/DecimalNumbersTests/SaveViewModel", true, "jSON", "{\"DecimalValue\":12.5}");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("\"Text\":\"12.5\"", site.Messages);
+        }
+
+        [Test]
+        public void TextBoxPlaceHolderSaveViewModelShowsTheViewModelValues()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/TextBoxPlaceHolderTests/Index");
+
+            string fragment = site.Post("ViewElements/TextBoxPlaceHolderTests/SavePlaceHolderTestViewModel", true, "jSONString",
+                "[{\"TextBox\":\"vm box\",\"NumericBox\":77,\"TextArea\":\"area\"}]");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"txtViewModelTextBox\"[^>]* value=\"vm box\"", fragment);
+            StringAssert.IsMatch("<input id=\"nbxViewModelNumericBox\"[^>]* value=\"77\"", fragment);
+            StringAssert.IsMatch("<textarea id=\"txaViewModelTextArea\"[^>]*>area</textarea>", fragment);
+            StringAssert.Contains("View Model saved", site.Messages);
+        }
     }
 }
