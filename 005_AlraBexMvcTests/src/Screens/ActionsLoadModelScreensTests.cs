@@ -11,6 +11,7 @@ namespace AlraBex.Mvc.Tests.Screens
     {
         [TestCase("ActionsTests/ActionsTests/Index", "id=\"btnViewModelPostActionBoundArgumentsButton\"")]
         [TestCase("ActionsTests/PostActionTests/Index", "<option value=\"4\">4</option>")]
+        [TestCase("ModelTests/SimpleGen2EntityTests/Index", "id=\"tblEntityAttGrp3SimpleCompositionOne2Many\"")]
         [TestCase("LoadTests/LoadTests/Index", "id=\"btnCallExceptionLoadTest\"")]
         public void EntryActionRendersTheScreen(string path, string element)
         {

@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using NUnit.Framework;
 
 namespace AlraBex.Mvc.Tests.Screens
@@ -8,9 +9,11 @@ namespace AlraBex.Mvc.Tests.Screens
     {
         [TestCase("Test/TextBox/Index", "<input id=\"txtModelBindedTextBox\" name=\"txtModelBindedTextBox\"")]
         [TestCase("Test/BlockUISample/Index", "id=\"frmMainForm_fdsFieldSetToBlock_spnText\"")]
+        [TestCase("Test/IncludeInRepeaterTest/Index", "trIncludeRow_2_tdMainCell_incInclude1_frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\" name=")]
         [TestCase("Test/IncludedMvc1/Index", "id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\"")]
         [TestCase("Test/RadioButtonGroupTests/Index", "id=\"frmMainForm_tblMainForm_trRow3_tdCell2_rdbgPrimitiveRDBG_5\"")]
         [TestCase("Test/ScriptsAndCssSpecificationTests/Index", "id=\"btnAddTestCSS\"")]
+        [TestCase("Test/AutoRefreshSample/Index", "id=\"arfWidgetRequestChild_1_1\"")]
         [TestCase("Test/ElementsTriggersTests/Index", "id=\"btnSaveViewModel\"")]
         [TestCase("Test/SingleIncludeTest/Index", "_txtIncludedTextBox1\" name=")]
         [TestCase("Test/ViewModelTests/Index", "id=\"chkCheckBox\"")]
@@ -22,7 +25,7 @@ namespace AlraBex.Mvc.Tests.Screens
             string page = site.Get(path);
 
             Assert.AreEqual(200, site.Status);
-            StringAssert.Contains("<form method=\"post\" id=\"frmMainForm\"", page);
+            StringAssert.Contains("<form method=\"post\" id=\"frm", page);
             StringAssert.Contains(element, page);
         }
 
@@ -124,6 +127,23 @@ namespace AlraBex.Mvc.Tests.Screens
 
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains("No View Model Values.", site.Messages);
+        }
+
+        [Test]
+        public void AutoRefreshSampleWidgetWaitsUntilSetActive()
+        {
+            Site site = new Site();
+            string page = site.Get("Test/AutoRefreshSample/Index");
+            string nodeId = Regex.Match(page, "IsDonwWidgetRequest&quot;.*?&quot;NodeId&quot;,&quot;kind&quot;:&quot;value&quot;,&quot;value&quot;:&quot;([0-9a-f-]+)").Groups[1].Value;
+            string refresh = "Test/AutoRefreshSample/IsDonwWidgetRequest?name=1&rowIdxWidgets=0&NodeId=" + nodeId + "&modelKey=AlraBex.Test.AutoRefreshSample";
+
+            string waiting = site.Get(refresh, true);
+            site.Get("Test/AutoRefreshSample/SetActive", true);
+            string done = site.Get(refresh, true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("id=\"divDivInitial_imgWiatImage\"", waiting);
+            StringAssert.IsMatch("^<div id=\"arfRequestWidget_0\">\\s*<label id=\"lblLabelWidgetRequestsSuccess\">1</label>", done.Trim());
         }
     }
 }

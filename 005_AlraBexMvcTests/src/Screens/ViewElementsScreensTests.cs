@@ -13,6 +13,7 @@ namespace AlraBex.Mvc.Tests.Screens
         [TestCase("ViewElements/MVCViewWallTests/Index", "<span>Wall Row : 24</span>")]
         [TestCase("ViewElements/DataSheetWidgetTests/Index", "id=\"ChapterWidget\"")]
         [TestCase("ViewElements/DecimalNumbersTests/Index", "id=\"nbxFloatResultValue\"")]
+        [TestCase("ViewElements/MvcViewCurrencyBoxTests/Index", "<input id=\"cbxCurrencyBox\" name=\"cbxCurrencyBox\" type=\"text\" value=\"0\" data-currency=\"COP\" />")]
         [TestCase("ViewElements/NumericBoxTests/Index", "data-min=\"7.77\" data-max=\"13.13\"")]
         [TestCase("ViewElements/TextAreaTests/Index", "<textarea id=\"txaTextAreaFixedMaxLength\" name=\"txaTextAreaFixedMaxLength\" maxlength=\"30\">")]
         [TestCase("ViewElements/TextBoxPlaceHolderTests/Index", "placeholder=\"ReadOnly Password TextBox Value\"")]
@@ -184,6 +185,18 @@ namespace AlraBex.Mvc.Tests.Screens
             StringAssert.IsMatch("<input id=\"nbxViewModelNumericBox\"[^>]* value=\"77\"", fragment);
             StringAssert.IsMatch("<textarea id=\"txaViewModelTextArea\"[^>]*>area</textarea>", fragment);
             StringAssert.Contains("View Model saved", site.Messages);
+        }
+
+        [Test]
+        public void CurrencyBoxSaveBindsThePostedAmount()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/MvcViewCurrencyBoxTests/Index");
+
+            string form = site.Post("ViewElements/MvcViewCurrencyBoxTests/Save", true, "cbxCurrencyBox", "123.45");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"cbxCurrencyBox\"[^>]* value=\"123.45\"", form);
         }
     }
 }
