@@ -1,0 +1,149 @@
+using System.Text.RegularExpressions;
+using NUnit.Framework;
+
+namespace AlraBex.Mvc.Tests.Screens
+{
+    /// <summary>The screens of the Test area, requested from the running web site.</summary>
+    [TestFixture]
+    public class TestAreaScreensTests
+    {
+        [TestCase("Test/TextBox/Index", "<input id=\"txtModelBindedTextBox\" name=\"txtModelBindedTextBox\"")]
+        [TestCase("Test/BlockUISample/Index", "id=\"frmMainForm_fdsFieldSetToBlock_spnText\"")]
+        [TestCase("Test/IncludeInRepeaterTest/Index", "trIncludeRow_2_tdMainCell_incInclude1_frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\" name=")]
+        [TestCase("Test/IncludedMvc1/Index", "id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\"")]
+        [TestCase("Test/RadioButtonGroupTests/Index", "id=\"frmMainForm_tblMainForm_trRow3_tdCell2_rdbgPrimitiveRDBG_5\"")]
+        [TestCase("Test/ScriptsAndCssSpecificationTests/Index", "id=\"btnAddTestCSS\"")]
+        [TestCase("Test/AutoRefreshSample/Index", "id=\"arfWidgetRequestChild_1_1\"")]
+        [TestCase("Test/ElementsTriggersTests/Index", "id=\"btnSaveViewModel\"")]
+        [TestCase("Test/SingleIncludeTest/Index", "_txtIncludedTextBox1\" name=")]
+        [TestCase("Test/ViewModelTests/Index", "id=\"chkCheckBox\"")]
+        [TestCase("Test/ServiceTests/Index", "id=\"btnAssemblyExclude\"")]
+        public void EntryActionRendersTheScreen(string path, string element)
+        {
+            Site site = new Site();
+
+            string page = site.Get(path);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<form method=\"post\" id=\"frm", page);
+            StringAssert.Contains(element, page);
+        }
+
+        [Test]
+        public void ServiceTestsAssemblyCallsTheServiceAndRendersTheScreenAgain()
+        {
+            Site site = new Site();
+            site.Get("Test/ServiceTests/Index");
+
+            string page = site.Get("Test/ServiceTests/Assembly");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("id=\"fdsMergeAssembly\"", page);
+        }
+
+        [Test]
+        public void IncludedMvc1PostBackAnswersNothing()
+        {
+            Site site = new Site();
+            site.Get("Test/IncludedMvc1/Index");
+
+            string answer = site.Post("Test/IncludedMvc1/PostBack", true, "frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1", "posted");
+
+            Assert.AreEqual(200, site.Status);
+            Assert.AreEqual("", answer.Trim());
+        }
+
+        [Test]
+        public void ElementsTriggersTestsSaveBindsThePostedNumber()
+        {
+            Site site = new Site();
+            site.Get("Test/ElementsTriggersTests/Index");
+
+            string page = site.Post("Test/ElementsTriggersTests/Save", true, "nbxIntegerNumericBox", "12", "txtTextBox", "abc");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"nbxIntegerNumericBox\"[^>]* value=\"12\"", page);
+        }
+
+        [Test]
+        public void SingleIncludeTestRefreshBindsThePostedText()
+        {
+            Site site = new Site();
+            site.Get("Test/SingleIncludeTest/Index");
+
+            string page = site.Post("Test/SingleIncludeTest/Refresh", true, "frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1", "host text");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1\"[^>]* value=\"host text\"", page);
+        }
+
+        [Test]
+        public void RadioButtonGroupToggleEnableFlipsTheFieldsEnabledState()
+        {
+            const string radio = "<input type=\"radio\" id=\"frmMainForm_tblMainForm_trRow1_tdCell2_rdbgChoiceDummy_0\"[^>]*";
+            Site site = new Site();
+            StringAssert.IsMatch(radio + "disabled=\"disabled\"", site.Get("Test/RadioButtonGroupTests/Index"));
+
+            string enabled = site.Get("Test/RadioButtonGroupTests/ToggleEnable", true);
+            string disabled = site.Get("Test/RadioButtonGroupTests/ToggleEnable", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch(radio + "value=\"true\" />", enabled);
+            StringAssert.IsMatch(radio + "disabled=\"disabled\"", disabled);
+        }
+
+        [Test]
+        public void TextBoxPostBackBindsThePostedTextIntoBoxAndSpan()
+        {
+            Site site = new Site();
+            site.Get("Test/TextBox/Index");
+
+            string page = site.Post("Test/TextBox/PostBack", true, "txtModelBindedTextBox", "hello 42");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<input id=\"txtModelBindedTextBox\" name=\"txtModelBindedTextBox\" type=\"text\" value=\"hello 42\" />", page);
+            StringAssert.Contains("<span id=\"frmMainForm_fdsModelBindedTextBox_spnModelBindedTextBoxValue\">hello 42</span>", page);
+        }
+
+        [Test]
+        public void ElementsTriggersTestsSaveViewModelTellsThatValuesCame()
+        {
+            Site site = new Site();
+            site.Get("Test/ElementsTriggersTests/Index");
+
+            site.Post("Test/ElementsTriggersTests/SaveViewModel", true, "jSONTestValues", "[{\"NumericTestValue\":3,\"TextBoxTestValue\":\"x\"}]");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("View Model Values!", site.Messages);
+        }
+
+        [Test]
+        public void ElementsTriggersTestsSaveViewModelTellsThatNoValuesCame()
+        {
+            Site site = new Site();
+            site.Get("Test/ElementsTriggersTests/Index");
+
+            site.Post("Test/ElementsTriggersTests/SaveViewModel", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("No View Model Values.", site.Messages);
+        }
+
+        [Test]
+        public void AutoRefreshSampleWidgetWaitsUntilSetActive()
+        {
+            Site site = new Site();
+            string page = site.Get("Test/AutoRefreshSample/Index");
+            string nodeId = Regex.Match(page, "IsDonwWidgetRequest&quot;.*?&quot;NodeId&quot;,&quot;kind&quot;:&quot;value&quot;,&quot;value&quot;:&quot;([0-9a-f-]+)").Groups[1].Value;
+            string refresh = "Test/AutoRefreshSample/IsDonwWidgetRequest?name=1&rowIdxWidgets=0&NodeId=" + nodeId + "&modelKey=AlraBex.Test.AutoRefreshSample";
+
+            string waiting = site.Get(refresh, true);
+            site.Get("Test/AutoRefreshSample/SetActive", true);
+            string done = site.Get(refresh, true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("id=\"divDivInitial_imgWiatImage\"", waiting);
+            StringAssert.IsMatch("^<div id=\"arfRequestWidget_0\">\\s*<label id=\"lblLabelWidgetRequestsSuccess\">1</label>", done.Trim());
+        }
+    }
+}
