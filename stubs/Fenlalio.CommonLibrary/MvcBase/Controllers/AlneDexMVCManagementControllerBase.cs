@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Controllers
 {
@@ -14,6 +15,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
     {
         private const string Ascending = "Asc";
         private const string Descending = "Desc";
+
+        /// <summary>The screen's bread crumb (built by InitializeBreadCrumbElement).</summary>
+        protected MVCViewBreadCrumb _breadcrumb;
+
+        /// <summary>Builds the screen's elements, then its bread crumb.</summary>
+        public override void InitializeElements()
+        {
+            base.InitializeElements();
+            InitializeBreadCrumbElement();
+        }
+
+        /// <summary>Builds the screen's bread crumb (a screen that has one overrides this).</summary>
+        public virtual void InitializeBreadCrumbElement()
+        {
+        }
 
         /// <summary>True once a search has run and its results are shown.</summary>
         public bool SearchCompleted { get; set; }

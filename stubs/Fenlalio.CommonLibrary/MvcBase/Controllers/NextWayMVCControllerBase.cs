@@ -88,6 +88,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             }
         }
 
+        /// <summary>The model stored under a key (e.g. a pop-up's), or null.</summary>
+        protected TModel GetModelInstance<TModel>(string modelKey) where TModel : class
+        {
+            return modelKey == null ? null : _modelStorage.Get(modelKey) as TModel;
+        }
+
+        /// <summary>Builds the urls of actions and reads their arguments.</summary>
+        public Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper MVCHelper
+        {
+            get { return _mvcHelper ?? (_mvcHelper = new Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper()); }
+        }
+        private Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper _mvcHelper;
+
         /// <summary>The key the model is stored under: the model key given, the one posted, else one per screen (per include).</summary>
         private string StorageKey
         {
@@ -205,11 +218,20 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         /// <summary>The url of the screen's current context (set by UpdateCurrentContextUrl).</summary>
         public IValueWrapper<string> CurrentContextUrl { get; set; }
 
-        /// <summary>Takes the url of the current request as the screen's context url.</summary>
+        /// <summary>Takes the url of the current request as the screen's context url (and its model's url).</summary>
         protected void UpdateCurrentContextUrl()
         {
             if (Request != null && Request.Url != null)
+            {
                 CurrentContextUrl = new StringValueWrapper(Request.Url.PathAndQuery);
+                if (Model != null) Model.CurrentUrl = CurrentContextUrl;
+            }
+        }
+
+        /// <summary>Writes a table cell into an HTML answer (the client script puts it in place of the page's cell).</summary>
+        protected void WriteCell(System.Web.UI.HtmlTextWriter writer, MVCViewTableCell cell)
+        {
+            if (cell != null) cell.Render(writer);
         }
 
         #endregion
@@ -240,12 +262,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             ViewData["PackageId"] = GetPackageId();
             ViewData["HyperLink"] = GetHyperLink();
             ViewData["BreadCrumbScreenCodes"] = BreadCrumbAvailabledScreenCodes();
+            ViewData["IsMvcManagement"] = IsMvcManagement();
             ViewData[ModelKeyParameter] = Model != null ? Model.ModelKey.Value : null;
         }
 
         public virtual List<string> BreadCrumbAvailabledScreenCodes()
         {
             return new List<string>();
+        }
+
+        /// <summary>Whether the screen is a management (search) screen.</summary>
+        protected virtual bool IsMvcManagement()
+        {
+            return false;
         }
 
         protected virtual string GetHyperLink()

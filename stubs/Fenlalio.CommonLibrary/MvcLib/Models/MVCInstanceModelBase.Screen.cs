@@ -21,6 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public IValueWrapper<string> CurrentPageName { get; set; }
 
+        /// <summary>The url the screen's model was last shown or searched with.</summary>
+        public IValueWrapper<string> CurrentUrl { get; set; }
+
         public StringValueNode ViewElementsPrefix
         {
             get { return _viewElementsPrefix ?? (_viewElementsPrefix = new StringValueNode()); }

@@ -1,10 +1,11 @@
-namespace AlraBex.Mvc.Sybetec.Controllers.Generated
+namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
+    using AlraBex.Mvc.Vortaltests.Models;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -21,57 +22,6 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
     /// </summary>
     public abstract partial class EmployeeManagementControllerGenerated : AlraBexManagementControllerBase<EmployeeManagementModel>
     {
-        
-        private const string AREA_NAME = "Sybetec";
-
-        /// <summary>
-        /// The element Txt all words to search advanced.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-
-        /// <summary>
-        /// The element Txt name.
-        /// </summary>
-        protected MVCViewTextBox _txtName;
-
-        /// <summary>
-        /// The element main table_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList.
-        /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-
-        /// <summary>
-        /// The element main table_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle.
-        /// </summary>
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-
-        /// <summary>
-        ///  Gets the area the controller belongs to. 
-        /// </summary>
-        /// <value>The area name.</value>
-        public override string AreaName
-        {
-            get
-            {
-                // Also used as the area of the paging click trigger, so both always point to the
-                // same area.
-                return AREA_NAME;
-            }
-        }
-
-        /// <summary>
-        /// Gets the name the of the controller.
-        /// </summary>
-        /// <value>The controller's name.</value>
-        public override string ControllerName
-        {
-            get
-            {
-                // Must match the controller name used in the ChangePagingStyle trigger and in the
-                // service action key.
-                return "EmployeeManagement";
-            }
-        }
-
         /// <summary>
         /// Initializes the view element - main table_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdEmployeeEdit_lnkEmployeeEditLink@ .
         /// </summary>
@@ -85,7 +35,7 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
             IValueWrapper<string> linkText = new StringValueWrapper("Edit");
             // Every row's link shares this element name ending in "@", so the per-row Id below is
             // what tells rows apart.
-            MVCViewLink result = new MVCViewLink("AlraBex.Sybetec.EmployeeManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdEmployeeEdit_lnkEmployeeEditLink@")
+            MVCViewLink result = new MVCViewLink("AlraBex.Vortaltests.EmployeeManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdEmployeeEdit_lnkEmployeeEditLink@")
             {
                 Controller = this, 
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdEmployeeEdit_lnkEmployeeEditLink_{0}", rowIdxResultList), 
@@ -151,7 +101,7 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
             
             // Builds the Href when the row is initialized. Values read from the model and the row
             // item are fixed into the URL at that moment.
-            result.Href = new StringValueWrapper(MVCHelper.CreateUrl(null, "SybeTec", "EmployeeCreate", "Update", arguments));          
+            result.Href = new StringValueWrapper(MVCHelper.CreateUrl(null, "Vortaltests", "EmployeeCreate", "Update", arguments));          
                         
             // Configures the edit link for the "EmployeeCreate.Update" service action. This runs
             // once per row because a new link is built for every row.
@@ -176,7 +126,7 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
                 // Built only on the first call. Later calls keep the existing link, so the
                 // perspective, page and index values written into its click arguments stay as they
                 // were at that first call unless the field is reset to null.
-                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = new MVCViewLink("AlraBex.Sybetec.EmployeeManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle")
+                this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = new MVCViewLink("AlraBex.Vortaltests.EmployeeManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle")
                 {
                     Controller = this, 
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle", 

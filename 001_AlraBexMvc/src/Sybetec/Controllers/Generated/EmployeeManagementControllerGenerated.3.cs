@@ -1,10 +1,11 @@
-namespace AlraBex.Mvc.Sybetec.Controllers.Generated
+namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
     using System;
     using System.Linq;
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
+    using AlraBex.Mvc.Vortaltests.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -12,7 +13,8 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.DTO;
     using Fenlalio.Translator.Services.Contracts;
     using AlraBex.Services.Contracts;
-    using AlraBex.Mvc.Sybetec.Controllers;
+    using AlraBex.Services.Contracts.Vortaltests;
+    using AlraBex.Mvc.Vortaltests.Controllers;
     using NextWay.Services.Community.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using System.Web.Mvc.Ajax;
@@ -49,12 +51,12 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
         /// <summary>
         /// Builds the relative link that reproduces the current search. Only fields that have a
         /// value are added, so with only a perspective set the result is just
-        /// "Sybetec/EmployeeManagement/Index?Perspective=Default".
+        /// "Vortaltests/EmployeeManagement/Index?Perspective=Default".
         /// </summary>
         protected virtual string GetIndexHyperLink()
         {
             System.Text.StringBuilder queryStringBuilder = new System.Text.StringBuilder();
-            queryStringBuilder.Append("Sybetec/EmployeeManagement/Index");
+            queryStringBuilder.Append("Vortaltests/EmployeeManagement/Index");
             // Perspective is always written first and opens the query string with '?'. Every
             // parameter after it is joined with '&'.
             queryStringBuilder.AppendFormat("?{0}={1}", "Perspective", base.Model.CurrentPerspective);

@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlraBex.Mvc.Sybetec.Models;
+using AlraBex.Mvc.Vortaltests.Models;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -17,7 +17,7 @@ using System.Web.Mvc;
 
 #endregion
 
-namespace AlraBex.Mvc.Sybetec.Controllers.Generated
+namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
     /// <summary>
     /// Generated controller
@@ -202,7 +202,7 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
                     FolderCode = @"Folder",
                     Name = @"LastModified",
                     Label = @"Last Modified",
-                    SentenceCode = @"AlraBex.Sybetec.EmployeeManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_fldrLastModified",
+                    SentenceCode = @"AlraBex.Vortaltests.EmployeeManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_fldrLastModified",
                 });
 
                 //// Left Elements
@@ -260,7 +260,7 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
             {
                 // The constructor argument is the sentence code for the button text; the visible
                 // text, title and help text are all set to the literal "Close" below.
-                var tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUpButton = new MVCViewButton(@"AlraBex.Sybetec.EmployeeManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp");
+                var tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUpButton = new MVCViewButton(@"AlraBex.Vortaltests.EmployeeManagement.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp");
                 tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUpButton.Controller = this;
                 tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUpButton.Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp";
 
@@ -325,7 +325,7 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
             {
                 // The constructor argument is a sentence code; text, title and help text are set
                 // to the literal "Back" below.
-                var tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBackLink = new MVCViewLink(@"AlraBex.Sybetec.EmployeeManagement.nullBrowser");
+                var tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBackLink = new MVCViewLink(@"AlraBex.Vortaltests.EmployeeManagement.nullBrowser");
                 tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBackLink.Controller = this;
                 tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBackLink.Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack";
 

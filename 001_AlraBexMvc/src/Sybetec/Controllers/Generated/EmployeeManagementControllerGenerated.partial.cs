@@ -6,6 +6,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
+using AlraBex.Mvc.Vortaltests.Models;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -18,7 +19,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-namespace AlraBex.Mvc.Sybetec.Controllers.Generated
+namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
 {
   /// <summary>
   /// Implements partially an ASP.NET MVC Controller
@@ -137,7 +138,7 @@ namespace AlraBex.Mvc.Sybetec.Controllers.Generated
       this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Text = new StringValueWrapper();
       // The quick-search title is suffixed with the searched words and an opening parenthesis,
       // e.g. "Results 'smith' (".
-      this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper(this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text.Value + " '" + this.Model.SearchCriteria.Value.AllWords2Search + "' (");
+      this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper(((IValueWrapper<string>)this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text).Value + " '" + this.Model.SearchCriteria.Value.AllWords2Search + "' (");
       UpdateSearchWidget();
       this.WriteFieldsPartial();
       return new EmptyResult();

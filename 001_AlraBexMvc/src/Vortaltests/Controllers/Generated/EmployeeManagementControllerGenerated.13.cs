@@ -43,7 +43,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 			FolderModel selectedFolder = null;
 			if(Model.ExtraFolders.HasValue && Model.ExtraFolders.Value.ChildNodesCount > 0) {
 				var innerNodes = Model.ExtraFolders.Value;
-				var folder = innerNodes.SingleOrDefault(f => f.Value.Name.Value == folderName && f.Value.FolderCode == folderCode);
+				var folder = innerNodes.SingleOrDefault(f => f.Value.Name.Value == folderName && f.Value.FolderCode.Value == folderCode);
 				if(folder != null) {
 					selectedFolder = folder.Value;
 				}

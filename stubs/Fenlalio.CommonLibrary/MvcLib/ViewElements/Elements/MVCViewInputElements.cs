@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
@@ -50,6 +51,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>When true, the field is not bound back to the value node on post.</summary>
         public object AvoidValueBinding { get; set; }
 
+        private MVCViewElementTriggerCollection _onKeyPress;
+        /// <summary>What a key pressed in the field does (e.g. Enter clicks a button).</summary>
+        public MVCViewElementTriggerCollection OnKeyPress
+        {
+            get { return _onKeyPress ?? (_onKeyPress = new MVCViewElementTriggerCollection()); }
+            set { _onKeyPress = value; }
+        }
+
         protected virtual string InputType
         {
             get { return "text"; }
@@ -72,6 +81,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             string placeHolder = GetText(this.PlaceHolder);
             if (!string.IsNullOrEmpty(placeHolder)) writer.AddAttribute("placeholder", placeHolder);
             if (IsTrue(this.AvoidValueBinding)) writer.AddAttribute("data-avoidbinding", "true");
+            this.AddTriggers(writer, "data-onkeypress", _onKeyPress);
         }
     }
 

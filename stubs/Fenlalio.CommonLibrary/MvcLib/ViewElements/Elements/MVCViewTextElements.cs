@@ -114,6 +114,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewSpanEllipsis(string Id) : base(Id) { }
 
+        /// <summary>The characters shown before the text is cut (all when not above zero).</summary>
+        public int NumberOfCharactersToDisplay { get; set; }
+        /// <summary>What stands for the cut text.</summary>
+        public string EllipsisSymbol { get; set; }
+
+        protected override void RenderContent(HtmlTextWriter writer)
+        {
+            string text = GetText(this.Text ?? this.GetValueNode());
+            if (text != null && this.NumberOfCharactersToDisplay > 0 && text.Length > this.NumberOfCharactersToDisplay)
+            {
+                writer.AddAttribute(HtmlTextWriterAttribute.Title, text);
+                writer.RenderBeginTag(HtmlTextWriterTag.Span);
+                writer.WriteEncodedText(text.Substring(0, this.NumberOfCharactersToDisplay) + (this.EllipsisSymbol ?? string.Empty));
+                writer.RenderEndTag();
+                return;
+            }
+            base.RenderContent(writer);
+        }
+
         protected override void AddElementAttributes(HtmlTextWriter writer)
         {
             writer.AddStyleAttribute("text-overflow", "ellipsis");

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 {
@@ -17,6 +18,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         public string Code { get; set; }
         public object Arguments { get; set; }
         public bool Flag { get; set; }
+        /// <summary>The shown text of a folder declared with a label (else its code stands for it).</summary>
+        public string Label { get; set; }
+
+        /// <summary>A folder the screen declares as a data contract.</summary>
+        public static implicit operator MVCViewWidgetFolder(FolderDataContract folder)
+        {
+            return folder == null ? null : new MVCViewWidgetFolder { Name = folder.Name, Code = folder.FolderCode, Label = folder.Label };
+        }
     }
 
     public class MVCViewToolBarWidget<T> : MVCViewElement where T : struct
@@ -73,8 +82,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
                     if (folder.Name == selectedFolder) writer.AddAttribute(HtmlTextWriterAttribute.Class, "selected");
                     writer.AddAttribute("data-folder", folder.Name ?? string.Empty);
                     writer.RenderBeginTag(HtmlTextWriterTag.Li);
-                    string text = this.TranslatedTextFunction == null ? null : GetText(this.TranslatedTextFunction(folder.Name, folder.Code));
-                    writer.WriteEncodedText(text ?? folder.Code ?? folder.Name ?? string.Empty);
+                    string text = this.TranslatedTextFunction == null ? null : GetText(this.TranslatedTextFunction(folder.Name, folder.Label ?? folder.Code));
+                    writer.WriteEncodedText(text ?? folder.Label ?? folder.Code ?? folder.Name ?? string.Empty);
                     writer.RenderEndTag();
                 }
                 writer.RenderEndTag();
