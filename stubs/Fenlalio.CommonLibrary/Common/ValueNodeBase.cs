@@ -1,6 +1,6 @@
 // Stand-in for the framework's value node (Fenlalio.CommonLibrary.Common.ValueNodeBase<TValue, TNode>): a
 // tree node holding a value and the value it was loaded with; it is dirty while the two differ, and it
-// tells its listeners when its value changes.
+// tells its listeners when its value changes. A screen may show it wherever a value wrapper is shown.
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace Fenlalio.CommonLibrary.Common
 {
     [Serializable]
-    public abstract class ValueNodeBase<TValue, TNode> : NodeBase<TNode> where TNode : INode
+    public abstract class ValueNodeBase<TValue, TNode> : NodeBase<TNode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<TValue> where TNode : INode
     {
         private TValue _value;
 

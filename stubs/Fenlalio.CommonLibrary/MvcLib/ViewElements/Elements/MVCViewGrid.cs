@@ -19,13 +19,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     {
         public MVCViewGrid(string Id) : base(Id)
         {
-            this.HeaderColumns = new List<MVCViewGridHeaderColumn>();
+            this.HeaderColumns = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewGridHeaderColumn>();
             this.Paginators = new List<MVCViewPaginatorGridBase>();
         }
 
         public string TableCssClass { get; set; }
         public bool IsSelectable { get; set; }
-        public List<MVCViewGridHeaderColumn> HeaderColumns { get; private set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<MVCViewGridHeaderColumn> HeaderColumns { get; private set; }
         public MVCViewGridRowsCreatorBase RowCreator { get; set; }
         public List<MVCViewPaginatorGridBase> Paginators { get; private set; }
         public MVCViewPaginatorGridBase ActivePaginator { get; set; }
@@ -88,11 +88,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             this.ParentElement = grid;
             this.RowIndex = rowIdx;
-            this.Columns = new List<MVCViewGridColumn>();
+            this.Columns = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewGridColumn>();
         }
 
         public int RowIndex { get; private set; }
-        public List<MVCViewGridColumn> Columns { get; private set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<MVCViewGridColumn> Columns { get; private set; }
 
         public override void Render(HtmlTextWriter writer)
         {
@@ -116,12 +116,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public MVCViewGridColumn(MVCViewElement row, string Id) : base(Id)
         {
             this.ParentElement = row;
-            this.Elements = new List<MVCViewElement>();
+            this.Elements = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElement>();
         }
 
         /// <summary>The id of the header column of the column.</summary>
         public string HeaderId { get; set; }
-        public List<MVCViewElement> Elements { get; private set; }
+        public Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElement> Elements { get; private set; }
 
         public override void Render(HtmlTextWriter writer)
         {
