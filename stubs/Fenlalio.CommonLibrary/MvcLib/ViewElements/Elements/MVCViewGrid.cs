@@ -213,14 +213,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         public bool HasMore { get; set; }
         public MVCViewElement Grid { get; private set; }
         public MVCViewElementPostBackTrigger PostBackTrigger { get; set; }
-        /// <summary>The page shown, from 1.</summary>
-        public int CurrentPage { get; set; } = 1;
+        /// <summary>The page shown, from 0 (as a screen's PageNumber counts).</summary>
+        public int CurrentPage { get; set; }
         public int PageSize { get; set; }
         public abstract PaginatorStyleType StyleType { get; }
 
         public abstract void Render(HtmlTextWriter writer);
 
-        /// <summary>Writes a link that posts to the page action for a page.</summary>
+        /// <summary>
+        /// Writes a link that posts to the page action for a page (from 0): its number and row range (from 0) as the
+        /// page action's pageNumber, startIdx and endIdx.
+        /// </summary>
         protected void RenderPageLink(HtmlTextWriter writer, int page, string text, bool current)
         {
             if (this.PostBackTrigger != null)
@@ -228,8 +231,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
                 Dictionary<string, object> data = (Dictionary<string, object>)this.PostBackTrigger.GetClientData(this.Grid);
                 List<object> args = ((List<object>)data["args"]).Where(a => !IsPagingArgument(a)).ToList();
                 args.Add(Argument("pageNumber", page));
-                args.Add(Argument("startIndex", (page - 1) * this.PageSize));
-                args.Add(Argument("endIndex", page * this.PageSize - 1));
+                args.Add(Argument("startIdx", page * this.PageSize));
+                args.Add(Argument("endIdx", (page + 1) * this.PageSize - 1));
                 data["args"] = args;
                 writer.AddAttribute("data-onclick", JsonConvert.SerializeObject(new[] { data }));
             }
@@ -243,7 +246,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         private static bool IsPagingArgument(object argument)
         {
             string name = ((Dictionary<string, object>)argument)["name"] as string ?? string.Empty;
-            return new[] { "pagenumber", "startindex", "endindex" }.Contains(name.ToLowerInvariant());
+            return new[] { "pagenumber", "startindex", "endindex", "startidx", "endidx" }.Contains(name.ToLowerInvariant());
         }
 
         private static Dictionary<string, object> Argument(string name, int value)
@@ -265,12 +268,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         public override void Render(HtmlTextWriter writer)
         {
             int pages = Math.Max(1, (int)Math.Ceiling(this.TotalCount / (double)Math.Max(1, this.PageSize)));
-            if (this.HasMore && this.CurrentPage >= pages) pages = this.CurrentPage + 1;
+            if (this.HasMore && this.CurrentPage + 1 >= pages) pages = this.CurrentPage + 2;
             writer.AddAttribute(HtmlTextWriterAttribute.Class, "paginator");
             writer.RenderBeginTag(HtmlTextWriterTag.Div);
-            for (int page = 1; page <= pages; page++)
+            for (int page = 0; page < pages; page++)
             {
-                this.RenderPageLink(writer, page, page.ToString(CultureInfo.InvariantCulture), page == this.CurrentPage);
+                this.RenderPageLink(writer, page, (page + 1).ToString(CultureInfo.InvariantCulture), page == this.CurrentPage);
             }
             writer.RenderEndTag();
         }
@@ -290,11 +293,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Class, "paginator");
             writer.RenderBeginTag(HtmlTextWriterTag.Div);
-            if (this.CurrentPage > 1) this.RenderPageLink(writer, this.CurrentPage - 1, "\u00ab", false);
+            if (this.CurrentPage > 0) this.RenderPageLink(writer, this.CurrentPage - 1, "\u00ab", false);
             writer.RenderBeginTag(HtmlTextWriterTag.Span);
-            writer.WriteEncodedText(this.CurrentPage.ToString(CultureInfo.InvariantCulture));
+            writer.WriteEncodedText((this.CurrentPage + 1).ToString(CultureInfo.InvariantCulture));
             writer.RenderEndTag();
-            if (this.HasMore || this.CurrentPage * this.PageSize < this.TotalCount) this.RenderPageLink(writer, this.CurrentPage + 1, "\u00bb", false);
+            if (this.HasMore || (this.CurrentPage + 1) * this.PageSize < this.TotalCount) this.RenderPageLink(writer, this.CurrentPage + 1, "\u00bb", false);
             writer.RenderEndTag();
         }
     }
