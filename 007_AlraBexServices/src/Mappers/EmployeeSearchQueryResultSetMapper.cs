@@ -22,6 +22,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			}
 			global::AlraBex.Services.Contracts.Vortaltests.EmployeeSearchQueryResultSetDataContract dataContract = new global::AlraBex.Services.Contracts.Vortaltests.EmployeeSearchQueryResultSetDataContract();
 			dataContract.Id = entity.Id;
+			dataContract.InternalUID = global::System.Guid.NewGuid();
 			dataContract.Name = entity.Name;
 			dataContract.TaskName = entity.TaskName;
 			dataContract.UserName = entity.UserName;
