@@ -1,3 +1,4 @@
+using System;
 using NUnit.Framework;
 
 namespace AlraBex.Mvc.Tests.Screens
@@ -6,7 +7,12 @@ namespace AlraBex.Mvc.Tests.Screens
     [TestFixture]
     public class VortaltestsScreensTests
     {
+        private const string EmployeeFields = "frmmainform_fdsFsEmp_tblTable1_trrow";
+
         [TestCase("Vortaltests/TicketEdit/Create", "Fase de Planeamento")]
+        [TestCase("Vortaltests/EmployeeCreate/View", "id=\"frmmainform_fdsFsEmp_tblTable1_trrow5_tdcell1Name_btnbtnSave\"")]
+        [TestCase("Vortaltests/EmployeeEdit/View", "id=\"stpmStepManager\"")]
+        [TestCase("Vortaltests/EmployeeManagement/Index", "id=\"txtAllWords2Search\"")]
         public void EntryActionRendersTheScreen(string path, string element)
         {
             Site site = new Site();
@@ -15,6 +21,78 @@ namespace AlraBex.Mvc.Tests.Screens
 
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains(element, page);
+        }
+
+        /// <summary>Saves an employee through EmployeeCreate (Update perspective) and gives its name.</summary>
+        private static string SaveEmployee(Site site)
+        {
+            string userName = "u" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            site.Get("Vortaltests/EmployeeCreate/Update");
+            string answer = site.Post("Vortaltests/EmployeeCreate/SaveEmp", true,
+                EmployeeFields + "1_tdcell2Name_txttext1", "Name " + userName,
+                EmployeeFields + "2_tdcell2Name_txttext1", userName,
+                EmployeeFields + "3_tdcell2Name_pwdtext1", "secret",
+                EmployeeFields + "4_tdcell2Name_seltext1", "2");
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("Sucesso", site.Messages);
+            StringAssert.Contains("value=\"Name " + userName + "\"", answer);
+            return userName;
+        }
+
+        [Test]
+        public void SaveEmployeeIsFoundByTheQuickSearch()
+        {
+            string userName = SaveEmployee(new Site());
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeManagement/Index");
+
+            string fragment = site.Get("Vortaltests/EmployeeManagement/QuickSearchAjax?perspective=LastModified&allWords2Search=" + userName + "&displayAdvancedParams=false", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains(">Name " + userName + "</span>", fragment);
+        }
+
+        [Test]
+        public void AdvancedSearchFiltersByName()
+        {
+            string first = SaveEmployee(new Site());
+            string second = SaveEmployee(new Site());
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeManagement/Index");
+
+            string fragment = site.Get("Vortaltests/EmployeeManagement/AdvancedSearchAjax?perspective=LastModified&displayAdvancedParams=true&name=" + second, true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains(">Name " + second + "</span>", fragment);
+            StringAssert.DoesNotContain(">Name " + first + "</span>", fragment);
+        }
+
+        [Test]
+        public void ResultListGoToPageAndOrderByAnswerTheGrid()
+        {
+            SaveEmployee(new Site());
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeManagement/Index");
+
+            string page = site.Post("Vortaltests/EmployeeManagement/ResultListGoToPage", true, "perspective", "LastModified", "pageNumber", "0", "startIdx", "0", "endIdx", "9");
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("id=\"tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList\"", page);
+
+            string ordered = site.Get("Vortaltests/EmployeeManagement/ResultListOrderBy?sort=UserNameAsc&perspective=LastModified", true);
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("spnMatchingResultName_0", ordered);
+        }
+
+        [Test]
+        public void GetSelectedEmployeeAnswersTheSelect()
+        {
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeEdit/View");
+
+            string fragment = site.Get("Vortaltests/EmployeeEdit/GetSelectedEmployee?employeeId=1", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("id=\"selEmployeeSelect\"", fragment);
         }
     }
 }
