@@ -42,7 +42,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			}
 			global::AlraBex.Services.Contracts.Vortaltests.EmpDataContract dataContract = new global::AlraBex.Services.Contracts.Vortaltests.EmpDataContract();
 			dataContract.Id = entity.Id;
-			dataContract.InternalUID = global::System.Guid.NewGuid();
+			dataContract.InternalUID = new global::System.Guid(entity.Id.ToString("D32"));
 			dataContract.CurrentRoleId = entity.CurrentRoleId;
 			dataContract.Name = entity.Name;
 			dataContract.Password = entity.Password;

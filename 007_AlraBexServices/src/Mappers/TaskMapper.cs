@@ -65,7 +65,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			}
 			global::AlraBex.Services.Contracts.Vortaltests.TaskDataContract dataContract = new global::AlraBex.Services.Contracts.Vortaltests.TaskDataContract();
 			dataContract.Id = entity.Id;
-			dataContract.InternalUID = global::System.Guid.NewGuid();
+			dataContract.InternalUID = new global::System.Guid(entity.Id.ToString("D32"));
 			dataContract.Category = (global::AlraBex.Services.Contracts.Vortaltests.TaskCategoriesDataContract)(int)entity.Category;
 			dataContract.Name = entity.Name;
 			dataContract.NewEndDate = entity.NewEndDate;

@@ -222,7 +222,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
 
         /// <summary>
         /// Writes a link that posts to the page action for a page (from 0): its number and row range (from 0) as the
-        /// page action's pageNumber, startIdx and endIdx.
+        /// page action's pageNumber, startIdx and endIdx, by Ajax.
         /// </summary>
         protected void RenderPageLink(HtmlTextWriter writer, int page, string text, bool current)
         {
@@ -234,6 +234,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
                 args.Add(Argument("startIdx", page * this.PageSize));
                 args.Add(Argument("endIdx", (page + 1) * this.PageSize - 1));
                 data["args"] = args;
+                // the page action answers the grid, which the client script puts in place of the page's
+                data["ajax"] = true;
                 writer.AddAttribute("data-onclick", JsonConvert.SerializeObject(new[] { data }));
             }
             writer.AddAttribute(HtmlTextWriterAttribute.Href, "#");
