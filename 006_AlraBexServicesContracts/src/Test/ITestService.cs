@@ -82,6 +82,12 @@ namespace AlraBex.Services.Contracts.Test
 		HouseGetByIdResponseMessage HouseGetById(HouseGetByIdRequestMessage request);
 
 		/// <summary>
+		/// Runs the InitActionsSampleModel business transaction.
+		/// </summary>
+		[OperationContract]
+		InitActionsSampleModelResponseMessage InitActionsSampleModel(InitActionsSampleModelRequestMessage request);
+
+		/// <summary>
 		/// Runs the InitAutoRefreshSampleModel business transaction.
 		/// </summary>
 		[OperationContract]

@@ -112,6 +112,14 @@ namespace AlraBex.Services.Contracts.Test
 		}
 
 		/// <summary>
+		/// Calls the InitActionsSampleModel operation of the service.
+		/// </summary>
+		public virtual InitActionsSampleModelResponseMessage InitActionsSampleModel(InitActionsSampleModelRequestMessage request)
+		{
+			return base.Channel.InitActionsSampleModel(request);
+		}
+
+		/// <summary>
 		/// Calls the InitAutoRefreshSampleModel operation of the service.
 		/// </summary>
 		public virtual InitAutoRefreshSampleModelResponseMessage InitAutoRefreshSampleModel(InitAutoRefreshSampleModelRequestMessage request)

@@ -245,6 +245,24 @@ namespace AlraBex.Services.Implementation.Test
 		}
 
 		/// <summary>
+		/// Runs the InitActionsSampleModel business transaction.
+		/// </summary>
+		public virtual global::AlraBex.Services.Contracts.Test.InitActionsSampleModelResponseMessage InitActionsSampleModel(global::AlraBex.Services.Contracts.Test.InitActionsSampleModelRequestMessage request)
+		{
+			global::AlraBex.Entities.Test.BusinessTransactions.InitActionsSampleModelBusinessTransaction bt = new global::AlraBex.Entities.Test.BusinessTransactions.InitActionsSampleModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
+			global::AlraBex.Entities.Test.BusinessTransactions.InitActionsSampleModelBusinessTransactionInput input = new global::AlraBex.Entities.Test.BusinessTransactions.InitActionsSampleModelBusinessTransactionInput();
+			bt.Input = input;
+			Execute(request, bt);
+			global::AlraBex.Services.Contracts.Test.InitActionsSampleModelResponseMessage response = new global::AlraBex.Services.Contracts.Test.InitActionsSampleModelResponseMessage();
+			global::AlraBex.Entities.Test.BusinessTransactions.InitActionsSampleModelBusinessTransactionOuput output = (global::AlraBex.Entities.Test.BusinessTransactions.InitActionsSampleModelBusinessTransactionOuput)bt.Output;
+			if (output != null)
+			{
+				response.SelectDataSource = ServiceMapper.ToCustomListDataContract(output.SelectDataSource, (string x0) => x0);
+			}
+			return response;
+		}
+
+		/// <summary>
 		/// Runs the InitAutoRefreshSampleModel business transaction.
 		/// </summary>
 		public virtual global::AlraBex.Services.Contracts.Test.InitAutoRefreshSampleModelResponseMessage InitAutoRefreshSampleModel(global::AlraBex.Services.Contracts.Test.InitAutoRefreshSampleModelRequestMessage request)
