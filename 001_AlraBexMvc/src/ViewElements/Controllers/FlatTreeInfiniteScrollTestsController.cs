@@ -2,7 +2,6 @@ using System;
 using System.Web.Mvc;
 using AlraBex.Mvc.ViewElements.RowCreators.FlatTree;
 
-using AlraBex.Mvc.ViewElements.ViewTemplates.FlatTree;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
