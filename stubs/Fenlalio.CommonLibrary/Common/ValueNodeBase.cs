@@ -1,6 +1,7 @@
 // Stand-in for the framework's value node (Fenlalio.CommonLibrary.Common.ValueNodeBase<TValue, TNode>): a
 // tree node holding a value and the value it was loaded with; it is dirty while the two differ, and it
-// tells its listeners when its value changes.
+// tells its listeners when its value changes. A node serves as a wrapper of its value too (the screens cast a
+// node to IValueWrapper<T> to show it).
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -9,7 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace Fenlalio.CommonLibrary.Common
 {
     [Serializable]
-    public abstract class ValueNodeBase<TValue, TNode> : NodeBase<TNode> where TNode : INode
+    public abstract class ValueNodeBase<TValue, TNode> : NodeBase<TNode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<TValue> where TNode : INode
     {
         private TValue _value;
 
