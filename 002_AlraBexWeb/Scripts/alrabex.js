@@ -276,6 +276,10 @@
                 var button = byId(trigger.button);
                 if (button) button.click();
                 break;
+            case 'setclass':
+                var target = byId(trigger.id);
+                if (target) target.className = trigger.css;
+                break;
         }
     }
 

@@ -60,8 +60,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             get { return true; }
         }
 
-        /// <summary>The key of the stored model to work on (an included screen gets it from its parent).</summary>
-        public IValueWrapper<string> ModelKey { get; set; }
+        private IValueWrapper<string> _modelKey;
+
+        /// <summary>The key of the stored model to work on (an included screen gets it from its parent); when none
+        /// is given, the key the screen's model is stored under.</summary>
+        public IValueWrapper<string> ModelKey
+        {
+            get { return _modelKey ?? new DelegateValueWrapper<string>(() => StorageKey); }
+            set { _modelKey = value; }
+        }
 
         /// <summary>The screen's model: with model storage on, the stored one until another is set.</summary>
         public T Model
@@ -93,8 +100,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         {
             get
             {
-                if (ModelKey != null && ModelKey.HasValue)
-                    return ModelKey.Value;
+                if (_modelKey != null && _modelKey.HasValue)
+                    return _modelKey.Value;
                 if (_storageKey == null)
                 {
                     string posted = IsIncludedController || Request == null ? null : Request[ModelKeyParameter];

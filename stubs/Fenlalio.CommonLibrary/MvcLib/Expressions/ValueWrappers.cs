@@ -76,7 +76,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public DecimalValueWrapper(decimal value) : base(value) { }
     }
 
-    /// <summary>The value the delegate gives each time it is read.</summary>
+    /// <summary>The value the delegate gives each time it is read; a path through a model part that is not
+    /// there (a null on the way) gives no value.</summary>
     [Serializable]
     public class DelegateValueWrapper<T> : IValueWrapper<T>
     {
@@ -89,7 +90,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         public T Value
         {
-            get { return _getValue(); }
+            get
+            {
+                try { return _getValue(); }
+                catch (NullReferenceException) { return default(T); }
+            }
         }
 
         public bool HasValue

@@ -237,6 +237,70 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
         }
 
         /// <summary>
+        /// Dialog box form of 'ModalDialogBoxTests'.
+        /// </summary>
+        /// <param name="frmData">The front form containing some data.</param>
+        public ActionResult SaveDialogBoxForm(FormCollection frmData)
+        {
+            if (!ModelStorageEnabled && Model == null)
+            {
+                InitializeModel(false, null, null);
+            }
+            UpdateValueNodes(frmData);
+            MainFormUpdateReferenceDataVersionNorm();
+
+            // Variable initialization
+            ActionResult response = new EmptyResult();
+
+            if (HasCreditsToPerformAction("ModalDialogBoxTests.SaveDialogBoxForm"))
+            {
+                if (ExecuteBeforeActionMetaAction("SaveDialogBoxForm"))
+                {
+                    // Main functionality is here
+                    response = SaveDialogBoxFormInternal(frmData);
+                    ExecuteAfterActionMetaAction("SaveDialogBoxForm");
+                    if (IsActionSuccesful())
+                    {
+                        // Credit View Action
+                        CreditManagementHelper.CreditViewAction(this, ScreenCode + ".ModalDialogBoxTests.SaveDialogBoxForm", "ModalDialogBoxTests", "AlraBex");
+                    }
+                }
+                else
+                {
+                    AddExecuteBeforeActionFailedMessage("SaveDialogBoxForm");
+                    if (!Request.IsAjaxRequest())
+                    {
+                        InitializeElements();
+                        response = View(ViewName, Model);
+                    }
+                }
+            }
+            else
+            {
+                AddCreditsInsufficientMessage();
+                if (!Request.IsAjaxRequest())
+                {
+                    InitializeElements();
+                    response = View(ViewName, Model);
+                }
+            }
+            // Return final response
+            return response;
+        }
+
+        /// <summary>
+        /// Dialog box form of 'ModalDialogBoxTests'.
+        /// This is the actual work method, and it was created mainly to allow for manual override without disturbing the main method.
+        /// </summary>
+        /// <param name="frmData">The front form containing some data.</param>
+        protected virtual ActionResult SaveDialogBoxFormInternal(FormCollection frmData)
+        {
+            InitializeElements();
+
+            return View(ViewName, Model);
+        }
+
+        /// <summary>
         /// Sets the editable text.
         /// </summary>
         /// <param name="frmData">The FRM data.</param>

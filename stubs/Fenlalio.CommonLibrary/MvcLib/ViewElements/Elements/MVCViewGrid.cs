@@ -19,7 +19,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     {
         public MVCViewGrid(string Id) : base(Id)
         {
-            this.HeaderColumns = new List<MVCViewGridHeaderColumn>();
+            this.HeaderColumns = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewGridHeaderColumn>();
             this.Paginators = new List<MVCViewPaginatorGridBase>();
         }
 
@@ -88,7 +88,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             this.ParentElement = grid;
             this.RowIndex = rowIdx;
-            this.Columns = new List<MVCViewGridColumn>();
+            this.Columns = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewGridColumn>();
         }
 
         public int RowIndex { get; private set; }
@@ -116,7 +116,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public MVCViewGridColumn(MVCViewElement row, string Id) : base(Id)
         {
             this.ParentElement = row;
-            this.Elements = new List<MVCViewElement>();
+            this.Elements = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElement>();
         }
 
         /// <summary>The id of the header column of the column.</summary>
