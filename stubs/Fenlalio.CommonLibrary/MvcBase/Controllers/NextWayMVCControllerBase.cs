@@ -577,7 +577,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         /// <summary>The next page of rows of a flat tree kept in the element data (the client script asks for it).</summary>
         public ActionResult FlatTreeNextPage(string dataKey, string rowId)
         {
-            MVCViewFlatTreeData tree = HasElementData(dataKey) ? GetElementData(dataKey) as MVCViewFlatTreeData : null;
+            // found as the tree element finds it: under the data key, or as the element data whose Key it is
+            MVCViewFlatTreeData tree = new MVCViewFlatTree { Controller = this, DataKey = dataKey }.FindData();
             if (tree != null)
                 MVCViewFlatTreeRenderer.WriteNextPage(this, tree, rowId);
             return new EmptyResult();

@@ -57,7 +57,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         /// The tree data: the controller's element data under DataKey, or the element data of the session whose Key is
         /// DataKey (a controller may store the data under its own key and give the element data.Key).
         /// </summary>
-        private MVCViewFlatTreeData FindData()
+        internal MVCViewFlatTreeData FindData()
         {
             if (this.Controller == null || string.IsNullOrEmpty(this.DataKey)) return null;
             MethodInfo getElementData = this.Controller.GetType().GetMethod("GetElementData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(string) }, null);
