@@ -139,6 +139,110 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
         {
             // The argument binds no model attribute; it stays in its field for RemoveLineInternal.
         }
+
+        [System.Web.Mvc.AcceptVerbs(System.Web.Mvc.HttpVerbs.Get)]
+        public System.Web.Mvc.ActionResult TriggerChoiceOne()
+        {
+            if (this.ModelStorageEnabled)
+            {
+                this.UpdateCurrentContextUrl();
+            }
+
+            System.Web.Mvc.ActionResult result = new System.Web.Mvc.EmptyResult();
+            if (HasCreditsToPerformAction("FlatTreeTests.TriggerChoiceOne"))
+            {
+                if (this.ExecuteBeforeActionMetaAction("TriggerChoiceOne"))
+                {
+                    result = this.TriggerChoiceOneInternal();
+                    this.ExecuteAfterActionMetaAction("TriggerChoiceOne");
+                    if (IsActionSuccesful())
+                    {
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".FlatTreeTests.TriggerChoiceOne", "FlatTreeTests", "AlraBex");
+                    }
+                }
+                else
+                {
+                    this.AddExecuteBeforeActionFailedMessage("TriggerChoiceOne");
+                    if (!this.Request.IsAjaxRequest())
+                    {
+                        this.InitializeElements();
+                        result = this.View(this.ViewName, this.Model);
+                    }
+                }
+            }
+            else
+            {
+                this.AddCreditsInsufficientMessage();
+
+                if (!this.Request.IsAjaxRequest())
+                {
+                    this.InitializeElements();
+                    result = this.View(this.ViewName, this.Model);
+                }
+            }
+            return result;
+        }
+
+        protected virtual System.Web.Mvc.ActionResult TriggerChoiceOneInternal()
+        {
+            this.InitializeElements();
+            this.InitializeViewActions();
+
+            System.Web.Mvc.ActionResult result = this.View(this.ViewName, this.Model);
+            return result;
+        }
+
+        [System.Web.Mvc.AcceptVerbs(System.Web.Mvc.HttpVerbs.Get)]
+        public System.Web.Mvc.ActionResult TriggerChoiceTwo()
+        {
+            if (this.ModelStorageEnabled)
+            {
+                this.UpdateCurrentContextUrl();
+            }
+
+            System.Web.Mvc.ActionResult result = new System.Web.Mvc.EmptyResult();
+            if (HasCreditsToPerformAction("FlatTreeTests.TriggerChoiceTwo"))
+            {
+                if (this.ExecuteBeforeActionMetaAction("TriggerChoiceTwo"))
+                {
+                    result = this.TriggerChoiceTwoInternal();
+                    this.ExecuteAfterActionMetaAction("TriggerChoiceTwo");
+                    if (IsActionSuccesful())
+                    {
+                        Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CreditViewAction(this, this.ScreenCode + ".FlatTreeTests.TriggerChoiceTwo", "FlatTreeTests", "AlraBex");
+                    }
+                }
+                else
+                {
+                    this.AddExecuteBeforeActionFailedMessage("TriggerChoiceTwo");
+                    if (!this.Request.IsAjaxRequest())
+                    {
+                        this.InitializeElements();
+                        result = this.View(this.ViewName, this.Model);
+                    }
+                }
+            }
+            else
+            {
+                this.AddCreditsInsufficientMessage();
+
+                if (!this.Request.IsAjaxRequest())
+                {
+                    this.InitializeElements();
+                    result = this.View(this.ViewName, this.Model);
+                }
+            }
+            return result;
+        }
+
+        protected virtual System.Web.Mvc.ActionResult TriggerChoiceTwoInternal()
+        {
+            this.InitializeElements();
+            this.InitializeViewActions();
+
+            System.Web.Mvc.ActionResult result = this.View(this.ViewName, this.Model);
+            return result;
+        }
     }
 }
 
