@@ -28,7 +28,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			entity.DefaultLanguage = dataContract.DefaultLanguage;
 			entity.EnumAtt = (global::AlraBex.Entities.ModelTests.SimpleEnumEnum)(int)dataContract.EnumAtt;
 			entity.IntegerAtt = dataContract.IntegerAtt;
-			entity.MultiLangAtt = ServiceMapper.ToMultiLanguageAttribute(dataContract.MultiLangAtt);
+			entity.MultiLangAtt = ServiceMapper.ToMultiLanguageAttribute(dataContract.MultiLangAtt, dataContract.DefaultLanguage);
 			entity.SimpleCompositionOne2Many = SimpleEntityMapper.ToEntityList(dataContract.SimpleCompositionOne2Many);
 			entity.TextAtt = dataContract.TextAtt;
 			return entity;
@@ -50,7 +50,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			entity.DefaultLanguage = dataContract.DefaultLanguage;
 			entity.EnumAtt = (global::AlraBex.Entities.ModelTests.SimpleEnumEnum)(int)dataContract.EnumAtt;
 			entity.IntegerAtt = dataContract.IntegerAtt;
-			entity.MultiLangAtt = ServiceMapper.ToMultiLanguageAttribute(dataContract.MultiLangAtt);
+			entity.MultiLangAtt = ServiceMapper.ToMultiLanguageAttribute(dataContract.MultiLangAtt, dataContract.DefaultLanguage);
 			entity.SimpleCompositionOne2Many = SimpleEntityMapper.ToEntityList(dataContract.SimpleCompositionOne2Many);
 			entity.TextAtt = dataContract.TextAtt;
 			return entity;

@@ -116,15 +116,15 @@ namespace AlraBex.Services.Implementation.Mappers
 		}
 
 		/// <summary>
-		/// A multi-language attribute with the data contract's value of each language.
+		/// A multi-language attribute with the data contract's value of each language, its default the entity's language.
 		/// </summary>
-		public static MultiLanguageAttribute<T> ToMultiLanguageAttribute<T>(MultiLanguageDataContractValueCollection<T> dataContract)
+		public static MultiLanguageAttribute<T> ToMultiLanguageAttribute<T>(MultiLanguageDataContractValueCollection<T> dataContract, string defaultLanguage)
 		{
 			if (dataContract == null)
 			{
 				return null;
 			}
-			MultiLanguageAttribute<T> attribute = new MultiLanguageAttribute<T>();
+			MultiLanguageAttribute<T> attribute = string.IsNullOrEmpty(defaultLanguage) ? new MultiLanguageAttribute<T>() : new MultiLanguageAttribute<T>(CultureInfo.GetCultureInfo(defaultLanguage));
 			attribute.Values = dataContract.ToDictionary(x => CultureInfo.GetCultureInfo(x.Language ?? string.Empty), x => x.Value);
 			return attribute;
 		}

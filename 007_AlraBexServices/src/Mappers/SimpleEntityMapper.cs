@@ -33,7 +33,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			entity.EnumAtt = (global::AlraBex.Entities.ModelTests.SimpleEnumEnum)(int)dataContract.EnumAtt;
 			entity.IndexEntitySimpleCompositionOne2ManyId = dataContract.IndexEntitySimpleCompositionOne2ManyId;
 			entity.IntegerAtt = dataContract.IntegerAtt;
-			entity.MultiLangAtt = ServiceMapper.ToMultiLanguageAttribute(dataContract.MultiLangAtt);
+			entity.MultiLangAtt = ServiceMapper.ToMultiLanguageAttribute(dataContract.MultiLangAtt, dataContract.DefaultLanguage);
 			entity.SimpleCompositionOne2Many = SimpleEntityMapper.ToEntityList(dataContract.SimpleCompositionOne2Many);
 			entity.SimpleEntitySimpleCompositionOne2ManyId = dataContract.SimpleEntitySimpleCompositionOne2ManyId;
 			entity.TextAtt = dataContract.TextAtt;
@@ -61,7 +61,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			entity.EnumAtt = (global::AlraBex.Entities.ModelTests.SimpleEnumEnum)(int)dataContract.EnumAtt;
 			entity.IndexEntitySimpleCompositionOne2ManyId = dataContract.IndexEntitySimpleCompositionOne2ManyId;
 			entity.IntegerAtt = dataContract.IntegerAtt;
-			entity.MultiLangAtt = ServiceMapper.ToMultiLanguageAttribute(dataContract.MultiLangAtt);
+			entity.MultiLangAtt = ServiceMapper.ToMultiLanguageAttribute(dataContract.MultiLangAtt, dataContract.DefaultLanguage);
 			entity.SimpleCompositionOne2Many = SimpleEntityMapper.ToEntityList(dataContract.SimpleCompositionOne2Many);
 			entity.SimpleEntitySimpleCompositionOne2ManyId = dataContract.SimpleEntitySimpleCompositionOne2ManyId;
 			entity.TextAtt = dataContract.TextAtt;
