@@ -15,6 +15,7 @@ namespace AlraBex.Mvc.Tests.Screens
         [TestCase("Test/ScriptsAndCssSpecificationTests/Index", "id=\"btnAddTestCSS\"")]
         [TestCase("Test/AutoRefreshSample/Index", "id=\"arfWidgetRequestChild_1_1\"")]
         [TestCase("Test/ElementsTriggersTests/Index", "id=\"btnSaveViewModel\"")]
+        [TestCase("Test/SingleIncludeNonPrimitiveValueBindTest/Index", "_txtIncludedTextBox1\" type=\"text\" value=\"VALUEBIND INCLUDE TESTS\"")]
         [TestCase("Test/SingleIncludeTest/Index", "_txtIncludedTextBox1\" name=")]
         [TestCase("Test/ViewModelTests/Index", "id=\"chkCheckBox\"")]
         [TestCase("Test/ServiceTests/Index", "id=\"btnAssemblyExclude\"")]
@@ -144,6 +145,19 @@ namespace AlraBex.Mvc.Tests.Screens
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains("id=\"divDivInitial_imgWiatImage\"", waiting);
             StringAssert.IsMatch("^<div id=\"arfRequestWidget_0\">\\s*<label id=\"lblLabelWidgetRequestsSuccess\">1</label>", done.Trim());
+        }
+
+        [Test]
+        public void SingleIncludeNonPrimitiveValueBindTestRefreshShowsTheHostValueInTheInclude()
+        {
+            Site site = new Site();
+            site.Get("Test/SingleIncludeNonPrimitiveValueBindTest/Index");
+
+            string page = site.Post("Test/SingleIncludeNonPrimitiveValueBindTest/Refresh", true, "frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1", "changed");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"frmMainForm_incInclude2_[^\"]*_txtIncludedTextBox1\"[^>]* value=\"changed\"", page);
+            StringAssert.IsMatch("<input id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1\"[^>]* value=\"changed\"", page);
         }
     }
 }

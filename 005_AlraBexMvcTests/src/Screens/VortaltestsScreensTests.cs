@@ -6,6 +6,7 @@ namespace AlraBex.Mvc.Tests.Screens
     [TestFixture]
     public class VortaltestsScreensTests
     {
+        [TestCase("Vortaltests/EmployeeEdit/View", "<li id=\"stpstep1_entry\" class=\"step step-current\"")]
         [TestCase("Vortaltests/TicketEdit/Create", "Fase de Planeamento")]
         public void EntryActionRendersTheScreen(string path, string element)
         {
@@ -15,6 +16,43 @@ namespace AlraBex.Mvc.Tests.Screens
 
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains(element, page);
+        }
+
+        [Test]
+        public void EmployeeEditGoesToTheNextStep()
+        {
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeEdit/View");
+
+            string manager = site.Post("Vortaltests/EmployeeEdit/StepManagerGoToNextStep", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<li id=\"stpstep2_entry\" class=\"step step-current\"", manager);
+        }
+
+        [Test]
+        public void EmployeeEditGoesToTheStepItIsSent()
+        {
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeEdit/View");
+
+            string manager = site.Post("Vortaltests/EmployeeEdit/StepManagerGoToStep", true, "commandArguments", "stpstep3");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<li id=\"stpstep3_entry\" class=\"step step-current\"", manager);
+        }
+
+        [Test]
+        public void EmployeeEditGoesBackToThePreviousStep()
+        {
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeEdit/View");
+            site.Post("Vortaltests/EmployeeEdit/StepManagerGoToStep", true, "commandArguments", "stpstep3");
+
+            string manager = site.Get("Vortaltests/EmployeeEdit/StepManagerGoToPreviousStep", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<li id=\"stpstep2_entry\" class=\"step step-current\"", manager);
         }
     }
 }
