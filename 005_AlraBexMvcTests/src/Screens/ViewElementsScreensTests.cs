@@ -1,4 +1,3 @@
-using System.Text.RegularExpressions;
 using NUnit.Framework;
 
 namespace AlraBex.Mvc.Tests.Screens
