@@ -94,5 +94,42 @@ namespace AlraBex.Mvc.Tests.Screens
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains("id=\"selEmployeeSelect\"", fragment);
         }
+
+        [Test]
+        public void EmployeeEditGoesToTheNextStep()
+        {
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeEdit/View");
+
+            string manager = site.Post("Vortaltests/EmployeeEdit/StepManagerGoToNextStep", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<li id=\"stpstep2_entry\" class=\"step step-current\"", manager);
+        }
+
+        [Test]
+        public void EmployeeEditGoesToTheStepItIsSent()
+        {
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeEdit/View");
+
+            string manager = site.Post("Vortaltests/EmployeeEdit/StepManagerGoToStep", true, "commandArguments", "stpstep3");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<li id=\"stpstep3_entry\" class=\"step step-current\"", manager);
+        }
+
+        [Test]
+        public void EmployeeEditGoesBackToThePreviousStep()
+        {
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeEdit/View");
+            site.Post("Vortaltests/EmployeeEdit/StepManagerGoToStep", true, "commandArguments", "stpstep3");
+
+            string manager = site.Get("Vortaltests/EmployeeEdit/StepManagerGoToPreviousStep", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<li id=\"stpstep2_entry\" class=\"step step-current\"", manager);
+        }
     }
 }
