@@ -23,6 +23,14 @@ namespace AlraBex.Mvc.Tests.Screens
             StringAssert.Contains(element, page);
         }
 
+        [Test]
+        public void TicketEditRendersTheBubbles()
+        {
+            string page = new Site().Get("Vortaltests/TicketEdit/Create");
+
+            StringAssert.Contains("data-value=\"37\" style=\"width:55px;height:55px;\">Interested</span>", page);
+        }
+
         /// <summary>Saves an employee through EmployeeCreate (Update perspective) and gives its name.</summary>
         private static string SaveEmployee(Site site)
         {

@@ -267,7 +267,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewBubbleItemValueNodeCollectionCreator<TNode, TModel> : MVCViewItemCollectionCreator<object, MVCViewBubbleChartItem>
     {
+        // reads the source when the chart renders: TicketEdit fills the items after building the chart
         public MVCViewBubbleItemValueNodeCollectionCreator(object source, MVCViewBubbleItemValueNodeCreator<TNode, TModel> creator)
-            : base(MVCViewElement.GetItems<TNode>(source).Cast<object>().ToList(), node => creator.Create((TNode)node)) { }
+            : base(source, node => node is TNode ? creator.Create((TNode)node) : null) { }
     }
 }
