@@ -19,6 +19,7 @@ namespace AlraBex.Mvc.Tests.Screens
         [TestCase("Test/SingleIncludeTest/Index", "_txtIncludedTextBox1\" name=")]
         [TestCase("Test/ViewModelTests/Index", "id=\"chkCheckBox\"")]
         [TestCase("Test/ServiceTests/Index", "id=\"btnAssemblyExclude\"")]
+        [TestCase("Test/ActionsSample/Index", "<span id=\"spnResult\"></span>")]
         public void EntryActionRendersTheScreen(string path, string element)
         {
             Site site = new Site();
@@ -28,6 +29,18 @@ namespace AlraBex.Mvc.Tests.Screens
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains("<form method=\"post\" id=\"frm", page);
             StringAssert.Contains(element, page);
+        }
+
+        [Test]
+        public void ActionsSampleActionToCallAnswersTheArgumentInTheResultSpan()
+        {
+            Site site = new Site();
+            site.Get("Test/ActionsSample/Index");
+
+            string fragment = site.Get("Test/ActionsSample/ActionToCall?argument=2", true);
+
+            Assert.AreEqual(200, site.Status);
+            Assert.AreEqual("<span id=\"spnResult\">2</span>", fragment.Trim());
         }
 
         [Test]

@@ -17,6 +17,10 @@ namespace AlraBex.Mvc.Tests.Screens
         [TestCase("ViewElements/TextAreaTests/Index", "<textarea id=\"txaTextAreaFixedMaxLength\" name=\"txaTextAreaFixedMaxLength\" maxlength=\"30\">")]
         [TestCase("ViewElements/TextBoxPlaceHolderTests/Index", "placeholder=\"ReadOnly Password TextBox Value\"")]
         [TestCase("ViewElements/ViewElementsPerformanceTests/Index", "id=\"btnBatteryWidgetButton\"")]
+        [TestCase("ViewElements/FlatTreeInfiniteScrollTests/Index", "<button id=\"btnAddRowAtFirst\" title=\"Add At First\"")]
+        [TestCase("ViewElements/DateTimeBoxTests/Index", "data-sentencecode=\"AlraBex.ViewElements.DateTimeBoxTests.Default_UTCLabel\">Utc : </label>")]
+        [TestCase("ViewElements/MVCViewSpanTests/Index", "<span id=\"spnBindedSpan\">Example Text!!!</span>")]
+        [TestCase("ViewElements/ModalDialogBoxTests/Index", "<input id=\"txtDestinationTextBox\" name=\"txtDestinationTextBox\" type=\"text\" />")]
         public void EntryActionRendersTheScreen(string path, string element)
         {
             Site site = new Site();
@@ -25,6 +29,30 @@ namespace AlraBex.Mvc.Tests.Screens
 
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains(element, page);
+        }
+
+        [Test]
+        public void FlatTreeInfiniteScrollAddRowAtFirstAnswersANewRootRowAtIndexZero()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/FlatTreeInfiniteScrollTests/Index");
+
+            string fragment = site.Get("ViewElements/FlatTreeInfiniteScrollTests/AddRowAtFirst", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<tr id=\"fltTree_[0-9]+\" class=\"flattree-row\" data-rowid=\"[0-9]+\" data-parent=\"\" data-index=\"0\" data-level=\"0\"", fragment);
+        }
+
+        [Test]
+        public void ModalDialogBoxSaveDialogBoxFormBindsThePostedText()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/ModalDialogBoxTests/Index");
+
+            string page = site.Post("ViewElements/ModalDialogBoxTests/SaveDialogBoxForm", true, "txtDestinationTextBox", "saved");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<input id=\"txtDestinationTextBox\" name=\"txtDestinationTextBox\" type=\"text\" value=\"saved\" />", page);
         }
 
         [Test]
