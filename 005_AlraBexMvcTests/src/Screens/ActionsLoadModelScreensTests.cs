@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using NUnit.Framework;
 
 namespace AlraBex.Mvc.Tests.Screens
@@ -39,6 +40,28 @@ namespace AlraBex.Mvc.Tests.Screens
             StringAssert.IsMatch("<input id=\"txtPostedStringValue\"[^>]* value=\"hello\"", fragment);
             StringAssert.IsMatch("<input id=\"dtbPostedDateValue\"[^>]* value=\"2024-03-01", fragment);
             StringAssert.IsMatch("<input id=\"dtmbPostedDateTimeValue\"[^>]* value=\"2024-03-01 10:20", fragment);
+        }
+
+        [Test]
+        public void ActionsTestsAjaxPostActionBoundArgumentsBindsWhatItsButtonSends()
+        {
+            Site site = new Site();
+            string page = site.Get("ActionsTests/ActionsTests/Index");
+            string button = Regex.Match(page, "<button id=\"btnAjaxPostActionBoundArgumentsButton\"[^>]*>").Value;
+            MatchCollection names = Regex.Matches(button, "&quot;name&quot;:&quot;(\\w+)&quot;");
+            string[] values = { "5", "1.5", "abc", "2020-01-02", "2020-01-02 03:04" };
+            string[] fields = new string[2 * values.Length];
+            for (int i = 0; i < values.Length; i++)
+            {
+                fields[2 * i] = names[i].Groups[1].Value;
+                fields[2 * i + 1] = values[i];
+            }
+
+            string fragment = site.Post("ActionsTests/ActionsTests/AjaxPostActionBoundArguments", true, fields);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<input id=\"nbxPostedIntValue\" name=\"nbxPostedIntValue\" disabled=\"disabled\" type=\"text\" value=\"5\"", fragment);
+            StringAssert.Contains("<input id=\"txtPostedStringValue\" name=\"txtPostedStringValue\" disabled=\"disabled\" type=\"text\" value=\"abc\"", fragment);
         }
 
         [Test]

@@ -90,7 +90,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 							// trigger evaluates it, not when the button is built. This lets the
 							// button be initialized before the input elements exist. If an input
 							// is never initialized, its lambda returns null.
-							Name = "intValue",
+							Name = "postedIntValue",
 							Value = new MVCViewFormElementArgumentValue()
 							{
 								Element = () => _nbxIntValue
@@ -98,7 +98,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 						},
 						new MVCViewArgument()
 						{
-							Name = "decimalValue",
+							Name = "postedDecimalValue",
 							Value = new MVCViewFormElementArgumentValue()
 							{
 								Element = () => _nbxDecimalValue
@@ -106,7 +106,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 						},
 						new MVCViewArgument()
 						{
-							Name = "stringValue",
+							Name = "postedStringValue",
 							Value = new MVCViewFormElementArgumentValue()
 							{
 								Element = () => _txtStringValue
@@ -114,7 +114,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 						},
 						new MVCViewArgument()
 						{
-							Name = "dateValue",
+							Name = "postedDateValue",
 							Value = new MVCViewFormElementArgumentValue()
 							{
 								Element = () => _dtbDateValue
@@ -122,7 +122,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 						},
 						new MVCViewArgument()
 						{
-							Name = "dateTimeValue",
+							Name = "postedDateTimeValue",
 							Value = new MVCViewFormElementArgumentValue()
 							{
 								Element = () => _dtmbDateTimeValue
