@@ -92,6 +92,35 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
+        public void SingleIncludeTestRefreshKeepsTheTextPostedInTheInclude()
+        {
+            const string included = "frmMainForm_incInclude1_frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1";
+            Site site = new Site();
+            site.Get("Test/SingleIncludeTest/Index");
+
+            string page = site.Post("Test/SingleIncludeTest/Refresh", true, included, "own text", "frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1", "host text");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"" + included + "\"[^>]* value=\"own text\"", page);
+            StringAssert.IsMatch("<input id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1\"[^>]* value=\"host text\"", page);
+        }
+
+        [Test]
+        public void IncludeInRepeaterTestRefreshBringsBackTheTextPostedInARow()
+        {
+            const string rows = "frmMainForm_tblMainTable_rptRepeater_rpteCondition1_";
+            const string included = rows + "trIncludeRow_2_tdMainCell_incInclude1_frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1";
+            Site site = new Site();
+            site.Get("Test/IncludeInRepeaterTest/Index");
+
+            string page = site.Post("Test/IncludeInRepeaterTest/Refresh", true, rows + "trElementRow_1_tdElement_txtTextBox1", "row text", included, "included text");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"" + rows + "trElementRow_1_tdElement_txtTextBox1\"[^>]* value=\"row text\"", page);
+            StringAssert.IsMatch("<input id=\"" + included + "\"[^>]* value=\"included text\"", page);
+        }
+
+        [Test]
         public void RadioButtonGroupToggleEnableFlipsTheFieldsEnabledState()
         {
             const string radio = "<input type=\"radio\" id=\"frmMainForm_tblMainForm_trRow1_tdCell2_rdbgChoiceDummy_0\"[^>]*";

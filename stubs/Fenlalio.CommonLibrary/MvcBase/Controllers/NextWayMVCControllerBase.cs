@@ -341,15 +341,27 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                     targets[nodeId.Name] = node;
             }
             InitializeElements();
+            List<MVCViewElement> includes = new List<MVCViewElement>();
             foreach (MVCViewElement element in BuiltElements())
             {
                 INode node = element.ValueNode == null || string.IsNullOrEmpty(element.Name) ? null : element.ValueNode() as INode;
                 if (node != null)
                     targets[element.Name] = node;
                 if (element is IMVCViewInclude)
-                    element.GetType().GetMethod("CollectBoundNodes").Invoke(element, new object[] { targets });
+                    includes.Add(element);
             }
             ResetElements();
+            BindPosted(formData, targets);
+            // the includes load after the screen's own values are bound (their model creators copy the host's values),
+            // then their own posted values are bound
+            Dictionary<string, INode> includedTargets = new Dictionary<string, INode>();
+            foreach (MVCViewElement include in includes)
+                include.GetType().GetMethod("CollectBoundNodes").Invoke(include, new object[] { includedTargets });
+            BindPosted(formData, includedTargets);
+        }
+
+        private void BindPosted(FormCollection formData, Dictionary<string, INode> targets)
+        {
             foreach (KeyValuePair<string, INode> target in targets)
             {
                 string[] posted = formData.GetValues(target.Key);

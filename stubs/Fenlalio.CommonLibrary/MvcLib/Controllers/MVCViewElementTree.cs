@@ -1,9 +1,10 @@
 // Part of the controller-layer stand-in: the elements of a built element tree (children, table cells and any
-// other element collection an element holds).
+// other element collection an element holds, and the rows a repeater makes).
 using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {
@@ -15,6 +16,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             if (element == null || !seen.Add(element))
                 return;
             elements.Add(element);
+            // a repeater's rows are made by its creator, from the nodes of its collection
+            MVCViewRepeater repeater = element as MVCViewRepeater;
+            if (repeater != null && repeater.ElementCreator != null)
+            {
+                foreach (MVCViewElement row in repeater.ElementCreator.CreateElements())
+                    Walk(row, elements, seen);
+            }
             foreach (PropertyInfo property in element.GetType().GetProperties())
             {
                 if (property.PropertyType == typeof(string) || !typeof(IEnumerable).IsAssignableFrom(property.PropertyType) || property.GetIndexParameters().Length > 0)

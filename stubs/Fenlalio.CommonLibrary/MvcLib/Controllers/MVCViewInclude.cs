@@ -27,11 +27,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         /// <summary>The name under which the included screen publishes the element to render.</summary>
         public string RenderElementId { get; set; }
 
-        /// <summary>Makes the included controller and its model (once).</summary>
+        /// <summary>
+        /// Makes the included controller and its model once a request: an include built again in the same request
+        /// (after the form is bound) takes the controller loaded first, so its bound values are not copied over again.
+        /// </summary>
         public void LoadModel()
         {
-            if (IncludedController == null && ModelCreator != null)
-                ModelCreator.LoadModel(this);
+            if (IncludedController != null || ModelCreator == null)
+                return;
+            System.Collections.IDictionary loaded = Controller == null || Controller.HttpContext == null ? null : Controller.HttpContext.Items;
+            string key = "MVCViewInclude:" + ClientId;
+            IncludedController = loaded == null ? null : loaded[key] as TController;
+            if (IncludedController != null)
+                return;
+            ModelCreator.LoadModel(this);
+            if (loaded != null)
+                loaded[key] = IncludedController;
         }
 
         /// <summary>The included screen's element to render, built and prefixed.</summary>
