@@ -19,6 +19,7 @@ namespace AlraBex.Mvc.Tests.Screens
         [TestCase("Test/SingleIncludeTest/Index", "_txtIncludedTextBox1\" name=")]
         [TestCase("Test/ViewModelTests/Index", "id=\"chkCheckBox\"")]
         [TestCase("Test/ServiceTests/Index", "id=\"btnAssemblyExclude\"")]
+        [TestCase("Test/ActionsSample/Index", "<span id=\"spnResult\"></span>")]
         public void EntryActionRendersTheScreen(string path, string element)
         {
             Site site = new Site();
@@ -28,6 +29,18 @@ namespace AlraBex.Mvc.Tests.Screens
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains("<form method=\"post\" id=\"frm", page);
             StringAssert.Contains(element, page);
+        }
+
+        [Test]
+        public void ActionsSampleActionToCallAnswersTheArgumentInTheResultSpan()
+        {
+            Site site = new Site();
+            site.Get("Test/ActionsSample/Index");
+
+            string fragment = site.Get("Test/ActionsSample/ActionToCall?argument=2", true);
+
+            Assert.AreEqual(200, site.Status);
+            Assert.AreEqual("<span id=\"spnResult\">2</span>", fragment.Trim());
         }
 
         [Test]
@@ -76,6 +89,35 @@ namespace AlraBex.Mvc.Tests.Screens
 
             Assert.AreEqual(200, site.Status);
             StringAssert.IsMatch("<input id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1\"[^>]* value=\"host text\"", page);
+        }
+
+        [Test]
+        public void SingleIncludeTestRefreshKeepsTheTextPostedInTheInclude()
+        {
+            const string included = "frmMainForm_incInclude1_frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1";
+            Site site = new Site();
+            site.Get("Test/SingleIncludeTest/Index");
+
+            string page = site.Post("Test/SingleIncludeTest/Refresh", true, included, "own text", "frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1", "host text");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"" + included + "\"[^>]* value=\"own text\"", page);
+            StringAssert.IsMatch("<input id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1\"[^>]* value=\"host text\"", page);
+        }
+
+        [Test]
+        public void IncludeInRepeaterTestRefreshBringsBackTheTextPostedInARow()
+        {
+            const string rows = "frmMainForm_tblMainTable_rptRepeater_rpteCondition1_";
+            const string included = rows + "trIncludeRow_2_tdMainCell_incInclude1_frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1";
+            Site site = new Site();
+            site.Get("Test/IncludeInRepeaterTest/Index");
+
+            string page = site.Post("Test/IncludeInRepeaterTest/Refresh", true, rows + "trElementRow_1_tdElement_txtTextBox1", "row text", included, "included text");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"" + rows + "trElementRow_1_tdElement_txtTextBox1\"[^>]* value=\"row text\"", page);
+            StringAssert.IsMatch("<input id=\"" + included + "\"[^>]* value=\"included text\"", page);
         }
 
         [Test]
