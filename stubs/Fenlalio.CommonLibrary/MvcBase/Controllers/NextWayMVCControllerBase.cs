@@ -341,22 +341,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
                     targets[nodeId.Name] = node;
             }
             InitializeElements();
-            List<MVCViewElement> includes = new List<MVCViewElement>();
+            List<IMVCViewInclude> includes = new List<IMVCViewInclude>();
             foreach (MVCViewElement element in BuiltElements())
             {
                 INode node = element.ValueNode == null || string.IsNullOrEmpty(element.Name) ? null : element.ValueNode() as INode;
                 if (node != null)
                     targets[element.Name] = node;
                 if (element is IMVCViewInclude)
-                    includes.Add(element);
+                    includes.Add((IMVCViewInclude)element);
             }
             ResetElements();
             BindPosted(formData, targets);
             // the includes load after the screen's own values are bound (their model creators copy the host's values),
             // then their own posted values are bound
             Dictionary<string, INode> includedTargets = new Dictionary<string, INode>();
-            foreach (MVCViewElement include in includes)
-                include.GetType().GetMethod("CollectBoundNodes").Invoke(include, new object[] { includedTargets });
+            foreach (IMVCViewInclude include in includes)
+                include.CollectBoundNodes(includedTargets);
             BindPosted(formData, includedTargets);
         }
 

@@ -8,5 +8,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     public interface IMVCViewInclude
     {
         void Render(HtmlTextWriter writer);
+
+        /// <summary>Adds the value nodes of the included screen's elements, under the names they are posted with.</summary>
+        void CollectBoundNodes(System.Collections.Generic.IDictionary<string, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode> targets);
     }
 }
