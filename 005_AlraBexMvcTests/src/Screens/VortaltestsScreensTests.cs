@@ -31,20 +31,45 @@ namespace AlraBex.Mvc.Tests.Screens
             StringAssert.Contains("data-value=\"37\" style=\"width:55px;height:55px;\">Interested</span>", page);
         }
 
-        /// <summary>Saves an employee through EmployeeCreate (Update perspective) and gives its name.</summary>
-        private static string SaveEmployee(Site site)
+        /// <summary>Saves an employee, with a task if one is named, through EmployeeCreate (Update perspective) and gives its name.</summary>
+        private static string SaveEmployee(Site site, string task = null)
         {
             string userName = "u" + Guid.NewGuid().ToString("N").Substring(0, 12);
             site.Get("Vortaltests/EmployeeCreate/Update");
-            string answer = site.Post("Vortaltests/EmployeeCreate/SaveEmp", true,
+            if (task != null)
+            {
+                site.Get("Vortaltests/EmployeeCreate/AddTask", true);
+                site.Post("Vortaltests/EmployeeCreate/SaveTask", true, "frmmainform_fdsFsTasks_fdsFsCurrentTask_txtTaskName", task, "frmmainform_fdsFsTasks_fdsFsCurrentTask_selcategoryTask", "1");
+            }
+            Answer = site.Post("Vortaltests/EmployeeCreate/SaveEmp", true,
                 EmployeeFields + "1_tdcell2Name_txttext1", "Name " + userName,
                 EmployeeFields + "2_tdcell2Name_txttext1", userName,
                 EmployeeFields + "3_tdcell2Name_pwdtext1", "secret",
                 EmployeeFields + "4_tdcell2Name_seltext1", "2");
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains("Sucesso", site.Messages);
-            StringAssert.Contains("value=\"Name " + userName + "\"", answer);
+            StringAssert.Contains("value=\"Name " + userName + "\"", Answer);
             return userName;
+        }
+
+        /// <summary>The answer to the last SaveEmp.</summary>
+        private static string Answer;
+
+        [Test]
+        public void SavedTaskGetsItsIdAndIsShownWhenTheEmployeeIsLoaded()
+        {
+            string userName = SaveEmployee(new Site(), "Paint walls");
+            StringAssert.Contains("spnSpnName_0\">Paint walls</span>", Answer);
+            StringAssert.DoesNotContain("spnSpnName_1", Answer);
+            StringAssert.DoesNotContain("&quot;value&quot;:null", Answer);
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeManagement/Index");
+            string fragment = site.Get("Vortaltests/EmployeeManagement/QuickSearchAjax?perspective=LastModified&allWords2Search=" + userName + "&displayAdvancedParams=false", true);
+            string id = System.Text.RegularExpressions.Regex.Match(fragment, "EmployeeCreate/Update\\?[^\"]*&amp;id=(\\d+)").Groups[1].Value;
+
+            string page = new Site().Get("Vortaltests/EmployeeCreate/Update?id=" + id);
+
+            StringAssert.Contains("spnSpnName_0\">Paint walls</span>", page);
         }
 
         [Test]

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Runtime.CompilerServices;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
@@ -15,6 +16,11 @@ namespace AlraBex.Services.Implementation.Mappers
 	/// </summary>
 	public static class ServiceMapper
 	{
+		/// <summary>
+		/// The InternalUID each entity of a CUD list came with, so that the answer gives the screen's rows theirs back.
+		/// </summary>
+		private static readonly ConditionalWeakTable<object, object> InternalUIDs = new ConditionalWeakTable<object, object>();
+
 		/// <summary>
 		/// The items of a data contract list, each mapped; null for a null list.
 		/// </summary>
@@ -50,11 +56,11 @@ namespace AlraBex.Services.Implementation.Mappers
 			EntityList<TEntity> entities = new EntityList<TEntity>();
 			if (created != null && created.Items != null)
 			{
-				entities.AddRange(created.Items.Select(mapCreated));
+				entities.AddRange(created.Items.Select(x => Remember(mapCreated(x), x)));
 			}
 			if (updated != null && updated.Items != null)
 			{
-				entities.AddRange(updated.Items.Select(mapUpdated));
+				entities.AddRange(updated.Items.Select(x => Remember(mapUpdated(x), x)));
 			}
 			if (deleted != null && deleted.Items != null)
 			{
@@ -73,10 +79,47 @@ namespace AlraBex.Services.Implementation.Mappers
 				return null;
 			}
 			CustomListDataContract<TDataContract> dataContracts = new CustomListDataContract<TDataContract>();
-			dataContracts.Items = new CustomList<TDataContract>(entities.Select(map));
+			dataContracts.Items = new CustomList<TDataContract>(entities.Select(x => WithInternalUID(map(x), x)));
 			CustomList<TEntity> list = entities as CustomList<TEntity>;
 			dataContracts.HasMoreEntities = list != null && list.HasMoreEntities;
 			return dataContracts;
+		}
+
+		/// <summary>
+		/// The entity mapped from a data contract, remembering the data contract's InternalUID for it.
+		/// </summary>
+		private static TEntity Remember<TEntity>(TEntity entity, object dataContract)
+		{
+			System.Reflection.PropertyInfo property = dataContract.GetType().GetProperty("InternalUID");
+			if (entity != null && property != null)
+			{
+				InternalUIDs.Remove(entity);
+				InternalUIDs.Add(entity, property.GetValue(dataContract, null));
+			}
+			return entity;
+		}
+
+		/// <summary>
+		/// The data contract mapped from an entity, with the InternalUID the entity came with, else, where it has none,
+		/// one made from the entity's id.
+		/// </summary>
+		private static TDataContract WithInternalUID<TDataContract>(TDataContract dataContract, object entity)
+		{
+			System.Reflection.PropertyInfo property = dataContract == null ? null : dataContract.GetType().GetProperty("InternalUID");
+			object internalUID;
+			if (property == null || entity == null)
+			{
+				return dataContract;
+			}
+			if (InternalUIDs.TryGetValue(entity, out internalUID))
+			{
+				property.SetValue(dataContract, internalUID, null);
+			}
+			else if ((Guid)property.GetValue(dataContract, null) == Guid.Empty && entity is IBaseEntity)
+			{
+				property.SetValue(dataContract, new Guid(((IBaseEntity)entity).Id.ToString("D32")), null);
+			}
+			return dataContract;
 		}
 
 		/// <summary>

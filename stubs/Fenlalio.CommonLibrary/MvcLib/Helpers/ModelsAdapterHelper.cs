@@ -13,37 +13,50 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
     {
         /// <summary>
         /// Fills result with the models of list, in order: a model the answer created (NewEntities) or updated
-        /// (ExistingEntities), matched by InternalUID, takes the answer's values; the others stay as they are.
+        /// (ExistingEntities), matched by InternalUID, takes the answer's values; the others stay as they are. The
+        /// answer's models that list doesn't hold (e.g. those a service loaded) follow, created ones first.
         /// </summary>
         public static NodeBase<TNode> TransformLists<TCUDList, TCreate, TUpdate, TNode, TModel>(TCUDList dc, NodeBase<TNode> list, NodeBase<TNode> result,
             Func<TModel, TCreate, TModel> transformCreated, Func<TModel, TUpdate, TModel> transformUpdated)
             where TNode : ValueNodeBase<TModel, INode>, new()
             where TModel : MVCModelBase
         {
-            if (list == null)
-            {
-                return result;
-            }
             Dictionary<Guid, TCreate> created = ByInternalUID<TCreate>(dc, "NewEntities");
             Dictionary<Guid, TUpdate> updated = ByInternalUID<TUpdate>(dc, "ExistingEntities");
-            foreach (TNode node in list)
+            foreach (TNode node in list ?? new NodeBase<TNode>())
             {
                 TModel model = node == null ? null : node.Value;
                 if (model != null && created.ContainsKey(model.InternalUID))
                 {
                     model = transformCreated(model, created[model.InternalUID]);
+                    created.Remove(model.InternalUID);
                 }
                 else if (model != null && updated.ContainsKey(model.InternalUID))
                 {
                     model = transformUpdated(model, updated[model.InternalUID]);
+                    updated.Remove(model.InternalUID);
                 }
-                TNode newNode = new TNode();
-                newNode.Value = model;
-                newNode.OriginalValue = model;
-                result.AddChildNode(newNode);
+                Add(result, model);
             }
-            result.HasMoreChildNodes = list.HasMoreChildNodes;
+            foreach (TCreate item in created.Values)
+            {
+                Add(result, transformCreated(null, item));
+            }
+            foreach (TUpdate item in updated.Values)
+            {
+                Add(result, transformUpdated(null, item));
+            }
+            result.HasMoreChildNodes = list != null && list.HasMoreChildNodes;
             return result;
+        }
+
+        private static void Add<TNode, TModel>(NodeBase<TNode> result, TModel model)
+            where TNode : ValueNodeBase<TModel, INode>, new()
+        {
+            TNode newNode = new TNode();
+            newNode.Value = model;
+            newNode.OriginalValue = model;
+            result.AddChildNode(newNode);
         }
 
         private static Dictionary<Guid, T> ByInternalUID<T>(object dc, string listName)
