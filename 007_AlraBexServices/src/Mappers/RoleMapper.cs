@@ -22,7 +22,6 @@ namespace AlraBex.Services.Implementation.Mappers
 			}
 			global::AlraBex.Services.Contracts.Vortaltests.RoleDataContract dataContract = new global::AlraBex.Services.Contracts.Vortaltests.RoleDataContract();
 			dataContract.Id = entity.Id;
-			dataContract.InternalUID = new global::System.Guid(entity.Id.ToString("D32"));
 			dataContract.RoleType = (global::AlraBex.Services.Contracts.Vortaltests.RoleTypeDataContract?)(int?)entity.RoleType;
 			return dataContract;
 		}
