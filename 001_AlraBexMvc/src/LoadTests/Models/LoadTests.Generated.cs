@@ -15,7 +15,7 @@ namespace AlraBex.Mvc.LoadTests.Models
         Index,
     }
     /// <summary>
-    /// LoadTests offers a single perspective, Default.
+    /// LoadTests offers two perspectives, Default and None.
     /// </summary>
     public enum LoadTestsPerspectiveEnum {
         Default,

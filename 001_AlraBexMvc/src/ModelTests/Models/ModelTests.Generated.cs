@@ -15,7 +15,7 @@ namespace AlraBex.Mvc.ModelTests.Models
         Index,
     }
     /// <summary>
-    /// SimpleGen2EntityTests offers only the Default perspective.
+    /// SimpleGen2EntityTests offers the Default and DefaultPerspective perspectives.
     /// </summary>
     public enum SimpleGen2EntityTestsPerspectiveEnum {
         Default,

@@ -6,8 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 namespace AlraBex.Mvc.Test.Models
 {
 	/// <summary>
-	/// Value node over the ITestEntityModel interface. Only a constructor that takes a value is
-	/// provided.
+	/// Value node over the ITestEntityModel interface, built empty or over a value.
 	/// </summary>
 	[Serializable]
 	public class ITestEntityModelValueNode : MVCModelValueNodeBase<ITestEntityModel>

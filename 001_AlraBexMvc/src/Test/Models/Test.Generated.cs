@@ -9,8 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 namespace AlraBex.Mvc.Test.Models
 {
     /// <summary>
-    /// Every page in this namespace declares an InitAction and a Perspective enum, each with one
-    /// member at value 0.
+    /// Every page in this namespace declares an InitAction and a Perspective enum, each with its
+    /// first member at value 0.
     /// </summary>
     public enum ActionsSampleInitActionEnum {
         Index,

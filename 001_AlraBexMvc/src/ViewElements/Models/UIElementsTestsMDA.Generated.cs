@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 namespace AlraBex.Mvc.ViewElements.Models
 {
     /// <summary>
-    /// Each UI element test page has a matching pair of one-member enums.
+    /// Each UI element test page has a matching pair of enums, InitAction and Perspective.
     /// </summary>
     public enum DataSheetWidgetTestsInitActionEnum {
         Index,

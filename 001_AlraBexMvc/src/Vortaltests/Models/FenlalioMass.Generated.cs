@@ -17,7 +17,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
         Update,
     }
     /// <summary>
-    /// The perspective order is Default, Update, View, which differs from the action order, so the
+    /// The perspective order is Default, Create, Update, View, which differs from the action order, so the
     /// two enums cannot be mapped by numeric value.
     /// </summary>
     public enum EmployeeCreatePerspectiveEnum {
@@ -31,7 +31,7 @@ namespace AlraBex.Mvc.Vortaltests.Models
 {
     
     /// <summary>
-    /// EmployeeEdit has only the View action but three perspectives.
+    /// EmployeeEdit has only the View action but four perspectives.
     /// </summary>
     public enum EmployeeEditInitActionEnum {
         View,

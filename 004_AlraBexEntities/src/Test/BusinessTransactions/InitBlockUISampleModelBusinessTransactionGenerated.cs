@@ -6,8 +6,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 namespace AlraBex.Entities.Test.BusinessTransactions    
 {
     /// <summary>
-    /// Base for the block-UI sample. It has no execute override, so whatever runs comes from
-    /// BusinessTransaction.
+    /// Base for the block-UI sample. Its execute override gives a new, empty output.
     /// </summary>
     public abstract class InitBlockUISampleModelBusinessTransactionGenerated : BusinessTransaction
     {

@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.BusinessTransactions;
 namespace AlraBex.Entities.Test.BusinessTransactions
 {	
 	/// <summary>
-	/// Base for the second nested view; it has no execute override here.
+	/// Base for the second nested view; its execute override gives a new, empty output.
 	/// </summary>
 	public abstract class InitIncludedMvc2ModelBusinessTransactionGenerated : BusinessTransaction
 	{

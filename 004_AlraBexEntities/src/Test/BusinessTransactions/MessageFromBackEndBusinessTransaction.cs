@@ -11,8 +11,8 @@ using AlraBex.Entities;
 namespace AlraBex.Entities.Test.BusinessTransactions
 {
     /// <summary>
-    /// No ExecuteInternal override here, so running it depends on the base class or a subclass
-    /// supplying one; only the name, Input/Output slots and credit handling are set.
+    /// Sets the name, Input/Output slots and credit handling; ExecuteInternal gives a new, empty
+    /// output.
     /// </summary>
     public abstract class MessageFromBackEndBusinessTransactionGenerated : BusinessTransaction
     {

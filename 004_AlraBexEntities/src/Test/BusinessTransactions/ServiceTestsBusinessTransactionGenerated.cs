@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 namespace AlraBex.Entities.Test.BusinessTransactions
 {
 	/// <summary>
-	/// Generated base named AlraBex.Test.ServiceTests; ExecuteInternal is not overridden here.
+	/// Generated base named AlraBex.Test.ServiceTests; ExecuteInternal gives a new, empty output.
 	/// </summary>
 	public abstract class ServiceTestsBusinessTransactionGenerated : BusinessTransaction
 	{

@@ -153,8 +153,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             Model.SelectDataSource.Value = new NodeBase<AlraBex.Mvc.Test.Models.AggregatedEntityModelValueNode>();
             Model.SelectDataSource.Value.InitializeChildNodes();
 
-            // Editable text starts as an empty string node, so SetEditableText always has a node
-            // to write into.
+            // Editable text starts as an empty string, not null.
             Model.EditableText.Value = String.Empty;
         }
 
