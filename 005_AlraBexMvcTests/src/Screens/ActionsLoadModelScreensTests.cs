@@ -89,15 +89,21 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
-        public void LoadTestsOpenFileLoadTestOpensAnExistingFile()
+        public void LoadTestsOpenFileLoadTestHoldsAnExistingFileOpenForFiveSeconds()
         {
+            string file = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(file, "load test");
             Site site = new Site();
             site.Get("LoadTests/LoadTests/Index");
+            System.Diagnostics.Stopwatch watch = System.Diagnostics.Stopwatch.StartNew();
 
-            string answer = site.Get("LoadTests/LoadTests/CallOpenFileLoadTest?filePath=/etc/passwd", true);
+            string answer = site.Get("LoadTests/LoadTests/CallOpenFileLoadTest?filePath=" + System.Uri.EscapeDataString(file), true);
 
+            watch.Stop();
+            System.IO.File.Delete(file);
             Assert.AreEqual(200, site.Status);
             Assert.AreEqual("", answer.Trim());
+            Assert.GreaterOrEqual(watch.ElapsedMilliseconds, 5000);
         }
 
         [Test]

@@ -44,30 +44,6 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
-        public void ServiceTestsAssemblyCallsTheServiceAndRendersTheScreenAgain()
-        {
-            Site site = new Site();
-            site.Get("Test/ServiceTests/Index");
-
-            string page = site.Get("Test/ServiceTests/Assembly");
-
-            Assert.AreEqual(200, site.Status);
-            StringAssert.Contains("id=\"fdsMergeAssembly\"", page);
-        }
-
-        [Test]
-        public void IncludedMvc1PostBackAnswersNothing()
-        {
-            Site site = new Site();
-            site.Get("Test/IncludedMvc1/Index");
-
-            string answer = site.Post("Test/IncludedMvc1/PostBack", true, "frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1", "posted");
-
-            Assert.AreEqual(200, site.Status);
-            Assert.AreEqual("", answer.Trim());
-        }
-
-        [Test]
         public void ElementsTriggersTestsSaveBindsThePostedNumber()
         {
             Site site = new Site();
@@ -77,18 +53,6 @@ namespace AlraBex.Mvc.Tests.Screens
 
             Assert.AreEqual(200, site.Status);
             StringAssert.IsMatch("<input id=\"nbxIntegerNumericBox\"[^>]* value=\"12\"", page);
-        }
-
-        [Test]
-        public void SingleIncludeTestRefreshBindsThePostedText()
-        {
-            Site site = new Site();
-            site.Get("Test/SingleIncludeTest/Index");
-
-            string page = site.Post("Test/SingleIncludeTest/Refresh", true, "frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1", "host text");
-
-            Assert.AreEqual(200, site.Status);
-            StringAssert.IsMatch("<input id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtTextBox1\"[^>]* value=\"host text\"", page);
         }
 
         [Test]

@@ -9,7 +9,6 @@ namespace AlraBex.Mvc.Tests.Screens
     {
         private const string EmployeeFields = "frmmainform_fdsFsEmp_tblTable1_trrow";
 
-        [TestCase("Vortaltests/TicketEdit/Create", "Fase de Planeamento")]
         [TestCase("Vortaltests/EmployeeCreate/View", "id=\"frmmainform_fdsFsEmp_tblTable1_trrow5_tdcell1Name_btnbtnSave\"")]
         [TestCase("Vortaltests/EmployeeEdit/View", "id=\"stpmStepManager\"")]
         [TestCase("Vortaltests/EmployeeManagement/Index", "id=\"txtAllWords2Search\"")]
@@ -24,10 +23,14 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
-        public void TicketEditRendersTheBubbles()
+        public void TicketEditCreateRendersTheTimelineAndTheBubbles()
         {
-            string page = new Site().Get("Vortaltests/TicketEdit/Create");
+            Site site = new Site();
 
+            string page = site.Get("Vortaltests/TicketEdit/Create");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<span class=\"timeline-current\">Fase de Planeamento</span>", page);
             StringAssert.Contains("data-value=\"37\" style=\"width:55px;height:55px;\">Interested</span>", page);
         }
 
@@ -117,15 +120,16 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
-        public void GetSelectedEmployeeAnswersTheSelect()
+        public void GetSelectedEmployeeSelectsTheChosenEmployee()
         {
+            string userName = SaveEmployee(new Site());
             Site site = new Site();
-            site.Get("Vortaltests/EmployeeEdit/View");
+            string id = System.Text.RegularExpressions.Regex.Match(site.Get("Vortaltests/EmployeeEdit/View"), "<option value=\"(\\d+)\">Name " + userName + "<").Groups[1].Value;
 
-            string fragment = site.Get("Vortaltests/EmployeeEdit/GetSelectedEmployee?employeeId=1", true);
+            string fragment = site.Get("Vortaltests/EmployeeEdit/GetSelectedEmployee?employeeId=" + id, true);
 
             Assert.AreEqual(200, site.Status);
-            StringAssert.Contains("id=\"selEmployeeSelect\"", fragment);
+            StringAssert.Contains("<option value=\"" + id + "\" selected=\"selected\">Name " + userName + "</option>", fragment);
         }
 
         [Test]
