@@ -26,12 +26,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         /// <summary>False once a validation of the model's data failed.</summary>
         public bool IsValid { get; set; }
 
-        /// <summary>The validation messages gathered for the whole model.</summary>
-        public CustomList<string> ModelValidationMessages
-        {
-            get { return _modelValidationMessages; }
-        }
-
         public void AddValidationMessages(IEnumerable<string> messages)
         {
             _modelValidationMessages.AddRange(messages);
