@@ -592,17 +592,6 @@
         closeDialog: function (id) { closeDialog(byId(id)); },
         block: block
     };
-    // The script expressions of the generated arguments ask whether an element is shown: $('#id').is(':visible').
-    if (!window.$) {
-        window.$ = function (selector) {
-            var el = document.querySelector(selector);
-            return {
-                is: function (what) {
-                    return what === ':visible' && !!el && el.style.display !== 'none' && !!(el.offsetWidth || el.offsetHeight || el.getClientRects().length);
-                }
-            };
-        };
-    }
     window.toggleVisibility = window.toggleVisibility || function (selector) {
         var el = document.querySelector(selector);
         if (el) el.style.display = el.style.display === 'none' ? '' : 'none';

@@ -1,7 +1,7 @@
 // Stand-in for the framework's view page base (Fenlalio.CommonLibrary.MvcLib.Views.MVCCommonViewPage<T>):
 // a WebForms MVC view page whose generated subclass takes its elements from ViewData in OnInit; the page's
-// markup writes them with RenderElement, the messages panel with MessagesPanel, and includes the client script
-// with ScriptTag.
+// markup writes them with RenderElement, the messages panel with MessagesPanel, and includes jQuery and the
+// client script with ScriptTag.
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
@@ -44,10 +44,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Views
             }
         }
 
-        /// <summary>The script tag of the client script that runs the elements' triggers.</summary>
+        /// <summary>The script tags of jQuery, which the pages' scripts are written in, and of the client script that runs the elements' triggers.</summary>
         public string ScriptTag
         {
-            get { return "<script type=\"text/javascript\" src=\"" + this.ResolveUrl("~/Scripts/alrabex.js") + "\"></script>"; }
+            get { return "<script type=\"text/javascript\" src=\"" + this.ResolveUrl("~/Scripts/jquery.min.js") + "\"></script><script type=\"text/javascript\" src=\"" + this.ResolveUrl("~/Scripts/alrabex.js") + "\"></script>"; }
         }
     }
 }
