@@ -252,10 +252,12 @@
                 }
                 break;
             case 'js':
-                var fn = window[trigger.method];
+                var owner = window, fn = window;
+                // A method name may be dotted ($.calc.addition): walk it from window.
+                String(trigger.method).split('.').forEach(function (part) { owner = fn; fn = fn == null ? fn : fn[part]; });
                 var values = argumentPairs(trigger.args).map(function (p) { return p[1]; });
                 if (trigger.self) values.unshift(el);
-                if (typeof fn === 'function') fn.apply(window, values);
+                if (typeof fn === 'function') fn.apply(owner, values);
                 break;
             case 'opendialog':
                 openDialog(byId(trigger.dialog));
