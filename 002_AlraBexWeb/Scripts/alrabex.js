@@ -581,6 +581,39 @@
         });
     });
 
+    // ---- Number boxes ----
+
+    // The decimals a mask allows (a mask not named here allows any); None and NoMask take any text.
+    var maskDecimals = { Int: 0, Int32: 0, Integer: 0, Decimal2: 2, Decimal18Dot2: 2, Decimal15_3: 3, FourDecimalPlaces: 4, DecimalWith28PrecisionAnd4Scale: 4 };
+
+    /* Why a number box refuses its text: not a number of its mask (data-mask), or out of its range (data-min, data-max). */
+    function numberRefusal(box) {
+        var mask = box.getAttribute('data-mask'), text = box.value.trim();
+        if (box.getAttribute('data-thousands') === 'true') text = text.replace(/,/g, '');
+        if (!text) return null;
+        var isNumber = /^[-+]?(?:\d+\.?\d*|\.\d+)$/.test(text), point = text.indexOf('.');
+        var decimals = point < 0 ? 0 : text.length - point - 1, allowed = mask in maskDecimals ? maskDecimals[mask] : Infinity;
+        if (mask !== 'None' && mask !== 'NoMask' && (!isNumber || decimals > allowed || (mask === 'NonNegativeFloat' && Number(text) < 0)))
+            return '"' + box.value + '" is no number of this box (' + mask + ')';
+        var min = box.getAttribute('data-min'), max = box.getAttribute('data-max');
+        if (isNumber && min && Number(text) < Number(min)) return box.value + ' is below the minimum ' + min;
+        if (isNumber && max && Number(text) > Number(max)) return box.value + ' is above the maximum ' + max;
+        return null;
+    }
+
+    document.addEventListener('focusin', function (e) {
+        if (e.target.hasAttribute && e.target.hasAttribute('data-mask')) e.target.alrabexNumber = e.target.value;
+    });
+
+    // Before the box's change triggers: a refused text gives way to the box's former value.
+    document.addEventListener('change', function (e) {
+        var box = e.target, refusal = box.hasAttribute && box.hasAttribute('data-mask') ? numberRefusal(box) : null;
+        if (!refusal) return;
+        e.stopImmediatePropagation();
+        box.value = box.alrabexNumber || '';
+        showMessages(JSON.stringify([{ Text: refusal, MessageType: 'Error' }]));
+    }, true);
+
     window.addEventListener('scroll', checkInfiniteScroll);
 
     if (document.readyState === 'loading') document.addEventListener('DOMContentLoaded', function () { init(document); });

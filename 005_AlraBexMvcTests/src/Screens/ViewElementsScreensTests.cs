@@ -111,6 +111,18 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
+        public void NumericBoxSaveLeavesALetteredNumberWithoutAValue()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/NumericBoxTests/Index");
+
+            string fragment = site.Post("ViewElements/NumericBoxTests/Save", true, "nbxIntegerNumericBox", "12a");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"nbxIntegerNumericBoxPostedValue\"[^>]*/>", fragment);
+        }
+
+        [Test]
         public void TextAreaIndexTakesTheMaxLengthArgument()
         {
             Site site = new Site();

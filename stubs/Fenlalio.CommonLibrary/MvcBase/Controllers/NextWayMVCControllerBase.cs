@@ -451,7 +451,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
             }
             catch (Exception)
             {
-                return converter.ConvertFromString(null, CultureInfo.InvariantCulture, text);
+                try
+                {
+                    return converter.ConvertFromString(null, CultureInfo.InvariantCulture, text);
+                }
+                catch (Exception)
+                {
+                    // A text that is no number leaves the node without a value, as model binding does.
+                    return null;
+                }
             }
         }
 
