@@ -41,11 +41,15 @@
         }
     }
 
+    // The view models of a name; without a name, those of every name.
     function viewModelList(name) {
-        var list = [], models = viewModels[name] || {};
-        for (var key in models) {
-            if (Object.prototype.hasOwnProperty.call(models, key)) list.push(models[key]);
-        }
+        var list = [];
+        (name == null ? Object.keys(viewModels) : [name]).forEach(function (n) {
+            var models = viewModels[n] || {};
+            for (var key in models) {
+                if (Object.prototype.hasOwnProperty.call(models, key)) list.push(models[key]);
+            }
+        });
         return list;
     }
 
