@@ -56,6 +56,19 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
+        public void TextBoxFormPostsToItsPostBackWhichAnswersTheTypedText()
+        {
+            Site site = new Site();
+            string page = site.Get("Test/TextBox/Index");
+            string action = Regex.Match(page, "<form [^>]*action=\"/([^\"]*)\"").Groups[1].Value;
+
+            string answer = site.Post(action, false, "txtModelBindedTextBox", "typed");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<span id=\"frmMainForm_fdsModelBindedTextBox_spnModelBindedTextBoxValue\">typed</span>", answer);
+        }
+
+        [Test]
         public void IncludedMvc1PostBackAnswersNothing()
         {
             Site site = new Site();

@@ -9,7 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
-    /// <summary>A form that posts to the page's own URL; triggers post it to their actions.</summary>
+    /// <summary>
+    /// A form that posts to its controller's PostBack action, where the controller has one, else to the
+    /// page's own URL; triggers post it to their actions.
+    /// </summary>
     public class MVCViewForm : MVCViewNamedElement
     {
         public MVCViewForm() { }
@@ -28,6 +31,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute("method", "post");
             this.AddTriggers(writer, "data-onkeypress", _onKeyPress);
             this.RenderTag(writer, HtmlTextWriterTag.Form);
+        }
+
+        protected override void AddElementAttributes(HtmlTextWriter writer)
+        {
+            if (this.Controller != null && this.Controller.GetType().GetMethod("PostBack") != null)
+                writer.AddAttribute("action", MVCViewActionBaseTrigger.GetActionUrl(this.Controller.AreaName, this.Controller.ControllerName, "PostBack"));
         }
     }
 
