@@ -149,6 +149,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             if (this.ChildElements == null) return;
             foreach (MVCViewElement child in this.ChildElements)
             {
+                // an element's associated label is drawn with it, before it
+                if (child != null && child.AssociatedLabel != null) child.AssociatedLabel.Render(writer);
                 if (child != null) child.Render(writer);
             }
         }
