@@ -30,12 +30,24 @@ namespace AlraBex.Services.Implementation.ActionsTests
 		{
 			global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitActionsTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitActionsTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
 			global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitActionsTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitActionsTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
 			bt.Input = input;
 			Execute(request, bt);
 			global::AlraBex.Services.Contracts.ActionsTests.InitActionsTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ActionsTests.InitActionsTestsModelResponseMessage();
 			global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitActionsTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitActionsTestsModelBusinessTransactionOuput)bt.Output;
 			if (output != null)
 			{
+				response.PostedIntValue = output.PostedIntValue;
+				response.PostedDecimalValue = output.PostedDecimalValue;
+				response.PostedStringValue = output.PostedStringValue;
+				response.PostedDateValue = output.PostedDateValue;
+				response.PostedDateTimeValue = output.PostedDateTimeValue;
+				response.ViewModelIntValue = output.ViewModelIntValue;
+				response.ViewModelDecimalValue = output.ViewModelDecimalValue;
+				response.ViewModelStringValue = output.ViewModelStringValue;
+				response.ViewModelDateValue = output.ViewModelDateValue;
+				response.ViewModelDateTimeValue = output.ViewModelDateTimeValue;
+				response.ActionsTestsViewModelJSON = output.ActionsTestsViewModelJSON;
 			}
 			return response;
 		}
@@ -47,12 +59,16 @@ namespace AlraBex.Services.Implementation.ActionsTests
 		{
 			global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitPostActionTestsModelBusinessTransaction bt = new global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitPostActionTestsModelBusinessTransaction(GetApplicationInfo(request), GetSessionInfo(request), GetProcessInfo(request));
 			global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitPostActionTestsModelBusinessTransactionInput input = new global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitPostActionTestsModelBusinessTransactionInput();
+			input.ControllerInitActionName = request.ControllerInitActionName;
 			bt.Input = input;
 			Execute(request, bt);
 			global::AlraBex.Services.Contracts.ActionsTests.InitPostActionTestsModelResponseMessage response = new global::AlraBex.Services.Contracts.ActionsTests.InitPostActionTestsModelResponseMessage();
 			global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitPostActionTestsModelBusinessTransactionOuput output = (global::AlraBex.Entities.ActionsTests.BusinessTransactions.InitPostActionTestsModelBusinessTransactionOuput)bt.Output;
 			if (output != null)
 			{
+				response.PostedStringValue = output.PostedStringValue;
+				response.PostedStringValue2 = output.PostedStringValue2;
+				response.DummySelectList = ServiceMapper.ToCustomListDataContract(output.DummySelectList, (string x0) => x0);
 			}
 			return response;
 		}
