@@ -100,12 +100,13 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
-        public void TextBoxPostBackBindsThePostedTextIntoBoxAndSpan()
+        public void TextBoxFormPostsToPostBackWhichBindsThePostedTextIntoBoxAndSpan()
         {
             Site site = new Site();
-            site.Get("Test/TextBox/Index");
+            string index = site.Get("Test/TextBox/Index");
+            string action = Regex.Match(index, "<form [^>]*action=\"/([^\"]*)\"").Groups[1].Value;
 
-            string page = site.Post("Test/TextBox/PostBack", true, "txtModelBindedTextBox", "hello 42");
+            string page = site.Post(action, false, "txtModelBindedTextBox", "hello 42");
 
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains("<input id=\"txtModelBindedTextBox\" name=\"txtModelBindedTextBox\" type=\"text\" value=\"hello 42\" />", page);
