@@ -31,10 +31,10 @@ namespace AlraBex.Mvc.Tests.Screens
             StringAssert.Contains("data-value=\"37\" style=\"width:55px;height:55px;\">Interested</span>", page);
         }
 
-        /// <summary>Saves an employee, with a task if one is named, through EmployeeCreate (Update perspective) and gives its name.</summary>
-        private static string SaveEmployee(Site site, string task = null)
+        /// <summary>Saves an employee, with a task if one is named, through EmployeeCreate (Update perspective) and gives its name (the prefix and a new id).</summary>
+        private static string SaveEmployee(Site site, string task = null, string prefix = "u")
         {
-            string userName = "u" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string userName = prefix + Guid.NewGuid().ToString("N").Substring(0, 12);
             site.Get("Vortaltests/EmployeeCreate/Update");
             if (task != null)
             {
@@ -163,6 +163,24 @@ namespace AlraBex.Mvc.Tests.Screens
 
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains("<li id=\"stpstep2_entry\" class=\"step step-current\"", manager);
+        }
+
+        [Test]
+        public void QuickSearchListsEachMatchingEmployeeTenAPage()
+        {
+            string prefix = "p" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            for (int i = 0; i < 11; i++)
+                SaveEmployee(new Site(), prefix: prefix);
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeManagement/Index");
+
+            string first = site.Get("Vortaltests/EmployeeManagement/QuickSearchAjax?perspective=LastModified&allWords2Search=" + prefix + "&displayAdvancedParams=false", true);
+            string second = site.Post("Vortaltests/EmployeeManagement/ResultListGoToPage", true, "perspective", "LastModified", "allWords2Search", prefix, "displayAdvancedParams", "false", "pageNumber", "1", "startIdx", "10", "endIdx", "19");
+
+            StringAssert.Contains("spnMatchingResultName_9\">Name " + prefix, first);
+            StringAssert.DoesNotContain("spnMatchingResultName_10\"", first);
+            StringAssert.Contains("spnMatchingResultName_0\">Name " + prefix, second);
+            StringAssert.DoesNotContain("spnMatchingResultName_1\"", second);
         }
     }
 }

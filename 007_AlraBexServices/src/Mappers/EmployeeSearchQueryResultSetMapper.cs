@@ -22,6 +22,7 @@ namespace AlraBex.Services.Implementation.Mappers
 			}
 			global::AlraBex.Services.Contracts.Vortaltests.EmployeeSearchQueryResultSetDataContract dataContract = new global::AlraBex.Services.Contracts.Vortaltests.EmployeeSearchQueryResultSetDataContract();
 			dataContract.Id = entity.Id;
+			dataContract.InternalUID = new global::System.Guid(entity.Id.ToString("D32"));
 			dataContract.Name = entity.Name;
 			dataContract.TaskName = entity.TaskName;
 			dataContract.UserName = entity.UserName;
