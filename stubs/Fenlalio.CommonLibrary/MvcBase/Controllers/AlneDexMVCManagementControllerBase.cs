@@ -7,6 +7,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Controllers
@@ -31,8 +32,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
         {
         }
 
-        /// <summary>True once a search has run and its results are shown.</summary>
-        public bool SearchCompleted { get; set; }
+        /// <summary>True once a search has run and its results are shown: the model's SearchExecuted.</summary>
+        public bool SearchCompleted
+        {
+            get { return (Model?.GetType().GetProperty("SearchExecuted")?.GetValue(Model) as BooleanValueNode)?.Value == true; }
+        }
 
         /// <summary>The direction opposite to that of the current order (an order named …Asc or …Desc).</summary>
         protected string SwapSortOrder<TOrder>(TOrder? currentOrder) where TOrder : struct
