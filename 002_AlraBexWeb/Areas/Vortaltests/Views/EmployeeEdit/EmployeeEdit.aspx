@@ -4,6 +4,7 @@
 <head>
 	<title><%: ViewData["CurrentPageName"] ?? "EmployeeEdit" %></title>
 	<%= ScriptTag %>
+	<style>.PlaceHolderHidden { display: none; }</style>
 </head>
 <body>
 	<%= MessagesPanel %>

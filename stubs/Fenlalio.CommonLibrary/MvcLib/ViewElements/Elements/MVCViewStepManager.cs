@@ -216,7 +216,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Id, placeHolderId + "_" + this.ClientId);
             writer.AddAttribute(HtmlTextWriterAttribute.Class, isCurrent ? "PlaceHolderDisplay" : "PlaceHolderHidden");
-            if (!isCurrent) writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
             writer.RenderBeginTag(HtmlTextWriterTag.Div);
             this.RenderChildren(writer);
             writer.RenderEndTag();
