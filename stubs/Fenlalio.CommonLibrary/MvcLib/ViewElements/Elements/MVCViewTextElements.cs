@@ -1,6 +1,6 @@
 // Stand-in for the framework's text elements (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan,
 // MVCViewLabel, MVCViewButton, MVCViewLink, MVCViewSpanEllipsis, MVCViewImage): they render their text (or the value of their
-// value node) encoded inside their tag.
+// value node) encoded inside their tag, a button its text as markup.
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Linq;
 using System.Web.UI;
@@ -68,6 +68,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override HtmlTextWriterTag Tag
         {
             get { return HtmlTextWriterTag.Button; }
+        }
+
+        /// <summary>A button's text is markup, written as it is (the sort buttons' "&amp;nbsp;").</summary>
+        protected override void RenderContent(HtmlTextWriter writer)
+        {
+            writer.Write(GetText(this.Text ?? this.GetValueNode()));
+            this.RenderChildren(writer);
         }
 
         protected override void AddElementAttributes(HtmlTextWriter writer)
