@@ -315,7 +315,10 @@ CREATE TABLE Folder (
 	FolderCode TEXT,
 	UserCode TEXT,
 	CompanyCode TEXT,
-	ScreenCode TEXT
+	ScreenCode TEXT,
+	FolderType INTEGER NOT NULL DEFAULT 0,
+	QuerySQL TEXT,
+	ResultColumns TEXT
 );
 
 CREATE TABLE IndexEntity_Resources (

@@ -1,4 +1,6 @@
 using System;
+using System.Data.Common;
+using System.IO;
 using NUnit.Framework;
 
 namespace AlraBex.Mvc.Tests.Screens
@@ -181,6 +183,33 @@ namespace AlraBex.Mvc.Tests.Screens
             StringAssert.DoesNotContain("spnMatchingResultName_10\"", first);
             StringAssert.Contains("spnMatchingResultName_0\">Name " + prefix, second);
             StringAssert.DoesNotContain("spnMatchingResultName_1\"", second);
+        }
+
+        [Test]
+        public void CustomSearchFolderShowsItsQueryRows()
+        {
+            string userName = SaveEmployee(new Site());
+            string folder = "f" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            // No screen or service saves a folder: the test writes the folder row in the application database, where the screen reads its folders.
+            using (DbConnection connection = DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
+            {
+                connection.ConnectionString = "Data Source=" + Path.Combine(TestContext.CurrentContext.TestDirectory, "../../007_AlraBexServices/bin/AlraBex.db");
+                connection.Open();
+                DbCommand insert = connection.CreateCommand();
+                insert.CommandText = "INSERT INTO Folder (Name, Label, FolderCode, UserCode, CompanyCode, ScreenCode, FolderType, QuerySQL, ResultColumns) VALUES (@Name, @Name, @Name, 'system', 'SYSTEM', 'AlraBex.Vortaltests.EmployeeManagement', 2, 'SELECT UserName FROM Emp ORDER BY Id DESC', 'UserName')";
+                DbParameter name = insert.CreateParameter();
+                name.ParameterName = "@Name";
+                name.Value = folder;
+                insert.Parameters.Add(name);
+                insert.ExecuteNonQuery();
+            }
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeManagement/Index");
+
+            string fragment = site.Get("Vortaltests/EmployeeManagement/Folder?folderName=" + folder + "&folderCode=" + folder, true);
+
+            StringAssert.Contains("<div id=\"grdCustomQueryResultGrid\">", fragment);
+            StringAssert.Contains("<td>" + userName + "</td>", fragment);
         }
     }
 }

@@ -24,6 +24,9 @@ namespace AlraBex.Services.Implementation.Mappers
 			dataContract.FolderCode = entity.FolderCode;
 			dataContract.Name = entity.Name;
 			dataContract.Label = entity.Label;
+			dataContract.FolderType = (global::Fenlalio.CommonLibrary.Services.Contracts.Common.FolderTypeDataContract)entity.FolderType;
+			dataContract.QuerySQL = entity.QuerySQL;
+			dataContract.ResultColumns = entity.ResultColumns;
 			return dataContract;
 		}
 	}

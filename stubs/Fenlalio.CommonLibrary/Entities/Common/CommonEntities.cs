@@ -20,12 +20,20 @@ namespace Fenlalio.CommonLibrary.Entities.Common
 		public virtual string Name { get; set; }
 		public virtual string Label { get; set; }
 		public virtual string FolderCode { get; set; }
+		/// <summary>Search, Perspective or CustomSearch (FolderTypeDataContract's order).</summary>
+		public virtual int FolderType { get; set; }
+		/// <summary>The query of a custom search folder and its result columns (names, comma-separated).</summary>
+		public virtual string QuerySQL { get; set; }
+		public virtual string ResultColumns { get; set; }
 
 		protected override void FillInternal(IDataReader dr) {
 			base.FillInternal(dr);
 			Name = GetString(dr, "Name");
 			Label = GetString(dr, "Label");
 			FolderCode = GetString(dr, "FolderCode");
+			FolderType = GetInt32(dr, "FolderType");
+			QuerySQL = GetString(dr, "QuerySQL");
+			ResultColumns = GetString(dr, "ResultColumns");
 		}
 	}
 

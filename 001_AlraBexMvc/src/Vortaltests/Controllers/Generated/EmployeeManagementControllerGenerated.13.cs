@@ -100,6 +100,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 			Model.StartIndex.Value = 1;
 			Model.EndIndex.Value = int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 			Model.CustomQueryResult.Value = new NodeBase<QueryResultRowModelValueNode>();
+			Model.CustomSearchMode.Value = true;
 			PerformCustomSearch();
 			Model.SearchExecuted.Value = false;			
 			InitializeFieldsPartial();

@@ -1,7 +1,12 @@
 // Stand-in for the framework's common models adapter (Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter):
 // fills the common models from the data contracts a service returns.
+using System;
+using System.Linq;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
@@ -55,6 +60,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             model.Name.Value = model.Name.OriginalValue = dc.Name;
             model.Label.Value = model.Label.OriginalValue = dc.Label;
             model.SentenceCode.Value = model.SentenceCode.OriginalValue = dc.SentenceCode;
+            model.FolderType.Value = model.FolderType.OriginalValue = dc.FolderType;
+            model.Query.Value.QuerySQL.Value = model.Query.Value.QuerySQL.OriginalValue = dc.QuerySQL;
+            CustomList<QueryResultColumnDataContract> columns = new CustomList<QueryResultColumnDataContract>((dc.ResultColumns ?? string.Empty).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select((name, i) => new QueryResultColumnDataContract { Name = name.Trim(), Position = i }));
+            model.Query.Value.ResultColumns.Value = QuerybuilderModelsAdapter.Transform(null, new CustomListDataContract<QueryResultColumnDataContract> { Items = columns });
             return model;
         }
 

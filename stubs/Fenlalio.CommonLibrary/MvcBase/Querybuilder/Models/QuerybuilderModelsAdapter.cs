@@ -28,13 +28,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
             return result;
         }
 
+        /// <summary>The rows added to the list given (a new list when none is given), which is returned.</summary>
         public static NodeBase<QueryResultRowModelValueNode> Transform(NodeBase<QueryResultRowModelValueNode> list, CustomListDataContract<QueryResultRowDataContract> dcs)
         {
             if (dcs == null || dcs.Items == null)
             {
                 return list;
             }
-            NodeBase<QueryResultRowModelValueNode> result = new NodeBase<QueryResultRowModelValueNode>();
+            NodeBase<QueryResultRowModelValueNode> result = list ?? new NodeBase<QueryResultRowModelValueNode>();
             foreach (QueryResultRowDataContract dc in dcs.Items)
             {
                 QueryResultRowModel model = new QueryResultRowModel();

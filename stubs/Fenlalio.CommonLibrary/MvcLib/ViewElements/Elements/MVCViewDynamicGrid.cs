@@ -1,10 +1,9 @@
 // Stand-in for the framework's query result grid (Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.MVCViewDynamicGrid):
-// a grid whose columns and rows are the column and row models of a query result; each column model's public
-// values make a header cell, each row model's public values make a row.
+// a grid whose columns and rows are the column and row models of a query result; each column model's name
+// makes a header cell, each row model's values make a row.
 using System.Collections;
-using System.Linq;
-using System.Reflection;
 using System.Web.UI;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
@@ -23,10 +22,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
             if (this.ColumnDefinitions == null) return;
             writer.RenderBeginTag(HtmlTextWriterTag.Thead);
             writer.RenderBeginTag(HtmlTextWriterTag.Tr);
-            foreach (object column in this.ColumnDefinitions)
+            foreach (QueryResultColumnModel column in this.ColumnDefinitions)
             {
                 writer.RenderBeginTag(HtmlTextWriterTag.Th);
-                writer.WriteEncodedText(string.Join(" ", Values(column)));
+                writer.WriteEncodedText(column.Name.Value ?? string.Empty);
                 writer.RenderEndTag();
             }
             writer.RenderEndTag();
@@ -36,27 +35,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
         protected override void RenderRows(HtmlTextWriter writer)
         {
             if (this.RowData == null) return;
-            foreach (object row in this.RowData)
+            foreach (QueryResultRowModel row in this.RowData)
             {
                 writer.RenderBeginTag(HtmlTextWriterTag.Tr);
-                foreach (string value in Values(row))
+                foreach (StringValueNode value in GetItems<StringValueNode>(row.Values))
                 {
                     writer.RenderBeginTag(HtmlTextWriterTag.Td);
-                    writer.WriteEncodedText(value);
+                    writer.WriteEncodedText(value.Value ?? string.Empty);
                     writer.RenderEndTag();
                 }
                 writer.RenderEndTag();
             }
-        }
-
-        /// <summary>The texts of a model's public values that have one.</summary>
-        private static string[] Values(object model)
-        {
-            if (model == null) return new string[0];
-            return model.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.GetIndexParameters().Length == 0 && p.DeclaringType != typeof(object))
-                .Select(p => { try { return GetText(p.GetValue(model, null)); } catch (TargetInvocationException) { return null; } })
-                .Where(v => v != null).ToArray();
         }
     }
 }

@@ -1,13 +1,14 @@
 // Stand-in for the framework's bar and box widgets (Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.
 // MVCViewToolBarWidget<T>, MVCViewLinkBoxWidget, MVCViewSearchWidget): a tool bar of folders (the selected one
-// marked) with left and right elements, a titled box of links (with a link per folder), and a search box with a
-// simple search field and a collapsible advanced section.
+// marked, a click opens one through the screen's Folder action) with left and right elements, a titled box of
+// links (with a link per folder), and a search box with a simple search field and a collapsible advanced section.
 using System;
 using System.Collections.Generic;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Newtonsoft.Json;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 {
@@ -81,6 +82,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
                 {
                     if (folder.Name == selectedFolder) writer.AddAttribute(HtmlTextWriterAttribute.Class, "selected");
                     writer.AddAttribute("data-folder", folder.Name ?? string.Empty);
+                    // A click opens the folder through the screen's Folder action.
+                    if (this.Controller != null)
+                    {
+                        MVCViewElementCallActionTrigger open = new MVCViewElementCallActionTrigger { AreaName = this.Controller.AreaName, ControllerName = this.Controller.ControllerName, ActionName = "Folder", UseAjax = true };
+                        open.Arguments = new MVCViewArgumentCollection(new MVCViewArgument { Name = "folderName", Value = folder.Name }, new MVCViewArgument { Name = "folderCode", Value = folder.Code });
+                        writer.AddAttribute("data-onclick", JsonConvert.SerializeObject(new[] { open.GetClientData(this) }));
+                    }
                     writer.RenderBeginTag(HtmlTextWriterTag.Li);
                     string text = this.TranslatedTextFunction == null ? null : GetText(this.TranslatedTextFunction(folder.Name, folder.Label ?? folder.Code));
                     writer.WriteEncodedText(text ?? folder.Label ?? folder.Code ?? folder.Name ?? string.Empty);

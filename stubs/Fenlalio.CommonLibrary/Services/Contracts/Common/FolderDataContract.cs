@@ -18,5 +18,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 
         [DataMember]
         public string SentenceCode { get; set; }
+
+        [DataMember]
+        public FolderTypeDataContract FolderType { get; set; }
+
+        /// <summary>The query of a custom search folder.</summary>
+        [DataMember]
+        public string QuerySQL { get; set; }
+
+        /// <summary>The names of a custom search folder's result columns, comma-separated.</summary>
+        [DataMember]
+        public string ResultColumns { get; set; }
     }
 }
