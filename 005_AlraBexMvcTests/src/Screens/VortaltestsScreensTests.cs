@@ -1,4 +1,6 @@
 using System;
+using System.Data.Common;
+using System.IO;
 using NUnit.Framework;
 
 namespace AlraBex.Mvc.Tests.Screens
@@ -34,10 +36,10 @@ namespace AlraBex.Mvc.Tests.Screens
             StringAssert.Contains("data-value=\"37\" style=\"width:55px;height:55px;\">Interested</span>", page);
         }
 
-        /// <summary>Saves an employee, with a task if one is named, through EmployeeCreate (Update perspective) and gives its name.</summary>
-        private static string SaveEmployee(Site site, string task = null)
+        /// <summary>Saves an employee, with a task if one is named, through EmployeeCreate (Update perspective) and gives its name (the prefix and a new id).</summary>
+        private static string SaveEmployee(Site site, string task = null, string prefix = "u")
         {
-            string userName = "u" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string userName = prefix + Guid.NewGuid().ToString("N").Substring(0, 12);
             site.Get("Vortaltests/EmployeeCreate/Update");
             if (task != null)
             {
@@ -167,6 +169,51 @@ namespace AlraBex.Mvc.Tests.Screens
 
             Assert.AreEqual(200, site.Status);
             StringAssert.Contains("<li id=\"stpstep2_entry\" class=\"step step-current\"", manager);
+        }
+
+        [Test]
+        public void QuickSearchListsEachMatchingEmployeeTenAPage()
+        {
+            string prefix = "p" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            for (int i = 0; i < 11; i++)
+                SaveEmployee(new Site(), prefix: prefix);
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeManagement/Index");
+
+            string first = site.Get("Vortaltests/EmployeeManagement/QuickSearchAjax?perspective=LastModified&allWords2Search=" + prefix + "&displayAdvancedParams=false", true);
+            string second = site.Post("Vortaltests/EmployeeManagement/ResultListGoToPage", true, "perspective", "LastModified", "allWords2Search", prefix, "displayAdvancedParams", "false", "pageNumber", "1", "startIdx", "10", "endIdx", "19");
+
+            StringAssert.Contains("spnMatchingResultName_9\">Name " + prefix, first);
+            StringAssert.DoesNotContain("spnMatchingResultName_10\"", first);
+            StringAssert.Contains("spnMatchingResultName_0\">Name " + prefix, second);
+            StringAssert.DoesNotContain("spnMatchingResultName_1\"", second);
+        }
+
+        [Test]
+        public void CustomSearchFolderShowsItsQueryRows()
+        {
+            string userName = SaveEmployee(new Site());
+            string folder = "f" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            // No screen or service saves a folder: the test writes the folder row in the application database, where the screen reads its folders.
+            using (DbConnection connection = DbProviderFactories.GetFactory("Mono.Data.Sqlite").CreateConnection())
+            {
+                connection.ConnectionString = "Data Source=" + Path.Combine(TestContext.CurrentContext.TestDirectory, "../../007_AlraBexServices/bin/AlraBex.db");
+                connection.Open();
+                DbCommand insert = connection.CreateCommand();
+                insert.CommandText = "INSERT INTO Folder (Name, Label, FolderCode, UserCode, CompanyCode, ScreenCode, FolderType, QuerySQL, ResultColumns) VALUES (@Name, @Name, @Name, 'system', 'SYSTEM', 'AlraBex.Vortaltests.EmployeeManagement', 2, 'SELECT UserName FROM Emp ORDER BY Id DESC', 'UserName')";
+                DbParameter name = insert.CreateParameter();
+                name.ParameterName = "@Name";
+                name.Value = folder;
+                insert.Parameters.Add(name);
+                insert.ExecuteNonQuery();
+            }
+            Site site = new Site();
+            site.Get("Vortaltests/EmployeeManagement/Index");
+
+            string fragment = site.Get("Vortaltests/EmployeeManagement/Folder?folderName=" + folder + "&folderCode=" + folder, true);
+
+            StringAssert.Contains("<div id=\"grdCustomQueryResultGrid\">", fragment);
+            StringAssert.Contains("<td>" + userName + "</td>", fragment);
         }
     }
 }
