@@ -163,6 +163,8 @@
         children.forEach(function (node) {
             var existing = node.id ? byId(node.id) : null;
             if (existing) {
+                // An open dialog that the answer renders anew (closed) takes its backdrop with it.
+                if (existing.getAttribute('data-open') === 'true') existing.parentNode.removeChild(existing.alrabexBackdrop);
                 existing.parentNode.replaceChild(node, existing);
                 init(node);
             } else {
@@ -606,5 +608,9 @@
     window.toggleVisibility = window.toggleVisibility || function (selector) {
         var el = document.querySelector(selector);
         if (el) el.style.display = el.style.display === 'none' ? '' : 'none';
+    };
+    // The framework's dialog close, called with the clicked element first: closes the open dialog that holds it.
+    window.CloseModalDialog = window.CloseModalDialog || function (element) {
+        closeDialog(openDialogOf(element));
     };
 })(window, document);

@@ -56,6 +56,18 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
+        public void ModalDialogBoxSetEditableTextShowsTheNewTextInTheDestinationBox()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/ModalDialogBoxTests/Index");
+
+            string fragment = site.Post("ViewElements/ModalDialogBoxTests/SetEditableText", true, "editableTextNewValue", "typed");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<input id=\"txtDestinationTextBox\" name=\"txtDestinationTextBox\" type=\"text\" value=\"typed\" />", fragment);
+        }
+
+        [Test]
         public void PerformanceRefreshTextAreaAnswersTheTextAreaAlone()
         {
             Site site = new Site();

@@ -116,8 +116,8 @@ namespace AlraBex.Mvc.ViewElements.Controllers
         protected override ActionResult SetEditableTextInternal(FormCollection frmData)
         {
             this.InitializeDestinationTextBoxElement();
-            // Shows the model's editable text in the destination box; the posted form data is not
-            // read here.
+            // Shows the text the action captured (editableTextNewValue) in the destination box.
+            this.Model.EditableText.Value = this.SetEditableTextEditableTextNewValue;
             this._txtDestinationTextBox.Value = this.Model.EditableText;
             using (var wr = base.CreateHtmlTextWriter())
                 this._txtDestinationTextBox.Render(wr);
