@@ -418,7 +418,7 @@
             }
             hiddenBelow = null;
             if (row.getAttribute('data-filtered') !== 'true') row.style.display = '';
-            if (row.getAttribute('data-expanded') === 'false') hiddenBelow = lvl;
+            if (row.getAttribute('data-expanded') === 'false' || row.getAttribute('data-filtered') === 'true') hiddenBelow = lvl;
         });
     }
 

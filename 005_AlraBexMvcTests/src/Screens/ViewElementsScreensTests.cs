@@ -68,6 +68,18 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
+        public void FlatTreeUpdateAddRowAndExpandTakesThePostedCheckBox()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/FlatTreeTests/Index");
+
+            string page = site.Post("ViewElements/FlatTreeTests/UpdateAddRowAndExpand", true, "addRowAndExpand", "true");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"chkAddRowAndExpand\"[^>]* checked=\"checked\"", page);
+        }
+
+        [Test]
         public void PerformanceRefreshTextAreaAnswersTheTextAreaAlone()
         {
             Site site = new Site();

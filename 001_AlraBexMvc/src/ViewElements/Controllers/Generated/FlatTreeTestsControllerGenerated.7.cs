@@ -307,7 +307,7 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             return packageId;
         }
 
-        [System.Web.Mvc.AcceptVerbs(System.Web.Mvc.HttpVerbs.Get)]
+        [System.Web.Mvc.AcceptVerbs(System.Web.Mvc.HttpVerbs.Post)]
         public System.Web.Mvc.ActionResult UpdateAddRowAndExpand(System.Nullable<bool> addRowAndExpand)
         {
             // The argument is stored in a field before the storage check. An override of the

@@ -106,6 +106,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             if (row.RowType != null) writer.AddAttribute("data-rowtype", MVCViewElement.GetText(row.RowType) ?? string.Empty);
             if (MVCViewElement.IsTrue(row.IsDraggable) || MVCViewElement.IsTrue(rowElement.EnableDragOnRender)) writer.AddAttribute("draggable", "true");
             if (hasChildren) writer.AddAttribute("data-expanded", row.ShowsChildren ? "true" : "false");
+            if (!tree.PassesFilters(row)) writer.AddAttribute("data-filtered", "true");
             if (!visible) writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
             writer.RenderBeginTag(HtmlTextWriterTag.Tr);
 
