@@ -80,6 +80,18 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
+        public void WallNextPageAnswersTheRowsNextChildren()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/MVCViewWallTests/Index");
+
+            string fragment = site.Get("ViewElements/MVCViewWallTests/FlatTreeNextPage?dataKey=WallTestElement&rowId=Row_1", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<span>Wall Row : 15</span>", fragment);
+        }
+
+        [Test]
         public void PerformanceRefreshTextAreaAnswersTheTextAreaAlone()
         {
             Site site = new Site();

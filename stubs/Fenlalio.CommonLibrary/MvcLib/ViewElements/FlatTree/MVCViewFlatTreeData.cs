@@ -283,22 +283,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         public override List<MVCViewFlatTreeRowData> LoadNextPage(MVCControllerBase controller)
         {
             if (this.RowCreator == null || !this.RowCreator.HasChildNodes()) return new List<MVCViewFlatTreeRowData>();
-            if (!this.IsPaged)
-            {
-                if (this.ChildrenLoaded) return new List<MVCViewFlatTreeRowData>();
-                return this.AddLoadedRows(this.RowCreator.GetChildNodes(this));
-            }
             if (this.PagingData == null)
             {
-                this.PagingData = this.PagingType == FlatTreePagingType.InfiniteScroll ? new MVCViewFlatTreeInfiniteScrollData() : new MVCViewPaginationElementData();
-                this.PagingData.UsePaging = this.UsePaging;
-                this.RowCreator.ConfigureRowPagingData(this.PagingData);
-                this.RowCreator.AddPaginationData(this.PagingData);
+                MVCViewPaginationElementData pagingData = this.PagingType == FlatTreePagingType.InfiniteScroll ? new MVCViewFlatTreeInfiniteScrollData() : new MVCViewPaginationElementData();
+                pagingData.UsePaging = this.UsePaging;
+                this.RowCreator.ConfigureRowPagingData(pagingData);
+                // The creator may switch the row's paging on.
+                this.UsePaging = pagingData.UsePaging;
+                if (this.IsPaged)
+                {
+                    this.PagingData = pagingData;
+                    this.RowCreator.AddPaginationData(this.PagingData);
+                }
             }
             else if (!this.PagingData.HasMoreRecords)
             {
                 return new List<MVCViewFlatTreeRowData>();
             }
+            if (!this.IsPaged && this.ChildrenLoaded) return new List<MVCViewFlatTreeRowData>();
             return this.AddLoadedRows(this.RowCreator.GetChildNodes(this));
         }
     }
