@@ -92,6 +92,20 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
+        public void FlatTreeInfiniteScrollNextPageAfterAddRowAtFirstReachesTheLastChild()
+        {
+            Site site = new Site();
+            string page = site.Get("ViewElements/FlatTreeInfiniteScrollTests/Index");
+            string nextPage = System.Text.RegularExpressions.Regex.Match(page, "data-nextpage=\"/([^\"]*)\"").Groups[1].Value;
+            site.Get("ViewElements/FlatTreeInfiniteScrollTests/AddRowAtFirst?ParentIdentifier=0", true);
+
+            string fragment = site.Get(nextPage + "&rowId=0", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<tr id=\"fltTree_0_19\"", fragment);
+        }
+
+        [Test]
         public void PerformanceRefreshTextAreaAnswersTheTextAreaAlone()
         {
             Site site = new Site();

@@ -66,6 +66,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             MVCViewFlatTreeRowData row = new MVCViewFlatTreeRowData(rowCreator, this);
             this.ChildrenLoaded = true;
             this.AllChildRows.Insert(Math.Max(0, Math.Min(index, this.AllChildRows.Count)), row);
+            // A row added among paged rows is one more row, and a loaded one.
+            if (this.PagingData != null)
+            {
+                this.PagingData.LoadedCount++;
+                this.PagingData.TotalRecordsCount++;
+            }
             return row;
         }
 
@@ -80,8 +86,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             List<MVCViewFlatTreeRowData> rows = new List<MVCViewFlatTreeRowData>();
             foreach (IMVCViewFlatTreeRowCreator creator in creators ?? Enumerable.Empty<IMVCViewFlatTreeRowCreator>())
             {
-                rows.Add(this.InsertRow(creator, this.AllChildRows.Count));
+                rows.Add(new MVCViewFlatTreeRowData(creator, this));
             }
+            this.AllChildRows.AddRange(rows);
             this.ChildrenLoaded = true;
             if (this.PagingData != null) this.PagingData.PageLoaded(rows.Count);
             return rows;
