@@ -56,6 +56,56 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
+        public void ModalDialogBoxSetEditableTextShowsTheNewTextInTheDestinationBox()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/ModalDialogBoxTests/Index");
+
+            string fragment = site.Post("ViewElements/ModalDialogBoxTests/SetEditableText", true, "editableTextNewValue", "typed");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<input id=\"txtDestinationTextBox\" name=\"txtDestinationTextBox\" type=\"text\" value=\"typed\" />", fragment);
+        }
+
+        [Test]
+        public void FlatTreeUpdateAddRowAndExpandTakesThePostedCheckBox()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/FlatTreeTests/Index");
+
+            string page = site.Post("ViewElements/FlatTreeTests/UpdateAddRowAndExpand", true, "addRowAndExpand", "true");
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<input id=\"chkAddRowAndExpand\"[^>]* checked=\"checked\"", page);
+        }
+
+        [Test]
+        public void WallNextPageAnswersTheRowsNextChildren()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/MVCViewWallTests/Index");
+
+            string fragment = site.Get("ViewElements/MVCViewWallTests/FlatTreeNextPage?dataKey=WallTestElement&rowId=Row_1", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<span>Wall Row : 15</span>", fragment);
+        }
+
+        [Test]
+        public void FlatTreeInfiniteScrollNextPageAfterAddRowAtFirstReachesTheLastChild()
+        {
+            Site site = new Site();
+            string page = site.Get("ViewElements/FlatTreeInfiniteScrollTests/Index");
+            string nextPage = System.Text.RegularExpressions.Regex.Match(page, "data-nextpage=\"/([^\"]*)\"").Groups[1].Value;
+            site.Get("ViewElements/FlatTreeInfiniteScrollTests/AddRowAtFirst?ParentIdentifier=0", true);
+
+            string fragment = site.Get(nextPage + "&rowId=0", true);
+
+            Assert.AreEqual(200, site.Status);
+            StringAssert.Contains("<tr id=\"fltTree_0_19\"", fragment);
+        }
+
+        [Test]
         public void PerformanceRefreshTextAreaAnswersTheTextAreaAlone()
         {
             Site site = new Site();

@@ -66,6 +66,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             MVCViewFlatTreeRowData row = new MVCViewFlatTreeRowData(rowCreator, this);
             this.ChildrenLoaded = true;
             this.AllChildRows.Insert(Math.Max(0, Math.Min(index, this.AllChildRows.Count)), row);
+            // A row added among paged rows is one more row, and a loaded one.
+            if (this.PagingData != null)
+            {
+                this.PagingData.LoadedCount++;
+                this.PagingData.TotalRecordsCount++;
+            }
             return row;
         }
 
@@ -80,8 +86,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             List<MVCViewFlatTreeRowData> rows = new List<MVCViewFlatTreeRowData>();
             foreach (IMVCViewFlatTreeRowCreator creator in creators ?? Enumerable.Empty<IMVCViewFlatTreeRowCreator>())
             {
-                rows.Add(this.InsertRow(creator, this.AllChildRows.Count));
+                rows.Add(new MVCViewFlatTreeRowData(creator, this));
             }
+            this.AllChildRows.AddRange(rows);
             this.ChildrenLoaded = true;
             if (this.PagingData != null) this.PagingData.PageLoaded(rows.Count);
             return rows;
@@ -283,22 +290,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         public override List<MVCViewFlatTreeRowData> LoadNextPage(MVCControllerBase controller)
         {
             if (this.RowCreator == null || !this.RowCreator.HasChildNodes()) return new List<MVCViewFlatTreeRowData>();
-            if (!this.IsPaged)
-            {
-                if (this.ChildrenLoaded) return new List<MVCViewFlatTreeRowData>();
-                return this.AddLoadedRows(this.RowCreator.GetChildNodes(this));
-            }
             if (this.PagingData == null)
             {
-                this.PagingData = this.PagingType == FlatTreePagingType.InfiniteScroll ? new MVCViewFlatTreeInfiniteScrollData() : new MVCViewPaginationElementData();
-                this.PagingData.UsePaging = this.UsePaging;
-                this.RowCreator.ConfigureRowPagingData(this.PagingData);
-                this.RowCreator.AddPaginationData(this.PagingData);
+                MVCViewPaginationElementData pagingData = this.PagingType == FlatTreePagingType.InfiniteScroll ? new MVCViewFlatTreeInfiniteScrollData() : new MVCViewPaginationElementData();
+                pagingData.UsePaging = this.UsePaging;
+                this.RowCreator.ConfigureRowPagingData(pagingData);
+                // The creator may switch the row's paging on.
+                this.UsePaging = pagingData.UsePaging;
+                if (this.IsPaged)
+                {
+                    this.PagingData = pagingData;
+                    this.RowCreator.AddPaginationData(this.PagingData);
+                }
             }
             else if (!this.PagingData.HasMoreRecords)
             {
                 return new List<MVCViewFlatTreeRowData>();
             }
+            if (!this.IsPaged && this.ChildrenLoaded) return new List<MVCViewFlatTreeRowData>();
             return this.AddLoadedRows(this.RowCreator.GetChildNodes(this));
         }
     }
