@@ -66,11 +66,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             MVCViewFlatTreeRowData row = new MVCViewFlatTreeRowData(rowCreator, this);
             this.ChildrenLoaded = true;
             this.AllChildRows.Insert(Math.Max(0, Math.Min(index, this.AllChildRows.Count)), row);
-            // A row added among paged rows is one more row, and a loaded one.
+            // A row added among paged rows is a loaded one; a row's creator counts its children again.
             if (this.PagingData != null)
             {
                 this.PagingData.LoadedCount++;
-                this.PagingData.TotalRecordsCount++;
+                if (this.RowCreator != null) this.RowCreator.AddPaginationData(this.PagingData);
             }
             return row;
         }
