@@ -170,6 +170,7 @@ namespace AlraBex.Mvc.Tests.Screens
 
             Assert.AreEqual(200, site.Status);
             StringAssert.IsMatch("<input id=\"nbxIntegerNumericBoxPostedValue\"[^>]*/>", fragment);
+            StringAssert.DoesNotMatch("<input id=\"nbxIntegerNumericBoxPostedValue\"[^>]* value=", fragment);
         }
 
         [Test]

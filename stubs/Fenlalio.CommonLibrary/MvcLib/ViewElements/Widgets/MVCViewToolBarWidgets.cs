@@ -8,7 +8,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Newtonsoft.Json;
 
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 {
@@ -87,7 +86,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
                     {
                         MVCViewElementCallActionTrigger open = new MVCViewElementCallActionTrigger { AreaName = this.Controller.AreaName, ControllerName = this.Controller.ControllerName, ActionName = "Folder", UseAjax = true };
                         open.Arguments = new MVCViewArgumentCollection(new MVCViewArgument { Name = "folderName", Value = folder.Name }, new MVCViewArgument { Name = "folderCode", Value = folder.Code });
-                        writer.AddAttribute("data-onclick", JsonConvert.SerializeObject(new[] { open.GetClientData(this) }));
+                        this.AddTriggers(writer, "data-onclick", new[] { open });
                     }
                     writer.RenderBeginTag(HtmlTextWriterTag.Li);
                     string text = this.TranslatedTextFunction == null ? null : GetText(this.TranslatedTextFunction(folder.Name, folder.Label ?? folder.Code));
