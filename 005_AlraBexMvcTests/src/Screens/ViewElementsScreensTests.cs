@@ -211,6 +211,22 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
+        public void FlatTreeOpenedAgainInTheSameSessionStartsFromItsOwnTree()
+        {
+            Site site = new Site();
+            site.Get("ViewElements/FlatTreeTests/Index");
+            site.Get("ViewElements/FlatTreeTests/AddAtLast?ReferenceLine=1&newRowFilter=", true);
+
+            string page = site.Get("ViewElements/FlatTreeTests/Index");
+            string fragment = site.Get("ViewElements/FlatTreeTests/AddAtLast?ReferenceLine=1&newRowFilter=", true);
+
+            StringAssert.Contains("<tr id=\"fltFlatTree_Header_5\"", page);
+            StringAssert.DoesNotContain("<tr id=\"fltFlatTree_8\"", page);
+            Assert.AreEqual(200, site.Status);
+            StringAssert.IsMatch("<tr id=\"fltFlatTree_8\"[^>]* data-parent=\"1\"", fragment);
+        }
+
+        [Test]
         public void FlatTreeRemoveLineRemovesAKnownRow()
         {
             Site site = new Site();

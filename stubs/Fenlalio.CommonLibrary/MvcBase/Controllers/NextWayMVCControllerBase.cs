@@ -603,23 +603,31 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
 
         private string ElementDataKey(string key)
         {
-            return "ElementData:" + (Model != null ? Model.ModelKey.Value : StorageKey) + ":" + key;
+            return "ElementData:" + StorageKey + ":" + key;
         }
 
-        /// <summary>Keeps data of an element (a tree's rows…) with the screen's model between requests.</summary>
+        /// <summary>Keeps data of an element (a tree's rows…) with the screen's model between requests: a model
+        /// created anew (a screen opened again) starts without it.</summary>
         protected void AddElementData(string key, MVCViewElementData data)
         {
-            Session[ElementDataKey(key)] = data;
+            if (Model != null)
+                Model.ElementData[key] = data;
+            else
+                Session[ElementDataKey(key)] = data;
         }
 
         protected MVCViewElementData GetElementData(string key)
         {
-            return (MVCViewElementData)Session[ElementDataKey(key)];
+            MVCViewElementData data;
+            if (Model == null)
+                return (MVCViewElementData)Session[ElementDataKey(key)];
+            // under its key, or the data whose Key it is (the DataKey a tree element holds)
+            return Model.ElementData.TryGetValue(key, out data) ? data : Model.ElementData.Values.FirstOrDefault(d => d.Key == key);
         }
 
         protected bool HasElementData(string key)
         {
-            return Session[ElementDataKey(key)] != null;
+            return GetElementData(key) != null;
         }
 
 

@@ -1,9 +1,11 @@
 // Stand-in for the framework's screen model (MVCInstanceModelBase), the part the controller layer uses: the
 // key the model is stored under, the page name shown, the id prefix of an included screen's elements, the url
-// of the page the screen was opened from and whether it shows as a pop-up.
+// of the page the screen was opened from, whether it shows as a pop-up and the data its elements keep.
 using System;
+using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabularList;
 
 namespace Fenlalio.CommonLibrary.MvcLib.Models
 {
@@ -18,6 +20,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         {
             get { return _modelKey ?? (_modelKey = new StringValueNode()); }
         }
+
+        /// <summary>The data the screen's elements keep between requests (the controller's AddElementData).</summary>
+        internal readonly Dictionary<string, MVCViewElementData> ElementData = new Dictionary<string, MVCViewElementData>();
 
         public IValueWrapper<string> CurrentPageName { get; set; }
 

@@ -54,8 +54,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     public partial class MVCViewFlatTree
     {
         /// <summary>
-        /// The tree data: the controller's element data under DataKey, or the element data of the session whose Key is
-        /// DataKey (a controller may store the data under its own key and give the element data.Key).
+        /// The tree data: the controller's element data under DataKey or whose Key is DataKey, or the element data of the
+        /// session whose Key is DataKey (a controller may store the data under its own key and give the element data.Key).
         /// </summary>
         internal MVCViewFlatTreeData FindData()
         {

@@ -1,10 +1,12 @@
 // Stand-in for the framework's bar and box widgets (Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.
 // MVCViewToolBarWidget<T>, MVCViewLinkBoxWidget, MVCViewSearchWidget): a tool bar of folders (the selected one
 // marked, a click opens one through the screen's Folder action) with left and right elements, a titled box of
-// links (with a link per folder), and a search box with a simple search field and a collapsible advanced section.
+// links (with a link per folder, opened as the tool bar's), and a search box with a simple search field and a
+// collapsible advanced section.
 using System;
 using System.Collections.Generic;
 using System.Web.UI;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -25,6 +27,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         public static implicit operator MVCViewWidgetFolder(FolderDataContract folder)
         {
             return folder == null ? null : new MVCViewWidgetFolder { Name = folder.Name, Code = folder.FolderCode, Label = folder.Label };
+        }
+
+        /// <summary>A click opens the folder through the screen's Folder action (none without a controller).</summary>
+        internal MVCViewElementTrigger[] OpenTriggers(MVCControllerBase controller)
+        {
+            if (controller == null) return null;
+            MVCViewElementCallActionTrigger open = new MVCViewElementCallActionTrigger { AreaName = controller.AreaName, ControllerName = controller.ControllerName, ActionName = "Folder", UseAjax = true };
+            open.Arguments = new MVCViewArgumentCollection(new MVCViewArgument { Name = "folderName", Value = this.Name }, new MVCViewArgument { Name = "folderCode", Value = this.Code });
+            return new[] { open };
         }
     }
 
@@ -81,13 +92,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
                 {
                     if (folder.Name == selectedFolder) writer.AddAttribute(HtmlTextWriterAttribute.Class, "selected");
                     writer.AddAttribute("data-folder", folder.Name ?? string.Empty);
-                    // A click opens the folder through the screen's Folder action.
-                    if (this.Controller != null)
-                    {
-                        MVCViewElementCallActionTrigger open = new MVCViewElementCallActionTrigger { AreaName = this.Controller.AreaName, ControllerName = this.Controller.ControllerName, ActionName = "Folder", UseAjax = true };
-                        open.Arguments = new MVCViewArgumentCollection(new MVCViewArgument { Name = "folderName", Value = folder.Name }, new MVCViewArgument { Name = "folderCode", Value = folder.Code });
-                        this.AddTriggers(writer, "data-onclick", new[] { open });
-                    }
+                    this.AddTriggers(writer, "data-onclick", folder.OpenTriggers(this.Controller));
                     writer.RenderBeginTag(HtmlTextWriterTag.Li);
                     string text = this.TranslatedTextFunction == null ? null : GetText(this.TranslatedTextFunction(folder.Name, folder.Label ?? folder.Code));
                     writer.WriteEncodedText(text ?? folder.Label ?? folder.Code ?? folder.Name ?? string.Empty);
@@ -167,6 +172,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             {
                 writer.AddAttribute("data-folder", folder.Name ?? string.Empty);
                 if (folder.Flag) writer.AddAttribute("data-reminder", "true");
+                this.AddTriggers(writer, "data-onclick", folder.OpenTriggers(this.Controller));
                 writer.RenderBeginTag(HtmlTextWriterTag.Li);
                 string text = this.TranslatedTextFunction == null ? null : GetText(this.TranslatedTextFunction(folder.Name, folder.Code));
                 writer.WriteEncodedText(text ?? folder.Code ?? folder.Name ?? string.Empty);
