@@ -601,28 +601,29 @@ namespace Fenlalio.CommonLibrary.MvcBase.Controllers
 
         #region Element data
 
-        private string ElementDataKey(string key)
+        /// <summary>The element data of the screen: its model's (a model created anew, as when a screen is opened again,
+        /// starts without any); without a model, the session's under the model key.</summary>
+        private Dictionary<string, MVCViewElementData> ElementDataStore
         {
-            return "ElementData:" + StorageKey + ":" + key;
+            get
+            {
+                if (Model != null) return Model.ElementData;
+                string name = "ElementData:" + StorageKey;
+                return (Dictionary<string, MVCViewElementData>)Session[name] ?? (Dictionary<string, MVCViewElementData>)(Session[name] = new Dictionary<string, MVCViewElementData>());
+            }
         }
 
-        /// <summary>Keeps data of an element (a tree's rows…) with the screen's model between requests: a model
-        /// created anew (a screen opened again) starts without it.</summary>
+        /// <summary>Keeps data of an element (a tree's rows…) with the screen's model between requests.</summary>
         protected void AddElementData(string key, MVCViewElementData data)
         {
-            if (Model != null)
-                Model.ElementData[key] = data;
-            else
-                Session[ElementDataKey(key)] = data;
+            ElementDataStore[key] = data;
         }
 
+        /// <summary>The element data under a key, or the one whose Key it is (the DataKey a tree element holds).</summary>
         protected MVCViewElementData GetElementData(string key)
         {
             MVCViewElementData data;
-            if (Model == null)
-                return (MVCViewElementData)Session[ElementDataKey(key)];
-            // under its key, or the data whose Key it is (the DataKey a tree element holds)
-            return Model.ElementData.TryGetValue(key, out data) ? data : Model.ElementData.Values.FirstOrDefault(d => d.Key == key);
+            return ElementDataStore.TryGetValue(key, out data) ? data : ElementDataStore.Values.FirstOrDefault(d => d.Key == key);
         }
 
         protected bool HasElementData(string key)

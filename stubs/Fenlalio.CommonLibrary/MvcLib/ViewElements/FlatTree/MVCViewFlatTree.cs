@@ -54,21 +54,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     public partial class MVCViewFlatTree
     {
         /// <summary>
-        /// The tree data: the controller's element data under DataKey or whose Key is DataKey, or the element data of the
-        /// session whose Key is DataKey (a controller may store the data under its own key and give the element data.Key).
+        /// The tree data: the controller's element data under DataKey, or the one whose Key is DataKey (a controller may
+        /// store the data under its own key and give the element data.Key).
         /// </summary>
         internal MVCViewFlatTreeData FindData()
         {
             if (this.Controller == null || string.IsNullOrEmpty(this.DataKey)) return null;
             MethodInfo getElementData = this.Controller.GetType().GetMethod("GetElementData", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(string) }, null);
-            MVCViewFlatTreeData data = getElementData == null ? null : getElementData.Invoke(this.Controller, new object[] { this.DataKey }) as MVCViewFlatTreeData;
-            if (data != null || this.Controller.Session == null) return data;
-            foreach (string name in this.Controller.Session.Keys)
-            {
-                data = this.Controller.Session[name] as MVCViewFlatTreeData;
-                if (data != null && data.Key == this.DataKey) return data;
-            }
-            return null;
+            return getElementData == null ? null : getElementData.Invoke(this.Controller, new object[] { this.DataKey }) as MVCViewFlatTreeData;
         }
     }
 
