@@ -158,9 +158,10 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 				result.AggregationZero2ManyIds.Value = new NodeBase<Int64ValueNode>();
 				foreach(var item in AggregationZero2ManyIds.Value)
 				{
-					// The same id node objects are added to the copy, so the clone and the source
-					// share them.
-					result.AggregationZero2ManyIds.Value.AddChildNode(item);
+					// Each id node is copied by value, so the clone and the source do not share them.
+					var itemCopy = new Int64ValueNode();
+					itemCopy.Value = item.Value;
+					result.AggregationZero2ManyIds.Value.AddChildNode(itemCopy);
 				}
 			}
 			result.AggregationOne2OneId.Value = AggregationOne2OneId.Value; 
@@ -169,7 +170,9 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 				result.AggregationOne2ManyIds.Value = new NodeBase<Int64ValueNode>();
 				foreach(var item in AggregationOne2ManyIds.Value)
 				{
-					result.AggregationOne2ManyIds.Value.AddChildNode(item);
+					var itemCopy = new Int64ValueNode();
+					itemCopy.Value = item.Value;
+					result.AggregationOne2ManyIds.Value.AddChildNode(itemCopy);
 				}
 			}
 
