@@ -190,17 +190,17 @@ namespace AlraBex.Mvc.Test.Controllers.Generated {
 			// CleanElements resets the fields so the tree is rebuilt.
 			if (_frmMainFormTblMainTableTrElementRowTdElementTxtIncludedTextBox1 == null) {
 				StringValueWrapper helpText = new StringValueWrapper("");
-				// Value and ValueNode read Model.SampleAttribute.Value.Name directly, so the model
-				// must be loaded before the element tree is built.
+				// ValueNode and Value read Model.SampleAttribute.Value.Name only when the attribute has
+				// a value, so an unloaded model renders an empty box.
 				_frmMainFormTblMainTableTrElementRowTdElementTxtIncludedTextBox1 = new MVCViewTextBox("AlraBex.Test.IncludedMvc2.frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1") {
 					Controller = this,
 					Id = "frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1",
 					Name = "frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1",
-					ValueNode = () => Model.SampleAttribute.Value.Name,
+					ValueNode = () => Model.SampleAttribute.HasValue ? Model.SampleAttribute.Value.Name : null,
 					ParentElement = _frmMainFormTblMainTableTrElementRowTdElement,
 					HelpText = helpText,
 					Title = helpText,
-					Value = Model.SampleAttribute.Value.Name,
+					Value = Model.SampleAttribute.HasValue ? Model.SampleAttribute.Value.Name : null,
 					MaxLength = 100,
 				};
 				// The node identifier is set only when the attribute has a value and its name
