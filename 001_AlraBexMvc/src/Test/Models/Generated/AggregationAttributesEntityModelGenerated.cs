@@ -102,9 +102,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
 
 				foreach(var item in AggregationListIds.Value)
 				{
-					// The item nodes themselves are added, not copies of them, so the source and
-					// the clone hold the same item objects.
-					model.AggregationListIds.Value.AddChildNode(item);
+					// Copies of the item nodes are added, so the source and the clone hold
+					// separate item objects.
+					model.AggregationListIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode() { Value = item.Value });
 				}
 			}
 
@@ -114,7 +114,7 @@ namespace AlraBex.Mvc.Test.Models.Generated
 
 				foreach(var item in NullableAggregationListIds.Value)
 				{
-					model.NullableAggregationListIds.Value.AddChildNode(item);
+					model.NullableAggregationListIds.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode() { Value = item.Value });
 				}
 			}
 			// The id is copied last and then replaced when markAsNew is set, so a copy marked as
