@@ -542,6 +542,8 @@ namespace AlraBex.Mvc.Test.Models.Generated
 					instance.AddRemoveAggregationIds.Value.AddChildNode(childNode);
 				}
 			}
+			// The Id is copied before the children are composed, so the handlers give them this value.
+			instance.Id.Value = this.Id.Value;
 			// The child is cloned rather than shared, so the copy owns its own composed child.
 			instance.Composition.Value = this.Composition.HasValue ? this.Composition.Value.Clone(markAsNew) : null;
 			// Multiple composition clone
@@ -549,9 +551,8 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			{
 				// Each child value is cloned and wrapped in a fresh value node, so the copy owns
 				// its children. Adding each one raises AddedValueItem on the copy, which sets the
-				// child's owner id to the copy's Id at that moment. Because the copy's Id is
-				// assigned only afterwards, that Id is the new instance's default one, not this
-				// entity's Id.
+				// child's owner id to the copy's Id at that moment, which was already copied
+				// from this entity's Id above.
 				instance.MultipleComposition.Value = new NodeBase<AllAttributesEntityMultipleChildModelValueNode>();
 				foreach (var childNode in this.MultipleComposition.Value) 
 				{
@@ -559,8 +560,7 @@ namespace AlraBex.Mvc.Test.Models.Generated
 				}
 			}
 			
-			// The Id is copied only after the children are composed, so children added above do
-			// not receive this value through the handlers.
+			// The Id already holds this entity's Id from above; assigning it again changes nothing.
 			instance.Id.Value = this.Id.Value;
 						
 			instance.CommercialTermCode.Value = this.CommercialTermCode.Value;
