@@ -264,7 +264,7 @@ namespace AlraBex.Mvc.Test.Models.Generated
             }
 			
 			// The Id is copied after the lists have been filled. Owner links that were set while
-			// the lists were filling are not updated to this Id.
+			// the lists were filling are updated to the final Id at the end of this method.
 			target.Id.Value = Id.Value;
 						
 			target.DefaultLanguage.Value = DefaultLanguage.Value;
@@ -272,9 +272,25 @@ namespace AlraBex.Mvc.Test.Models.Generated
 		    if (markAsNew)
 		    {
 				target.MarkNew();
-				// For a new record, the Id is replaced by a random one. Children keep the link
-				// values that were written while they were being added.
+				// For a new record, the Id is replaced by a random one. Children get their link
+				// values set to it below.
 				target.Id = MVCEntityModelBase.GenerateRandomId();
+		    }
+
+		    if (target.EmailList.HasValue)
+		    {
+		        foreach(var childNode in target.EmailList.Value)
+		        {
+		            childNode.Value.OwnerId.Value = target.Id.Value;
+		        }
+		    }
+
+		    if (target.RecursiveList.HasValue)
+		    {
+		        foreach(var childNode in target.RecursiveList.Value)
+		        {
+		            childNode.Value.DummyRecursiveListId.Value = target.Id.Value;
+		        }
 		    }
 
 		    return target;
