@@ -185,6 +185,8 @@ namespace AlraBex.Mvc.Test.Models.Generated
 						
 			target.Label.Value = Label.Value;
 						
+			target.Id.Value = Id.Value;
+						
             // When the Children list is missing or empty, the target keeps the fresh collection
             // its constructor created.
             if (Children.HasValue && Children.Value.ChildNodesCount > 0)
@@ -193,14 +195,12 @@ namespace AlraBex.Mvc.Test.Models.Generated
                 foreach(var childNode in Children.Value)
                 {
                     // Adding the cloned child sets its DummyRecursiveObjectChildrenId to
-                    // target.Id, which has not yet been copied from the source at this point.
+                    // target.Id, which has already been copied from the source at this point.
                     target.Children.Value.AddChildNode(new AlraBex.Mvc.Test.Models.DummyRecursiveObjectModelValueNode(childNode.Value.Clone(markAsNew)));
                 }
             }
 			
-			// The Id is copied only after the children have been added, and the two parent-link
-			// Ids below are then copied from the source.
-			target.Id.Value = Id.Value;
+			// The two parent-link Ids below are copied from the source.
 						
 			target.DummyRecursiveObjectChildrenId.Value = DummyRecursiveObjectChildrenId.Value;
 						
@@ -209,9 +209,15 @@ namespace AlraBex.Mvc.Test.Models.Generated
 		    if (markAsNew)
 		    {
 				target.MarkNew();
-				// A new copy gets a random Id, but the children cloned above still carry the link
-				// values written while they were being added.
+				// A new copy gets a random Id, and the children cloned above are linked to it.
 				target.Id = MVCEntityModelBase.GenerateRandomId();
+				if (target.Children.HasValue)
+				{
+				    foreach (var childNode in target.Children.Value)
+				    {
+				        childNode.Value.DummyRecursiveObjectChildrenId.Value = target.Id.Value;
+				    }
+				}
 		    }
 
 		    return target;
