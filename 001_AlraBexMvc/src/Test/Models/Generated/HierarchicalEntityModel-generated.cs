@@ -259,6 +259,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			// The copy is built by the public constructor, so its own nodes and handlers are wired
 			// the same way as any new instance.
 			var returnValue = new HierarchicalEntityModel();
+			// The Id is copied first: adding a child below and assigning Child and ReqChild fire
+			// the copy's handlers, which stamp the clone's back-reference ids with returnValue.Id.
+			returnValue.Id.Value = Id.Value;
 			//...reference nodes
 			if (Children.HasValue && Children.Value.ChildNodesCount > 0)
 			{
@@ -269,24 +272,23 @@ namespace AlraBex.Mvc.Test.Models.Generated
 					returnValue.Children.Value.AddChildNode(new HierarchicalEntityModelValueNode(nodeValue.Value.Clone(markAsNew)));
 			}
 			// Assigning through Value fires the copy's change handler, which stamps the clone's
-			// HierarchicalEntityChildId with returnValue.Id, still unset at this point. The
-			// explicit copies below then overwrite this entity's own id fields.
+			// HierarchicalEntityChildId with returnValue.Id, copied above. The explicit copies
+			// below then overwrite this entity's own id fields.
 			returnValue.Child.Value = Child.HasValue ? Child.Value.Clone(markAsNew) : null;
 			returnValue.ReqChild.Value = ReqChild.HasValue ? ReqChild.Value.Clone(markAsNew) : null;
 			//...value nodes
 			if (AgrChildrenIds.HasValue && AgrChildrenIds.Value.ChildNodesCount > 0)
 			{
-				// Unlike Children, the id nodes are added as they are rather than copied, so both
-				// lists receive the same node instances.
+				// Like Children, the id nodes are copied into new nodes, so the two lists do not
+				// share node instances.
 				returnValue.AgrChildrenIds.Value = new NodeBase<Int64ValueNode>();
 				foreach (var nodeValue in AgrChildrenIds.Value)
-					returnValue.AgrChildrenIds.Value.AddChildNode(nodeValue);
+					returnValue.AgrChildrenIds.Value.AddChildNode(new Int64ValueNode { Value = nodeValue.Value });
 			}
 			returnValue.AgrChildId.Value = AgrChildId.Value;
 			returnValue.ReqAgrChildId.Value = ReqAgrChildId.Value;
 			// With markAsNew false, the Id and all back-reference ids mirror the source, giving an
 			// exact copy.
-			returnValue.Id.Value = Id.Value;
 			returnValue.HierarchicalEntityChildrenId.Value = HierarchicalEntityChildrenId.Value;
 			returnValue.HierarchicalEntityChildId.Value = HierarchicalEntityChildId.Value;
 			returnValue.HierarchicalEntityReqChildId.Value = HierarchicalEntityReqChildId.Value;
