@@ -87,9 +87,11 @@ namespace AlraBex.Mvc.Test.Models.Generated
                 outValue.TextListAtt.Value = new NodeBase<StringValueNode>();
                 foreach (StringValueNode innerNode in TextListAtt.Value)
                 {
-                    // The same StringValueNode instances are added to the clone, so source and
-                    // clone share item nodes.
-                    outValue.TextListAtt.Value.AddChildNode(innerNode);
+                    // A new StringValueNode holding the same value is added to the clone, so source
+                    // and clone do not share item nodes.
+                    StringValueNode clonedNode = new StringValueNode();
+                    clonedNode.Value = innerNode.Value;
+                    outValue.TextListAtt.Value.AddChildNode(clonedNode);
                 }
             }
             ((ValueNodeBase<Nullable<long>, INode>)outValue.Id).Value = ((ValueNodeBase<Nullable<long>, INode>)Id).Value;
