@@ -408,11 +408,11 @@ namespace AlraBex.Mvc.Test.Models.Generated
             {
                 clonedValue.TextListAtt.Value = new NodeBase<StringValueNode>();
 
-                // The item nodes themselves are added to the copy's new list, not copies of them,
-                // so both lists refer to the same StringValueNode objects.
+                // Each item's value is copied into a new node in the copy's list, so the two lists
+                // do not share StringValueNode objects.
                 foreach (var loadedTag in TextListAtt.Value)
                 {
-                    clonedValue.TextListAtt.Value.AddChildNode(loadedTag);
+                    clonedValue.TextListAtt.Value.AddChildNode(new StringValueNode { Value = loadedTag.Value });
                 }
             }
 
