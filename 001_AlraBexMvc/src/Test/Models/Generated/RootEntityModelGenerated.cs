@@ -340,6 +340,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
 		public virtual RootEntityModel Clone(bool markAsNew)
 		{
 			RootEntityModel clone = new RootEntityModel();
+			// The Id is copied first so a plain Clone keeps the same identity; it is overwritten
+			// below only when markAsNew is true.
+			clone.Id.Value = Id.Value;
 			clone.SimpleAggregationId.Value = SimpleAggregationId.Value;
 			clone.SimpleNullableAggregationId.Value = SimpleNullableAggregationId.Value;
 			// An empty list is not copied, so the clone's list keeps its default value rather than
@@ -349,9 +352,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
 				clone.ListAggregationIds.Value = new NodeBase<Int64ValueNode>();
 				foreach (Int64ValueNode item in ListAggregationIds.Value)
 				{
-					// The same aggregation id nodes are added to the clone's list, not copies of
-					// them.
-					clone.ListAggregationIds.Value.AddChildNode(item);
+					// Copies of the aggregation id nodes are added to the clone's list, not the
+					// same nodes.
+					clone.ListAggregationIds.Value.AddChildNode(new Int64ValueNode { Value = item.Value });
 				}
 
 			}
@@ -360,7 +363,7 @@ namespace AlraBex.Mvc.Test.Models.Generated
 				clone.ListNullableAggregationIds.Value = new NodeBase<Int64ValueNode>();
 				foreach (Int64ValueNode item in ListNullableAggregationIds.Value)
 				{
-					clone.ListNullableAggregationIds.Value.AddChildNode(item);
+					clone.ListNullableAggregationIds.Value.AddChildNode(new Int64ValueNode { Value = item.Value });
 				}
 
 			}
@@ -389,9 +392,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
 
 			}
 			clone.Name.Value = Name.Value;
-			// The Id is copied first so a plain Clone keeps the same identity; it is overwritten
-			// below only when markAsNew is true.
-			clone.Id.Value = Id.Value;
 			clone.ChildEntity.Value = ChildEntity.HasValue ? ChildEntity.Value.Clone(markAsNew) : null;
 			if (ChildEntities.HasValue && ChildEntities.Value.ChildNodesCount > 0)
 			{
