@@ -222,8 +222,8 @@ namespace AlraBex.Mvc.Test.Models.Generated
                 }
              }
              this__new.Name.Value = this.Name.Value;
-             // The id is copied first and then replaced below when markAsNew is set. Children
-             // cloned above still carry the parent ids set from the source.
+             // The id is copied first and then replaced below when markAsNew is set. The children's
+             // parent ids are stamped again once the final id is known.
              this__new.Id.Value = this.Id.Value;
             
 
@@ -234,6 +234,11 @@ namespace AlraBex.Mvc.Test.Models.Generated
                 // service-assigned one.
                 this__new.Id = GenerateRandomId();
             }
+            if (this__new.SimpleComposition.HasValue)
+                this__new.SimpleComposition.Value.RootEntityWithSingleCompositionSimpleCompositionId.Value = this__new.Id.Value;
+            if (this__new.ListComposition.HasValue)
+                foreach (var childNode in this__new.ListComposition.Value)
+                    childNode.Value.RootEntityWithSingleCompositionListCompositionId.Value = this__new.Id.Value;
             return this__new;
         }
         #endregion INode Impl
