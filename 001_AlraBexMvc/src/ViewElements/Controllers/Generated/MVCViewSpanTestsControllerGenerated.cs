@@ -226,10 +226,10 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
                 this._spnBindedTextSpan.Controller = this;
                 this._spnBindedTextSpan.Id = "spnBindedTextSpan";
                 // Visibility is evaluated lazily through a delegate each time it is read. It
-                // dereferences SimpleEntity.Value, so that value has to exist by the time the span
-                // is rendered.
+                // dereferences SimpleEntity.Value only when that value exists, and the span is
+                // hidden otherwise.
                 this._spnBindedTextSpan.IsVisible = new DelegateValueWrapper<bool?>(delegate() {
-                    return this.Model.SimpleEntity.Value.IntegerAtt.HasValue;
+                    return this.Model.SimpleEntity.HasValue && this.Model.SimpleEntity.Value.IntegerAtt.HasValue;
                 });
                 // Text is set only when both SimpleEntity and its TextAtt have values, and it is
                 // null otherwise. Unlike the other spans, no ValueNode or NodeId is assigned here.
