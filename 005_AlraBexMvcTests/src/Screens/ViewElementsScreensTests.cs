@@ -185,7 +185,7 @@ namespace AlraBex.Mvc.Tests.Screens
         }
 
         [Test]
-        public void TextBoxPlaceHolderSaveBindsAndDisablesTheBoundTextBox()
+        public void TextBoxPlaceHolderSaveBindsAndKeepsTheBoundTextBoxEditable()
         {
             Site site = new Site();
             site.Get("ViewElements/TextBoxPlaceHolderTests/Index");
@@ -193,7 +193,8 @@ namespace AlraBex.Mvc.Tests.Screens
             string fragment = site.Post("ViewElements/TextBoxPlaceHolderTests/Save", true, "txtBindedTextBox", "typed", "nbxBindedNumericBox", "55");
 
             Assert.AreEqual(200, site.Status);
-            StringAssert.IsMatch("<input id=\"txtBindedTextBox\"[^>]* disabled=\"disabled\"[^>]* value=\"typed\"", fragment);
+            StringAssert.IsMatch("<input id=\"txtBindedTextBox\"[^>]* value=\"typed\"", fragment);
+            StringAssert.DoesNotMatch("<input id=\"txtBindedTextBox\"[^>]* disabled=", fragment);
             StringAssert.IsMatch("<input id=\"nbxBindedNumericBox\"[^>]* value=\"55\"", fragment);
         }
 

@@ -233,10 +233,9 @@ namespace AlraBex.Mvc.ViewElements.Controllers
             InitializeBindedReadOnlyPasswordTextBoxElement();
             InitializeBindedReadOnlyTextAreaElement();
             InitializeBindedReadOnlyTextBoxElement();
-            // This follows the initializer on purpose: initializing the bound text box again would
-            // run after any earlier change, so the flag must be set last to survive into the
-            // rendered markup.
-            _txtBindedTextBox.IsEnabled = false;
+            // Set after the initializers, so the bound text box is rendered editable whatever they
+            // set, and the user can change it and save it again.
+            _txtBindedTextBox.IsEnabled = true;
 
             using (HtmlTextWriter writer = CreateHtmlTextWriter())
             {
