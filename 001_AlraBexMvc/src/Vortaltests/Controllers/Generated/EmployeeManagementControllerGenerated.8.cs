@@ -38,7 +38,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                 _grdCustomQueryResultGrid.ColumnDefinitions = new CustomList<QueryResultColumnModel>
 (Model.CustomQueryColumns.Value.Select(vn => vn.Value));
                 _grdCustomQueryResultGrid.RowData = new CustomList<QueryResultRowModel>
-(Model.CustomQueryResult.Value.Select(vn => vn.Value));
+(Model.CustomQueryResult.Value == null ? Enumerable.Empty<QueryResultRowModel>() : Model.CustomQueryResult.Value.Select(vn => vn.Value));
 
                 if (Model.CustomQueryResult.Value != null)
                 {
