@@ -8,8 +8,7 @@ namespace AlraBex.Entities.ModelTests
     public class AggregateEntityUpdateTable : UpdateTable<AggregateEntity>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Never reset, so a second enumeration continues numbering where the previous one stopped
-        /// instead of starting again at zero.
+        /// Reset at the start of each enumeration, so numbering always starts again at zero.
         /// </summary>
         private int counter;
 
@@ -26,6 +25,7 @@ namespace AlraBex.Entities.ModelTests
             // One record instance is reused for every row, so each yielded record is overwritten
             // when the loop advances and must be consumed before the next one is requested.
             SqlDataRecord record = new SqlDataRecord(new SqlMetaData[] { new SqlMetaData("AggregationZero2One", SqlDbType.BigInt), new SqlMetaData("AggregationOne2One", SqlDbType.BigInt), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("ComplexEntityAggregations", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int) });
+            this.counter = 0;
             // The cast assumes the base table is itself a List of entities.
             foreach (AggregateEntity entity in (List<AggregateEntity>)this)
             {
