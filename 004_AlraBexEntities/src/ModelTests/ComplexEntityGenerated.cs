@@ -392,7 +392,7 @@ namespace AlraBex.Entities.ModelTests{
 		/// <param name="bw">BinaryWriter instance for current serialization</param>
 		protected override void SerializeFields(BinaryWriter bw)
 		{
-			if (Aggregations != null && Aggregations.Count > 0)			{
+			if (Aggregations != null && (Aggregations.Count > 0 || (Aggregations.RemovedIds != null && Aggregations.RemovedIds.Count > 0)))			{
 				bw.Write((short)1);
 				int count = Aggregations != null ? Aggregations.Count : 0;
 				int count2 = (Aggregations != null && Aggregations.RemovedIds != null ? Aggregations.RemovedIds.Count : 0);
@@ -407,7 +407,7 @@ namespace AlraBex.Entities.ModelTests{
 					bw.Write(Aggregations.RemovedIds[i]);
 				}
 			}
-			if (Compositions != null && Compositions.Count > 0)			{
+			if (Compositions != null && (Compositions.Count > 0 || (Compositions.RemovedIds != null && Compositions.RemovedIds.Count > 0)))			{
 				bw.Write((short)3);
 				int count = Compositions != null ? Compositions.Count : 0;
 				int count2 = (Compositions != null && Compositions.RemovedIds != null ? Compositions.RemovedIds.Count : 0);
