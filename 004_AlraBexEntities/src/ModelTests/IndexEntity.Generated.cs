@@ -249,6 +249,7 @@ namespace AlraBex.Entities.ModelTests
 					}		
 					else 
 					{
+						base.AddPersistenceValue("MultiLangAtt", _MultiLangAtt);
 						value.BecameDirty += delegate(Object o, EventArgs e)
 						{
 							this.AddPersistenceValue("MultiLangAtt", _MultiLangAtt);							
@@ -583,7 +584,7 @@ namespace AlraBex.Entities.ModelTests
 					bw.Write((string)MultiLangAtt);
 				}
 				
-            if (SimpleCompositionOne2Many != null && SimpleCompositionOne2Many.Count > 0)
+            if (SimpleCompositionOne2Many != null && (SimpleCompositionOne2Many.Count > 0 || (SimpleCompositionOne2Many.RemovedIds != null && SimpleCompositionOne2Many.RemovedIds.Count > 0)))
             {
                 bw.Write((short)18);
                 int itemsCount = SimpleCompositionOne2Many != null ? SimpleCompositionOne2Many.Count : 0;
