@@ -15,7 +15,7 @@ namespace AlraBex.Entities.ModelTests
     public class IndexEntityUpdateTable : UpdateTable<IndexEntity>, IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
-        /// Never reset, so a second enumeration continues the row index where the first stopped.
+        /// Reset at the start of each enumeration, so the row index starts at zero every time.
         /// </summary>
         private int counter = 0;
 
@@ -46,6 +46,7 @@ namespace AlraBex.Entities.ModelTests
             // One record is reused for every row, so a consumer must read each yielded row before
             // advancing.
             Microsoft.SqlServer.Server.SqlDataRecord record = new Microsoft.SqlServer.Server.SqlDataRecord(metaData);
+            counter = 0;
             foreach(IndexEntity item in this)
             {
                 record.SetString( 0, item.TextAtt );
