@@ -425,8 +425,9 @@ namespace AlraBex.Entities.ModelTests
 					{
 						if (repository == null)
 						{
-							repository = new LargeSimpleEntityRepository(dataBaseName);
-							repository.Initialize();
+							LargeSimpleEntityRepository newRepository = new LargeSimpleEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				} 
@@ -1680,15 +1681,15 @@ namespace AlraBex.Entities.ModelTests
                             break; 
 
                          case "TextAtt": 
-                            if (!GetPersistenceValue("TextAtt").Equals(e.TextAtt)) return false;
+                            if (!object.Equals(GetPersistenceValue("TextAtt"), e.TextAtt)) return false;
                             break; 
 
                          case "TextAtt2": 
-                            if (!GetPersistenceValue("TextAtt2").Equals(e.TextAtt2)) return false;
+                            if (!object.Equals(GetPersistenceValue("TextAtt2"), e.TextAtt2)) return false;
                             break; 
 
                          case "TextAtt3": 
-                            if (!GetPersistenceValue("TextAtt3").Equals(e.TextAtt3)) return false;
+                            if (!object.Equals(GetPersistenceValue("TextAtt3"), e.TextAtt3)) return false;
                             break; 
 
                     }
