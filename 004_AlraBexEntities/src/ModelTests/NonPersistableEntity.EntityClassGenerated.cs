@@ -285,7 +285,7 @@ namespace AlraBex.Entities.ModelTests {
 			bw.Write((short) 2);
             bw.Write(this.BooleanAtt);
 
-			if (this.CompositionZero2Many != null && this.CompositionZero2Many.Count > 0) {
+			if (this.CompositionZero2Many != null && (this.CompositionZero2Many.Count > 0 || (this.CompositionZero2Many.RemovedIds != null && this.CompositionZero2Many.RemovedIds.Count > 0))) {
 				bw.Write((short)3);
 				int CompositionZero2ManyCount = (this.CompositionZero2Many != null ? this.CompositionZero2Many.Count : 0);
 				int CompositionZero2ManyRemovedIdsCount = (this.CompositionZero2Many != null && this.CompositionZero2Many.RemovedIds != null ? this.CompositionZero2Many.RemovedIds.Count : 0);
@@ -727,10 +727,10 @@ namespace AlraBex.Entities.ModelTests {
 								if (!((int)GetPersistenceValue("IntegerAtt")).Equals(obj.IntegerAtt)) { return false; }
 								break;
 							case "TextAtt":
-								if (!((string)GetPersistenceValue("TextAtt")).Equals(obj.TextAtt)) { return false; }
+								if (!string.Equals((string)GetPersistenceValue("TextAtt"), obj.TextAtt)) { return false; }
 								break;
 							case "TextAtt2":
-								if (!((string)GetPersistenceValue("TextAtt2")).Equals(obj.TextAtt2)) { return false; }
+								if (!string.Equals((string)GetPersistenceValue("TextAtt2"), obj.TextAtt2)) { return false; }
 								break;
 						}
 					}
