@@ -12,8 +12,8 @@ namespace AlraBex.Entities.ModelTests
     public class NonPersistableGen2EntityUpdateTable : UpdateTable<NonPersistableGen2Entity>, IEnumerable<SqlDataRecord>
     {
 		/// <summary>
-		/// The counter lives on the instance and is never reset, so enumerating twice continues
-		/// numbering from where the first pass ended.
+		/// The counter lives on the instance and is reset at the start of each enumeration,
+		/// so every pass numbers rows from 0.
 		/// </summary>
 		private int counter = 0;
         public NonPersistableGen2EntityUpdateTable(){}
@@ -40,6 +40,7 @@ namespace AlraBex.Entities.ModelTests
 				new SqlMetaData("VersionNumber", SqlDbType.Int), 
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach(NonPersistableGen2Entity entity in this)
 			{
 				record.SetString(0, entity.TextAtt);
