@@ -1166,9 +1166,8 @@ namespace AlraBex.Entities.ModelTests {
                 bw.Write(((string)(MultiLangAtt)));
             }
             
-            // An empty or null child list writes nothing, so removed ids held by a list with no
-            // remaining items are not serialized.
-            if(this.SimpleCompositionOne2Many != null && this.SimpleCompositionOne2Many.Count > 0)
+            // A null child list, or one with no items and no removed ids, writes nothing.
+            if(this.SimpleCompositionOne2Many != null && (this.SimpleCompositionOne2Many.Count > 0 || (this.SimpleCompositionOne2Many.RemovedIds != null && this.SimpleCompositionOne2Many.RemovedIds.Count > 0)))
             {
                 bw.Write((short)23);
                 var SimpleCompositionOne2ManyCount = this.SimpleCompositionOne2Many == null ? 0 : this.SimpleCompositionOne2Many.Count;
