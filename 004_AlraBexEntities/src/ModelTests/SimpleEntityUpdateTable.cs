@@ -16,8 +16,8 @@ namespace AlraBex.Entities.ModelTests
 	public class SimpleEntityUpdateTable : UpdateTable<SimpleEntity>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// Row index for RowIdx. It is a field, not a local, so it keeps counting across repeated
-		/// enumerations of the same instance.
+		/// Row index for RowIdx. It is a field, not a local, and is reset to zero at the start of
+		/// each enumeration of the same instance.
 		/// </summary>
 		private Int32 counter = 0;
 
@@ -66,6 +66,7 @@ namespace AlraBex.Entities.ModelTests
 					new SqlMetaData("RowIdx", SqlDbType.Int)
 			);
 
+			counter = 0;
 			foreach (SimpleEntity entity in this)
 			{
 				rec.SetString(0, entity.TextAtt);
@@ -108,7 +109,7 @@ namespace AlraBex.Entities.ModelTests
 				rec.SetString(14, entity.DefaultLanguage);
 				rec.SetInt32(15, entity.VersionNumber);
 				// RowIdx numbers rows by position: the first row sent gets 0, the third gets 2,
-				// unless an earlier enumeration already advanced the counter.
+				// in every enumeration.
 				rec.SetInt32(16, counter);
 				counter++;
 
