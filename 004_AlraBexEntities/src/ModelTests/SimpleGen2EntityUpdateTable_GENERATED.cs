@@ -61,6 +61,7 @@ namespace AlraBex.Entities.ModelTests
     		
     		// The record is reused for every row, so consumers must read it before advancing.
     		var record = new SqlDataRecord(columns);
+    		counter = 0;
     
     		foreach (var item in this)
     		{
@@ -98,8 +99,7 @@ namespace AlraBex.Entities.ModelTests
     			record.SetInt32(11, item.VersionNumber);
     			
     			// RowIdx numbers the rows 0, 1, 2... in enumeration order. The counter is a field
-    			// and never reset, so a second enumeration starts where the first stopped, e.g. 3,
-    			// 4, 5 after three rows.
+    			// and is reset at the start of each enumeration.
     			record.SetInt32(12, counter);
     			counter++;
     			
