@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using System.CodeDom.Compiler;
 using System.Data.Common;
@@ -488,7 +489,7 @@ namespace AlraBex.Entities.Sybetec
                             }
                             else if (this.Password != null && other.Password != null)
                             {
-                                isEqual &= (this.Password.Equals(other.Password));
+                                isEqual &= (this.Password.SequenceEqual(other.Password));
                             }
                             else
                             {
