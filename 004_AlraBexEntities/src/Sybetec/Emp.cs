@@ -628,7 +628,9 @@ namespace AlraBex.Entities.Sybetec
 			{
 				if (String.Equals(fieldName, "CurrentRole"))
 				{
+					reader.Read();
 					CurrentRoleId = Convert.ToInt64(reader.Value);
+					reader.Read();
 				}
 				else 
 				if (String.Equals(fieldName, "Name"))
@@ -786,6 +788,16 @@ namespace AlraBex.Entities.Sybetec
 			{
 				return base.GetHashCode();
 			}
+
+			private static Boolean PasswordBytesEqual(Byte[] a, Byte[] b)
+			{
+				if (a.Length != b.Length)
+					return false;
+				for (int i = 0; i < a.Length; i++)
+					if (a[i] != b[i])
+						return false;
+				return true;
+			}
 			#endregion
 
             #region Comparison
@@ -849,7 +861,7 @@ namespace AlraBex.Entities.Sybetec
 								result = true;
 							else
 							if (this.Password != null && other.Password != null)
-								result = this.Password.Equals(other.Password);
+								result = PasswordBytesEqual(this.Password, other.Password);
 							else 
 								result = false;
 							if (!result)
@@ -940,7 +952,7 @@ namespace AlraBex.Entities.Sybetec
 						switch (propertyName)
 						{
 						case "Name" :
-							if (!(this.GetPersistenceValue("Name").Equals(other.Name)))
+							if (!Object.Equals(this.GetPersistenceValue("Name"), other.Name))
 								return false;
 							break;
 						case "Password" :
