@@ -522,7 +522,9 @@ public virtual string TaskName
 			#region Category 
 			if (String.Equals(fieldName, "Category"))
 			{
+				reader.Read();
 				CategoryId = Convert.ToInt64(reader.Value);
+				reader.Read();
 				return;
 			}
  			#endregion
@@ -788,7 +790,7 @@ public virtual string TaskName
                     switch (item)
                     {
 						case "TaskName":
-						if (!GetPersistenceValue("TaskName").Equals(other.TaskName))
+						if (!Object.Equals(GetPersistenceValue("TaskName"), other.TaskName))
                         return false;
 						break;
                     }
