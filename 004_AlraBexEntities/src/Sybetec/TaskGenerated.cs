@@ -642,15 +642,15 @@ namespace AlraBex.Entities.Sybetec {
 									return false;
 								break;
 							case "Name":
-								if(!this.GetPersistenceValue("Name").Equals(newer.Name))
+								if(!object.Equals(this.GetPersistenceValue("Name"), newer.Name))
 									return false;
 								break;
 							case "NewEndDate":
-								if(!this.GetPersistenceValue("NewEndDate").Equals(newer.NewEndDate))
+								if(!object.Equals(this.GetPersistenceValue("NewEndDate"), newer.NewEndDate))
 									return false;
 								break;
 							case "NewStartDate":
-								if(!this.GetPersistenceValue("NewStartDate").Equals(newer.NewStartDate))
+								if(!object.Equals(this.GetPersistenceValue("NewStartDate"), newer.NewStartDate))
 									return false;
 								break;
 						}
