@@ -35,7 +35,7 @@ namespace AlraBex.Entities.Test {
         
         private EntityList<ITestEntity> _ChildEntities;
         
-        private static AggregatedEntityRepository repository;
+        private static volatile AggregatedEntityRepository repository;
         
         #endregion
 
@@ -135,8 +135,9 @@ namespace AlraBex.Entities.Test {
                 if ((repository == null)) {
                     lock (typeof(AggregatedEntity)) {
                         if ((repository == null)) {
-                            repository = new AggregatedEntityRepository(dataBaseName);
-                            repository.Initialize();
+                            AggregatedEntityRepository newRepository = new AggregatedEntityRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -600,7 +601,7 @@ namespace AlraBex.Entities.Test {
                     string propertyName = dirtyProperty;
                     if ((((propertyName != null) 
                                 && (propertyName == "Name")) 
-                                && (this.GetPersistenceValue("Name").Equals(inDBEntity.Name) == false))) {
+                                && (object.Equals(this.GetPersistenceValue("Name"), inDBEntity.Name) == false))) {
                         return false;
                     }
                 }
@@ -612,7 +613,10 @@ namespace AlraBex.Entities.Test {
         #region Method: MergeVersions
         public override void MergeVersions(BaseEntity entity) {
             AggregatedEntity inDBEntity = ((AggregatedEntity)(entity));
-            this.Name = inDBEntity.Name;
+            if (((this.DirtyProperties == null) 
+                        || (this.DirtyProperties.Keys.Contains("Name") == false))) {
+                this.Name = inDBEntity.Name;
+            }
             this.VersionNumber = inDBEntity.VersionNumber;
         }
         #endregion
