@@ -28,6 +28,7 @@ namespace AlraBex.Entities.Test
                         new SqlMetaData("VersionNumber", SqlDbType.Int),
                         new SqlMetaData("RowIdx", SqlDbType.Int)
             );
+            counter = 0;
             foreach (var i in this)
             {
                 rec.SetInt64(0, i.AggregationId);
@@ -35,8 +36,8 @@ namespace AlraBex.Entities.Test
                 rec.SetInt64(2, i.Id);
                 // VersionNumber is sent with each row alongside its Id.
                 rec.SetInt32(3, i.VersionNumber);
-                // The counter is a field, so a second enumeration continues numbering from where
-                // the first stopped instead of restarting at zero.
+                // The counter is a field, reset at the start of each enumeration so numbering
+                // restarts at zero.
                 rec.SetInt32(4, counter++);
                 i.PrepareDataRecord(rec);
                 yield return rec;
