@@ -46,7 +46,7 @@ namespace AlraBex.Entities.Test
 		private static object _xmlConfigLockObj = new object();
 		private static XmlSerializationConfig _defaultXmlConfig = null;	
 		private static string dataBaseName="MDATests";
-		private static AggregationEntityRepository repository = null;
+		private static volatile AggregationEntityRepository repository = null;
 		public static AggregationEntityRepository Repository {
 			get {
 				if(repository == null) {
@@ -54,8 +54,9 @@ namespace AlraBex.Entities.Test
 					lock(type = typeof(AggregationEntity)) {
 						if(repository == null) {
 						
-							repository = new AggregationEntityRepository(dataBaseName);
-							repository.Initialize();
+							AggregationEntityRepository newRepository = new AggregationEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
