@@ -181,7 +181,7 @@ namespace AlraBex.Entities.Test
 			);
 			foreach (AggregationEntity entity in (List<AggregationEntity>)this)
 			{
-				record.SetString(0, entity.Name);
+				if (entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
 				record.SetInt32(1, entity.PersistOrder);
 				entity.PrepareDataRecord(record);
 				yield return record;
@@ -210,7 +210,7 @@ namespace AlraBex.Entities.Test
 			);
 			foreach (AggregationEntity entity in (List<AggregationEntity>)this)
 			{
-				record.SetString(0, entity.Name);
+				if (entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
 				record.SetInt64(1, entity.Id);
 				record.SetInt32(2, entity.VersionNumber);
 				record.SetInt32(3, this.counter++);
