@@ -429,7 +429,7 @@ namespace AlraBex.Entities.Test {
                         }
                     }
                     if ((field == "Name")) {
-                        if ((this.GetPersistenceValue("Name").Equals(entityToMergeWith.Name) == false)) {
+                        if ((object.Equals(this.GetPersistenceValue("Name"), entityToMergeWith.Name) == false)) {
                             return false;
                         }
                     }
