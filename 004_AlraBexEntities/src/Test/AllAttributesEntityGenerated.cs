@@ -1980,7 +1980,9 @@ namespace AlraBex.Entities.Test {
 				}
 			}
 			else if(string.Equals(fieldName, "Aggregation")) {
+				reader.Read();
 				AggregationId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if(string.Equals(fieldName, "Binary")) {
 				reader.Read();
@@ -2421,7 +2423,7 @@ Namespace = "AlraBex.Entities.Test.AggregatedEntity"
 							if(other.Binary == null && Binary == null)
 								result = true;
 							else if(Binary != null && other.Binary != null)
-								result = Binary.Equals(other.Binary);
+								result = System.Linq.Enumerable.SequenceEqual(Binary, other.Binary);
 							else
 								result = false;
 						}
@@ -2892,167 +2894,167 @@ Namespace = "AlraBex.Entities.Test.AggregatedEntity"
 				foreach (string propertyName in DirtyProperties) {
 					switch (propertyName) {
 					case "Binary": {
-						if (!this.GetPersistenceValue("Binary").Equals(repositoryVersion.Binary)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Binary"), repositoryVersion.Binary)) return false;
 						break;
 					}
 					case "Boolean": {
-						if (!this.GetPersistenceValue("Boolean").Equals(repositoryVersion.Boolean)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Boolean"), repositoryVersion.Boolean)) return false;
 						break;
 					}
 					case "CommercialTerm": {
-						if (!this.GetPersistenceValue("CommercialTerm").Equals(repositoryVersion.CommercialTerm)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CommercialTerm"), repositoryVersion.CommercialTerm)) return false;
 						break;
 					}
 					case "CommercialTermCode": {
-						if (!this.GetPersistenceValue("CommercialTermCode").Equals(repositoryVersion.CommercialTermCode)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CommercialTermCode"), repositoryVersion.CommercialTermCode)) return false;
 						break;
 					}
 					case "CommercialTermNorm": {
-						if (!this.GetPersistenceValue("CommercialTermNorm").Equals(repositoryVersion.CommercialTermNorm)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CommercialTermNorm"), repositoryVersion.CommercialTermNorm)) return false;
 						break;
 					}
 					case "CommercialTermVersion": {
-						if (!this.GetPersistenceValue("CommercialTermVersion").Equals(repositoryVersion.CommercialTermVersion)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CommercialTermVersion"), repositoryVersion.CommercialTermVersion)) return false;
 						break;
 					}
 					case "Country": {
-						if (!this.GetPersistenceValue("Country").Equals(repositoryVersion.Country)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Country"), repositoryVersion.Country)) return false;
 						break;
 					}
 					case "CountryCode": {
-						if (!this.GetPersistenceValue("CountryCode").Equals(repositoryVersion.CountryCode)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CountryCode"), repositoryVersion.CountryCode)) return false;
 						break;
 					}
 					case "CountryDivision": {
-						if (!this.GetPersistenceValue("CountryDivision").Equals(repositoryVersion.CountryDivision)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CountryDivision"), repositoryVersion.CountryDivision)) return false;
 						break;
 					}
 					case "CountryDivisionCode": {
-						if (!this.GetPersistenceValue("CountryDivisionCode").Equals(repositoryVersion.CountryDivisionCode)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CountryDivisionCode"), repositoryVersion.CountryDivisionCode)) return false;
 						break;
 					}
 					case "CountryDivisionNorm": {
-						if (!this.GetPersistenceValue("CountryDivisionNorm").Equals(repositoryVersion.CountryDivisionNorm)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CountryDivisionNorm"), repositoryVersion.CountryDivisionNorm)) return false;
 						break;
 					}
 					case "CountryDivisionVersion": {
-						if (!this.GetPersistenceValue("CountryDivisionVersion").Equals(repositoryVersion.CountryDivisionVersion)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CountryDivisionVersion"), repositoryVersion.CountryDivisionVersion)) return false;
 						break;
 					}
 					case "CountryNorm": {
-						if (!this.GetPersistenceValue("CountryNorm").Equals(repositoryVersion.CountryNorm)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CountryNorm"), repositoryVersion.CountryNorm)) return false;
 						break;
 					}
 					case "CountrySubDivision": {
-						if (!this.GetPersistenceValue("CountrySubDivision").Equals(repositoryVersion.CountrySubDivision)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CountrySubDivision"), repositoryVersion.CountrySubDivision)) return false;
 						break;
 					}
 					case "CountrySubDivisionCode": {
-						if (!this.GetPersistenceValue("CountrySubDivisionCode").Equals(repositoryVersion.CountrySubDivisionCode)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CountrySubDivisionCode"), repositoryVersion.CountrySubDivisionCode)) return false;
 						break;
 					}
 					case "CountrySubDivisionNorm": {
-						if (!this.GetPersistenceValue("CountrySubDivisionNorm").Equals(repositoryVersion.CountrySubDivisionNorm)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CountrySubDivisionNorm"), repositoryVersion.CountrySubDivisionNorm)) return false;
 						break;
 					}
 					case "CountrySubDivisionVersion": {
-						if (!this.GetPersistenceValue("CountrySubDivisionVersion").Equals(repositoryVersion.CountrySubDivisionVersion)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CountrySubDivisionVersion"), repositoryVersion.CountrySubDivisionVersion)) return false;
 						break;
 					}
 					case "CountryVersion": {
-						if (!this.GetPersistenceValue("CountryVersion").Equals(repositoryVersion.CountryVersion)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CountryVersion"), repositoryVersion.CountryVersion)) return false;
 						break;
 					}
 					case "Culture": {
-						if (!this.GetPersistenceValue("Culture").Equals(repositoryVersion.Culture)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Culture"), repositoryVersion.Culture)) return false;
 						break;
 					}
 					case "CultureCode": {
-						if (!this.GetPersistenceValue("CultureCode").Equals(repositoryVersion.CultureCode)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CultureCode"), repositoryVersion.CultureCode)) return false;
 						break;
 					}
 					case "Currency": {
-						if (!this.GetPersistenceValue("Currency").Equals(repositoryVersion.Currency)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Currency"), repositoryVersion.Currency)) return false;
 						break;
 					}
 					case "CurrencyCode": {
-						if (!this.GetPersistenceValue("CurrencyCode").Equals(repositoryVersion.CurrencyCode)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CurrencyCode"), repositoryVersion.CurrencyCode)) return false;
 						break;
 					}
 					case "CurrencyValue": {
-						if (!this.GetPersistenceValue("CurrencyValue").Equals(repositoryVersion.CurrencyValue)) return false;
+						if (!object.Equals(this.GetPersistenceValue("CurrencyValue"), repositoryVersion.CurrencyValue)) return false;
 						break;
 					}
 					case "Date": {
-						if (!this.GetPersistenceValue("Date").Equals(repositoryVersion.Date)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Date"), repositoryVersion.Date)) return false;
 						break;
 					}
 					case "DecimalValue": {
-						if (!this.GetPersistenceValue("DecimalValue").Equals(repositoryVersion.DecimalValue)) return false;
+						if (!object.Equals(this.GetPersistenceValue("DecimalValue"), repositoryVersion.DecimalValue)) return false;
 						break;
 					}
 					case "Double": {
-						if (!this.GetPersistenceValue("Double").Equals(repositoryVersion.Double)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Double"), repositoryVersion.Double)) return false;
 						break;
 					}
 					case "Enum": {
-						if (!this.GetPersistenceValue("Enum").Equals(repositoryVersion.Enum)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Enum"), repositoryVersion.Enum)) return false;
 						break;
 					}
 					case "Float": {
-						if (!this.GetPersistenceValue("Float").Equals(repositoryVersion.Float)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Float"), repositoryVersion.Float)) return false;
 						break;
 					}
 					case "Integer": {
-						if (!this.GetPersistenceValue("Integer").Equals(repositoryVersion.Integer)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Integer"), repositoryVersion.Integer)) return false;
 						break;
 					}
 					case "Language": {
-						if (!this.GetPersistenceValue("Language").Equals(repositoryVersion.Language)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Language"), repositoryVersion.Language)) return false;
 						break;
 					}
 					case "LanguageCode": {
-						if (!this.GetPersistenceValue("LanguageCode").Equals(repositoryVersion.LanguageCode)) return false;
+						if (!object.Equals(this.GetPersistenceValue("LanguageCode"), repositoryVersion.LanguageCode)) return false;
 						break;
 					}
 					case "LanguageNorm": {
-						if (!this.GetPersistenceValue("LanguageNorm").Equals(repositoryVersion.LanguageNorm)) return false;
+						if (!object.Equals(this.GetPersistenceValue("LanguageNorm"), repositoryVersion.LanguageNorm)) return false;
 						break;
 					}
 					case "LanguageVersion": {
-						if (!this.GetPersistenceValue("LanguageVersion").Equals(repositoryVersion.LanguageVersion)) return false;
+						if (!object.Equals(this.GetPersistenceValue("LanguageVersion"), repositoryVersion.LanguageVersion)) return false;
 						break;
 					}
 					case "Long": {
-						if (!this.GetPersistenceValue("Long").Equals(repositoryVersion.Long)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Long"), repositoryVersion.Long)) return false;
 						break;
 					}
 					case "NullableBoolean": {
-						if (!this.GetPersistenceValue("NullableBoolean").Equals(repositoryVersion.NullableBoolean)) return false;
+						if (!object.Equals(this.GetPersistenceValue("NullableBoolean"), repositoryVersion.NullableBoolean)) return false;
 						break;
 					}
 					case "Password": {
-						if (!this.GetPersistenceValue("Password").Equals(repositoryVersion.Password)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Password"), repositoryVersion.Password)) return false;
 						break;
 					}
 					case "PhoneNumber": {
-						if (!this.GetPersistenceValue("PhoneNumber").Equals(repositoryVersion.PhoneNumber)) return false;
+						if (!object.Equals(this.GetPersistenceValue("PhoneNumber"), repositoryVersion.PhoneNumber)) return false;
 						break;
 					}
 					case "Short": {
-						if (!this.GetPersistenceValue("Short").Equals(repositoryVersion.Short)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Short"), repositoryVersion.Short)) return false;
 						break;
 					}
 					case "Text": {
-						if (!this.GetPersistenceValue("Text").Equals(repositoryVersion.Text)) return false;
+						if (!object.Equals(this.GetPersistenceValue("Text"), repositoryVersion.Text)) return false;
 						break;
 					}
 					case "TimeZone": {
-						if (!this.GetPersistenceValue("TimeZone").Equals(repositoryVersion.TimeZone)) return false;
+						if (!object.Equals(this.GetPersistenceValue("TimeZone"), repositoryVersion.TimeZone)) return false;
 						break;
 					}
 					case "TimeZoneCode": {
-						if (!this.GetPersistenceValue("TimeZoneCode").Equals(repositoryVersion.TimeZoneCode)) return false;
+						if (!object.Equals(this.GetPersistenceValue("TimeZoneCode"), repositoryVersion.TimeZoneCode)) return false;
 						break;
 					}
 						default:
