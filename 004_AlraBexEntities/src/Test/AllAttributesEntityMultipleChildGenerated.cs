@@ -543,7 +543,9 @@ namespace AlraBex.Entities.Test
 		{
 			if (string.Equals(fieldName, "Aggregation"))
 			{
+				reader.Read();
 				AggregationId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else 
 			if (string.Equals(fieldName, "IsActive"))
@@ -794,7 +796,7 @@ namespace AlraBex.Entities.Test
 									 return false;
 								break;
 						case "Name" : 
-								if (!GetPersistenceValue("Name").Equals(entityToCheck.Name))
+								if (!object.Equals(GetPersistenceValue("Name"), entityToCheck.Name))
 									 return false;
 								break;
 					}
