@@ -2213,7 +2213,7 @@ namespace AlraBex.Entities.Test
                     switch (property)
                     {
                         case "Name":
-                            if (! GetPersistenceValue("Name").Equals(uEntity.Name))
+                            if (! object.Equals(GetPersistenceValue("Name"), uEntity.Name))
                             {
                                 return false;
                             }
