@@ -851,7 +851,7 @@ namespace AlraBex.Entities.Test
 					switch (dirtyProp)
 					{
 						case "Name":
-							if (! ((string)GetPersistenceValue("Name")).Equals(((string)otherEntity.Name)))
+							if (!string.Equals((string)GetPersistenceValue("Name"), (string)otherEntity.Name))
 							{
 								return false;
 							}
