@@ -35,9 +35,9 @@ namespace AlraBex.Entities.Test
             foreach (var entity in this)
             {
             record.SetInt32(0, entity.Numb);
-            record.SetString(1, entity.Name);
-            record.SetString(2, entity.Identifier2);
-            record.SetString(3, entity.UniqueIdentifier);
+            record.SetValue(1, (object)entity.Name ?? System.DBNull.Value);
+            record.SetValue(2, (object)entity.Identifier2 ?? System.DBNull.Value);
+            record.SetValue(3, (object)entity.UniqueIdentifier ?? System.DBNull.Value);
             // Nullable ids become DBNull because SetInt64 cannot take null.
             if (entity.CloneCompositionEntity4CompId != null)
 				record.SetInt64(4, entity.CloneCompositionEntity4CompId.Value);
