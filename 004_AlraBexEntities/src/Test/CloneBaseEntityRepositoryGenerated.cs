@@ -98,7 +98,7 @@ namespace AlraBex.Entities.Test
 
 	    protected override void UpdateChildren(CloneBaseEntity entity)
 	    {
-        	if(entity.AggFilled || entity.AggRemovedIdsFilled)
+        	if(entity.AggFilled || entity.AggAddedIdsFilled || entity.AggRemovedIdsFilled)
                 CloneBaseEntity.Repository.SaveAggregationList(entity.Id, entity.AggIds, "[dbo].[CloneBaseEntityAggBulkCUD]");
         }
 
