@@ -264,7 +264,7 @@ namespace AlraBex.Entities.Test
 
 		protected override void SerializeFields(BinaryWriter bw)
 		{
-			if (Comp != null && Comp.Count > 0)
+			if (Comp != null && (Comp.Count > 0 || (Comp.RemovedIds != null && Comp.RemovedIds.Count > 0)))
 			{
 				bw.Write((short)2);
 				int count = Comp != null ? Comp.Count : 0;
@@ -658,7 +658,7 @@ namespace AlraBex.Entities.Test
 					{
 						case "Name":
 							{
-								if (false || !base.GetPersistenceValue("Name").Equals(compareEntity.Name))
+								if (false || !object.Equals(base.GetPersistenceValue("Name"), compareEntity.Name))
 								{
 									canAutomerge = false;
 								}
@@ -666,7 +666,7 @@ namespace AlraBex.Entities.Test
 							break;
 						case "UniqueIdentifier":
 							{
-								if (false || !base.GetPersistenceValue("UniqueIdentifier").Equals(compareEntity.UniqueIdentifier))
+								if (false || !object.Equals(base.GetPersistenceValue("UniqueIdentifier"), compareEntity.UniqueIdentifier))
 								{
 									canAutomerge = false;
 								}
