@@ -146,8 +146,10 @@ namespace AlraBex.Entities.Test
 				{
 					lock(typeof(CloneCompositionEntity4)) {
 				    	if (repository == null) {
-							repository=new CloneCompositionEntity4Repository(CloneCompositionEntity4Generated.dataBaseName);
-                            repository.Initialize();
+							CloneCompositionEntity4Repository newRepository = new CloneCompositionEntity4Repository(CloneCompositionEntity4Generated.dataBaseName);
+                            newRepository.Initialize();
+                            System.Threading.Thread.MemoryBarrier();
+                            repository = newRepository;
 						}
 					}
 				}
@@ -238,7 +240,7 @@ namespace AlraBex.Entities.Test
 		#region SerializeFields
 		protected override void SerializeFields(System.IO.BinaryWriter bw) {
 
-			if (this.Comp != null && this.Comp.Count > 0) {
+			if (this.Comp != null && (this.Comp.Count > 0 || (this.Comp.RemovedIds != null && this.Comp.RemovedIds.Count > 0))) {
 				bw.Write((System.Int16)EntityMetaDataFieldsEnum.Comp);
 
                 int compSerializeCount = (this.Comp != null) ? this.Comp.Count : 0;
