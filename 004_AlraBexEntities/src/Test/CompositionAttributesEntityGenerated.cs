@@ -258,7 +258,7 @@ namespace AlraBex.Entities.Test
                 bw.Write((short)2);
                 Composition.SerializeToBinary(bw);
             }
-             if(CompositionList != null && CompositionList.Count > 0)
+             if(CompositionList != null && (CompositionList.Count > 0 || (CompositionList.RemovedIds != null && CompositionList.RemovedIds.Count > 0)))
             {
                 bw.Write((short)3);
                 int CompositionListCount = CompositionList != null ? CompositionList.Count : 0;
