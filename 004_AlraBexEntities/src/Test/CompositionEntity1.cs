@@ -46,8 +46,8 @@ namespace AlraBex.Entities.Test
         public CompositionEntity1UpdateTable(IEnumerable<CompositionEntity1> list) : base(list) { }
 
         /// <summary>
-        /// The counter is an instance field and is never reset, so a second enumeration continues
-        /// numbering: three rows give RowIdx 0, 1, 2, then 3, 4, 5.
+        /// The counter is an instance field and is reset at the start of each enumeration, so
+        /// every enumeration numbers rows from zero: three rows give RowIdx 0, 1, 2 each time.
         /// </summary>
         private int counter = 0;
 
@@ -61,6 +61,7 @@ namespace AlraBex.Entities.Test
                     new SqlMetaData("Id", SqlDbType.BigInt),
                     new SqlMetaData("VersionNumber", SqlDbType.Int),
                     new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (CompositionEntity1 obj in this)
             {
                 record.SetInt64(0, obj.Id);
