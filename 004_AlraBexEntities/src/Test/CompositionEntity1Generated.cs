@@ -29,7 +29,7 @@ namespace AlraBex.Entities.Test
         public const string CLASS_NAME = "AlraBex.Entities.Test.CompositionEntity1";
 		public const string ENTITY_NAME = "CompositionEntity1";
 
-		private static CompositionEntity1Repository repository;		
+		private static volatile CompositionEntity1Repository repository;		
 
 
 		public override string ClassName
@@ -58,8 +58,9 @@ namespace AlraBex.Entities.Test
 					{
 						if(repository == null)
 						{
-							repository = new CompositionEntity1Repository(dataBaseName);
-							repository.Initialize();
+							var newRepository = new CompositionEntity1Repository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
