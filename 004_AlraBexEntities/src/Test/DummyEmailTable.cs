@@ -28,6 +28,7 @@ namespace AlraBex.Entities.Test
                     new SqlMetaData("Owner", SqlDbType.BigInt),
                     new SqlMetaData("VersionNumber", SqlDbType.Int),
                     new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (var entity in this)
             {
                 record.SetString(0, entity.EmailAddress);
@@ -39,8 +40,8 @@ namespace AlraBex.Entities.Test
                 else
                     record.SetDBNull(3);
                 record.SetInt32(4, entity.VersionNumber);
-                // counter is a field and is never reset, so a second enumeration continues
-                // numbering where the first stopped instead of starting at zero.
+                // counter is reset at the start of each enumeration, so numbering
+                // always starts at zero.
                 record.SetInt32(5, counter++);
                 entity.PrepareDataRecord(record);
                 yield return record;
