@@ -1324,7 +1324,7 @@ namespace AlraBex.Entities.Test
                     {
                         case "ActivationDate":
                         {
-                            if(!this.GetPersistenceValue("ActivationDate").Equals(_other.ActivationDate))
+                            if(!object.Equals(this.GetPersistenceValue("ActivationDate"), _other.ActivationDate))
                             {
                                 return false;
                             }
@@ -1334,7 +1334,7 @@ namespace AlraBex.Entities.Test
                         
                         case "DefaultLanguage":
                         {
-                            if(!this.GetPersistenceValue("DefaultLanguage").Equals(_other.DefaultLanguage))
+                            if(!object.Equals(this.GetPersistenceValue("DefaultLanguage"), _other.DefaultLanguage))
                             {
                                 return false;
                             }
@@ -1344,7 +1344,7 @@ namespace AlraBex.Entities.Test
                         
                         case "Name":
                         {
-                            if(!this.GetPersistenceValue("Name").Equals(_other.Name))
+                            if(!object.Equals(this.GetPersistenceValue("Name"), _other.Name))
                             {
                                 return false;
                             }
