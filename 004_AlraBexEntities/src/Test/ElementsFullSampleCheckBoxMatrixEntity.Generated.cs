@@ -255,7 +255,7 @@ namespace AlraBex.Entities.Test
 					Answer = new global::Fenlalio.CommonLibrary.Collections.CustomList<string>(counterAnswer);
 					for (int i = 0; i < counterAnswer; i ++)
 					{
-						Answer[i] = br.ReadString();
+						Answer.Add(br.ReadString());
 					}
 				}
 				// Deserialization for the 'Content' field
@@ -525,10 +525,10 @@ namespace AlraBex.Entities.Test
 					switch (item)
 					{
  						case "Answer":   
-							if (!GetPersistenceValue("Answer").Equals(other.Answer)) { return false; }
+							if (!Object.Equals(GetPersistenceValue("Answer"), other.Answer)) { return false; }
 							break;
 						case "Content":   
-							if (!GetPersistenceValue("Content").Equals(other.Content)) { return false; }
+							if (!Object.Equals(GetPersistenceValue("Content"), other.Content)) { return false; }
 							break;
 					}
 				}
