@@ -522,11 +522,14 @@ namespace AlraBex.Entities.Test
 			bw.Write(this.Rdbg);
 			bw.Write((Int16)SerializationField.Field16);
 			bw.Write(this.Select);
-			bw.Write((Int16)SerializationField.Field17);
-			bw.Write(this.SelectMultiple.Count);
-			foreach(Int64 item in this.SelectMultiple)
+			if (this.SelectMultiple != null)
 			{
-				bw.Write(item);
+				bw.Write((Int16)SerializationField.Field17);
+				bw.Write(this.SelectMultiple.Count);
+				foreach(Int64 item in this.SelectMultiple)
+				{
+					bw.Write(item);
+				}
 			}
 			if (this.TextBox != null)
 			{
@@ -1212,7 +1215,21 @@ namespace AlraBex.Entities.Test
 					{
 						if (compareOptions == null || compareOptions.ShouldCompare("SelectMultiple"))
 						{
-							output = this.SelectMultiple.Equals(other.SelectMultiple);
+							if (other.SelectMultiple == null && this.SelectMultiple == null)
+							{
+								output = true;
+							}
+							else if (this.SelectMultiple != null && other.SelectMultiple != null && this.SelectMultiple.Count == other.SelectMultiple.Count)
+							{
+								for (int i = 0; output && i < this.SelectMultiple.Count; i++)
+								{
+									output = this.SelectMultiple[i].Equals(other.SelectMultiple[i]);
+								}
+							}
+							else
+							{
+								output = false;
+							}
 						}
 					}
 
@@ -1293,13 +1310,13 @@ namespace AlraBex.Entities.Test
 							}
 							break;
 						case "SelectMultiple":
-							if (!base.GetPersistenceValue("SelectMultiple").Equals(serverVersion.SelectMultiple))
+							if (!object.Equals(base.GetPersistenceValue("SelectMultiple"), serverVersion.SelectMultiple))
 							{
 								return false;
 							}
 							break;
 						case "TextBox":
-							if (!base.GetPersistenceValue("TextBox").Equals(serverVersion.TextBox))
+							if (!object.Equals(base.GetPersistenceValue("TextBox"), serverVersion.TextBox))
 							{
 								return false;
 							}
