@@ -447,13 +447,13 @@ namespace AlraBex.Entities.Test
                     switch (propertyName)
                     {
                         case "Answer":
-			                if (this.GetPersistenceValue("Answer").Equals(entityRefMerge.Answer) == false)
+			                if (object.Equals(this.GetPersistenceValue("Answer"), entityRefMerge.Answer) == false)
 			                {
 			                    return false;
 			                }
                             break;
                         case "Content":
-			                if (this.GetPersistenceValue("Content").Equals(entityRefMerge.Content) == false)
+			                if (object.Equals(this.GetPersistenceValue("Content"), entityRefMerge.Content) == false)
 			                {
 			                    return false;
 			                }
