@@ -803,7 +803,7 @@ namespace AlraBex.Entities.Test
 				{
 					switch (propertyName)
 					{
-						case "ChurchName": if (!GetPersistenceValue("ChurchName").Equals(obj.ChurchName)) return false; break;
+						case "ChurchName": if (!object.Equals(GetPersistenceValue("ChurchName"), obj.ChurchName)) return false; break;
 					}
 				}
 			}
