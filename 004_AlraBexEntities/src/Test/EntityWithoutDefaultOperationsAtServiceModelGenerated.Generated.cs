@@ -107,10 +107,11 @@ namespace AlraBex.Entities.Test
 						if (repository == null)
 						{
 
-						repository = new EntityWithoutDefaultOperationsAtServiceModelRepository(dataBaseName);
-						// Initialize runs inside the lock so no other thread can read a repository
+						var newRepository = new EntityWithoutDefaultOperationsAtServiceModelRepository(dataBaseName);
+						// Initialize runs inside the lock, before the field is set, so no other thread can read a repository
 						// that has not been initialized yet.
-						repository.Initialize();
+						newRepository.Initialize();
+						repository = newRepository;
 
 						}
 					}
@@ -555,9 +556,8 @@ namespace AlraBex.Entities.Test
 					{
 						case "Name":
 							// A dirty Name whose loaded value differs from the incoming one blocks
-							// the merge; a null loaded value here throws instead of returning
-							// false.
-							if (!base.GetPersistenceValue("Name").Equals(sourceEntity.Name))
+							// the merge; a null loaded value is compared like any other value.
+							if (!object.Equals(base.GetPersistenceValue("Name"), sourceEntity.Name))
 								return false;
 							continue;
 						default:
