@@ -175,7 +175,7 @@ namespace AlraBex.Entities.Test
 		#region persistence operations
 		
 		private static string dataBaseName = "MDATests";
-		static GrandChildEntityRepository repository = null;
+		static volatile GrandChildEntityRepository repository = null;
 
 		/// <summary>
 		/// Helper property to access in uniform manner the repository singleton. 
@@ -186,8 +186,9 @@ namespace AlraBex.Entities.Test
 				{				
 					lock(typeof(GrandChildEntity)) {
 						if (repository == null) {
-							repository = new GrandChildEntityRepository(dataBaseName);
-							repository.Initialize();
+							GrandChildEntityRepository newRepository = new GrandChildEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
