@@ -171,8 +171,10 @@ namespace AlraBex.Entities.Test
                     {
                         if (repository == null)
                         {
-                            repository = new GrandChildListEntityRepository(GrandChildListEntityGenerated.dataBaseName);
-                            repository.Initialize();
+                            GrandChildListEntityRepository newRepository = new GrandChildListEntityRepository(GrandChildListEntityGenerated.dataBaseName);
+                            newRepository.Initialize();
+                            System.Threading.Thread.MemoryBarrier();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -613,9 +615,10 @@ namespace AlraBex.Entities.Test
         public override void MergeVersions(BaseEntity entity)
         {
             GrandChildListEntity other = (GrandChildListEntity)entity;
-            // Takes the other's Name and version wholesale; call this only after
-            // AutoMergeIsPossible has returned true.
-            Name = other.Name;
+            // Takes the other's Name unless this entity changed it, and the other's version; call
+            // this only after AutoMergeIsPossible has returned true.
+            if (DirtyProperties == null || !DirtyProperties.Contains("Name"))
+                Name = other.Name;
             VersionNumber = other.VersionNumber;
         }
 
