@@ -883,7 +883,7 @@ namespace AlraBex.Entities.Test
 					{
 						case "BuildDate":
 						{
-							if (!GetPersistenceValue("BuildDate").Equals(dbVersion.BuildDate))
+							if (!object.Equals(GetPersistenceValue("BuildDate"), dbVersion.BuildDate))
 							{
 								return false;
 							}
@@ -891,7 +891,7 @@ namespace AlraBex.Entities.Test
 						}
 						case "IsForSale":
 						{
-							if (!GetPersistenceValue("IsForSale").Equals(dbVersion.IsForSale))
+							if (!object.Equals(GetPersistenceValue("IsForSale"), dbVersion.IsForSale))
 							{
 								return false;
 							}
@@ -899,7 +899,7 @@ namespace AlraBex.Entities.Test
 						}
 						case "Name":
 						{
-							if (!GetPersistenceValue("Name").Equals(dbVersion.Name))
+							if (!object.Equals(GetPersistenceValue("Name"), dbVersion.Name))
 							{
 								return false;
 							}
@@ -907,7 +907,7 @@ namespace AlraBex.Entities.Test
 						}
 						case "NumberOfRooms":
 						{
-							if (!GetPersistenceValue("NumberOfRooms").Equals(dbVersion.NumberOfRooms))
+							if (!object.Equals(GetPersistenceValue("NumberOfRooms"), dbVersion.NumberOfRooms))
 							{
 								return false;
 							}
@@ -915,7 +915,7 @@ namespace AlraBex.Entities.Test
 						}
 						case "ViewDescription":
 						{
-							if (!GetPersistenceValue("ViewDescription").Equals(dbVersion.ViewDescription))
+							if (!object.Equals(GetPersistenceValue("ViewDescription"), dbVersion.ViewDescription))
 							{
 								return false;
 							}
@@ -932,13 +932,28 @@ namespace AlraBex.Entities.Test
 			House dbVersion = (House)entity;
 
 
-			BuildDate = dbVersion.BuildDate;
-			IsForSale = dbVersion.IsForSale;
-			Name = dbVersion.Name;
-			NumberOfRooms = dbVersion.NumberOfRooms;
-			ViewDescription = dbVersion.ViewDescription;
+			if (!IsDirtyProperty("BuildDate")) BuildDate = dbVersion.BuildDate;
+			if (!IsDirtyProperty("IsForSale")) IsForSale = dbVersion.IsForSale;
+			if (!IsDirtyProperty("Name")) Name = dbVersion.Name;
+			if (!IsDirtyProperty("NumberOfRooms")) NumberOfRooms = dbVersion.NumberOfRooms;
+			if (!IsDirtyProperty("ViewDescription")) ViewDescription = dbVersion.ViewDescription;
 
 			VersionNumber = dbVersion.VersionNumber;
+		}
+
+		private bool IsDirtyProperty(string propertyName)
+		{
+			if (DirtyProperties != null)
+			{
+				foreach (string dirtyPropertyName in DirtyProperties)
+				{
+					if (dirtyPropertyName == propertyName)
+					{
+						return true;
+					}
+				}
+			}
+			return false;
 		}
 
 		#endregion
