@@ -316,7 +316,7 @@ namespace AlraBex.Entities.Test
 
         public virtual EntityList<House> HousesForSaleCustom(bool ignoreCaches)
         {
-            return HousesForSaleCustom(null, null, null, false);
+            return HousesForSaleCustom(null, null, null, ignoreCaches);
         }
 
         public virtual EntityList<House> HousesForSaleCustom(int? MinimumNumberOfRooms, int? NumberOfRooms)
