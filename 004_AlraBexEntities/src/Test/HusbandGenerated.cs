@@ -337,7 +337,7 @@ namespace AlraBex.Entities.Test
             get { return _Houses != null && _Houses.RemovedIds.Count > 0; }
         }
 
-        private static HusbandRepository repository = null;
+        private static volatile HusbandRepository repository = null;
 
 		private static string dataBaseName = @"MDATests";
         public override string GetEntityUniqueCode
@@ -359,8 +359,9 @@ namespace AlraBex.Entities.Test
 			      {
 			        if (repository == null)
 			        {
-						repository = new HusbandRepository(dataBaseName);
-						repository.Initialize();
+						HusbandRepository newRepository = new HusbandRepository(dataBaseName);
+						newRepository.Initialize();
+						repository = newRepository;
 					}
 			      }
 			    }
