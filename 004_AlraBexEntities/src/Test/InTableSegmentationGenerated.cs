@@ -40,7 +40,7 @@ namespace AlraBex.Entities.Test
 		/// This Entity Type Informations and Persister
 		/// </summary>
 		static string dataBaseName = "MDATests";
-		static InTableSegmentationRepository repository;
+		static volatile InTableSegmentationRepository repository;
 
 		/// <summary>
 		/// Persister for InTableSegmentation
@@ -53,8 +53,9 @@ namespace AlraBex.Entities.Test
 					lock (typeof(InTableSegmentation))
 						if (repository == null)
 						{
-							repository = new InTableSegmentationRepository(dataBaseName);
-							repository.Initialize();
+							InTableSegmentationRepository newRepository = new InTableSegmentationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 
 				return repository;
@@ -665,17 +666,17 @@ namespace AlraBex.Entities.Test
 					{
 
 						case "JoinAttribute":
-							if (!this.GetPersistenceValue("JoinAttribute").Equals(modifiedVersion.JoinAttribute))
+							if (!Object.Equals(this.GetPersistenceValue("JoinAttribute"), modifiedVersion.JoinAttribute))
 								return false;
 							break;
 
 						case "NullableAttribute":
-							if (!this.GetPersistenceValue("NullableAttribute").Equals(modifiedVersion.NullableAttribute))
+							if (!Object.Equals(this.GetPersistenceValue("NullableAttribute"), modifiedVersion.NullableAttribute))
 								return false;
 							break;
 
 						case "RequiredAttribute":
-							if (!this.GetPersistenceValue("RequiredAttribute").Equals(modifiedVersion.RequiredAttribute))
+							if (!Object.Equals(this.GetPersistenceValue("RequiredAttribute"), modifiedVersion.RequiredAttribute))
 								return false;
 							break;
 					}//select
@@ -691,11 +692,23 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity)
 		{
 			InTableSegmentation modifiedVersion = (InTableSegmentation)entity;
-			this.JoinAttribute = modifiedVersion.JoinAttribute;
-			this.NullableAttribute = modifiedVersion.NullableAttribute;
-			this.RequiredAttribute = modifiedVersion.RequiredAttribute;
+			if (!IsLocallyChanged("JoinAttribute"))
+				this.JoinAttribute = modifiedVersion.JoinAttribute;
+			if (!IsLocallyChanged("NullableAttribute"))
+				this.NullableAttribute = modifiedVersion.NullableAttribute;
+			if (!IsLocallyChanged("RequiredAttribute"))
+				this.RequiredAttribute = modifiedVersion.RequiredAttribute;
 
 			this.VersionNumber = modifiedVersion.VersionNumber;
+		}
+
+		private bool IsLocallyChanged(String propertyName)
+		{
+			if (this.DirtyProperties != null)
+				foreach (String dirtyProperty in this.DirtyProperties)
+					if (String.Equals(dirtyProperty, propertyName))
+						return true;
+			return false;
 		}
 
 		#endregion
