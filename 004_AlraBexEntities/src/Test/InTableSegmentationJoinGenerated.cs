@@ -53,8 +53,9 @@ namespace AlraBex.Entities.Test
 					lock (typeof(InTableSegmentationJoin))
 						if (repository == null)
 						{
-							repository = new InTableSegmentationJoinRepository(dataBaseName);
-							repository.Initialize();
+							InTableSegmentationJoinRepository newRepository = new InTableSegmentationJoinRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 
 				return repository;
@@ -530,7 +531,7 @@ namespace AlraBex.Entities.Test
 					{
 
 						case "JoinAttribute":
-							if (!this.GetPersistenceValue("JoinAttribute").Equals(modifiedVersion.JoinAttribute))
+							if (!Object.Equals(this.GetPersistenceValue("JoinAttribute"), modifiedVersion.JoinAttribute))
 								return false;
 							break;
 					}//select
@@ -546,9 +547,19 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity)
 		{
 			InTableSegmentationJoin modifiedVersion = (InTableSegmentationJoin)entity;
-			this.JoinAttribute = modifiedVersion.JoinAttribute;
+			if (!IsDirtyProperty("JoinAttribute"))
+				this.JoinAttribute = modifiedVersion.JoinAttribute;
 
 			this.VersionNumber = modifiedVersion.VersionNumber;
+		}
+
+		private bool IsDirtyProperty(String propertyName)
+		{
+			if (this.DirtyProperties != null)
+				foreach (String dirtyProperty in this.DirtyProperties)
+					if (String.Equals(dirtyProperty, propertyName))
+						return true;
+			return false;
 		}
 
 		#endregion
