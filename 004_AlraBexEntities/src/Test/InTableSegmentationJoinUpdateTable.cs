@@ -23,6 +23,7 @@ namespace AlraBex.Entities.Test
     private int counter = 0;    
     IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
     {
+      counter = 0;
       // One record is reused for every row, so each yielded row must be consumed before moving on.
       // The field order must match the table type.
       var record = new SqlDataRecord(      
@@ -41,7 +42,7 @@ namespace AlraBex.Entities.Test
 	      record.SetInt32(2, entity.VersionNumber);
         
         // RowIdx is the 0-based position in yield order, so the first three rows get 0, 1 and 2.
-        // The counter is a field and is not reset inside this method.
+        // The counter is a field and is reset at the start of each enumeration.
         record.SetInt32(3, counter++);
         
         // This runs after the fields are set, so it can overwrite them.
