@@ -418,7 +418,7 @@ namespace AlraBex.Entities.Test
                 {
                     switch (dirtyP)
                     {
-                        case "Name": if (!this.GetPersistenceValue("Name").Equals(mergeEntity.Name)) { return false; } break;
+                        case "Name": if (!object.Equals(this.GetPersistenceValue("Name"), mergeEntity.Name)) { return false; } break;
                     }
                 }
             }
