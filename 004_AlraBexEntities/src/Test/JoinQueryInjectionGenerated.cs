@@ -76,8 +76,9 @@ namespace AlraBex.Entities.Test
     	            {
     	                if (repository == null)
     	                {
-    	                    repository = new AlraBex.Entities.Test.JoinQueryInjectionRepository(dataBaseName);
-    	                    repository.Initialize();
+    	                    AlraBex.Entities.Test.JoinQueryInjectionRepository newRepository = new AlraBex.Entities.Test.JoinQueryInjectionRepository(dataBaseName);
+    	                    newRepository.Initialize();
+    	                    repository = newRepository;
     	                }
     	            }
     	        }
@@ -343,7 +344,7 @@ namespace AlraBex.Entities.Test
                     switch (key)
                     {
 				     	case "Name":
-                    		if (!GetPersistenceValue("Name").Equals(actualEntity.Name))
+                    		if (!object.Equals(GetPersistenceValue("Name"), actualEntity.Name))
     			            return false;
 				        break;
 
