@@ -404,8 +404,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (repository == null)
 						{
-							repository = new MarriageListRepository(dataBaseName);
-							repository.Initialize();
+							MarriageListRepository newRepository = new MarriageListRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
