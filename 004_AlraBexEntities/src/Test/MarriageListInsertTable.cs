@@ -50,8 +50,11 @@ namespace AlraBex.Entities.Test
 
             foreach (var entity in this)
             {
-                // No null check here, unlike the ID columns below.
-                record.SetString(0, entity.ChurchName);  
+                // Null church name becomes DBNull, like the ID columns below.
+                if (entity.ChurchName != null)
+                    record.SetString(0, entity.ChurchName);
+                else
+                    record.SetDBNull(0);  
                 // Null foreign keys become DBNull.
                 if (entity.HusbandListMarriageId != null)
                     record.SetInt64(1, (long)entity.HusbandListMarriageId);
