@@ -9,8 +9,8 @@ namespace AlraBex.Entities.Test
     public class MarriageUpdateTable : UpdateTable<Marriage>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Instance field that is never reset, so RowIdx numbering continues across repeated
-        /// enumerations of the same table.
+        /// Instance field; RowIdx numbering uses a counter local to each enumeration, so every
+        /// enumeration of the same table starts at zero.
         /// </summary>
         private int counter;
         public MarriageUpdateTable() :
@@ -35,6 +35,7 @@ namespace AlraBex.Entities.Test
 				new SqlMetaData("RowIdx", SqlDbType.Int)
             );            
 			
+            var counter = 0;
             foreach (var entity in this)
             {
 
