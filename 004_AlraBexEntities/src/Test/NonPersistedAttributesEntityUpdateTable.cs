@@ -17,8 +17,8 @@ namespace AlraBex.Entities.Test
 	{
 
 		/// <summary>
-		/// Lives on the instance and is never reset, so a second enumeration continues the RowIdx
-		/// numbering where the first one stopped.
+		/// Lives on the instance and is reset at the start of each enumeration, so RowIdx
+		/// numbering starts from zero every time.
 		/// </summary>
 		private int counter;
 		public NonPersistedAttributesEntityUpdateTable() : base()
@@ -39,6 +39,7 @@ namespace AlraBex.Entities.Test
 			// One record is reused for every row, so each yielded record must be consumed before
 			// the enumerator moves on.
 			var sqlDataRecord = new SqlDataRecord(tableDef);
+			counter = 0;
 			foreach (NonPersistedAttributesEntity item in this)
 			{
 				sqlDataRecord.SetInt64(0, item.Id);
