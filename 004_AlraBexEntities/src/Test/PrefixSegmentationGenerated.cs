@@ -88,8 +88,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (repository == null)
 						{
-							repository = new PrefixSegmentationRepository(dataBaseName);
-							repository.Initialize();
+							var newRepository = new PrefixSegmentationRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -459,8 +460,8 @@ namespace AlraBex.Entities.Test
 					switch (property)
 					{
 					case "TestAttribute":
-						// Throws if the recorded original value was null.
-						if (!(GetPersistenceValue("TestAttribute")).Equals(other.TestAttribute))
+						// A recorded original value of null is compared like any other value.
+						if (!object.Equals(GetPersistenceValue("TestAttribute"), other.TestAttribute))
 							return false;
 						break;
 					default:
