@@ -6,6 +6,7 @@ namespace AlraBex.Entities.Test
     using System.Data;
     using System.Globalization;
     using System.IO;
+    using System.Linq;
     using System.Text;
     using System.Transactions;
     using System.Xml;
@@ -502,8 +503,9 @@ namespace AlraBex.Entities.Test
                     {
                         if (repository == null)
                         {
-                            repository = new PrimitiveAttributesEntityRepository(dataBaseName);
-                            repository.Initialize();
+                            PrimitiveAttributesEntityRepository newRepository = new PrimitiveAttributesEntityRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
@@ -1943,7 +1945,7 @@ namespace AlraBex.Entities.Test
                             }
                             else if (this.BinaryAtt != null && other.BinaryAtt != null)
                             {
-                                equalFlag = this.BinaryAtt.Equals(other.BinaryAtt);
+                                equalFlag = this.BinaryAtt.SequenceEqual(other.BinaryAtt);
                             }
                             else
                             {
