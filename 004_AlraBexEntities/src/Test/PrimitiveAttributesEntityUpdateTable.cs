@@ -25,8 +25,8 @@ namespace AlraBex.Entities.Test
         }
 
         /// <summary>
-        /// Row index shared across enumerations and never reset, so a second enumeration starts
-        /// where the first ended rather than at zero.
+        /// Row index reset at the start of each enumeration, so every enumeration numbers rows
+        /// from zero.
         /// </summary>
         int counter = 0;
 
@@ -70,6 +70,7 @@ namespace AlraBex.Entities.Test
             // A single record instance is reused and overwritten for every entity, so a consumer
             // must read each row before advancing.
             var sqldatarecord = new SqlDataRecord(sqlmetadata);
+            counter = 0;
             foreach (var entity in this)
             {
                 // Non-nullable binary and string attributes are passed without a null check; a
