@@ -233,8 +233,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (repository == null)
 						{
-							repository = new RootEntityWithSingleCompositionRepository(RootEntityWithSingleCompositionGenerated.dataBaseName);
-							repository.Initialize();
+							RootEntityWithSingleCompositionRepository newRepository = new RootEntityWithSingleCompositionRepository(RootEntityWithSingleCompositionGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -341,7 +342,7 @@ namespace AlraBex.Entities.Test
 			
 			protected override void SerializeFields(BinaryWriter bw)
 			{
-				if (this.ListComposition != null && this.ListComposition.Count > 0)
+				if (this.ListComposition != null && (this.ListComposition.Count > 0 || (this.ListComposition.RemovedIds != null && this.ListComposition.RemovedIds.Count > 0)))
 				{
 					bw.Write((short)10);
 				
