@@ -343,7 +343,7 @@ namespace AlraBex.Entities.Test{
                     switch (dp)
                     {
                         case "Name":
-                            if (!GetPersistenceValue("Name").Equals(otherEntity.Name)) return false;
+                            if (!object.Equals(GetPersistenceValue("Name"), otherEntity.Name)) return false;
                             break;
                     }
                 }
