@@ -33,8 +33,7 @@ namespace AlraBex.Entities.Test
         #region Your code goes here
         #endregion Your code goes here
         /// <summary>
-        /// Never reset, so enumerating the same table twice continues RowIdx from where the first
-        /// pass ended.
+        /// Reset at the start of each enumeration, so RowIdx starts from zero on every pass.
         /// </summary>
         private int counter;
         public SampleEntityUpdateTable():base(){}
@@ -45,6 +44,7 @@ namespace AlraBex.Entities.Test
             // below use these ordinals.
             SqlDataRecord rec = new SqlDataRecord(
                 new SqlMetaData("Name", SqlDbType.NVarChar, 100),new SqlMetaData("Id", SqlDbType.BigInt),new SqlMetaData("VersionNumber", SqlDbType.Int),new SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (SampleEntity item in this)
             {
                 rec.SetString(0, item.Name);
