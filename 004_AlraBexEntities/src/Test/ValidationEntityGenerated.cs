@@ -1300,47 +1300,47 @@ namespace AlraBex.Entities.Test
 					switch (p)
 					{
 						case "Num1":
-							if(!GetPersistenceValue("Num1").Equals(currEntity.Num1))
+							if(!object.Equals(GetPersistenceValue("Num1"), currEntity.Num1))
 								return false;
 							break;
 						case "Num2":
-							if(!GetPersistenceValue("Num2").Equals(currEntity.Num2))
+							if(!object.Equals(GetPersistenceValue("Num2"), currEntity.Num2))
 								return false;
 							break;
 						case "Num3":
-							if(!GetPersistenceValue("Num3").Equals(currEntity.Num3))
+							if(!object.Equals(GetPersistenceValue("Num3"), currEntity.Num3))
 								return false;
 							break;
 						case "Num4":
-							if(!GetPersistenceValue("Num4").Equals(currEntity.Num4))
+							if(!object.Equals(GetPersistenceValue("Num4"), currEntity.Num4))
 								return false;
 							break;
 						case "Num5":
-							if(!GetPersistenceValue("Num5").Equals(currEntity.Num5))
+							if(!object.Equals(GetPersistenceValue("Num5"), currEntity.Num5))
 								return false;
 							break;
 						case "Num6":
-							if(!GetPersistenceValue("Num6").Equals(currEntity.Num6))
+							if(!object.Equals(GetPersistenceValue("Num6"), currEntity.Num6))
 								return false;
 							break;
 						case "TextAtt1":
-							if(!GetPersistenceValue("TextAtt1").Equals(currEntity.TextAtt1))
+							if(!object.Equals(GetPersistenceValue("TextAtt1"), currEntity.TextAtt1))
 								return false;
 							break;
 						case "TextAtt2":
-							if(!GetPersistenceValue("TextAtt2").Equals(currEntity.TextAtt2))
+							if(!object.Equals(GetPersistenceValue("TextAtt2"), currEntity.TextAtt2))
 								return false;
 							break;
 						case "TextAtt3":
-							if(!GetPersistenceValue("TextAtt3").Equals(currEntity.TextAtt3))
+							if(!object.Equals(GetPersistenceValue("TextAtt3"), currEntity.TextAtt3))
 								return false;
 							break;
 						case "TextAtt4":
-							if(!GetPersistenceValue("TextAtt4").Equals(currEntity.TextAtt4))
+							if(!object.Equals(GetPersistenceValue("TextAtt4"), currEntity.TextAtt4))
 								return false;
 							break;
 						case "TextAtt5":
-							if(!GetPersistenceValue("TextAtt5").Equals(currEntity.TextAtt5))
+							if(!object.Equals(GetPersistenceValue("TextAtt5"), currEntity.TextAtt5))
 								return false;
 							break;
 
