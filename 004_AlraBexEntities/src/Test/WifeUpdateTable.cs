@@ -35,13 +35,14 @@ namespace AlraBex.Entities.Test
                 new SqlMetaData(@"Id", SqlDbType.BigInt),
                 new SqlMetaData(@"VersionNumber", SqlDbType.Int),
                 new SqlMetaData(@"RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (Wife Wife in this)
             {
                 sqlDataRecord.SetInt64(0, Wife.Id);
                 sqlDataRecord.SetInt32(1, Wife.VersionNumber);
                 // RowIdx numbers rows from zero in enumeration order. The counter is a field and
-                // is not reset, so enumerating the same table twice continues from the previous
-                // count. For example, three rows give 0, 1, 2 and then 3, 4, 5.
+                // is reset at the start of each enumeration, so enumerating the same table twice
+                // restarts from zero. For example, three rows give 0, 1, 2 each time.
                 sqlDataRecord.SetInt32(2, counter);
                 counter++;
                 Wife.PrepareDataRecord(sqlDataRecord);
