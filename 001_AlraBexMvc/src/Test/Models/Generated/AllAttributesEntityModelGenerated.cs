@@ -529,9 +529,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
 				instance.MultipleAggregationIds.Value = new NodeBase<Int64ValueNode>();
 				foreach (var childNode in this.MultipleAggregationIds.Value) 
 				{
-					// The same Int64ValueNode objects are added to the copy, so the aggregation
-					// list nodes are shared between the source and the clone, not duplicated.
-					instance.MultipleAggregationIds.Value.AddChildNode(childNode);
+					// Copies of the Int64ValueNode objects are added to the copy, so the source and
+					// the clone do not share the aggregation list nodes.
+					instance.MultipleAggregationIds.Value.AddChildNode(new Int64ValueNode { Value = childNode.Value });
 				}
 			}
 			if (this.AddRemoveAggregationIds.HasValue && this.AddRemoveAggregationIds.Value.ChildNodesCount > 0) 
@@ -539,7 +539,7 @@ namespace AlraBex.Mvc.Test.Models.Generated
 				instance.AddRemoveAggregationIds.Value = new NodeBase<Int64ValueNode>();
 				foreach (var childNode in this.AddRemoveAggregationIds.Value) 
 				{
-					instance.AddRemoveAggregationIds.Value.AddChildNode(childNode);
+					instance.AddRemoveAggregationIds.Value.AddChildNode(new Int64ValueNode { Value = childNode.Value });
 				}
 			}
 			// The Id is copied before the children are composed, so the handlers give them this value.
