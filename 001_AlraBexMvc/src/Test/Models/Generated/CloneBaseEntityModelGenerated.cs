@@ -232,9 +232,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
                 clone.AggIds.Value = new NodeBase<Int64ValueNode>();
                 foreach(Int64ValueNode node in this.AggIds.Value)
                 {
-                    // The same Int64ValueNode instances are added to the clone's collection, not
-                    // copies of them.
-                    clone.AggIds.Value.AddChildNode(node);
+                    // Copies of the Int64ValueNode instances are added to the clone's collection,
+                    // so the clone and the source do not share them.
+                    clone.AggIds.Value.AddChildNode(new Int64ValueNode { Value = node.Value });
                 }
             }
             clone.UniqueIdentifier.Value = this.UniqueIdentifier.Value;
