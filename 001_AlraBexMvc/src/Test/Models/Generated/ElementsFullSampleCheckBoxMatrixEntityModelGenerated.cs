@@ -87,10 +87,10 @@ namespace AlraBex.Mvc.Test.Models.Generated
 				if (Answer.Value.ChildNodesCount > 0)
 				{
 					dnf7b4e6777d9426d8d174f571a7ba782.Answer.Value = new NodeBase<StringValueNode>();
-					// The same string nodes are added to the copy's list, not copies of them, so
-					// the two models share these entries.
+					// Copies of the string nodes are added to the copy's list, so the two models
+					// do not share these entries.
 					foreach (StringValueNode node in Answer.Value)
-						dnf7b4e6777d9426d8d174f571a7ba782.Answer.Value.AddChildNode(node);
+						dnf7b4e6777d9426d8d174f571a7ba782.Answer.Value.AddChildNode(new StringValueNode { Value = node.Value });
 				}
 			}
 
