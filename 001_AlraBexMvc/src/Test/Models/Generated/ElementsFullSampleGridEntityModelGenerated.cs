@@ -202,11 +202,11 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			{
 				if (SelectMultiple.Value.ChildNodesCount > 0)
 				{
-					// The list node is new but the Int64 entries are the source's own nodes, so
-					// both rows hold the same entry objects.
+					// The list node is new and the Int64 entries are copies of the source's nodes, so
+					// the two rows do not share entry objects.
 					dne3699bcd57404536a1307e4e56ccd0e0.SelectMultiple.Value = new NodeBase<Int64ValueNode>();
 					foreach (Int64ValueNode node in SelectMultiple.Value)
-						dne3699bcd57404536a1307e4e56ccd0e0.SelectMultiple.Value.AddChildNode(node);
+						dne3699bcd57404536a1307e4e56ccd0e0.SelectMultiple.Value.AddChildNode(new Int64ValueNode { Value = node.Value });
 				}
 			}
 
