@@ -138,6 +138,9 @@ namespace AlraBex.Mvc.Vortaltests.Models.Generated
         public virtual EmpModel Clone(bool markAsNew)
         {
             EmpModel newObject = new EmpModel();
+            // The id is copied first, so adding the tasks below links them to it, and replaced
+            // only when the copy is marked new.
+            newObject.Id.Value = this.Id.Value;
             newObject.Name.Value = this.Name.Value;
             newObject.UserName.Value = this.UserName.Value;
             newObject.Password.Value = this.Password.Value;
@@ -152,8 +155,6 @@ namespace AlraBex.Mvc.Vortaltests.Models.Generated
                     newObject.Tasks.Value.AddChildNode(new TaskModelValueNode(childNode.Value.Clone(markAsNew)));
                 }
             }
-            // The id is copied first and replaced only when the copy is marked new.
-            newObject.Id.Value = this.Id.Value;
             if (markAsNew)
             {
                 newObject.MarkNew();
