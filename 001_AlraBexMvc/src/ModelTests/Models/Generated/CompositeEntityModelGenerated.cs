@@ -204,15 +204,17 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 		public virtual CompositeEntityModel Clone(bool markAsNew)
 		{
 			 CompositeEntityModel node = new CompositeEntityModel();
+			 // Id is copied before the children are placed, so the handlers set their parent ids
+			 // to it.
+			 node.Id.Value = this.Id.Value;
 			 node.CompositionZero2One.Value = CompositionZero2One.HasValue ? CompositionZero2One.Value.Clone(markAsNew) : null;
 			 // An empty or missing collection is left as the new node's default rather than
 			 // copied.
 			 if (CompositionZero2Many.HasValue && CompositionZero2Many.Value.ChildNodesCount > 0) {
 			     node.CompositionZero2Many.Value = new NodeBase<SimpleEntityModelValueNode>();
 			     foreach (var childNode in CompositionZero2Many.Value) {
-			        // Adding to the fresh inner collection rather than assigning the property
-			        // means the add handlers on the copy do not run, so each cloned child keeps
-			        // its own cloned parent id.
+			        // Adding to the fresh inner collection runs the copy's add handler, which sets
+			        // the cloned child's parent id to the copy's Id.
 			        node.CompositionZero2Many.Value.AddChildNode(new SimpleEntityModelValueNode(childNode.Value.Clone(markAsNew)));
 			     }
 			 }
@@ -223,9 +225,6 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 			        node.CompositionOne2Many.Value.AddChildNode(new SimpleEntityModelValueNode(childNode.Value.Clone(markAsNew)));
 			     }
 			 }
-			 // Id is copied after the children are placed, so the children's parent ids set during
-			 // cloning are not rewritten to it.
-			 node.Id.Value = this.Id.Value;
 			 node.ComplexEntityCompositionsId.Value = this.ComplexEntityCompositionsId.Value;
 
 		     // A new copy gets a fresh random id and new state; its children still carry the old
