@@ -144,6 +144,9 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 		{
 			var result = new ComplexEntityModel();
 
+			// Id is set before the children, so the handlers below give them this Id.
+			result.Id.Value = Id.Value; 
+
 			// Unlike the aggregate entity, children here are deep-cloned with the same markAsNew
 			// flag.
 			if (Compositions.HasValue && Compositions.Value.ChildNodesCount > 0)
@@ -164,9 +167,6 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 					result.Aggregations.Value.AddChildNode(new AggregateEntityModelValueNode(item.Value.Clone(markAsNew)));
 				}
 			}
-
-			// Id is set after the children, so the handlers above saw the clone's default Id.
-			result.Id.Value = Id.Value; 
 
 			if (markAsNew)
       {
