@@ -327,6 +327,8 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 			node.EnumAtt.Value = EnumAtt.Value;
 			node.DateAtt.Value = DateAtt.Value;
 			node.MultiLangAtt.Value = MultiLangAtt.Value;
+			// Id is copied before the children are added, so the add handler links them to it.
+			node.Id.Value = Id.Value;
 			// A missing or empty child collection is left unset on the clone, so no empty
 			// container is made.
 			if (SimpleCompositionOne2Many.HasValue && SimpleCompositionOne2Many.Value.ChildNodesCount > 0)
@@ -335,14 +337,12 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 				foreach (SimpleEntityModelValueNode item in SimpleCompositionOne2Many.Value)
 				{
 					// Each child clone is wrapped in a new value node; adding it to the new
-					// container does not fire the parent-link handlers, which sit on the
-					// collection value node.
+					// container fires the collection value node's add handler, which links the
+					// child to the copy's Id.
 					node.SimpleCompositionOne2Many.Value.AddChildNode(new SimpleEntityModelValueNode(item.Value.Clone(markAsNew)));
 				}
 			}
-			// Id and the foreign keys are copied as they are; only a markAsNew clone replaces Id
-			// below.
-			node.Id.Value = Id.Value;
+			// The foreign keys are copied as they are; only a markAsNew clone replaces Id below.
 			node.SimpleEntitySimpleCompositionOne2ManyId.Value = SimpleEntitySimpleCompositionOne2ManyId.Value;
 			node.CompositeEntityCompositionZero2OneId.Value = CompositeEntityCompositionZero2OneId.Value;
 			node.CompositeEntityCompositionZero2ManyId.Value = CompositeEntityCompositionZero2ManyId.Value;
