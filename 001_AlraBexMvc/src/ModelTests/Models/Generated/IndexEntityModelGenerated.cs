@@ -259,6 +259,9 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 				DateAtt = { Value = this.DateAtt.Value },
 				MultiLangAtt = { Value = this.MultiLangAtt.Value },
 			};
+            // Id is copied right after the initializer, before the children are added, so the
+            // add handler links them to it; the markAsNew branch below overrides it.
+            nV.Id.Value = Id.Value;
             // An empty or unset composition is left as the new instance's default collection
             // rather than replaced with an empty one.
             if (this.SimpleCompositionOne2Many.HasValue && this.SimpleCompositionOne2Many.Value.ChildNodesCount > 0)
@@ -268,15 +271,11 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
                 foreach (var oldChild in this.SimpleCompositionOne2Many.Value)
                 {
                     
-                    // Adding through AddChildNode on the inner collection may bypass the
-                    // AddedValueItem handler, so the cloned children's foreign keys come from
-                    // their own clone.
+                    // Adding through AddChildNode on the inner collection raises the
+                    // AddedValueItem handler, which sets the cloned child's foreign key to nV.Id.
                     nV.SimpleCompositionOne2Many.Value.AddChildNode(new SimpleEntityModelValueNode(oldChild.Value.Clone(markAsNew)));
                 }
             }
-            // Id and DefaultLanguage are copied after the initializer, so the markAsNew branch
-            // below overrides the Id.
-            nV.Id.Value = Id.Value;
 			nV.DefaultLanguage.Value = this.DefaultLanguage.Value;
 			
             if (markAsNew)
