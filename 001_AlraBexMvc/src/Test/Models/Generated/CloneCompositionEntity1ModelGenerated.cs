@@ -134,6 +134,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
             CloneCompositionEntity1Model clone = new CloneCompositionEntity1Model();
             
             clone.Name.Value = this.Name.Value;
+            // The Id is copied before the children are added, so the parent id set while adding
+            // is this Id.
+            clone.Id.Value = this.Id.Value;
             if(Comp.HasValue && this.Comp.Value.ChildNodesCount > 0)
             {
                 clone.Comp.Value = new NodeBase<CloneBaseEntityModelValueNode>();
@@ -144,9 +147,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
                     clone.Comp.Value.AddChildNode(new CloneBaseEntityModelValueNode(node.Value.Clone(markAsNew)));
                 }
             }
-            // The Id is copied after the children are added, so any parent id set while adding
-            // comes from the clone's Id before this copy.
-            clone.Id.Value = this.Id.Value;
             clone.UniqueIdentifier.Value = this.UniqueIdentifier.Value;
             
             if(markAsNew)
