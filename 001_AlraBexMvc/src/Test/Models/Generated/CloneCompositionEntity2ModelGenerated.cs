@@ -117,12 +117,12 @@ namespace AlraBex.Mvc.Test.Models.Generated {
         public virtual CloneCompositionEntity2Model Clone(bool markAsNew) {
             CloneCompositionEntity2Model newObj = new CloneCompositionEntity2Model();
             newObj.Name.Value = this.Name.Value;
+            // The id is copied first so a plain clone keeps its identity and the contained clone
+            // is linked to it. The block below replaces it only for a new clone.
+            newObj.Id.Value = this.Id.Value;
             // Deep-copies the contained entity and passes markAsNew down, so a new clone gets new
             // children too. An empty Comp stays empty.
             newObj.Comp.Value = (this.Comp.HasValue ? this.Comp.Value.Clone(markAsNew) : null);
-            // The id is copied first so a plain clone keeps its identity. The block below replaces
-            // it only for a new clone.
-            newObj.Id.Value = this.Id.Value;
             if (markAsNew) {
                 newObj.MarkNew();
                 // Runs after MarkNew so the clone ends up new with a random id. The contained
