@@ -108,10 +108,11 @@ namespace AlraBex.Mvc.Test.Models.Generated {
         public virtual CloneCompositionEntity3Model Clone(bool markAsNew) {
             CloneCompositionEntity3Model newObj = new CloneCompositionEntity3Model();
             newObj.Name.Value = this.Name.Value;
+            // The source id is kept unless the clone is marked new below; it is copied before Comp
+            // so the contained clone is linked to it.
+            newObj.Id.Value = this.Id.Value;
             // Recursive clone, with markAsNew passed down. A Comp with no value stays null.
             newObj.Comp.Value = (this.Comp.HasValue ? this.Comp.Value.Clone(markAsNew) : null);
-            // The source id is kept unless the clone is marked new below.
-            newObj.Id.Value = this.Id.Value;
             if (markAsNew) {
                 newObj.MarkNew();
                 // The random id replaces the copied one only for new clones.
