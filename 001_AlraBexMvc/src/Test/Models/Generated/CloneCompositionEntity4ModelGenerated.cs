@@ -107,6 +107,8 @@ namespace AlraBex.Mvc.Test.Models.Generated {
         public virtual CloneCompositionEntity4Model Clone(bool markAsNew) {
             CloneCompositionEntity4Model newObj = new CloneCompositionEntity4Model();
             newObj.Name.Value = this.Name.Value;
+            // Copied before the items are added, so the item links below take this value.
+            newObj.Id.Value = this.Id.Value;
             // A source with no collection, or an empty one, leaves the clone's Comp without a
             // value instead of holding an empty collection.
             if ((this.Comp.HasValue 
@@ -115,13 +117,11 @@ namespace AlraBex.Mvc.Test.Models.Generated {
                 newObj.Comp.Value = new NodeBase<CloneBaseEntityModelValueNode>();
                 foreach (CloneBaseEntityModelValueNode loopItem in this.Comp.Value) {
                     // Each item is deep-cloned and wrapped in a new node. Adding it fires
-                    // AddedValueItem, which links the item to the clone's id at that moment. That
-                    // id is still the default here, because Id is set below.
+                    // AddedValueItem, which links the item to the clone's id at that moment, copied
+                    // above.
                     newObj.Comp.Value.AddChildNode(new CloneBaseEntityModelValueNode(loopItem.Value.Clone(markAsNew)));
                 }
             }
-            // Copied after the items are added, so the item links above do not see this value.
-            newObj.Id.Value = this.Id.Value;
             if (markAsNew) {
                 newObj.MarkNew();
                 // New clones get a random id after MarkNew. The items cloned above keep whatever
