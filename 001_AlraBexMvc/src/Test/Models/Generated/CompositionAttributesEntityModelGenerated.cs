@@ -149,6 +149,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
 		public virtual CompositionAttributesEntityModel Clone(bool markAsNew)
 		{
 			CompositionAttributesEntityModel clone = new CompositionAttributesEntityModel();
+			// The id is copied first so a plain clone keeps this entity's identity and its
+			// children are linked to it; markAsNew then overrides it.
+			clone.Id.Value = this.Id.Value;
 
 			clone.Composition.Value = this.Composition.HasValue ? this.Composition.Value.Clone(markAsNew) : null;			
 			// An empty or absent list is left as the clone's default, so no empty collection is
@@ -164,10 +167,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
 					));
 				}
 			}
-			// The id is copied first so a plain clone keeps this entity's identity; markAsNew then
-			// overrides it.
-			clone.Id.Value = this.Id.Value;
-			
 			if(markAsNew)
 			{
 				clone.MarkNew();
