@@ -163,6 +163,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
         public virtual ChildEntityModel Clone(bool markAsNew)
         {
             ChildEntityModel model = new ChildEntityModel();
+			// Id is copied before the grandchildren are added, so the add handler links them to
+			// it; it is replaced below when markAsNew is set.
+			model.Id.Value = Id.Value;
 
             // An empty or unset source collection leaves the clone with the collection its
             // constructor created.
@@ -178,8 +181,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
             }
 
 			model.Name.Value = Name.Value;
-			// Id is copied here and replaced below when markAsNew is set.
-			model.Id.Value = Id.Value;
 			model.ParentId.Value = ParentId.Value;
 			model.RootEntitySimpleCompositionId.Value = RootEntitySimpleCompositionId.Value;
 			model.RootEntitySimpleNullableCompositionId.Value = RootEntitySimpleNullableCompositionId.Value;
