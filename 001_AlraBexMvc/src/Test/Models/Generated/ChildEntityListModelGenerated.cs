@@ -148,6 +148,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
         public virtual ChildEntityListModel Clone(bool markAsNew)
         {
             ChildEntityListModel model = new ChildEntityListModel();
+			// Id is copied first, so the add handler links the grandchildren to it, and replaced
+			// below when markAsNew is set.
+			model.Id.Value = Id.Value;
 
             // When the source has no value or no items, the clone keeps the collection its own
             // constructor created.
@@ -157,15 +160,13 @@ namespace AlraBex.Mvc.Test.Models.Generated
 
                 foreach( var childrenItem in Children.Value)
                 {
-                    // Grandchild clones are added to a new collection node, so the Add handler is
-                    // not shown to relink them here.
+                    // Grandchild clones are added to a new collection node; its Add handler links
+                    // each one to model.Id.
                     model.Children.Value.AddChildNode(new GrandChildListEntityModelValueNode(childrenItem.Value.Clone(markAsNew)));
                 }
             }
 
 			model.Name.Value = Name.Value;
-			// Id is copied first and replaced below when markAsNew is set.
-			model.Id.Value = Id.Value;
 			model.ParentId.Value = ParentId.Value;
 			model.RootEntityListCompositionId.Value = RootEntityListCompositionId.Value;
 			model.RootEntityWithSingleCompositionListCompositionId.Value = RootEntityWithSingleCompositionListCompositionId.Value;
