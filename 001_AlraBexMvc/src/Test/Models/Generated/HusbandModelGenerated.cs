@@ -332,6 +332,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
         public virtual HusbandModel Clone(bool markAsNew)
         {
             HusbandModel clone = new HusbandModel();
+            // Id is copied before the children so that they are linked to it and, unless
+            // markAsNew is set, the clone matches this record.
+            clone.Id.Value = Id.Value;
             
             // Linked marriages are cloned deeply; with no value the clone keeps its empty node.
             clone.SimpleMarriage.Value = SimpleMarriage.HasValue ? SimpleMarriage.Value.Clone(markAsNew) : default(MarriageModel);
@@ -365,10 +368,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
                     clone.Houses.Value.AddChildNode(new HouseModelValueNode(item.Value.Clone(markAsNew)));
                 }
             }
-            // Id is copied after the children so that, unless markAsNew is set, the clone matches
-            // this record.
-            clone.Id.Value = Id.Value;
-
             if (markAsNew)
             {
                 // A copy marked as new is given a random Id, which replaces the one copied above.
