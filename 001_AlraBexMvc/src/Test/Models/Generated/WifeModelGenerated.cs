@@ -300,6 +300,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
         {
             var result = new WifeModel();
 
+			// The id is copied before the children, so their handlers run with it.
+			result.Id.Value = this.Id.Value;
+
             // Nested models are cloned too, with the same markAsNew flag, so a deep "new" copy
             // gives children fresh ids as well.
             result.SimpleMarriage.Value = this.SimpleMarriage.HasValue ? this.SimpleMarriage.Value.Clone(markAsNew) : null;
@@ -324,10 +327,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
 				}
             }
             result.Houses.Value = this.Houses.HasValue ? this.Houses.Value.Clone(markAsNew) : null;
-
-			// The id is copied after the children, so their handlers have already run with the
-			// clone's earlier id.
-			result.Id.Value = this.Id.Value;
 
             // MarkNew comes before the new random id, so Persist then sends a create rather than
             // an update.
