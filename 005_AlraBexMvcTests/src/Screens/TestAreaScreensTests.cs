@@ -11,6 +11,7 @@ namespace AlraBex.Mvc.Tests.Screens
         [TestCase("Test/BlockUISample/Index", "id=\"frmMainForm_fdsFieldSetToBlock_spnText\"")]
         [TestCase("Test/IncludeInRepeaterTest/Index", "trIncludeRow_2_tdMainCell_incInclude1_frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\" name=")]
         [TestCase("Test/IncludedMvc1/Index", "id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\"")]
+        [TestCase("Test/IncludedMvc2/Index", "id=\"frmMainForm_tblMainTable_trElementRow_tdElement_txtIncludedTextBox1\"")]
         [TestCase("Test/RadioButtonGroupTests/Index", "id=\"frmMainForm_tblMainForm_trRow3_tdCell2_rdbgPrimitiveRDBG_5\"")]
         [TestCase("Test/ScriptsAndCssSpecificationTests/Index", "id=\"btnAddTestCSS\"")]
         [TestCase("Test/AutoRefreshSample/Index", "id=\"arfWidgetRequestChild_1_1\"")]
