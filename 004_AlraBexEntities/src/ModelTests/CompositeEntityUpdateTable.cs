@@ -14,8 +14,8 @@ namespace AlraBex.Entities.ModelTests
 	public class CompositeEntityUpdateTable : UpdateTable<CompositeEntity>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// The counter is never reset, so a second enumeration of the same table keeps counting up
-		/// instead of starting again at zero.
+		/// The counter is reset at the start of each enumeration, so every pass numbers the rows
+		/// from zero.
 		/// </summary>
 		private int counter = 0;
 
@@ -44,6 +44,7 @@ namespace AlraBex.Entities.ModelTests
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach (var entity in this) {
 				row.SetInt64(0, (long)entity.Id);
 				if (entity.ComplexEntityCompositionsId != null) {
@@ -53,8 +54,8 @@ namespace AlraBex.Entities.ModelTests
 				}
 				// VersionNumber is sent with each row; the cast throws if it is null.
 				row.SetInt32(2, (int)entity.VersionNumber);
-				// RowIdx gives each row its position in the batch, for example 0, 1, 2 on the
-				// first pass over three entities.
+				// RowIdx gives each row its position in the batch, for example 0, 1, 2 on every
+				// pass over three entities.
 				row.SetInt32(3, counter++);
 				entity.PrepareDataRecord(row);
 				yield return row;
