@@ -268,6 +268,7 @@ namespace AlraBex.Entities.ModelTests
                                     ,new SqlMetaData("RowIdx", SqlDbType.Int)
                                 ); 
             
+            counter = 0;
             foreach(ComplexEntity entity in this)
             {
                 rec.SetInt64(0, entity.Id);
