@@ -45,6 +45,7 @@ namespace AlraBex.Entities.ModelTests
     		
     		// One record is reused for all rows.
     		var record = new SqlDataRecord(columns);
+    		counter = 0;
     
     		foreach (var item in this)
     		{
@@ -59,8 +60,8 @@ namespace AlraBex.Entities.ModelTests
     			
     			record.SetInt32(4, item.VersionNumber);
     			
-    			// RowIdx counts from 0 over the enumerator's life; the field is never reset, so
-    			// enumerating twice continues the numbering.
+    			// RowIdx counts from 0; the field is reset at the start of each enumeration, so
+    			// enumerating twice numbers both passes from 0.
     			record.SetInt32(5, counter);
     			counter++;
     			
