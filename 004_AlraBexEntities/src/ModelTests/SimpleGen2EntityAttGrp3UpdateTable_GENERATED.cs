@@ -45,6 +45,7 @@ namespace AlraBex.Entities.ModelTests
     		
     		// One record is reused for all rows.
     		var record = new SqlDataRecord(columns);
+    		counter = 0;
     
     		foreach (var item in this)
     		{
@@ -59,8 +60,8 @@ namespace AlraBex.Entities.ModelTests
     			
     			record.SetInt32(4, item.VersionNumber);
     			
-    			// RowIdx counts from 0 and is never reset, so a second enumeration continues the
-    			// numbering.
+    			// RowIdx counts from 0 and is reset at the start of each enumeration, so a second
+    			// enumeration numbers from 0 again.
     			record.SetInt32(5, counter);
     			counter++;
     			
