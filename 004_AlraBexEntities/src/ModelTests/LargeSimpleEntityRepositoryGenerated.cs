@@ -556,6 +556,7 @@ namespace AlraBex.Entities.ModelTests
 			};
 
             SqlDataRecord record = new SqlDataRecord(LargeSimpleEntityRecord);
+            this.counter = 0;
             foreach (LargeSimpleEntity item in this)
             {
                 record.SetString(0, item.TextAtt);
