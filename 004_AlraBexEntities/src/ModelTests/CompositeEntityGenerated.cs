@@ -459,7 +459,7 @@ namespace AlraBex.Entities.ModelTests {
 		
 		#region Serialize
 		protected override void SerializeFields(BinaryWriter bw) {
-						if ((CompositionOne2Many != null) && (CompositionOne2Many.Count > 0)) {
+						if ((CompositionOne2Many != null) && (CompositionOne2Many.Count > 0 || (CompositionOne2Many.RemovedIds != null && CompositionOne2Many.RemovedIds.Count > 0))) {
 							bw.Write((Int16)3);
 							int countProp = CompositionOne2Many != null ? CompositionOne2Many.Count : 0;
 							int countRemovedIds = CompositionOne2Many != null && CompositionOne2Many.RemovedIds != null ? CompositionOne2Many.RemovedIds.Count : 0;
@@ -476,7 +476,7 @@ namespace AlraBex.Entities.ModelTests {
 							bw.Write((Int16)4);
 							CompositionOne2One.SerializeToBinary(bw);
 						}
-						if ((CompositionZero2Many != null) && (CompositionZero2Many.Count > 0)) {
+						if ((CompositionZero2Many != null) && (CompositionZero2Many.Count > 0 || (CompositionZero2Many.RemovedIds != null && CompositionZero2Many.RemovedIds.Count > 0))) {
 							bw.Write((Int16)5);
 							int countProp = CompositionZero2Many != null ? CompositionZero2Many.Count : 0;
 							int countRemovedIds = CompositionZero2Many != null && CompositionZero2Many.RemovedIds != null ? CompositionZero2Many.RemovedIds.Count : 0;
