@@ -418,7 +418,7 @@ namespace AlraBex.Entities.Sybetec
 					bw.Write(Password.Length);
 					bw.Write(Password);
 				}
-				if (this.Tasks != null && this.Tasks.Count > 0)
+				if (this.Tasks != null && (this.Tasks.Count > 0 || (this.Tasks.RemovedIds != null && this.Tasks.RemovedIds.Count > 0)))
 				{
 				    bw.Write((Int16)14);
 				    int Tasks_count = this.Tasks != null ? this.Tasks.Count : 0;
