@@ -272,15 +272,15 @@ namespace AlraBex.Entities.ModelTests {
             set {
                 if (!CompareProperty(_MultiLangAtt, value))
 				{
-                    // A null value, or the first value given to a null field, is recorded at once;
-                    // replacing one non-null instance with another is recorded only when the new
-                    // instance later raises BecameDirty.
+                    // The old value is recorded at once; a new non-null instance also marks the
+                    // entity modified when it later raises BecameDirty.
                     if(value == null || (_MultiLangAtt == null && value != null))
                     {
                         this.AddPersistenceValue("MultiLangAtt", _MultiLangAtt);
                     }
                     else
                     {
+                        this.AddPersistenceValue("MultiLangAtt", _MultiLangAtt);
                         // listener for resource value changes
                         value.BecameDirty += delegate
                         {
