@@ -183,6 +183,7 @@ namespace AlraBex.Entities.ModelTests {
                         AddPersistenceValue("MultiLangAtt", _MultiLangAtt);
                     }
                     else {
+                        AddPersistenceValue("MultiLangAtt", _MultiLangAtt);
                         value.BecameDirty += delegate(System.Object o, EventArgs e) {
                             AddPersistenceValue("MultiLangAtt", _MultiLangAtt);
                     };
