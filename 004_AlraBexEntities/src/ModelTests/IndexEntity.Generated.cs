@@ -1293,7 +1293,7 @@ namespace AlraBex.Entities.ModelTests
 						        return false;
                             break;
 						case "DefaultLanguage":
-						    if (! GetPersistenceValue("DefaultLanguage").Equals(other.DefaultLanguage))
+						    if (! object.Equals(GetPersistenceValue("DefaultLanguage"), other.DefaultLanguage))
 						        return false;
                             break;
 						case "EnumAtt":
@@ -1305,11 +1305,11 @@ namespace AlraBex.Entities.ModelTests
 						        return false;
                             break;
 						case "MultiLangAtt":
-						    if (! GetPersistenceValue("MultiLangAtt").Equals(other.MultiLangAtt))
+						    if (! object.Equals(GetPersistenceValue("MultiLangAtt"), other.MultiLangAtt))
 						        return false;
                             break;
 						case "TextAtt":
-						    if (! GetPersistenceValue("TextAtt").Equals(other.TextAtt))
+						    if (! object.Equals(GetPersistenceValue("TextAtt"), other.TextAtt))
 						        return false;
                             break;
 					}
