@@ -948,7 +948,7 @@ namespace AlraBex.Entities.ModelTests {
                             }
                             break;
                         case "DefaultLanguage":
-                            if ((GetPersistenceValue("DefaultLanguage").Equals(entityToCompare.DefaultLanguage) == false)) {
+                            if ((object.Equals(GetPersistenceValue("DefaultLanguage"), entityToCompare.DefaultLanguage) == false)) {
                                 return false;
                             }
                             break;
@@ -958,17 +958,17 @@ namespace AlraBex.Entities.ModelTests {
                             }
                             break;
                         case "MultiLangAtt":
-                            if ((GetPersistenceValue("MultiLangAtt").Equals(entityToCompare.MultiLangAtt) == false)) {
+                            if ((object.Equals(GetPersistenceValue("MultiLangAtt"), entityToCompare.MultiLangAtt) == false)) {
                                 return false;
                             }
                             break;
                         case "TextAtt":
-                            if ((GetPersistenceValue("TextAtt").Equals(entityToCompare.TextAtt) == false)) {
+                            if ((object.Equals(GetPersistenceValue("TextAtt"), entityToCompare.TextAtt) == false)) {
                                 return false;
                             }
                             break;
                         case "TextAtt2":
-                            if ((GetPersistenceValue("TextAtt2").Equals(entityToCompare.TextAtt2) == false)) {
+                            if ((object.Equals(GetPersistenceValue("TextAtt2"), entityToCompare.TextAtt2) == false)) {
                                 return false;
                             }
                             break;
