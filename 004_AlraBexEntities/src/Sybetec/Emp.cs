@@ -956,11 +956,11 @@ namespace AlraBex.Entities.Sybetec
 								return false;
 							break;
 						case "Password" :
-							if (!(this.GetPersistenceValue("Password").Equals(other.Password)))
+							if (!Object.Equals(this.GetPersistenceValue("Password"), other.Password))
 								return false;
 							break;
 						case "UserName" :
-							if (!(this.GetPersistenceValue("UserName").Equals(other.UserName)))
+							if (!Object.Equals(this.GetPersistenceValue("UserName"), other.UserName))
 								return false;
 							break;
 						}
