@@ -857,7 +857,9 @@ namespace AlraBex.Entities.ModelTests
 			}
 			else if ( String.Equals(fieldName, "AggregationOne2One"))
 			{
+				reader.Read();
 				this.AggregationOne2OneId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if ( String.Equals(fieldName, "AggregationZero2Many"))
 			{
@@ -868,7 +870,9 @@ namespace AlraBex.Entities.ModelTests
 			}
 			else if ( String.Equals(fieldName, "AggregationZero2One"))
 			{
+				reader.Read();
 				this.AggregationZero2OneId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 		}
 
