@@ -255,7 +255,7 @@ namespace AlraBex.Entities.ModelTests{
                         if(repository == null)
                         {
 
-                            repository = new ComplexEntityRepository(ComplexEntityGenerated.dataBaseName); repository.Initialize();
+                            ComplexEntityRepository newRepository = new ComplexEntityRepository(ComplexEntityGenerated.dataBaseName); newRepository.Initialize(); repository = newRepository;
                         }
                     }
                 }
