@@ -421,8 +421,9 @@ namespace AlraBex.Entities.ModelTests
                     { 
                         if (repository== null)
                         {  
-                            repository = new IndexEntityRepository(dataBaseName);
-                            repository.Initialize();                                                    
+                            IndexEntityRepository newRepository = new IndexEntityRepository(dataBaseName);
+                            newRepository.Initialize();                                                    
+                            repository = newRepository;
                         }
                     }
                 }
