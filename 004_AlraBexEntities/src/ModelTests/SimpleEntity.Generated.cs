@@ -984,8 +984,9 @@ namespace AlraBex.Entities.ModelTests {
                     {
                         if (repository == null)
                         {
-                            repository = new SimpleEntityRepository(dataBaseName);
-                            repository.Initialize();
+                            SimpleEntityRepository newRepository = new SimpleEntityRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
