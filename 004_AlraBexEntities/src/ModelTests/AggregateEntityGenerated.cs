@@ -436,8 +436,9 @@ namespace AlraBex.Entities.ModelTests
 					{
 						if (repository == null)
 						{
-							repository = new AggregateEntityRepository(dataBaseName);
-							repository.Initialize();
+							AggregateEntityRepository newRepository = new AggregateEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
