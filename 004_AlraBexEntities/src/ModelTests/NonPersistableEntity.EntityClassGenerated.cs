@@ -193,8 +193,9 @@ namespace AlraBex.Entities.ModelTests {
                 if ((object)repository == null) {
                     lock (typeof(NonPersistableEntity)) {
                         if ((object)repository == null) {
-                            repository = new NonPersistableEntityRepository(dataBaseName);
-                            repository.Initialize();
+                            NonPersistableEntityRepository newRepository = new NonPersistableEntityRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
