@@ -279,8 +279,9 @@ namespace AlraBex.Entities.ModelTests {
                 if ((repository == null)) {
                     lock (typeof(NonPersistableGen2Entity)) {
                         if ((repository == null)) {
-                            repository = new NonPersistableGen2EntityRepository(dataBaseName);
-                            repository.Initialize();
+                            NonPersistableGen2EntityRepository newRepository = new NonPersistableGen2EntityRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
