@@ -336,8 +336,9 @@ namespace AlraBex.Entities.ModelTests {
 				if (repository == null) {
 					lock (typeof(CompositeEntity)) {
 						if (repository == null) {
-							repository = new CompositeEntityRepository(dataBaseName);
-							repository.Initialize();
+							CompositeEntityRepository newRepository = new CompositeEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
