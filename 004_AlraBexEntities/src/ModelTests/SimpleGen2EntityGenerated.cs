@@ -299,8 +299,9 @@ namespace AlraBex.Entities.ModelTests {
                 if ((repository == null)) {
                     lock (typeof(SimpleGen2Entity)) {
                         if ((repository == null)) {
-                            repository = new SimpleGen2EntityRepository(dataBaseName);
-                            repository.Initialize();
+                            SimpleGen2EntityRepository newRepository = new SimpleGen2EntityRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
