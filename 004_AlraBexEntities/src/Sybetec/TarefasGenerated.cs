@@ -205,8 +205,9 @@ public virtual string TaskName
 					{
 						if (repository == null)
 						{
-							repository = new TarefasRepository(dataBaseName);
-                            repository.Initialize();
+							TarefasRepository newRepository = new TarefasRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}
