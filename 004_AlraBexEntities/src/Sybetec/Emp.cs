@@ -281,8 +281,9 @@ namespace AlraBex.Entities.Sybetec
 						{
 							if (repository == null)
 							{
-								repository = new AlraBex.Entities.Sybetec.EmpRepository(dataBaseName);
-								repository.Initialize();
+								AlraBex.Entities.Sybetec.EmpRepository newRepository = new AlraBex.Entities.Sybetec.EmpRepository(dataBaseName);
+								newRepository.Initialize();
+								repository = newRepository;
 							}
 						}
 					}
