@@ -128,8 +128,9 @@ namespace AlraBex.Entities.Sybetec
 					{
 						if (repository == null)
 						{
-							repository = new AccessRepository(dataBaseName);
-							repository.Initialize();
+							AccessRepository newRepository = new AccessRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
