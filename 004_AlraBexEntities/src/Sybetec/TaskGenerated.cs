@@ -186,8 +186,9 @@ namespace AlraBex.Entities.Sybetec {
 					{
 						if(repository == null)
 						{
-							repository = new TaskRepository(dataBaseName);	
-							repository.Initialize();	
+							TaskRepository newRepository = new TaskRepository(dataBaseName);	
+							newRepository.Initialize();	
+							repository = newRepository;
 						}
 					}	
 				}					
