@@ -40,8 +40,9 @@ namespace AlraBex.Entities.Sybetec
                 if (repository == null) {
                     lock (typeof(Role)) {
                         if (repository == null) {
-                            repository = new RoleRepository(dataBaseName);
-                            repository.Initialize();
+                            RoleRepository newRepository = new RoleRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
