@@ -37,6 +37,7 @@ namespace AlraBex.Entities.Sybetec
             // One record is reused for every row, so each row overwrites the previous values
             // before it is yielded.
             var record = new SqlDataRecord(recordDefinition.ToArray());
+            counter = 0;
         
             foreach (var item in this)
             {
@@ -47,8 +48,8 @@ namespace AlraBex.Entities.Sybetec
                 record.SetInt64(3, item.CurrentRoleId);
                 record.SetInt64(4, item.Id);
                 record.SetInt32(5, item.VersionNumber);
-                // The counter is a field, not reset per enumeration, so a second enumeration
-                // continues from the last index; the first pass yields 0, 1, 2.
+                // The counter is a field, reset at the start of each enumeration, so every
+                // pass yields 0, 1, 2.
                 record.SetInt32(6, counter++);
                 item.PrepareDataRecord(record);
                 yield return record;
