@@ -22,6 +22,7 @@ public class TaskUpdateTable : UpdateTable<Task>, IEnumerable<SqlDataRecord>
     // ordinals 4, 6 and 7.
     SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Name",SqlDbType.NVarChar, 100L),new SqlMetaData("Category",SqlDbType.Int),new SqlMetaData("NewEndDate",SqlDbType.DateTime2),new SqlMetaData("NewStartDate",SqlDbType.DateTime2),new SqlMetaData("Id",SqlDbType.BigInt),new SqlMetaData("Owner",SqlDbType.BigInt),new SqlMetaData("VersionNumber",SqlDbType.Int),new SqlMetaData("RowIdx",SqlDbType.Int));
         // The same record instance is reused for every yielded row.
+        this.counter = 0;
         foreach (Task item in this)
         {
         	record.SetString(0, item.Name);
@@ -37,9 +38,8 @@ public class TaskUpdateTable : UpdateTable<Task>, IEnumerable<SqlDataRecord>
         	record.SetInt64(4, item.Id);
         	record.SetInt64(5, item.OwnerId);
         	record.SetInt32(6, item.VersionNumber);
-			// RowIdx numbers rows in send order. The counter is a field and is never reset, so a
-			// second enumeration continues where the first one stopped. For example, two items
-			// give 0 and 1 the first time and 2 and 3 the next.
+			// RowIdx numbers rows in send order. The counter is a field and is reset at the start
+			// of each enumeration. For example, two items give 0 and 1 every time.
 			record.SetInt32(7, this.counter++);
             item.PrepareDataRecord(record);
             yield return record;
