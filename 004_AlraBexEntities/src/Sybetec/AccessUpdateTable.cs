@@ -32,6 +32,7 @@ namespace AlraBex.Entities.Sybetec
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            this.counter = 0;
             foreach (var item in this)
             {
                 if (item.UserName != null)
@@ -56,8 +57,8 @@ namespace AlraBex.Entities.Sybetec
                 record.SetInt32(2, (int)item.AccessState);
                 record.SetInt64(3, item.Id);
                 record.SetInt32(4, item.VersionNumber);
-                // The counter is a field that is never reset, so a second enumeration numbers rows
-                // on from where the first stopped. The first run gives 0, 1, 2.
+                // The counter is a field that is reset at the start of each enumeration, so every
+                // run gives 0, 1, 2.
                 record.SetInt32(5, this.counter);
                 this.counter++;
                 
