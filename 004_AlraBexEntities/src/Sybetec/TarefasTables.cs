@@ -49,6 +49,7 @@ namespace AlraBex.Entities.Sybetec
 				new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 			);
+			this.counter = 0;
 			foreach (Tarefas entity in (List<Tarefas>)this)
 			{
 				record.SetString(0, entity.TaskName);
