@@ -32,7 +32,10 @@ namespace AlraBex.Entities.Test
             {
 
 				// ChurchName is declared as NVarChar with a maximum length of 100.
-				rec.SetString(/* ChurchName */ 0, entity.ChurchName);
+				if (entity.ChurchName != null)
+					rec.SetString(/* ChurchName */ 0, entity.ChurchName);
+				else
+					rec.SetDBNull(/* ChurchName */ 0);
 				if (entity.HusbandSimpleMarriageId != null)
 					rec.SetInt64(/* HusbandSimpleMarriage */ 1, entity.HusbandSimpleMarriageId.Value);
 				else
