@@ -61,7 +61,10 @@ namespace AlraBex.Entities.Test
 
             foreach (var entity in this)
             {
-                record.SetString(0, entity.ChurchName);  
+                if (entity.ChurchName != null)
+                    record.SetString(0, entity.ChurchName);
+                else
+                    record.SetDBNull(0);  
                 record.SetInt64(1, entity.Id);  
                 if (entity.HusbandListMarriageId != null)
                     record.SetInt64(2, (long)entity.HusbandListMarriageId);
