@@ -39,7 +39,10 @@ namespace AlraBex.Entities.Test
             foreach (var entity in this)
             {
 
-				rec.SetString(/* ChurchName */ 0, entity.ChurchName);
+				if (entity.ChurchName != null)
+					rec.SetString(/* ChurchName */ 0, entity.ChurchName);
+				else
+					rec.SetDBNull(/* ChurchName */ 0);
 				rec.SetInt64(/* Id */ 1, entity.Id);
 				if (entity.HusbandSimpleMarriageId != null)
 					rec.SetInt64(/* HusbandSimpleMarriage */ 2, entity.HusbandSimpleMarriageId.Value);
