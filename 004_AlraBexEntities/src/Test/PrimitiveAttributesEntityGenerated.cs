@@ -1964,7 +1964,7 @@ namespace AlraBex.Entities.Test
                             }
                             else if (this.BinaryNullableAtt != null && other.BinaryNullableAtt != null)
                             {
-                                equalFlag = this.BinaryNullableAtt.Equals(other.BinaryNullableAtt);
+                                equalFlag = this.BinaryNullableAtt.SequenceEqual(other.BinaryNullableAtt);
                             }
                             else
                             {
