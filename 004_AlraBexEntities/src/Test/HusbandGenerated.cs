@@ -495,7 +495,7 @@ namespace AlraBex.Entities.Test
 
         protected override void SerializeFields(BinaryWriter bw)
         {
-            if (Houses != null && Houses.Count > 0)
+            if (Houses != null && (Houses.Count > 0 || (Houses.RemovedIds != null && Houses.RemovedIds.Count > 0)))
             {
                 bw.Write((short)9);
                 int count = Houses != null ? Houses.Count : 0;
@@ -511,7 +511,7 @@ namespace AlraBex.Entities.Test
                     bw.Write(Houses.RemovedIds[index]);
                 }
             }
-            if (ListMarriage != null && ListMarriage.Count > 0)
+            if (ListMarriage != null && (ListMarriage.Count > 0 || (ListMarriage.RemovedIds != null && ListMarriage.RemovedIds.Count > 0)))
             {
                 bw.Write((short)11);
                 int count = ListMarriage != null ? ListMarriage.Count : 0;
@@ -527,7 +527,7 @@ namespace AlraBex.Entities.Test
                     bw.Write(ListMarriage.RemovedIds[index]);
                 }
             }
-            if (ListNullableMarriage != null && ListNullableMarriage.Count > 0)
+            if (ListNullableMarriage != null && (ListNullableMarriage.Count > 0 || (ListNullableMarriage.RemovedIds != null && ListNullableMarriage.RemovedIds.Count > 0)))
             {
                 bw.Write((short)12);
                 int count = ListNullableMarriage != null ? ListNullableMarriage.Count : 0;
