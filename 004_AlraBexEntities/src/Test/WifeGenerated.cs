@@ -709,7 +709,7 @@ namespace AlraBex.Entities.Test
 				this.Houses.SerializeToBinary(bw);
 			}						    
 			if(this.ListMarriage != null
-				&& this.ListMarriage.Count > 0)
+				&& (this.ListMarriage.Count > 0 || (this.ListMarriage.RemovedIds != null && this.ListMarriage.RemovedIds.Count > 0)))
 			{
 				bw.Write(((short)SerializationTokensEnum.ListMarriage));
 				int count_ListMarriage = this.ListMarriage != null ? this.ListMarriage.Count : 0;
@@ -727,7 +727,7 @@ namespace AlraBex.Entities.Test
 				}
 			}
 			if(this.ListNullableMarriage != null
-				&& this.ListNullableMarriage.Count > 0)
+				&& (this.ListNullableMarriage.Count > 0 || (this.ListNullableMarriage.RemovedIds != null && this.ListNullableMarriage.RemovedIds.Count > 0)))
 			{
 				bw.Write(((short)SerializationTokensEnum.ListNullableMarriage));
 				int count_ListNullableMarriage = this.ListNullableMarriage != null ? this.ListNullableMarriage.Count : 0;
