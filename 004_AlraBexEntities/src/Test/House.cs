@@ -267,8 +267,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (repository == null)
 						{
-							repository = new HouseRepository(dataBaseName);
-							repository.Initialize();
+							HouseRepository newRepository = new HouseRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
