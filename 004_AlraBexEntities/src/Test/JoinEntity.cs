@@ -165,8 +165,9 @@ namespace AlraBex.Entities.Test
                     {
                         if(repository == null)
                         {
-                            repository = new JoinEntityRepository(dataBaseName);
-                            repository.Initialize();
+                            JoinEntityRepository newRepository = new JoinEntityRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
