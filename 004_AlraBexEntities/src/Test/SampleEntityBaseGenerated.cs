@@ -64,8 +64,9 @@ namespace AlraBex.Entities.Test{
 					{
 						if (repository == null)
 						{
-							repository = new SampleEntityRepository(dataBaseName);
-							repository.Initialize();
+							SampleEntityRepository newRepository = new SampleEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
