@@ -363,8 +363,9 @@ namespace AlraBex.Entities.Test
 					{
 						if(repository == null)
 						{
-							repository = new ValidationEntityRepository(dataBaseName);
-							repository.Initialize();
+							ValidationEntityRepository newRepository = new ValidationEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
