@@ -529,8 +529,9 @@ namespace AlraBex.Entities.Test
 					{
 						if(repository == null)
 						{
-							repository = new WifeRepository(dataBaseName);
-							repository.Initialize(); 
+							WifeRepository newRepository = new WifeRepository(dataBaseName);
+							newRepository.Initialize(); 
+							repository = newRepository;
 						}                        
 					}
             	}
