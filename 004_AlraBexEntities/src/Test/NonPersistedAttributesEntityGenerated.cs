@@ -81,8 +81,9 @@ namespace AlraBex.Entities.Test
 					lock (typeof (NonPersistedAttributesEntity))
 					{
 					    if (repository == null) {
-					    	repository = new NonPersistedAttributesEntityRepository(dataBaseName);
-					    	repository.Initialize();
+					    	NonPersistedAttributesEntityRepository newRepository = new NonPersistedAttributesEntityRepository(dataBaseName);
+					    	newRepository.Initialize();
+					    	repository = newRepository;
 					    }
 					}
 				}
