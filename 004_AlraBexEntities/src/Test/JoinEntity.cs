@@ -81,6 +81,7 @@ namespace AlraBex.Entities.Test
                 new Microsoft.SqlServer.Server.SqlMetaData("NullableAttribute", SqlDbType.NVarChar, 100),
                 new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int),
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int));
+            counter = 0;
             foreach (InTableSegmentation item in this)
             {
                 rec.SetString(0, item.JoinAttribute);
