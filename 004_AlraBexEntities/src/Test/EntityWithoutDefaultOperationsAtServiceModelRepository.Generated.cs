@@ -55,8 +55,8 @@ namespace AlraBex.Entities.Test
 	public class EntityWithoutDefaultOperationsAtServiceModelUpdateTable : UpdateTable<EntityWithoutDefaultOperationsAtServiceModel>, IEnumerable<SqlDataRecord>
 	{
 		/// <summary>
-		/// The counter is an instance field and is never reset, so enumerating the same table twice
-		/// continues RowIdx from where the previous run stopped.
+		/// The counter is an instance field and is reset at the start of each enumeration, so
+		/// enumerating the same table twice numbers RowIdx from 0 both times.
 		/// </summary>
 		private int counter = 0;
 		
@@ -71,6 +71,7 @@ namespace AlraBex.Entities.Test
 		IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
 		{
 			SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Name", System.Data.SqlDbType.NVarChar,100), new SqlMetaData("Id", System.Data.SqlDbType.BigInt), new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int), new SqlMetaData("RowIdx", System.Data.SqlDbType.Int));
+			counter = 0;
 			foreach (EntityWithoutDefaultOperationsAtServiceModel entity in this)
 			{
 				record.SetString(0, entity.Name);
