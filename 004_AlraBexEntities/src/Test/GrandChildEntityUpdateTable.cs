@@ -25,6 +25,7 @@ namespace AlraBex.Entities.Test
             new SqlMetaData("VersionNumber", SqlDbType.Int),
             new SqlMetaData("RowIdx", SqlDbType.Int)
             );
+            counter = 0;
             foreach (GrandChildEntity entity in this)
             {
                 if (entity.Name != null)
@@ -37,9 +38,8 @@ namespace AlraBex.Entities.Test
                 else
                     record.SetDBNull(2);
                 record.SetInt32(3, entity.VersionNumber);
-                // RowIdx numbers rows in send order. The counter is a field and is never reset, so
-                // a second enumeration continues from where the first stopped (e.g. 3 rows twice
-                // gives 0..5).
+                // RowIdx numbers rows in send order. The counter is a field and is reset at the
+                // start of each enumeration, so 3 rows enumerated twice give 0..2 both times.
                 record.SetInt32(4, counter);
                 counter++;
                 // Runs after the standard columns are set, so the entity can add or overwrite
