@@ -49,6 +49,7 @@ namespace AlraBex.Entities.Test
 				new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 			);
+			this.counter = 0;
 			foreach (GrandChildListEntity entity in (List<GrandChildListEntity>)this)
 			{
 				record.SetString(0, entity.Name);
