@@ -13,8 +13,8 @@ namespace AlraBex.Entities.Test{
 	public class HouseUpdateTable: UpdateTable<House>, IEnumerable<SqlDataRecord>{
 
 		/// <summary>
-		/// Shared by all enumerations of this instance and never reset, so enumerating twice
-		/// continues from the last value rather than 0.
+		/// Shared by all enumerations of this instance and reset at the start of each one, so
+		/// enumerating twice starts from 0 both times.
 		/// </summary>
 		private int counter;
 
@@ -39,6 +39,7 @@ namespace AlraBex.Entities.Test{
 				new SqlMetaData("VersionNumber", SqlDbType.Int),
 				new SqlMetaData("RowIdx", SqlDbType.Int));
 
+			counter = 0;
 			foreach(var item in this){
 
 				if(item.IsForSale != null){
@@ -88,7 +89,7 @@ namespace AlraBex.Entities.Test{
 				}
 
 				record.SetInt32(8, item.VersionNumber);
-				// Post-increment numbers the rows 0, 1, 2 on the first enumeration of three
+				// Post-increment numbers the rows 0, 1, 2 on every enumeration of three
 				// houses.
 				record.SetInt32(9, counter++);
 
