@@ -36,12 +36,13 @@ namespace AlraBex.Entities.Test {
         );
         // The same record instance is overwritten per item, so callers must consume each row
         // before advancing.
+        counter = 0;
         foreach(Husband item in this) {
           row.SetInt64(0, item.Id);
           row.SetInt32(1, item.VersionNumber);
-          // The counter is an instance field that is never reset, so enumerating the same table
-          // again continues numbering from where it stopped. For example, three items give 0, 1,
-          // 2, then 3, 4, 5.
+          // The counter is an instance field that is reset at the start of each enumeration, so
+          // enumerating the same table again numbers from 0 again. For example, three items give
+          // 0, 1, 2 each time.
           row.SetInt32(2, counter++);
           // Called last so entity-specific columns are filled after Id, version and index.
           item.PrepareDataRecord(row);
