@@ -29,13 +29,14 @@ namespace AlraBex.Entities.Test
                 new SqlMetaData("VersionNumber", SqlDbType.Int), 
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 				 
+            counter = 0;
             foreach (var entity in this)
             {
                 rec.SetString(0, entity.Name);
                 rec.SetInt64(1, entity.Id);
                 rec.SetInt32(2, entity.VersionNumber);
-                // The counter is never reset, so a second enumeration of the same table starts
-                // RowIdx where the first stopped, e.g. 3 rows give 0-2, then 3-5.
+                // The counter is reset at the start of each enumeration, so a second enumeration
+                // of the same table starts RowIdx at 0 again, e.g. 3 rows give 0-2 both times.
                 rec.SetInt32(3, counter++);
 				
 				entity.PrepareDataRecord(rec);
