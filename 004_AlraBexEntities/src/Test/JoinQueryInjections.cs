@@ -42,8 +42,8 @@ namespace AlraBex.Entities.Test
     public class JoinQueryInjectionUpdateTable : UpdateTable<JoinQueryInjection>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// This field is never reset, so a second enumeration of the same instance continues RowIdx
-        /// from where the last one stopped.
+        /// This field is reset at the start of each enumeration, so a second enumeration of the
+        /// same instance numbers RowIdx from 0 again.
         /// </summary>
         private int counter;
 
@@ -61,6 +61,7 @@ namespace AlraBex.Entities.Test
                 , new SqlMetaData("RowIdx", SqlDbType.Int)
             );
 
+            counter = 0;
             foreach (JoinQueryInjection item in this)
             {
                 rec.SetString(0, item.Name);
