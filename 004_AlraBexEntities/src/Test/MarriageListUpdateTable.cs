@@ -32,8 +32,8 @@ namespace AlraBex.Entities.Test
 		}		
 
 		/// <summary>
-		/// Never reset between enumerations, so a second pass over the same table starts RowIdx
-		/// where the first left off.
+		/// Reset at the start of each enumeration, so a second pass over the same table starts RowIdx
+		/// at 0 again.
 		/// </summary>
 		int counter;
 		
@@ -59,6 +59,7 @@ namespace AlraBex.Entities.Test
             // next.
             SqlDataRecord record = new SqlDataRecord(metaData);
 
+            counter = 0;
             foreach (var entity in this)
             {
                 if (entity.ChurchName != null)
