@@ -22,6 +22,7 @@ namespace AlraBex.Entities.Test
 				new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 			);
+			this.counter = 0;
 			foreach (PrefixSegmentation entity in (List<PrefixSegmentation>)this)
 			{
 				record.SetString(0, entity.TestAttribute);
