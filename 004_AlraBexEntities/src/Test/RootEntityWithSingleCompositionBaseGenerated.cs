@@ -266,6 +266,7 @@ namespace AlraBex.Entities.Test{
 			//Define the SQL MetaData that will be used to map entities to the Database
 			SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 100),new SqlMetaData("Id", SqlDbType.BigInt),new SqlMetaData("VersionNumber", SqlDbType.Int),new SqlMetaData("RowIdx", SqlDbType.Int));
             
+			this.counter = 0;
 			foreach (RootEntityWithSingleComposition item in this)
 			{
 				if (item.Name == null)
