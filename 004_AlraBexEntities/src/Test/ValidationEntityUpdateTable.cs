@@ -14,8 +14,8 @@ namespace AlraBex.Entities.Test
     public class ValidationEntityUpdateTable : UpdateTable<ValidationEntity>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Never reset, so enumerating the same instance twice continues numbering where the last
-        /// pass stopped.
+        /// Reset at the start of each enumeration, so enumerating the same instance twice numbers
+        /// from 0 both times.
         /// </summary>
         private int counter;
         public ValidationEntityUpdateTable() { }
@@ -40,6 +40,7 @@ namespace AlraBex.Entities.Test
                                   , new SqlMetaData("RowIdx", SqlDbType.Int));
             
             // Rows stream lazily; each yielded record is overwritten on the next iteration.
+            this.counter = 0;
             foreach (var item in this)
             {
                 if (item.TextAtt1 != null) { record.SetString(0, item.TextAtt1); }
