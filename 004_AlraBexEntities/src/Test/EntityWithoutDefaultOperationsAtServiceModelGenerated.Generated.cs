@@ -573,7 +573,7 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity)
 		{
 			var sourceEntity = (EntityWithoutDefaultOperationsAtServiceModel)entity;
-			this.Name = sourceEntity.Name;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = sourceEntity.Name;
 			// VersionNumber is taken from the source so the next save carries the newer version.
 			this.VersionNumber = sourceEntity.VersionNumber;
 			
