@@ -485,7 +485,7 @@ namespace AlraBex.Entities.Test
         {
             GrandChildEntity other = (GrandChildEntity)entity;
            
-    		Name = other.Name;
+    		if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) Name = other.Name;
     		VersionNumber = other.VersionNumber;
         }
 		#endregion
