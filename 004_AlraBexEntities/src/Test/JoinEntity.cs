@@ -432,7 +432,7 @@ namespace AlraBex.Entities.Test
         {
             JoinEntity mergeEntity = (JoinEntity)entity;
 
-            this.Name = mergeEntity.Name;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = mergeEntity.Name;
             this.VersionNumber = mergeEntity.VersionNumber;
         }
 
