@@ -358,7 +358,7 @@ namespace AlraBex.Entities.Test
         public override void MergeVersions(BaseEntity entity)
         {
             JoinQueryInjection actualEntity = (JoinQueryInjection)entity;
-            Name = actualEntity.Name;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) Name = actualEntity.Name;
             
             VersionNumber = actualEntity.VersionNumber;
         }
