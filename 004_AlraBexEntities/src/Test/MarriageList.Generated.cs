@@ -810,7 +810,7 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity)
 		{
 			MarriageList asConc = (MarriageList)entity;
-			this.ChurchName = asConc.ChurchName;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("ChurchName")) this.ChurchName = asConc.ChurchName;
 			this.VersionNumber = asConc.VersionNumber;
 		}
 		#endregion
