@@ -488,8 +488,8 @@ case "TextListAtt":
 		public override void MergeVersions(BaseEntity entity)
 		{
 			NonPersistedAttributesEntity otherVersion = (NonPersistedAttributesEntity) entity;
-				this.NonPersistedTextAtt = otherVersion.NonPersistedTextAtt;
-				this.TextListAtt = otherVersion.TextListAtt;
+				if (DirtyProperties == null || !DirtyProperties.ContainsKey("NonPersistedTextAtt")) this.NonPersistedTextAtt = otherVersion.NonPersistedTextAtt;
+				if (DirtyProperties == null || !DirtyProperties.ContainsKey("TextListAtt")) this.TextListAtt = otherVersion.TextListAtt;
 			this.VersionNumber = otherVersion.VersionNumber;
 		}
 
