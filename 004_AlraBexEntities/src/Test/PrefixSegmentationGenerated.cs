@@ -480,7 +480,7 @@ namespace AlraBex.Entities.Test
         public override void MergeVersions(BaseEntity entity)
         {
             PrefixSegmentation other = (PrefixSegmentation)entity;
-			TestAttribute = other.TestAttribute;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("TestAttribute")) TestAttribute = other.TestAttribute;
 			// The version number is taken too, so the next save is checked against the version
 			// that was already persisted.
 			VersionNumber = other.VersionNumber;
