@@ -1768,41 +1768,47 @@ namespace AlraBex.Entities.Test
         }
 
         /// <summary>
-        /// Copies the values of the given entity version into this entity.
+        /// Copies the values of the given entity version into this entity, except those changed
+        /// locally.
         /// </summary>
         /// <param name="entity">The other version of the entity.</param>
         public override void MergeVersions(BaseEntity entity)
         {
             PrimitiveAttributesEntity other = (PrimitiveAttributesEntity)entity;
-            BinaryAtt = other.BinaryAtt;
-            BinaryNullableAtt = other.BinaryNullableAtt;
-            BooleanAtt = other.BooleanAtt;
-            BooleanNullableAtt = other.BooleanNullableAtt;
-            DateTimeAtt = other.DateTimeAtt;
-            DateTimeNullableAtt = other.DateTimeNullableAtt;
-            DecimalAtt = other.DecimalAtt;
-            DecimalNullableAtt = other.DecimalNullableAtt;
-            DoubleAtt = other.DoubleAtt;
-            DoubleNullableAtt = other.DoubleNullableAtt;
-            EnumAtt = other.EnumAtt;
-            EnumNullableAtt = other.EnumNullableAtt;
-            GuidAtt = other.GuidAtt;
-            GuidNullableAtt = other.GuidNullableAtt;
-            IntAtt = other.IntAtt;
-            IntNullableAtt = other.IntNullableAtt;
-            LongAtt = other.LongAtt;
-            LongNullableAtt = other.LongNullableAtt;
-            LongTextAtt = other.LongTextAtt;
-            LongTextNullableAtt = other.LongTextNullableAtt;
-            NonPersistedTextAtt = other.NonPersistedTextAtt;
-            ShortAtt = other.ShortAtt;
-            ShortNullableAtt = other.ShortNullableAtt;
-            SingleAtt = other.SingleAtt;
-            SingleNullableAtt = other.SingleNullableAtt;
-            TextAtt = other.TextAtt;
-            TextListAtt = other.TextListAtt;
-            TextNullableAtt = other.TextNullableAtt;
+            if (!IsDirtyProperty("BinaryAtt")) BinaryAtt = other.BinaryAtt;
+            if (!IsDirtyProperty("BinaryNullableAtt")) BinaryNullableAtt = other.BinaryNullableAtt;
+            if (!IsDirtyProperty("BooleanAtt")) BooleanAtt = other.BooleanAtt;
+            if (!IsDirtyProperty("BooleanNullableAtt")) BooleanNullableAtt = other.BooleanNullableAtt;
+            if (!IsDirtyProperty("DateTimeAtt")) DateTimeAtt = other.DateTimeAtt;
+            if (!IsDirtyProperty("DateTimeNullableAtt")) DateTimeNullableAtt = other.DateTimeNullableAtt;
+            if (!IsDirtyProperty("DecimalAtt")) DecimalAtt = other.DecimalAtt;
+            if (!IsDirtyProperty("DecimalNullableAtt")) DecimalNullableAtt = other.DecimalNullableAtt;
+            if (!IsDirtyProperty("DoubleAtt")) DoubleAtt = other.DoubleAtt;
+            if (!IsDirtyProperty("DoubleNullableAtt")) DoubleNullableAtt = other.DoubleNullableAtt;
+            if (!IsDirtyProperty("EnumAtt")) EnumAtt = other.EnumAtt;
+            if (!IsDirtyProperty("EnumNullableAtt")) EnumNullableAtt = other.EnumNullableAtt;
+            if (!IsDirtyProperty("GuidAtt")) GuidAtt = other.GuidAtt;
+            if (!IsDirtyProperty("GuidNullableAtt")) GuidNullableAtt = other.GuidNullableAtt;
+            if (!IsDirtyProperty("IntAtt")) IntAtt = other.IntAtt;
+            if (!IsDirtyProperty("IntNullableAtt")) IntNullableAtt = other.IntNullableAtt;
+            if (!IsDirtyProperty("LongAtt")) LongAtt = other.LongAtt;
+            if (!IsDirtyProperty("LongNullableAtt")) LongNullableAtt = other.LongNullableAtt;
+            if (!IsDirtyProperty("LongTextAtt")) LongTextAtt = other.LongTextAtt;
+            if (!IsDirtyProperty("LongTextNullableAtt")) LongTextNullableAtt = other.LongTextNullableAtt;
+            if (!IsDirtyProperty("NonPersistedTextAtt")) NonPersistedTextAtt = other.NonPersistedTextAtt;
+            if (!IsDirtyProperty("ShortAtt")) ShortAtt = other.ShortAtt;
+            if (!IsDirtyProperty("ShortNullableAtt")) ShortNullableAtt = other.ShortNullableAtt;
+            if (!IsDirtyProperty("SingleAtt")) SingleAtt = other.SingleAtt;
+            if (!IsDirtyProperty("SingleNullableAtt")) SingleNullableAtt = other.SingleNullableAtt;
+            if (!IsDirtyProperty("TextAtt")) TextAtt = other.TextAtt;
+            if (!IsDirtyProperty("TextListAtt")) TextListAtt = other.TextListAtt;
+            if (!IsDirtyProperty("TextNullableAtt")) TextNullableAtt = other.TextNullableAtt;
             VersionNumber = other.VersionNumber;
+        }
+
+        private bool IsDirtyProperty(string propertyName)
+        {
+            return DirtyProperties != null && DirtyProperties.ContainsKey(propertyName);
         }
 
         #endregion
