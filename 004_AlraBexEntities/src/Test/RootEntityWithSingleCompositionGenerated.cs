@@ -722,7 +722,7 @@ namespace AlraBex.Entities.Test
 			public override void MergeVersions(BaseEntity entity)
 			{
                 RootEntityWithSingleComposition ent = (RootEntityWithSingleComposition)entity;
-				this.Name = ent.Name;
+				if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = ent.Name;
 				this.VersionNumber = ent.VersionNumber;
 			}
 
