@@ -356,7 +356,7 @@ namespace AlraBex.Entities.Test{
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
         {
             SampleEntity otherEntity = (SampleEntity)entity;
-            Name = otherEntity.Name;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) Name = otherEntity.Name;
             this.VersionNumber = otherEntity.VersionNumber;
         }
 
