@@ -1358,18 +1358,23 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity)
 		{
 			ValidationEntity currEntity = (ValidationEntity)entity;
-			 Num1 = currEntity.Num1;
-			 Num2 = currEntity.Num2;
-			 Num3 = currEntity.Num3;
-			 Num4 = currEntity.Num4;
-			 Num5 = currEntity.Num5;
-			 Num6 = currEntity.Num6;
-			 TextAtt1 = currEntity.TextAtt1;
-			 TextAtt2 = currEntity.TextAtt2;
-			 TextAtt3 = currEntity.TextAtt3;
-			 TextAtt4 = currEntity.TextAtt4;
-			 TextAtt5 = currEntity.TextAtt5;
+			 if (!IsDirtyProperty("Num1")) Num1 = currEntity.Num1;
+			 if (!IsDirtyProperty("Num2")) Num2 = currEntity.Num2;
+			 if (!IsDirtyProperty("Num3")) Num3 = currEntity.Num3;
+			 if (!IsDirtyProperty("Num4")) Num4 = currEntity.Num4;
+			 if (!IsDirtyProperty("Num5")) Num5 = currEntity.Num5;
+			 if (!IsDirtyProperty("Num6")) Num6 = currEntity.Num6;
+			 if (!IsDirtyProperty("TextAtt1")) TextAtt1 = currEntity.TextAtt1;
+			 if (!IsDirtyProperty("TextAtt2")) TextAtt2 = currEntity.TextAtt2;
+			 if (!IsDirtyProperty("TextAtt3")) TextAtt3 = currEntity.TextAtt3;
+			 if (!IsDirtyProperty("TextAtt4")) TextAtt4 = currEntity.TextAtt4;
+			 if (!IsDirtyProperty("TextAtt5")) TextAtt5 = currEntity.TextAtt5;
 			VersionNumber  =  entity.VersionNumber;
+		}
+
+		private bool IsDirtyProperty(string propertyName)
+		{
+			return DirtyProperties != null && DirtyProperties.ContainsKey(propertyName);
 		}
 
 		#region Event Handlers
