@@ -1033,7 +1033,7 @@ namespace AlraBex.Entities.Test
                                   {
                                       case "Name":
                                           {
-                                              return this.GetPersistenceValue("Name").Equals(newChildEntity.Name);
+                                              return object.Equals(this.GetPersistenceValue("Name"), newChildEntity.Name);
                                           }
                                       default:
                                           {
