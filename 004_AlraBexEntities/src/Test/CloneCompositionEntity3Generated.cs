@@ -538,7 +538,7 @@ namespace AlraBex.Entities.Test
 					switch (dirtyKey)
 					{
 						case "Name":
-                            if (!GetPersistenceValue("Name").Equals(passedEntity.Name))
+                            if (!object.Equals(GetPersistenceValue("Name"), passedEntity.Name))
                             {
                                 return false;
                             }
