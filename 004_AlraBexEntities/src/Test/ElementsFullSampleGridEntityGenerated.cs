@@ -599,7 +599,7 @@ namespace AlraBex.Entities.Test
 						this.SelectMultiple = new CustomList<Int64>(itemCount);
 						for (int i = 0; i < itemCount; i++)
 						{
-							this.SelectMultiple[i] = br.ReadInt64();
+							this.SelectMultiple.Add(br.ReadInt64());
 						}
 						break;
 					case (Int16) SerializationField.Field18: //TextBox
