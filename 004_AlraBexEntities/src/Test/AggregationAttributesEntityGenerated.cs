@@ -977,7 +977,9 @@ namespace AlraBex.Entities.Test
 		{
 			if (string.Equals(fieldName, "Aggregation"))
 			{
+				reader.Read();
 				this.AggregationId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if (string.Equals(fieldName, "AggregationList"))
 			{
@@ -988,7 +990,9 @@ namespace AlraBex.Entities.Test
 			}
 			else if (string.Equals(fieldName, "NullableAggregation"))
 			{
+				reader.Read();
 				this.NullableAggregationId = Convert.ToInt64(reader.Value);
+				reader.Read();
 			}
 			else if (string.Equals(fieldName, "NullableAggregationList"))
 			{
