@@ -1639,7 +1639,9 @@ namespace AlraBex.Entities.Test
 			
             if (string.Equals(fieldName, "SimpleAggregation"))
             {
+		       reader.Read();
 		       SimpleAggregationId = Convert.ToInt64(reader.Value);
+		       reader.Read();
 	           return;
             }
 			
@@ -1655,7 +1657,9 @@ namespace AlraBex.Entities.Test
 			
             if (string.Equals(fieldName, "SimpleNullableAggregation"))
             {
+		       reader.Read();
 		       SimpleNullableAggregationId = Convert.ToInt64(reader.Value);
+		       reader.Read();
 	           return;
             }
 			
