@@ -224,7 +224,9 @@ namespace AlraBex.Entities.Test {
         #region Method: SerializeFields
         protected override void SerializeFields(BinaryWriter bw) {
             if (((this.ChildEntities != null) 
-                        && (this.ChildEntities.Count > 0))) {
+                        && ((this.ChildEntities.Count > 0) 
+                        || ((this.ChildEntities.RemovedIds != null) 
+                        && (this.ChildEntities.RemovedIds.Count > 0))))) {
                 bw.Write(((Int16)(2)));
                 int ChildEntitiesCount = ((this.ChildEntities != null) ? this.ChildEntities.Count : 0);
                 int ChildEntitiesRemovedCount = ((this.ChildEntities != null 
