@@ -1061,7 +1061,7 @@ namespace AlraBex.Entities.Test {
 					}
 				}
 			}
-			if(MultipleComposition != null && MultipleComposition.Count > 0) {
+			if(MultipleComposition != null && (MultipleComposition.Count > 0 || (MultipleComposition.RemovedIds != null && MultipleComposition.RemovedIds.Count > 0))) {
 				bw.Write((short)48);
 				int MultipleCompositionListCount = MultipleComposition != null ? MultipleComposition.Count : 0;
 				int MultipleCompositionRemovedIdsCount = MultipleComposition != null && MultipleComposition.RemovedIds != null ? MultipleComposition.RemovedIds.Count : 0;
