@@ -913,7 +913,7 @@ namespace AlraBex.Entities.Test
 	    protected override void SerializeFields(BinaryWriter bw)
 	    {
 			#region ChildEntities
-            if (this.ChildEntities != null && this.ChildEntities.Count > 0)
+            if (this.ChildEntities != null && (this.ChildEntities.Count > 0 || (this.ChildEntities.RemovedIds != null && this.ChildEntities.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)FieldTokens.ChildEntities);
 				
@@ -968,7 +968,7 @@ namespace AlraBex.Entities.Test
 			#endregion	
 			
 			#region ListComposition
-            if (this.ListComposition != null && this.ListComposition.Count > 0)
+            if (this.ListComposition != null && (this.ListComposition.Count > 0 || (this.ListComposition.RemovedIds != null && this.ListComposition.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)FieldTokens.ListComposition);
 				
@@ -1015,7 +1015,7 @@ namespace AlraBex.Entities.Test
 			#endregion	
 			
 			#region ListNullableComposition
-            if (this.ListNullableComposition != null && this.ListNullableComposition.Count > 0)
+            if (this.ListNullableComposition != null && (this.ListNullableComposition.Count > 0 || (this.ListNullableComposition.RemovedIds != null && this.ListNullableComposition.RemovedIds.Count > 0)))
             {
                 bw.Write((Int16)FieldTokens.ListNullableComposition);
 				
