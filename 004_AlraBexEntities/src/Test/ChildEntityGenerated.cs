@@ -635,7 +635,7 @@ namespace AlraBex.Entities.Test
 
         protected override void SerializeFields(System.IO.BinaryWriter bw)
         {
-            if (this.Children != null && this.Children.Count > 0)
+            if (this.Children != null && (this.Children.Count > 0 || (this.Children.RemovedIds != null && this.Children.RemovedIds.Count > 0)))
             {
                 bw.Write((short)2);
                 int queryCount = this.Children != null ? this.Children.Count : 0;
