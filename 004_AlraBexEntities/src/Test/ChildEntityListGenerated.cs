@@ -461,7 +461,7 @@ namespace AlraBex.Entities.Test
 		protected override void SerializeFields(BinaryWriter bw)
 		{
 			if (Children != null)
-			if (Children.Count > 0)
+			if (Children.Count > 0 || (Children.RemovedIds != null && Children.RemovedIds.Count > 0))
 			{
 				bw.Write((short)2);
 				int childrenCount = Children != null ? Children.Count : 0;
