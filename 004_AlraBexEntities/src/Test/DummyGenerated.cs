@@ -588,7 +588,7 @@ namespace AlraBex.Entities.Test
                 bw.Write(this.DefaultLanguage);
             }
                     
-            if (this.EmailList != null && this.EmailList.Count > 0)
+            if (this.EmailList != null && (this.EmailList.Count > 0 || (this.EmailList.RemovedIds != null && this.EmailList.RemovedIds.Count > 0)))
             {
                 bw.Write((short)11);
                 int count = this.EmailList != null ? this.EmailList.Count : 0;
@@ -612,7 +612,7 @@ namespace AlraBex.Entities.Test
                 bw.Write((System.String)this.Name);
             }
                     
-            if (this.RecursiveList != null && this.RecursiveList.Count > 0)
+            if (this.RecursiveList != null && (this.RecursiveList.Count > 0 || (this.RecursiveList.RemovedIds != null && this.RecursiveList.RemovedIds.Count > 0)))
             {
                 bw.Write((short)15);
                 int count = this.RecursiveList != null ? this.RecursiveList.Count : 0;
