@@ -457,7 +457,7 @@ namespace AlraBex.Entities.Test
         /// </summary>
 		protected override void SerializeFields(BinaryWriter bw)
 		{
-			if (this.Children != null && this.Children.Count > 0)
+			if (this.Children != null && (this.Children.Count > 0 || (this.Children.RemovedIds != null && this.Children.RemovedIds.Count > 0)))
 			{
 				int listSize = this.Children == null ? 0 : this.Children.Count;
 				int removedListSize = this.Children == null || this.Children.RemovedIds == null ? 0 : this.Children.RemovedIds.Count;
