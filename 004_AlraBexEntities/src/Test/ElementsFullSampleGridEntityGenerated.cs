@@ -484,7 +484,7 @@ namespace AlraBex.Entities.Test
 		{
 			bw.Write((Int16)SerializationField.Field2);
 			bw.Write(this.CheckBox);
-			if (this.CheckBoxMatrix != null && this.CheckBoxMatrix.Count > 0)
+			if (this.CheckBoxMatrix != null && (this.CheckBoxMatrix.Count > 0 || (this.CheckBoxMatrix.RemovedIds != null && this.CheckBoxMatrix.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)SerializationField.Field3);
 				int count = this.CheckBoxMatrix != null ? this.CheckBoxMatrix.Count : 0;
@@ -502,7 +502,7 @@ namespace AlraBex.Entities.Test
 			}
 			bw.Write((Int16)SerializationField.Field13);
 			bw.Write(this.RadioButton);
-			if (this.RadioButtonMatrix != null && this.RadioButtonMatrix.Count > 0)
+			if (this.RadioButtonMatrix != null && (this.RadioButtonMatrix.Count > 0 || (this.RadioButtonMatrix.RemovedIds != null && this.RadioButtonMatrix.RemovedIds.Count > 0)))
 			{
 				bw.Write((Int16)SerializationField.Field14);
 				int count = this.RadioButtonMatrix != null ? this.RadioButtonMatrix.Count : 0;
