@@ -20,7 +20,7 @@ namespace AlraBex.Entities.Test
 			);
 			foreach (AggregatedEntity entity in (List<AggregatedEntity>)this)
 			{
-				record.SetString(0, entity.Name);
+				if (entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
 				record.SetInt32(1, entity.PersistOrder);
 				entity.PrepareDataRecord(record);
 				yield return record;
@@ -48,7 +48,7 @@ namespace AlraBex.Entities.Test
 			);
 			foreach (AggregatedEntity entity in (List<AggregatedEntity>)this)
 			{
-				record.SetString(0, entity.Name);
+				if (entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
 				record.SetInt64(1, entity.Id);
 				record.SetInt32(2, entity.VersionNumber);
 				record.SetInt32(3, this.counter++);
