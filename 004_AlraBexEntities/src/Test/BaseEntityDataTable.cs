@@ -39,10 +39,10 @@ namespace AlraBex.Entities.Test
             foreach (var item in this)
             {
                 record.SetInt32(0, item.Numb);
-                record.SetString(1, item.Name);
-                record.SetString(2, item.Identifier2);
+                if (item.Name != null) record.SetString(1, item.Name); else record.SetDBNull(1);
+                if (item.Identifier2 != null) record.SetString(2, item.Identifier2); else record.SetDBNull(2);
                 record.SetInt64(3, item.Id);
-                record.SetString(4, item.UniqueIdentifier);
+                if (item.UniqueIdentifier != null) record.SetString(4, item.UniqueIdentifier); else record.SetDBNull(4);
                 // Links that are absent are sent as DBNull rather than zero.
                 if (item.CloneCompositionEntity4CompId != null) record.SetInt64(5, item.CloneCompositionEntity4CompId.Value);
                 else record.SetDBNull(5);
