@@ -394,8 +394,8 @@ namespace AlraBex.Entities.Test {
             SqlDataRecord record = new SqlDataRecord(metaData);
             foreach (CloneCompositionEntity1 entity in this) {
 
-                record.SetString(0, entity.Name);
-                record.SetString(1, entity.UniqueIdentifier);
+                if (entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
+                if (entity.UniqueIdentifier != null) record.SetString(1, entity.UniqueIdentifier); else record.SetDBNull(1);
                 record.SetInt32(2, entity.PersistOrder);
 
                 entity.PrepareDataRecord(record);
@@ -444,9 +444,9 @@ namespace AlraBex.Entities.Test {
             try {
                 while (enumerator.MoveNext()) {
                     entity = enumerator.Current;
-                    record.SetString(0, entity.Name);
+                    if (entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
                     record.SetInt64(1, entity.Id);
-                    record.SetString(2, entity.UniqueIdentifier);
+                    if (entity.UniqueIdentifier != null) record.SetString(2, entity.UniqueIdentifier); else record.SetDBNull(2);
                     record.SetInt32(3, entity.VersionNumber);
                     record.SetInt32(4, this.counter);
                     this.counter = (this.counter + 1);
