@@ -43,7 +43,7 @@ namespace AlraBex.Entities.Test
 		    SqlDataRecord rec = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 100), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
 			foreach (CloneCompositionEntity2 current in this)
 			{
-				rec.SetString(0, current.Name);
+				if (current.Name != null) rec.SetString(0, current.Name); else rec.SetDBNull(0);
 				rec.SetInt64(1, current.Id);
 				rec.SetInt32(2, current.VersionNumber);
 				// RowIdx is a field, not a local, so it keeps counting across enumerations: a
