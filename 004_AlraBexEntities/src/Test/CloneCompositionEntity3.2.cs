@@ -37,7 +37,7 @@ namespace AlraBex.Entities.Test
 			
 			foreach (CloneCompositionEntity3 e in this)
 			{
-				record.SetString(0, e.Name);
+				if (e.Name != null) record.SetString(0, e.Name); else record.SetDBNull(0);
 				record.SetInt32(1, e.PersistOrder);
 				e.PrepareDataRecord(record);
 				// The same record instance is refilled and yielded for every entity, so a consumer
@@ -72,7 +72,7 @@ namespace AlraBex.Entities.Test
 			
 			foreach (CloneCompositionEntity3 e in this)
 			{
-				record.SetString(0, e.Name);
+				if (e.Name != null) record.SetString(0, e.Name); else record.SetDBNull(0);
 				record.SetInt64(1, e.Id);
 				record.SetInt32(2, e.VersionNumber);
 				// RowIdx numbers rows in enumeration order from the field, which is never reset,
