@@ -40,7 +40,7 @@ namespace AlraBex.Entities.Test
             // Column order must match the metadata above: Name at 0, PersistOrder at 1.
             foreach (CloneCompositionEntity4 entity in this)
 			{
-                dataRecord.SetString(0, entity.Name);
+                if (entity.Name != null) dataRecord.SetString(0, entity.Name); else dataRecord.SetDBNull(0);
                 dataRecord.SetInt32(1, entity.PersistOrder);
                 
                 // Runs after the generated fields are set, so the entity can adjust the row last.
