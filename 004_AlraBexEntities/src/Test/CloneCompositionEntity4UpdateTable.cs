@@ -48,7 +48,7 @@ namespace AlraBex.Entities.Test
             foreach (CloneCompositionEntity4 entity in this)
 			{
                 // Non pk-fields parameters
-                dataRecord.SetString(0, entity.Name);
+                if (entity.Name != null) dataRecord.SetString(0, entity.Name); else dataRecord.SetDBNull(0);
                 
                 // pk-fields and version parameters
                 dataRecord.SetInt64(1, entity.Id);
