@@ -31,7 +31,7 @@ namespace AlraBex.Entities.Test
             counter = 0;
             foreach (var entity in this)
             {
-                record.SetString(0, entity.EmailAddress);
+                if (entity.EmailAddress != null) record.SetString(0, entity.EmailAddress); else record.SetDBNull(0);
                 record.SetInt32(1, (int)entity.EmailType);
                 record.SetInt64(2, entity.Id);
                 // A missing owner is sent as database NULL rather than a default number.
