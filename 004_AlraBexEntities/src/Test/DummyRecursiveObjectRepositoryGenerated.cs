@@ -303,8 +303,8 @@ Database.AddInParameter(command, "PersistOrder", DbType.Int32, GetDbValue(entity
                 new Microsoft.SqlServer.Server.SqlMetaData("PersistOrder", SqlDbType.Int)
                 );
             foreach (var item in this) {
-                row.SetString(0, item.Name);
-                row.SetString(1, item.Label);
+                if (item.Name != null) row.SetString(0, item.Name); else row.SetDBNull(0);
+                if (item.Label != null) row.SetString(1, item.Label); else row.SetDBNull(1);
                 if (item.DummyRecursiveObjectChildrenId != null) {
                     row.SetInt64(2, (long)item.DummyRecursiveObjectChildrenId);
                 } else {
@@ -350,8 +350,8 @@ Database.AddInParameter(command, "PersistOrder", DbType.Int32, GetDbValue(entity
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int)
                 );
             foreach (var item in this) {
-                row.SetString(0, item.Name);
-                row.SetString(1, item.Label);
+                if (item.Name != null) row.SetString(0, item.Name); else row.SetDBNull(0);
+                if (item.Label != null) row.SetString(1, item.Label); else row.SetDBNull(1);
                 row.SetInt64(2, item.Id);
                 if (item.DummyRecursiveObjectChildrenId != null) {
                     row.SetInt64(3, (long)item.DummyRecursiveObjectChildrenId);
