@@ -208,6 +208,7 @@ namespace AlraBex.Entities.Test
 				new SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
 				new SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
 			);
+			this.counter = 0;
 			foreach (AggregationEntity entity in (List<AggregationEntity>)this)
 			{
 				if (entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
