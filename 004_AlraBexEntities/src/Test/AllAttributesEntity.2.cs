@@ -16,8 +16,8 @@ namespace AlraBex.Entities.Test
     public class AllAttributesEntityUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<AllAttributesEntity>, IEnumerable<global::Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
-        /// Source of the RowIdx column. It is an instance field, so numbering continues across
-        /// every row this table yields.
+        /// Source of the RowIdx column. It is an instance field, reset at the start of each
+        /// enumeration, so numbering continues across every row one enumeration yields.
         /// </summary>
         private int counter = 0;
         public AllAttributesEntityUpdateTable() : base() { }
@@ -75,6 +75,7 @@ namespace AlraBex.Entities.Test
             // Because the record is shared, every column must be written on every pass. Each
             // nullable field therefore has an else branch that writes DBNull, or the previous
             // row's value would leak into this one.
+            this.counter = 0;
             foreach (AllAttributesEntity record1 in this)
             {
                 // A null value always becomes DBNull rather than a default such as false or 0.
@@ -371,8 +372,8 @@ namespace AlraBex.Entities.Test
                 }
                 // VersionNumber is also non-nullable and always written.
                 record.SetInt32(35, record1.VersionNumber);
-                // Post-increment gives RowIdx values 0, 1, 2 and so on in enumeration order for a
-                // fresh table. This lets rows be matched back to their position in the input.
+                // Post-increment gives RowIdx values 0, 1, 2 and so on in enumeration order on
+                // every enumeration. This lets rows be matched back to their position in the input.
                 record.SetInt32(36, this.counter++);
                 // PrepareDataRecord runs after every column has been set. Whatever it writes
                 // replaces the values above, and it sees the complete row.
