@@ -70,8 +70,8 @@ namespace AlraBex.Entities.Test
     public class AllAttributesEntityChildUpdateTable : Fenlalio.CommonLibrary.Entities.UpdateTable<AllAttributesEntityChild>, System.Collections.Generic.IEnumerable<Microsoft.SqlServer.Server.SqlDataRecord>
     {
         /// <summary>
-        /// Never reset, so enumerating the same instance again continues the numbering: a second
-        /// pass over three rows sends RowIdx 3, 4, 5 instead of 0, 1, 2.
+        /// Reset at the start of each enumeration, so a second pass over three rows sends RowIdx
+        /// 0, 1, 2 again.
         /// </summary>
         private int counter = 0;
 
@@ -109,6 +109,7 @@ namespace AlraBex.Entities.Test
                 new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int),
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int)
             });
+            counter = 0;
             foreach (var entity in this)
             {
                 if (entity.Name != null)
