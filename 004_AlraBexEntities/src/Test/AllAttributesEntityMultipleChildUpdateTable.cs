@@ -15,8 +15,8 @@ namespace AlraBex.Entities.Test
         #region Row Processing
 
         /// <summary>
-        /// The counter is a field and never reset, so enumerating the same table a second time
-        /// continues numbering, for example 3, 4, 5.
+        /// The counter is a field, reset at the start of each enumeration, so enumerating the same
+        /// table a second time numbers the rows from zero again.
         /// </summary>
         private int counter = 0;
 
@@ -36,6 +36,7 @@ namespace AlraBex.Entities.Test
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (AllAttributesEntityMultipleChild entity in this)
             {
                 if (entity.Name != null)
