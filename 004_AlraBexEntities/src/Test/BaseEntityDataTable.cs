@@ -14,8 +14,8 @@ namespace AlraBex.Entities.Test
         public CloneBaseEntityUpdateTable() { }
         public CloneBaseEntityUpdateTable(IEnumerable<CloneBaseEntity> list) : base(list) { }
         /// <summary>
-        /// Never reset, so enumerating the same instance again continues numbering rather than
-        /// restarting at zero.
+        /// Reset at the start of each enumeration, so enumerating the same instance again
+        /// restarts numbering at zero.
         /// </summary>
         int counter;
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
@@ -36,6 +36,7 @@ namespace AlraBex.Entities.Test
                     new SqlMetaData("RowIdx", SqlDbType.Int)
                 );
             // Ordinals below must follow the column order declared above.
+            counter = 0;
             foreach (var item in this)
             {
                 record.SetInt32(0, item.Numb);
@@ -53,7 +54,7 @@ namespace AlraBex.Entities.Test
                 if (item.CloneCompositionEntity1CompId != null) record.SetInt64(8, item.CloneCompositionEntity1CompId.Value);
                 else record.SetDBNull(8);
                 record.SetInt32(9, item.VersionNumber);
-                // The row number starts at 0 on first enumeration, e.g. three items give 0, 1, 2.
+                // The row number starts at 0 on every enumeration, e.g. three items give 0, 1, 2.
                 record.SetInt32(10, counter++);
                 // Runs after all columns are set, so the item can adjust any of them.
                 item.PrepareDataRecord(record);
