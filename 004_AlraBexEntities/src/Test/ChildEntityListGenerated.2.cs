@@ -368,6 +368,7 @@ namespace AlraBex.Entities.Test {
     		new SqlMetaData("RowIdx", SqlDbType.Int)
             );
     
+            counter = 0;
             foreach (var item in this) {
         		if (item.Name != null)
         			record.SetString(0, item.Name);
