@@ -24,8 +24,8 @@ namespace AlraBex.Entities.Test
 
         }
         /// <summary>
-        /// The field keeps its value across enumerations, so a second pass over the same table
-        /// continues RowIdx from where the first stopped instead of restarting at 0.
+        /// The field is reset at the start of each enumeration, so a second pass over the same
+        /// table restarts RowIdx at 0.
         /// </summary>
         private int counter = 0;
         IEnumerator<SqlDataRecord> IEnumerable<SqlDataRecord>.GetEnumerator()
@@ -42,6 +42,7 @@ namespace AlraBex.Entities.Test
                 ,new SqlMetaData("VersionNumber", SqlDbType.Int)
                 ,new SqlMetaData("RowIdx", SqlDbType.Int)
             );
+            counter = 0;
             foreach(ChildEntity item in this)
             {
 				if(item.Name != null)
@@ -71,7 +72,7 @@ namespace AlraBex.Entities.Test
 					record.SetDBNull(6);
                 record.SetInt32(7, item.VersionNumber);
 				// RowIdx numbers rows 0, 1, 2 in enumeration order; three items give 0, 1 and 2 on
-				// the first pass.
+				// every pass.
 				record.SetInt32(8, counter);
 				counter ++;
 				item.PrepareDataRecord(record);
