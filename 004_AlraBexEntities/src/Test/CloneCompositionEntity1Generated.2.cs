@@ -439,6 +439,7 @@ namespace AlraBex.Entities.Test {
             metaData[3] = new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", System.Data.SqlDbType.Int);
             metaData[4] = new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", System.Data.SqlDbType.Int);
             Microsoft.SqlServer.Server.SqlDataRecord record = new Microsoft.SqlServer.Server.SqlDataRecord(metaData);
+            this.counter = 0;
             System.Collections.Generic.List<AlraBex.Entities.Test.CloneCompositionEntity1>.Enumerator enumerator = this.GetEnumerator();
             AlraBex.Entities.Test.CloneCompositionEntity1 entity;
             try {
