@@ -41,13 +41,14 @@ namespace AlraBex.Entities.Test
 		    // before it is yielded; a consumer must read a row before advancing. Column order here
 		    // must match the table type's column order.
 		    SqlDataRecord rec = new SqlDataRecord(new SqlMetaData("Name", SqlDbType.NVarChar, 100), new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int));
+			counter = 0;
 			foreach (CloneCompositionEntity2 current in this)
 			{
 				if (current.Name != null) rec.SetString(0, current.Name); else rec.SetDBNull(0);
 				rec.SetInt64(1, current.Id);
 				rec.SetInt32(2, current.VersionNumber);
-				// RowIdx is a field, not a local, so it keeps counting across enumerations: a
-				// second pass starts where the first ended, not at zero.
+				// RowIdx is a field, not a local; it is reset before each enumeration, so a
+				// second pass starts at zero again.
 				rec.SetInt32(3, counter);
 				counter ++;
 				// Runs after the base columns are set, so the entity can add to or overwrite them
