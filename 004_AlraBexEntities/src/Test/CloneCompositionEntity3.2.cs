@@ -70,14 +70,15 @@ namespace AlraBex.Entities.Test
 				new SqlMetaData("Id", SqlDbType.BigInt), new SqlMetaData("VersionNumber", SqlDbType.Int), new SqlMetaData("RowIdx", SqlDbType.Int)
 				);
 			
+			this.counter = 0;
 			foreach (CloneCompositionEntity3 e in this)
 			{
 				if (e.Name != null) record.SetString(0, e.Name); else record.SetDBNull(0);
 				record.SetInt64(1, e.Id);
 				record.SetInt32(2, e.VersionNumber);
-				// RowIdx numbers rows in enumeration order from the field, which is never reset,
-				// so a second enumeration of the same table continues from the last value instead
-				// of restarting at zero.
+				// RowIdx numbers rows in enumeration order from the field, which is reset at the
+				// start of each enumeration, so a second enumeration of the same table restarts
+				// at zero.
 				record.SetInt32(3, this.counter++);
 				e.PrepareDataRecord(record);
 				yield return record;
