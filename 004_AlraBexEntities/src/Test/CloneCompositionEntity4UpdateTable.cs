@@ -19,7 +19,7 @@ namespace AlraBex.Entities.Test
     {
         #region Fields
         /// <summary>
-        /// Not reset between enumerations, so a second pass continues from where the first stopped.
+        /// Reset at the start of each enumeration, so a second pass starts from zero again.
         /// </summary>
         Int32 counter;
         #endregion
@@ -45,6 +45,7 @@ namespace AlraBex.Entities.Test
                 new SqlMetaData("VersionNumber", SqlDbType.Int),
                 new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             foreach (CloneCompositionEntity4 entity in this)
 			{
                 // Non pk-fields parameters
@@ -53,7 +54,7 @@ namespace AlraBex.Entities.Test
                 // pk-fields and version parameters
                 dataRecord.SetInt64(1, entity.Id);
                 dataRecord.SetInt32(2, entity.VersionNumber);
-                // Gives each row a running index, e.g. 0, 1, 2 on a first pass over three
+                // Gives each row a running index, e.g. 0, 1, 2 on every pass over three
                 // entities.
                 dataRecord.SetInt32(3, counter++);
 
