@@ -53,8 +53,8 @@ namespace AlraBex.Entities.Test
 	{
 
 		/// <summary>
-		/// Never reset, so RowIdx keeps counting on a second enumeration of the same table. For
-		/// example, two rows give 0 and 1, then 2 and 3.
+		/// Reset at the start of each enumeration, so RowIdx restarts on a second enumeration of
+		/// the same table. For example, two rows give 0 and 1, then 0 and 1 again.
 		/// </summary>
 		private int counter;
 
@@ -75,6 +75,7 @@ namespace AlraBex.Entities.Test
 				new SqlMetaData("RowIdx", SqlDbType.Int)				
 			);
 					
+			counter = 0;
 			foreach(var entity in this)
 			{			
 				// The ordinals 0, 1 and 2 must follow the declared order: Id, VersionNumber,
