@@ -75,8 +75,8 @@ namespace AlraBex.Entities.Test
     public partial class CompositionEntity2UpdateTable : UpdateTable<CompositionEntity2>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// The counter lives on the table, not the enumerator, so a second enumeration of the same
-        /// instance continues numbering where the first stopped instead of restarting at zero.
+        /// The counter lives on the table, not the enumerator, and is reset at the start of each
+        /// enumeration, so a second enumeration of the same instance restarts at zero.
         /// </summary>
         private int counter=0;
         
@@ -103,6 +103,7 @@ namespace AlraBex.Entities.Test
                         new SqlMetaData("VersionNumber", SqlDbType.Int),
                         new SqlMetaData("RowIdx", SqlDbType.Int));
 		
+			counter = 0;
 			foreach (CompositionEntity2 entity in this)
 			{
                 // Id and VersionNumber identify the row to update; VersionNumber is sent with it
