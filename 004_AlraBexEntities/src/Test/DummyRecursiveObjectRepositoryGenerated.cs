@@ -349,6 +349,7 @@ Database.AddInParameter(command, "PersistOrder", DbType.Int32, GetDbValue(entity
                 new Microsoft.SqlServer.Server.SqlMetaData("VersionNumber", SqlDbType.Int),
                 new Microsoft.SqlServer.Server.SqlMetaData("RowIdx", SqlDbType.Int)
                 );
+            counter = 0;
             foreach (var item in this) {
                 if (item.Name != null) row.SetString(0, item.Name); else row.SetDBNull(0);
                 if (item.Label != null) row.SetString(1, item.Label); else row.SetDBNull(1);
