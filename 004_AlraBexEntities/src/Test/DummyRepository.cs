@@ -328,6 +328,7 @@ namespace AlraBex.Entities.Test
                 new SqlMetaData("RowIdx", SqlDbType.Int)
 				);
 
+            counter = 0;
             foreach (var __item in this)
             {
                 if (__item.Name != null && __item.Name.Value != null) __record.SetString(0, (String)__item.Name); else __record.SetDBNull(0);
