@@ -439,7 +439,7 @@ namespace AlraBex.Entities.Test
 		
 		#region Static Members
 
-		private static AggregationAttributesEntityRepository repository;
+		private static volatile AggregationAttributesEntityRepository repository;
 
 		public static AggregationAttributesEntityRepository Repository
 		{
@@ -453,8 +453,9 @@ namespace AlraBex.Entities.Test
 						// Check the repository again just in case it was created while we were waiting for the lock
 						if (repository == null)
 						{
-							repository = new AggregationAttributesEntityRepository(dataBaseName);
-							repository.Initialize();
+							AggregationAttributesEntityRepository newRepository = new AggregationAttributesEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
