@@ -136,15 +136,16 @@ namespace AlraBex.Entities.Test {
             }
         }
         
-        private static AllAttributesEntityChildRepository repository;
+        private static volatile AllAttributesEntityChildRepository repository;
         
         public static AllAttributesEntityChildRepository Repository {
             get {
                 if ((repository == null)) {
                     lock (typeof(AllAttributesEntityChild)) {
                         if ((repository == null)) {
-                            repository = new AllAttributesEntityChildRepository(dataBaseName);
-                            repository.Initialize();
+                            AllAttributesEntityChildRepository newRepository = new AllAttributesEntityChildRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
