@@ -764,14 +764,15 @@ namespace AlraBex.Entities.Test {
 			}
 		}
 		public override string GetEntityUniqueCode { get { return Id.ToString(); } }
-		private static AllAttributesEntityRepository repository;
+		private static volatile AllAttributesEntityRepository repository;
 		public static AllAttributesEntityRepository Repository {
 			get {
 				if(repository == null) {
 					lock(typeof(AllAttributesEntity)) {
 						if(repository == null) {
-							repository = new AllAttributesEntityRepository(dataBaseName);
-							repository.Initialize();
+							AllAttributesEntityRepository newRepository = new AllAttributesEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
