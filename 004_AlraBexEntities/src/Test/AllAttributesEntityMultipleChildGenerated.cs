@@ -250,7 +250,7 @@ namespace AlraBex.Entities.Test
 			
 		#region Repository
 		
-		static AllAttributesEntityMultipleChildRepository repository;
+		static volatile AllAttributesEntityMultipleChildRepository repository;
 		
 		public static AllAttributesEntityMultipleChildRepository Repository
 		{
@@ -262,8 +262,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (repository == null)
 						{
-							repository = new AllAttributesEntityMultipleChildRepository(dataBaseName);
-							repository.Initialize();
+							AllAttributesEntityMultipleChildRepository newRepository = new AllAttributesEntityMultipleChildRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
