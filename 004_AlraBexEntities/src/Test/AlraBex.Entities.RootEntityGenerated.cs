@@ -759,7 +759,7 @@ namespace AlraBex.Entities.Test
 
 		private static string dataBaseName = "MDATests";
 
-		private static RootEntityRepository repository;
+		private static volatile RootEntityRepository repository;
 		public static RootEntityRepository Repository
 		{
 			get
@@ -770,8 +770,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (repository == null)
 						{
-							repository = new RootEntityRepository(dataBaseName);
-							repository.Initialize();
+							RootEntityRepository newRepository = new RootEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
