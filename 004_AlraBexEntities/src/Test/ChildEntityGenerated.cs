@@ -511,7 +511,7 @@ namespace AlraBex.Entities.Test
 
         #region Repository
 
-        private static ChildEntityRepository repository;
+        private static volatile ChildEntityRepository repository;
         private static string dataBaseName = "MDATests";
 
         public static ChildEntityRepository Repository
@@ -524,8 +524,9 @@ namespace AlraBex.Entities.Test
                     {
                         if (repository == null)
                         {
-                            repository = new ChildEntityRepository(dataBaseName);
-                            repository.Initialize();
+                            ChildEntityRepository newRepository = new ChildEntityRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
