@@ -335,7 +335,7 @@ namespace AlraBex.Entities.Test
 		private static XmlSerializationConfig _defaultXmlConfig = null;
 		private static string dataBaseName = "MDATests";
 
-		private static ChildEntityListRepository repository;
+		private static volatile ChildEntityListRepository repository;
 		/// <summary>
 		/// Repository for the ChildEntityList entity
 		/// </summary>
@@ -349,8 +349,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (repository == null)
 						{
-							repository = new ChildEntityListRepository(ChildEntityListGenerated.dataBaseName);
-							repository.Initialize();
+							ChildEntityListRepository newRepository = new ChildEntityListRepository(ChildEntityListGenerated.dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
