@@ -36,7 +36,7 @@ namespace AlraBex.Entities.Test
 		private CloneCompositionEntity2 _CloneCompositionEntity2Comp;
 		private long? _CloneCompositionEntity1CompId;
 		private CloneCompositionEntity1 _CloneCompositionEntity1Comp;
-		private static CloneBaseEntityRepository repository;
+		private static volatile CloneBaseEntityRepository repository;
 	
 		public override string ClassName
 		{
@@ -468,8 +468,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (repository == null)
 						{
-							repository = new CloneBaseEntityRepository(dataBaseName);
-							repository.Initialize();
+							CloneBaseEntityRepository newRepository = new CloneBaseEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
