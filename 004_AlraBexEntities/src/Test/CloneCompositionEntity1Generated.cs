@@ -142,7 +142,7 @@ namespace AlraBex.Entities.Test
 
 		#region Repository
 
-		private static CloneCompositionEntity1Repository repository;
+		private static volatile CloneCompositionEntity1Repository repository;
 		private static String dataBaseName = "MDATests";
 		/// <summary>
 		/// A <see cref="CloneCompositionEntity1Repository"/> for querying <see cref="CloneCompositionEntity1"/> objects.
@@ -157,8 +157,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (repository == null)
 						{
-							repository = new CloneCompositionEntity1Repository(dataBaseName);
-							repository.Initialize();
+							CloneCompositionEntity1Repository newRepository = new CloneCompositionEntity1Repository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
