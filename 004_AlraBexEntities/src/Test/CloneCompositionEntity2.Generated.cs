@@ -149,8 +149,9 @@ namespace AlraBex.Entities.Test
 				    {
 						if(repository == null)
 						{
-							repository = new CloneCompositionEntity2Repository(dataBaseName);
-							repository.Initialize();
+							CloneCompositionEntity2Repository newRepository = new CloneCompositionEntity2Repository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -162,7 +163,7 @@ namespace AlraBex.Entities.Test
 			}
 		}
 
-		private static CloneCompositionEntity2Repository repository;
+		private static volatile CloneCompositionEntity2Repository repository;
 		#endregion
 		#endregion
 
