@@ -149,8 +149,9 @@ namespace AlraBex.Entities.Test
 				    {
 						if(repository == null)
 						{
-							repository = new CloneCompositionEntity3Repository(dataBaseName);
-							repository.Initialize();
+							CloneCompositionEntity3Repository newRepository = new CloneCompositionEntity3Repository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
@@ -162,7 +163,7 @@ namespace AlraBex.Entities.Test
 			}
 		}
 
-		private static CloneCompositionEntity3Repository repository;
+		private static volatile CloneCompositionEntity3Repository repository;
 		#endregion
 		#endregion
 
