@@ -24,7 +24,7 @@ namespace AlraBex.Entities.Test
 
         private ChildEntity _Composition;
         private EntityList<ChildEntityList> _CompositionList;
-        private static CompositionAttributesEntityRepository repository;
+        private static volatile CompositionAttributesEntityRepository repository;
 
         public override string ClassName
         {
@@ -160,8 +160,9 @@ namespace AlraBex.Entities.Test
                     {
                         if (repository == null)
                         {
-                            repository = new CompositionAttributesEntityRepository(dataBaseName);
-                            repository.Initialize();
+                            CompositionAttributesEntityRepository newRepository = new CompositionAttributesEntityRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
