@@ -66,7 +66,7 @@ namespace AlraBex.Entities.Test
         #endregion Entity Name
 
         #region Repository
-        private static CompositionEntity2Repository repository;
+        private static volatile CompositionEntity2Repository repository;
         public static CompositionEntity2Repository Repository
         {
             get
@@ -77,8 +77,9 @@ namespace AlraBex.Entities.Test
                     {
                         if (repository == null)
                         {
-                            repository = new CompositionEntity2Repository(dataBaseName);
-                            repository.Initialize();
+                            CompositionEntity2Repository newRepository = new CompositionEntity2Repository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
