@@ -24,7 +24,7 @@ namespace AlraBex.Entities.Test
         private long? _OwnerId;
         private Dummy _Owner;
         private static string dataBaseName = "MDATests";
-        private static DummyEmailRepository repository = null;
+        private static volatile DummyEmailRepository repository = null;
 
         public override string ClassName => CLASS_NAME;
 
@@ -87,8 +87,9 @@ namespace AlraBex.Entities.Test
                 if (repository == null) {
                     lock (typeof(DummyEmail)) {
                         if (repository == null) {
-                            repository = new DummyEmailRepository(dataBaseName);
-                            repository.Initialize();
+                            DummyEmailRepository newRepository = new DummyEmailRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
