@@ -52,7 +52,7 @@ namespace AlraBex.Entities.Test
         
         private System.String _DefaultLanguage;
         
-        private static AlraBex.Entities.Test.DummyRepository repository;
+        private static volatile AlraBex.Entities.Test.DummyRepository repository;
 
         private static object _xmlConfigLockObj = new object();
 
@@ -432,8 +432,9 @@ namespace AlraBex.Entities.Test
                     {
                         if(repository == null)
                         {
-                            repository = new DummyRepository(dataBaseName);
-                            repository.Initialize();
+                            DummyRepository newRepository = new DummyRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
