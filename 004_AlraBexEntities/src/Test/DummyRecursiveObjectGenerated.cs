@@ -329,7 +329,7 @@ namespace AlraBex.Entities.Test
         
 
 		//The object repository
-		private static DummyRecursiveObjectRepository repository;
+		private static volatile DummyRecursiveObjectRepository repository;
 		
         //the database name for this entity
         private static string dataBaseName = "MDATests";
@@ -347,8 +347,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (repository == null)
 						{
-                            repository = new DummyRecursiveObjectRepository(dataBaseName);
-                            repository.Initialize();
+                            DummyRecursiveObjectRepository newRepository = new DummyRecursiveObjectRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}
