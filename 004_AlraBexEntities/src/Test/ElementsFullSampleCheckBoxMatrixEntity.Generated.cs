@@ -96,7 +96,7 @@ namespace AlraBex.Entities.Test
 		#endregion
 		#region Accessor to Entity Repository
 
-		private static ElementsFullSampleCheckBoxMatrixEntityRepository repository = null;
+		private static volatile ElementsFullSampleCheckBoxMatrixEntityRepository repository = null;
 
 		private static string dataBaseName = "MDATests";
 
@@ -114,8 +114,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (repository == null)
 						{
-							repository = new ElementsFullSampleCheckBoxMatrixEntityRepository(dataBaseName);
-							repository.Initialize();
+							ElementsFullSampleCheckBoxMatrixEntityRepository newRepository = new ElementsFullSampleCheckBoxMatrixEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							repository = newRepository;
 						}
 					}
 				}
