@@ -55,7 +55,7 @@ namespace AlraBex.Entities.Test
 
 		#region Constructor and other Static Elements
 		#region Repository
-		private static ElementsFullSampleGridEntityRepository repository = null;
+		private static volatile ElementsFullSampleGridEntityRepository repository = null;
 		#endregion
 		private static object _xmlConfigLockObj = new object();
 		private static XmlSerializationConfig _defaultXmlConfig = null;
@@ -328,8 +328,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (ElementsFullSampleGridEntityGenerated.repository == null)
 						{
-							ElementsFullSampleGridEntityGenerated.repository = new ElementsFullSampleGridEntityRepository(dataBaseName);
-							ElementsFullSampleGridEntityGenerated.repository.Initialize();
+							ElementsFullSampleGridEntityRepository newRepository = new ElementsFullSampleGridEntityRepository(dataBaseName);
+							newRepository.Initialize();
+							ElementsFullSampleGridEntityGenerated.repository = newRepository;
 						}
 					}
 				}
