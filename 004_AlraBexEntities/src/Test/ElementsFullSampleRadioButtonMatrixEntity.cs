@@ -26,7 +26,7 @@ namespace AlraBex.Entities.Test
 		public const string ENTITY_NAME = "ElementsFullSampleRadioButtonMatrixEntity";
 		private string _Content;
 		private string _Answer;
-		private static ElementsFullSampleRadioButtonMatrixEntityRepository repository;
+		private static volatile ElementsFullSampleRadioButtonMatrixEntityRepository repository;
 		private static string dataBaseName = "MDATests";
 
 		public override string ClassName
@@ -94,8 +94,9 @@ namespace AlraBex.Entities.Test
 		            {
 		                if (repository == null)
 		                {
-		                    repository = new ElementsFullSampleRadioButtonMatrixEntityRepository(dataBaseName);
-		                    repository.Initialize();
+		                    ElementsFullSampleRadioButtonMatrixEntityRepository newRepository = new ElementsFullSampleRadioButtonMatrixEntityRepository(dataBaseName);
+		                    newRepository.Initialize();
+		                    repository = newRepository;
 		                }
 		            }
 		        }
