@@ -411,8 +411,9 @@ namespace AlraBex.Entities.Test
 					{
 						if (repository == null)
 						{
-							repository = new MarriageRepository(dataBaseName);
-                            repository.Initialize();
+							MarriageRepository newRepository = new MarriageRepository(dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
 						}
 					}
 				}
@@ -865,7 +866,7 @@ namespace AlraBex.Entities.Test
 
 
 		// Static members
-		private static MarriageRepository repository;
+		private static volatile MarriageRepository repository;
 		private static string dataBaseName = "MDATests";
 
 		public static bool IsIndexable { get { return false;} }
