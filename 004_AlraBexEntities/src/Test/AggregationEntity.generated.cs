@@ -300,7 +300,7 @@ namespace AlraBex.Entities.Test
 		
 		public override void MergeVersions(BaseEntity entity) {
 			AggregationEntity typedEntity = (AggregationEntity)entity;
-			this.Name = typedEntity.Name;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = typedEntity.Name;
 			this.VersionNumber = typedEntity.VersionNumber;
 			
 		}
