@@ -441,8 +441,8 @@ namespace AlraBex.Entities.Test {
         
         public override void MergeVersions(BaseEntity entity) {
             AllAttributesEntityChild entityToMergeWith = ((AllAttributesEntityChild)(entity));
-            this.IsActive = entityToMergeWith.IsActive;
-            this.Name = entityToMergeWith.Name;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("IsActive")) this.IsActive = entityToMergeWith.IsActive;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = entityToMergeWith.Name;
             this.VersionNumber = entityToMergeWith.VersionNumber;
         }
         
