@@ -809,8 +809,8 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity)
 		{
 			AllAttributesEntityMultipleChild entityToCheckFor = (AllAttributesEntityMultipleChild)entity;
-					this.IsActive = entityToCheckFor.IsActive;
-					this.Name = entityToCheckFor.Name;
+					if (DirtyProperties == null || !DirtyProperties.ContainsKey("IsActive")) this.IsActive = entityToCheckFor.IsActive;
+					if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = entityToCheckFor.Name;
 			this.VersionNumber = entityToCheckFor.VersionNumber;
 		}
 
