@@ -2234,7 +2234,7 @@ namespace AlraBex.Entities.Test
         public override void MergeVersions(BaseEntity entity)
         {
             RootEntity uEntity = (RootEntity)entity;
-            this.Name = uEntity.Name;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = uEntity.Name;
             VersionNumber = uEntity.VersionNumber;
         }
 
