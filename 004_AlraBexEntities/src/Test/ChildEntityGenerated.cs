@@ -1053,7 +1053,7 @@ namespace AlraBex.Entities.Test
         public override void MergeVersions(BaseEntity entity)
         {
             ChildEntity newChildEntity = (ChildEntity)entity;
-            this.Name = newChildEntity.Name ;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = newChildEntity.Name ;
             this.VersionNumber = newChildEntity.VersionNumber;
         }
 
