@@ -869,7 +869,7 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity)
 		{
 			ChildEntityList otherEntity = (ChildEntityList)entity;
-			Name = otherEntity.Name;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) Name = otherEntity.Name;
 			VersionNumber = otherEntity.VersionNumber;
 		}
 
