@@ -1108,10 +1108,10 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CloneBaseEntity otherEntity = (CloneBaseEntity) entity;
-			Identifier2 = otherEntity.Identifier2;
-			Name = otherEntity.Name;
-			Numb = otherEntity.Numb;
-			UniqueIdentifier = otherEntity.UniqueIdentifier;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Identifier2")) Identifier2 = otherEntity.Identifier2;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) Name = otherEntity.Name;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Numb")) Numb = otherEntity.Numb;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("UniqueIdentifier")) UniqueIdentifier = otherEntity.UniqueIdentifier;
 			_VersionNumber = otherEntity._VersionNumber;
 		}
 
