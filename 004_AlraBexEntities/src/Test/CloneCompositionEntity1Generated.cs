@@ -686,8 +686,8 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity)
 		{
 			CloneCompositionEntity1 compareEntity = (CloneCompositionEntity1)entity;
-			this.Name = compareEntity.Name;
-			this.UniqueIdentifier = compareEntity.UniqueIdentifier;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = compareEntity.Name;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("UniqueIdentifier")) this.UniqueIdentifier = compareEntity.UniqueIdentifier;
 			this.VersionNumber = compareEntity.VersionNumber;
 		}
 
