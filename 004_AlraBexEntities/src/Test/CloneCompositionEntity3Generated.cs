@@ -560,7 +560,7 @@ namespace AlraBex.Entities.Test
 			// the correct version number set (the version number is sent as a parameter to DB)
 			CloneCompositionEntity3 passedEntity = (CloneCompositionEntity3)entity;
 				
-			this.Name = passedEntity.Name;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = passedEntity.Name;
 			this.VersionNumber = passedEntity.VersionNumber;
 
 		}
