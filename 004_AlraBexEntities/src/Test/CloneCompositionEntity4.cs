@@ -581,7 +581,7 @@ namespace AlraBex.Entities.Test
 
 	    public override void MergeVersions(BaseEntity entity) {
 	        CloneCompositionEntity4 other = (CloneCompositionEntity4)entity;
-			this.Name = other.Name;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = other.Name;
 			this.VersionNumber = other.VersionNumber;
          }
 	    #endregion
