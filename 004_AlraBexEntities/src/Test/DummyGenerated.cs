@@ -1371,20 +1371,20 @@ namespace AlraBex.Entities.Test
         }
 
         /// <summary>
-        /// Takes the changes that were made to the entity parameter and applies them to self.
+        /// Takes the changes that were made to the entity parameter and applies them to self, except to the properties self has changed.
         /// </summary> 
         public override void MergeVersions(Fenlalio.CommonLibrary.Entities.BaseEntity entity)
         {
            
             AlraBex.Entities.Test.Dummy _other = (AlraBex.Entities.Test.Dummy)entity;
             
-            this.ActivationDate = _other.ActivationDate;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("ActivationDate")) this.ActivationDate = _other.ActivationDate;
             
-            this.DefaultLanguage = _other.DefaultLanguage;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DefaultLanguage")) this.DefaultLanguage = _other.DefaultLanguage;
             
-            this.Name = _other.Name;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = _other.Name;
             
-            this.State = _other.State;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("State")) this.State = _other.State;
             
             this.VersionNumber = _other.VersionNumber;
             
