@@ -999,14 +999,14 @@ namespace AlraBex.Entities.Test
 
         
         /// <summary>
-        ///  Usually for merging, this method copies the values of all fields for the given entity into this one.
+        ///  Usually for merging, this method copies the values of the fields this entity has not changed from the given entity into this one.
         /// </summary>
         /// <param name="entity">the source entity to get values from.</param>
         public override void MergeVersions(BaseEntity entity)
         {
             DummyRecursiveObject mergedObject = (DummyRecursiveObject)entity;
-            Label = mergedObject.Label;
-            Name = mergedObject.Name;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("Label")) Label = mergedObject.Label;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) Name = mergedObject.Name;
             VersionNumber = mergedObject.VersionNumber;
         }
 		
