@@ -545,8 +545,8 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity)
 		{
 			ElementsFullSampleCheckBoxMatrixEntity other = (ElementsFullSampleCheckBoxMatrixEntity)entity;
-			this.Answer = other.Answer;
-			this.Content = other.Content;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Answer")) this.Answer = other.Answer;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Content")) this.Content = other.Content;
 			this.VersionNumber = other.VersionNumber;
 		}
 
