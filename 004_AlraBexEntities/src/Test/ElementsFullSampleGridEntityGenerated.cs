@@ -1331,12 +1331,12 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity)
 		{
 			ElementsFullSampleGridEntity serverVersion = (ElementsFullSampleGridEntity) entity;
-			this.CheckBox = serverVersion.CheckBox;
-			this.RadioButton = serverVersion.RadioButton;
-			this.Rdbg = serverVersion.Rdbg;
-			this.Select = serverVersion.Select;
-			this.SelectMultiple = serverVersion.SelectMultiple;
-			this.TextBox = serverVersion.TextBox;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("CheckBox")) this.CheckBox = serverVersion.CheckBox;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("RadioButton")) this.RadioButton = serverVersion.RadioButton;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Rdbg")) this.Rdbg = serverVersion.Rdbg;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Select")) this.Select = serverVersion.Select;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("SelectMultiple")) this.SelectMultiple = serverVersion.SelectMultiple;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("TextBox")) this.TextBox = serverVersion.TextBox;
 			this.VersionNumber = serverVersion.VersionNumber;
 		}
 		#endregion
