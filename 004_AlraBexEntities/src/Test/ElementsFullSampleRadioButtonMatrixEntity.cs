@@ -468,8 +468,8 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity) 
 		{            
 			ElementsFullSampleRadioButtonMatrixEntity entityRefMerge = (ElementsFullSampleRadioButtonMatrixEntity)entity;
-			this.Answer = entityRefMerge.Answer;
-			this.Content = entityRefMerge.Content;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Answer")) this.Answer = entityRefMerge.Answer;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Content")) this.Content = entityRefMerge.Content;
 			this.VersionNumber = entityRefMerge.VersionNumber;
 		}
 		
