@@ -816,7 +816,7 @@ namespace AlraBex.Entities.Test
 		{
 			var obj = (Marriage) entity;
 			// properties
-			this.ChurchName = obj.ChurchName;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("ChurchName")) this.ChurchName = obj.ChurchName;
 			this.VersionNumber = obj.VersionNumber;
 		}
 
