@@ -176,8 +176,8 @@ namespace AlraBex.Mvc.ModelTests.Models
 
 
    /// <summary>
-   /// Group 9 carries the same fields as group 6 except EnumAtt, so on an existing model EnumAtt is
-   /// left as it is.
+   /// Group 9 carries the fields of group 6 except EnumAtt, BooleanAtt2 and BooleanAtt3 (its data
+   /// contract has no such members), so on an existing model those are left as they are.
    /// </summary>
    public static LargeSimpleEntityModel Transform(LargeSimpleEntityModel model, LargeSimpleEntityAttGrp9DataContract dc)
       {
