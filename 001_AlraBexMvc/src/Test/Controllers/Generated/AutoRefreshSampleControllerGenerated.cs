@@ -320,8 +320,8 @@ namespace AlraBex.Mvc.Test.Controllers.Generated {
             widgetRequests.Id = String.Format("trWidgetRequests_{0}", rowIdxWidgets);
             widgetRequests.ParentElement = parent;
             widgetRequests.Cells = new MVCViewTableCellCollection();
-            MVCViewTableCell nowyelement = InitializeWidgetRequestsCell1Element(widgetRequests, item, rowIdxWidgets);
-            widgetRequests.Cells.Add(nowyelement);
+            MVCViewTableCell widgetRequestsCell1 = InitializeWidgetRequestsCell1Element(widgetRequests, item, rowIdxWidgets);
+            widgetRequests.Cells.Add(widgetRequestsCell1);
             return widgetRequests;
         }
         

@@ -201,7 +201,7 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
             if (_frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh != null)
                 return;
 
-            var currentValue535301_4194295825130 = new StringValueWrapper("Refresh");
+            var refreshText = new StringValueWrapper("Refresh");
 
 
             _frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh = new MVCViewButton("AlraBex.Test.IncludeInRepeaterTest.frmMainForm_tblMainTable_trButtons_tdButtons_btnRefresh") {
@@ -209,28 +209,28 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
                 Id = "frmMainForm_tblMainTable_trButtons_tdButtons_btnRefresh",
                 ParentElement = _frmMainFormTblMainTableTrButtonsTdButtons,
                 
-                HelpText = currentValue535301_4194295825130,
-                Title = currentValue535301_4194295825130,
+                HelpText = refreshText,
+                Title = refreshText,
             
-                Text = currentValue535301_4194295825130,
+                Text = refreshText,
             };
 
             // This branch applies only when Text is a StringFormatValueWrapper. Here Text was just
             // set to a StringValueWrapper, so the branch runs only if that type derives from it.
             if(_frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh.Text is StringFormatValueWrapper)
             {
-                var sentenceValuesAsJson_4194295825140 = new List<object>();
-                var sentenceValues_4194295825150 = _frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh.Text as StringFormatValueWrapper;
+                var sentenceValuesAsJson = new List<object>();
+                var sentenceValues = _frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh.Text as StringFormatValueWrapper;
 
-                foreach(var item_4194295825160 in sentenceValues_4194295825150.Values)
+                foreach(var sentenceValue in sentenceValues.Values)
                 {
                     // Missing values become empty strings so the serialized list keeps one entry
                     // per placeholder; with values "a" and none it holds {Value "a"} and {Value
                     // ""}.
-                    sentenceValuesAsJson_4194295825140.Add(new {Key = string.Empty, Value = item_4194295825160.HasValue ? item_4194295825160.Value : string.Empty });
+                    sentenceValuesAsJson.Add(new {Key = string.Empty, Value = sentenceValue.HasValue ? sentenceValue.Value : string.Empty });
                 }
 
-                _frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesAsJson_4194295825140);
+                _frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValuesAsJson);
             }
 
         
@@ -247,28 +247,28 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
             });
 
             
-            string configurationPrefix_53530_41942958251100 = "AlraBex.Test.IncludeInRepeaterTest";
-            string configurationElementType_53530_41942958251110 = "Control-Main";
-            string configurationElemId_53530_41942958251120 = "btnRefresh";
+            string configurationPrefix = "AlraBex.Test.IncludeInRepeaterTest";
+            string configurationElementType = "Control-Main";
+            string configurationElemId = "btnRefresh";
             // Each configuration lookup changes the property only when ApplyValue supplies a
             // value; otherwise the default stays. Convert.ToBoolean throws on text that is not a
             // boolean.
-            this.GetElementConfigurationValue(_frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh, configurationPrefix_53530_41942958251100, configurationElementType_53530_41942958251110, configurationElemId_53530_41942958251120, "Validate")
+            this.GetElementConfigurationValue(_frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh, configurationPrefix, configurationElementType, configurationElemId, "Validate")
                     .ApplyValue(x => _frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh.Validate = Convert.ToBoolean(x));
                         
             // The key "WigetName" is spelled as the configuration store expects; changing it here
             // stops the lookup from matching.
-            this.GetElementConfigurationValue(_frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh, configurationPrefix_53530_41942958251100, configurationElementType_53530_41942958251110, configurationElemId_53530_41942958251120, "WigetName")
+            this.GetElementConfigurationValue(_frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh, configurationPrefix, configurationElementType, configurationElemId, "WigetName")
                     .ApplyValue(x => _frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh.WidgetName = Convert.ToString(x));
                         
-            this.GetElementConfigurationValue(_frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh, configurationPrefix_53530_41942958251100, configurationElementType_53530_41942958251110, configurationElemId_53530_41942958251120, "Css3Class")
+            this.GetElementConfigurationValue(_frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh, configurationPrefix, configurationElementType, configurationElemId, "Css3Class")
                     .ApplyValue(x => _frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh.Css3Class = Convert.ToString(x));
 
-            List<string> configurationValueKeys_4194295825170 = new List<string>();
-            configurationValueKeys_4194295825170.Add("IncludeInRepeaterTest.Refresh");
+            List<string> configurationValueKeys = new List<string>();
+            configurationValueKeys.Add("IncludeInRepeaterTest.Refresh");
             // The key list is handed to the base class together with the button, so the button's
             // behaviour can follow the service action configured for Refresh.
-            base.GetServiceActionConfiguration(configurationValueKeys_4194295825170, _frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh);
+            base.GetServiceActionConfiguration(configurationValueKeys, _frmMainFormTblMainTableTrButtonsTdButtonsBtnRefresh);
         }
         
         // One condition was found
@@ -290,39 +290,39 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
             // Repeater element creator
 
 
-            var repeaterWrapper_4194295825180 = new MVCViewRepeaterElementCreator<StringValueNode>((rowIdxRepeater, item) =>
+            var repeaterElementCreator = new MVCViewRepeaterElementCreator<StringValueNode>((rowIdxRepeater, item) =>
             {
 
             // Called once per source item. rowIdxRepeater is the row's position, and every child
             // Id below embeds it so rows stay distinct, e.g. row 2 yields "..._trIncludeRow_2".
-            var repeaterItem_4194295825190 = new MVCViewRepeaterElement(_frmMainFormTblMainTableRptRepeater, rowIdxRepeater) {Controller = this};
-                var repeaterSubItem_4194295825200 = new MVCViewRepeaterElementItem(repeaterItem_4194295825190){ParentElement = repeaterItem_4194295825190};
-                repeaterItem_4194295825190.Items.Add(repeaterSubItem_4194295825200);
+            var repeaterItem = new MVCViewRepeaterElement(_frmMainFormTblMainTableRptRepeater, rowIdxRepeater) {Controller = this};
+                var repeaterSubItem = new MVCViewRepeaterElementItem(repeaterItem){ParentElement = repeaterItem};
+                repeaterItem.Items.Add(repeaterSubItem);
             // The include row is added before the text box row, so each item renders the
             // sub-screen first and the text box second.
-            var repeaterTr_4194295825210 = InitializeMainFormMainTableRepeaterCondition1IncludeRowElement(repeaterSubItem_4194295825200, item, rowIdxRepeater);
-            repeaterSubItem_4194295825200.Elements.Add(repeaterTr_4194295825210);
-            var repeaterTr_4194295825220 = InitializeMainFormMainTableRepeaterCondition1ElementRowElement(repeaterSubItem_4194295825200, item, rowIdxRepeater);
-            repeaterSubItem_4194295825200.Elements.Add(repeaterTr_4194295825220);
+            var includeRow = InitializeMainFormMainTableRepeaterCondition1IncludeRowElement(repeaterSubItem, item, rowIdxRepeater);
+            repeaterSubItem.Elements.Add(includeRow);
+            var elementRow = InitializeMainFormMainTableRepeaterCondition1ElementRowElement(repeaterSubItem, item, rowIdxRepeater);
+            repeaterSubItem.Elements.Add(elementRow);
 
-                return repeaterItem_4194295825190;
+                return repeaterItem;
             });
 
             // The element creator is handed this.Model.RepeaterSource as it is now, so the model
             // must exist before this method runs; InitializeElements is only reached after a model
             // is set.
             _frmMainFormTblMainTableRptRepeater.ElementCreator = 
-                new MVCViewRepeaterValueNodeElementsCreator<StringValueNode, string>(this.Model.RepeaterSource, repeaterWrapper_4194295825180);
+                new MVCViewRepeaterValueNodeElementsCreator<StringValueNode, string>(this.Model.RepeaterSource, repeaterElementCreator);
 
             // A node id is attached only when the source exists and is enabled; a disabled or null
             // source gets none.
             if (this.Model.RepeaterSource != null && this.Model.RepeaterSource.IsEnabled)
             {
-                var repeaterSourceIdentifier535301_4194295825230 = new MVCViewElementNodeIdentifier(this.Model.RepeaterSource);
+                var repeaterSourceIdentifier = new MVCViewElementNodeIdentifier(this.Model.RepeaterSource);
                 // The identifier name equals the repeater's element Id, which ties posted form
                 // values back to this node.
-                repeaterSourceIdentifier535301_4194295825230.Name = "frmMainForm_tblMainTable_rptRepeater";
-                this.Model.RepeaterSource.NodeId = repeaterSourceIdentifier535301_4194295825230;
+                repeaterSourceIdentifier.Name = "frmMainForm_tblMainTable_rptRepeater";
+                this.Model.RepeaterSource.NodeId = repeaterSourceIdentifier;
             }
 
         }
@@ -330,81 +330,81 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
         public virtual MVCViewTableRow InitializeMainFormMainTableRepeaterCondition1IncludeRowElement(MVCViewElement parent, StringValueNode item, int rowIdxRepeater)
         {
 
-            var tableRowInitialized1151_4194295825240 = new MVCViewTableRow() {Controller = this, Id = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trIncludeRow_{0}",rowIdxRepeater),ParentElement = parent,};
-                tableRowInitialized1151_4194295825240.Cells = new MVCViewTableCellCollection();
+            var includeRow = new MVCViewTableRow() {Controller = this, Id = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trIncludeRow_{0}",rowIdxRepeater),ParentElement = parent,};
+                includeRow.Cells = new MVCViewTableCellCollection();
                 
-                var tableRowCellInitialized1151_4194295825280= InitializeMainFormMainTableRepeaterCondition1IncludeRowMainCellElement(tableRowInitialized1151_4194295825240, item, rowIdxRepeater);
-                tableRowInitialized1151_4194295825240.Cells.Add(tableRowCellInitialized1151_4194295825280);
+                var mainCell= InitializeMainFormMainTableRepeaterCondition1IncludeRowMainCellElement(includeRow, item, rowIdxRepeater);
+                includeRow.Cells.Add(mainCell);
 
-            return tableRowInitialized1151_4194295825240;
+            return includeRow;
         }
         
         public virtual MVCViewTableCell InitializeMainFormMainTableRepeaterCondition1IncludeRowMainCellElement(MVCViewElement parent, StringValueNode item, int rowIdxRepeater)
         {
 
-            var tableCellInitialized1152_4194295825320 = new MVCViewTableCell() {Controller = this, Id = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trIncludeRow_{0}_tdMainCell",rowIdxRepeater),ParentElement = parent,};
-                tableCellInitialized1152_4194295825320.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+            var mainCell = new MVCViewTableCell() {Controller = this, Id = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trIncludeRow_{0}_tdMainCell",rowIdxRepeater),ParentElement = parent,};
+                mainCell.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 
-                var includeInitialized1154_4194295825330 = InitializeMainFormMainTableRepeaterCondition1IncludeRowMainCellInclude1Element(tableCellInitialized1152_4194295825320, item, rowIdxRepeater);
-                tableCellInitialized1152_4194295825320.ChildElements.Add(includeInitialized1154_4194295825330);
+                var include1 = InitializeMainFormMainTableRepeaterCondition1IncludeRowMainCellInclude1Element(mainCell, item, rowIdxRepeater);
+                mainCell.ChildElements.Add(include1);
 
-            return tableCellInitialized1152_4194295825320;
+            return mainCell;
         }
 
         public virtual MVCViewInclude<IncludedMvc1Controller, IncludedMvc1Model, IncludeInRepeaterTestModel> InitializeMainFormMainTableRepeaterCondition1IncludeRowMainCellInclude1Element(MVCViewElement parent, StringValueNode item, int rowIdxRepeater)
         {            
             // Id and Name both carry the row index so each repeated sub-screen has its own form
             // names; the empty string passed to the constructor is kept as it stands.
-            var includeInitialized1154_4194295825330 = new MVCViewInclude<IncludedMvc1Controller, IncludedMvc1Model, IncludeInRepeaterTestModel>("") {Controller = this, Id = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trIncludeRow_{0}_tdMainCell_incInclude1",rowIdxRepeater),Name = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trIncludeRow_{0}_tdMainCell_incInclude1",rowIdxRepeater),ParentElement = parent,RenderElementId = "MainFormMainTable",};
+            var include1 = new MVCViewInclude<IncludedMvc1Controller, IncludedMvc1Model, IncludeInRepeaterTestModel>("") {Controller = this, Id = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trIncludeRow_{0}_tdMainCell_incInclude1",rowIdxRepeater),Name = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trIncludeRow_{0}_tdMainCell_incInclude1",rowIdxRepeater),ParentElement = parent,RenderElementId = "MainFormMainTable",};
             // The model creator gets the parent model, the row's item and its index, so each
             // embedded sub-screen can build its own model from its row.
-            includeInitialized1154_4194295825330.ModelCreator = 
+            include1.ModelCreator = 
                 new IncludeInRepeaterTestInclude1ModelCreator(this.Model, item, rowIdxRepeater);
 
-            return includeInitialized1154_4194295825330;
+            return include1;
         }
 
         public virtual MVCViewTableRow InitializeMainFormMainTableRepeaterCondition1ElementRowElement(MVCViewElement parent, StringValueNode item, int rowIdxRepeater)
         {
 
-            var tableRowInitialized1156_4194295825350 = new MVCViewTableRow() {Controller = this, Id = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trElementRow_{0}",rowIdxRepeater),ParentElement = parent,};
-                tableRowInitialized1156_4194295825350.Cells = new MVCViewTableCellCollection();
+            var elementRow = new MVCViewTableRow() {Controller = this, Id = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trElementRow_{0}",rowIdxRepeater),ParentElement = parent,};
+                elementRow.Cells = new MVCViewTableCellCollection();
                 
-                var tableRowCellInitialized1156_4194295825390= InitializeMainFormMainTableRepeaterCondition1ElementRowElementElement(tableRowInitialized1156_4194295825350, item, rowIdxRepeater);
-                tableRowInitialized1156_4194295825350.Cells.Add(tableRowCellInitialized1156_4194295825390);
+                var elementCell= InitializeMainFormMainTableRepeaterCondition1ElementRowElementElement(elementRow, item, rowIdxRepeater);
+                elementRow.Cells.Add(elementCell);
 
-            return tableRowInitialized1156_4194295825350;
+            return elementRow;
         }
         
         public virtual MVCViewTableCell InitializeMainFormMainTableRepeaterCondition1ElementRowElementElement(MVCViewElement parent, StringValueNode item, int rowIdxRepeater)
         {
 
-            var tableCellInitialized1157_4194295825420 = new MVCViewTableCell() {Controller = this, Id = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trElementRow_{0}_tdElement",rowIdxRepeater),ParentElement = parent,};
-                tableCellInitialized1157_4194295825420.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+            var elementCell = new MVCViewTableCell() {Controller = this, Id = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trElementRow_{0}_tdElement",rowIdxRepeater),ParentElement = parent,};
+                elementCell.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 
-                var textboxInitialized1161_4194295825430 = InitializeMainFormMainTableRepeaterCondition1ElementRowElementTextBox1Element(tableCellInitialized1157_4194295825420, item, rowIdxRepeater);
-                tableCellInitialized1157_4194295825420.ChildElements.Add(textboxInitialized1161_4194295825430);
+                var textBox1 = InitializeMainFormMainTableRepeaterCondition1ElementRowElementTextBox1Element(elementCell, item, rowIdxRepeater);
+                elementCell.ChildElements.Add(textBox1);
 
-            return tableCellInitialized1157_4194295825420;
+            return elementCell;
         }
 
         public virtual MVCViewTextBox InitializeMainFormMainTableRepeaterCondition1ElementRowElementTextBox1Element(MVCViewElement parent, StringValueNode item, int rowIdxRepeater)
         {
-            var currentValue535301_4194295825440 = new StringValueWrapper("");
+            var helpText = new StringValueWrapper("");
 
 
             // Every row's text box binds to the same Model.IncludedAtt1 node, not to the row item,
             // so all rows show and post to one shared value.
-            var textboxInitialized1161_4194295825430 = new MVCViewTextBox("AlraBex.Test.IncludeInRepeaterTest.frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trElementRow@_tdElement_txtTextBox1") {Controller = this, Id = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trElementRow_{0}_tdElement_txtTextBox1",rowIdxRepeater),Name = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trElementRow_{0}_tdElement_txtTextBox1",rowIdxRepeater),ValueNode = () => this.Model.IncludedAtt1,ParentElement = parent,HelpText = currentValue535301_4194295825440,Title = currentValue535301_4194295825440,Value = this.Model.IncludedAtt1,};
+            var textBox1 = new MVCViewTextBox("AlraBex.Test.IncludeInRepeaterTest.frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trElementRow@_tdElement_txtTextBox1") {Controller = this, Id = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trElementRow_{0}_tdElement_txtTextBox1",rowIdxRepeater),Name = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trElementRow_{0}_tdElement_txtTextBox1",rowIdxRepeater),ValueNode = () => this.Model.IncludedAtt1,ParentElement = parent,HelpText = helpText,Title = helpText,Value = this.Model.IncludedAtt1,};
             // input property bindings
             if (this.Model.IncludedAtt1 != null && this.Model.IncludedAtt1.IsEnabled)
             {
-                var textboxInitialized1161_4194295825430Identifier_4194295825450 = new MVCViewElementNodeIdentifier(this.Model.IncludedAtt1);
-                textboxInitialized1161_4194295825430Identifier_4194295825450.Name = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trElementRow_{0}_tdElement_txtTextBox1",rowIdxRepeater);
-                this.Model.IncludedAtt1.NodeId = textboxInitialized1161_4194295825430Identifier_4194295825450;
+                var textBox1Identifier = new MVCViewElementNodeIdentifier(this.Model.IncludedAtt1);
+                textBox1Identifier.Name = string.Format("frmMainForm_tblMainTable_rptRepeater_rpteCondition1_trElementRow_{0}_tdElement_txtTextBox1",rowIdxRepeater);
+                this.Model.IncludedAtt1.NodeId = textBox1Identifier;
             }
 
-            return textboxInitialized1161_4194295825430;
+            return textBox1;
         }                  
         
         /// <summary>
@@ -425,26 +425,26 @@ namespace AlraBex.Mvc.Test.Controllers.Generated
         
         protected virtual IValueWrapper<string> InitializePerspectivePlaceholderValue(string key, Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement element)
         {
-            var returnValue_4194295825470 = default(IValueWrapper<string>);
-            var perspectiveItem_4194295825490 = this.Model.CurrentPerspective;
+            var returnValue = default(IValueWrapper<string>);
+            var perspectiveItem = this.Model.CurrentPerspective;
 
-            return returnValue_4194295825470;
+            return returnValue;
         }
 
         protected virtual IValueWrapper<string> InitializePerspectivePlaceholderHelpText(string key)
         {
-            var returnValue_4194295825500 = default(IValueWrapper<string>);
-            var perspectiveItem_4194295825520 = this.Model.CurrentPerspective;
+            var returnValue = default(IValueWrapper<string>);
+            var perspectiveItem = this.Model.CurrentPerspective;
 
-            return returnValue_4194295825500;
+            return returnValue;
         }
 
         protected virtual IValueWrapper<string> InitializePerspectivePlaceholderToolTip(string key)
         {
-            var returnValue_4194295825530 = default(IValueWrapper<string>);
-            var perspectiveItem_4194295825550 = this.Model.CurrentPerspective;
+            var returnValue = default(IValueWrapper<string>);
+            var perspectiveItem = this.Model.CurrentPerspective;
 
-            return returnValue_4194295825530;
+            return returnValue;
         }
 
         /// <summary>

@@ -78,33 +78,33 @@ namespace AlraBex.Mvc.Test.Models.Generated
 		/// <MetaDataID>{9b5ffb75-ecca-423a-a707-000315f01891}</MetaDataID>
 		public new virtual ElementsFullSampleCheckBoxMatrixEntityModel Clone(bool markAsNew)
 		{
-			ElementsFullSampleCheckBoxMatrixEntityModel dnf7b4e6777d9426d8d174f571a7ba782 = new ElementsFullSampleCheckBoxMatrixEntityModel();
-			dnf7b4e6777d9426d8d174f571a7ba782.Content.Value = this.Content.Value;
+			ElementsFullSampleCheckBoxMatrixEntityModel clone = new ElementsFullSampleCheckBoxMatrixEntityModel();
+			clone.Content.Value = this.Content.Value;
 			// An absent or empty answer list leaves the copy with its default collection rather
 			// than an empty list node.
 			if (Answer.HasValue)
 			{
 				if (Answer.Value.ChildNodesCount > 0)
 				{
-					dnf7b4e6777d9426d8d174f571a7ba782.Answer.Value = new NodeBase<StringValueNode>();
+					clone.Answer.Value = new NodeBase<StringValueNode>();
 					// Copies of the string nodes are added to the copy's list, so the two models
 					// do not share these entries.
 					foreach (StringValueNode node in Answer.Value)
-						dnf7b4e6777d9426d8d174f571a7ba782.Answer.Value.AddChildNode(new StringValueNode { Value = node.Value });
+						clone.Answer.Value.AddChildNode(new StringValueNode { Value = node.Value });
 				}
 			}
 
 			// The Id is copied first so that a plain copy refers to the same record; markAsNew
 			// then replaces it.
-			dnf7b4e6777d9426d8d174f571a7ba782.Id.Value = this.Id.Value;
+			clone.Id.Value = this.Id.Value;
 			if (markAsNew)
 			{
 				// MarkNew runs before the fresh Id is assigned, and the copy gets a random Id so
 				// it cannot collide with the source record.
-				dnf7b4e6777d9426d8d174f571a7ba782.MarkNew();
-				dnf7b4e6777d9426d8d174f571a7ba782.Id = GenerateRandomId();
+				clone.MarkNew();
+				clone.Id = GenerateRandomId();
 			}
-			return dnf7b4e6777d9426d8d174f571a7ba782;
+			return clone;
 		}
 	}
 	#endregion 

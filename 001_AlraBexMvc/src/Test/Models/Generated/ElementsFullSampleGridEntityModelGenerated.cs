@@ -192,10 +192,10 @@ namespace AlraBex.Mvc.Test.Models.Generated
 		/// <MetaDataID>{9b5ffb75-ecca-423a-a707-000315f01891}</MetaDataID>
 		public new virtual ElementsFullSampleGridEntityModel Clone(bool markAsNew)
 		{
-			ElementsFullSampleGridEntityModel dne3699bcd57404536a1307e4e56ccd0e0 = new ElementsFullSampleGridEntityModel();
-			dne3699bcd57404536a1307e4e56ccd0e0.TextBox.Value = this.TextBox.Value;
-			dne3699bcd57404536a1307e4e56ccd0e0.CheckBox.Value = this.CheckBox.Value;
-			dne3699bcd57404536a1307e4e56ccd0e0.Select.Value = this.Select.Value;
+			ElementsFullSampleGridEntityModel clone = new ElementsFullSampleGridEntityModel();
+			clone.TextBox.Value = this.TextBox.Value;
+			clone.CheckBox.Value = this.CheckBox.Value;
+			clone.Select.Value = this.Select.Value;
 			// Only a present, non-empty selection is copied; otherwise the copy keeps the default
 			// collection from its constructor.
 			if (SelectMultiple.HasValue)
@@ -204,14 +204,14 @@ namespace AlraBex.Mvc.Test.Models.Generated
 				{
 					// The list node is new and the Int64 entries are copies of the source's nodes, so
 					// the two rows do not share entry objects.
-					dne3699bcd57404536a1307e4e56ccd0e0.SelectMultiple.Value = new NodeBase<Int64ValueNode>();
+					clone.SelectMultiple.Value = new NodeBase<Int64ValueNode>();
 					foreach (Int64ValueNode node in SelectMultiple.Value)
-						dne3699bcd57404536a1307e4e56ccd0e0.SelectMultiple.Value.AddChildNode(new Int64ValueNode { Value = node.Value });
+						clone.SelectMultiple.Value.AddChildNode(new Int64ValueNode { Value = node.Value });
 				}
 			}
 
-			dne3699bcd57404536a1307e4e56ccd0e0.RadioButton.Value = this.RadioButton.Value;
-			dne3699bcd57404536a1307e4e56ccd0e0.Rdbg.Value = this.Rdbg.Value;
+			clone.RadioButton.Value = this.RadioButton.Value;
+			clone.Rdbg.Value = this.Rdbg.Value;
 			if (RadioButtonMatrix.HasValue)
 			{
 				if (RadioButtonMatrix.Value.ChildNodesCount > 0)
@@ -219,9 +219,9 @@ namespace AlraBex.Mvc.Test.Models.Generated
 					// Unlike the plain lists, each matrix entry is deep-copied through its own
 					// Clone, passing markAsNew on so nested records also get new Ids when
 					// requested.
-					dne3699bcd57404536a1307e4e56ccd0e0.RadioButtonMatrix.Value = new NodeBase<ElementsFullSampleRadioButtonMatrixEntityModelValueNode>();
+					clone.RadioButtonMatrix.Value = new NodeBase<ElementsFullSampleRadioButtonMatrixEntityModelValueNode>();
 					foreach (ElementsFullSampleRadioButtonMatrixEntityModelValueNode node in RadioButtonMatrix.Value)
-						dne3699bcd57404536a1307e4e56ccd0e0.RadioButtonMatrix.Value.AddChildNode(new ElementsFullSampleRadioButtonMatrixEntityModelValueNode(node.Value.Clone(markAsNew)));
+						clone.RadioButtonMatrix.Value.AddChildNode(new ElementsFullSampleRadioButtonMatrixEntityModelValueNode(node.Value.Clone(markAsNew)));
 				}
 			}
 
@@ -231,23 +231,23 @@ namespace AlraBex.Mvc.Test.Models.Generated
 				{
 					// Same deep copy as the radio matrix: nested models are cloned and wrapped in
 					// fresh value nodes.
-					dne3699bcd57404536a1307e4e56ccd0e0.CheckBoxMatrix.Value = new NodeBase<ElementsFullSampleCheckBoxMatrixEntityModelValueNode>();
+					clone.CheckBoxMatrix.Value = new NodeBase<ElementsFullSampleCheckBoxMatrixEntityModelValueNode>();
 					foreach (ElementsFullSampleCheckBoxMatrixEntityModelValueNode node in CheckBoxMatrix.Value)
-						dne3699bcd57404536a1307e4e56ccd0e0.CheckBoxMatrix.Value.AddChildNode(new ElementsFullSampleCheckBoxMatrixEntityModelValueNode(node.Value.Clone(markAsNew)));
+						clone.CheckBoxMatrix.Value.AddChildNode(new ElementsFullSampleCheckBoxMatrixEntityModelValueNode(node.Value.Clone(markAsNew)));
 				}
 			}
 
 			// The source Id is copied before the markAsNew check, which overwrites it when a new
 			// record is wanted.
-			dne3699bcd57404536a1307e4e56ccd0e0.Id.Value = this.Id.Value;
+			clone.Id.Value = this.Id.Value;
 			if (markAsNew)
 			{
 				// MarkNew comes before the random Id is assigned, so the copy is both flagged new
 				// and given an identity distinct from the source.
-				dne3699bcd57404536a1307e4e56ccd0e0.MarkNew();
-				dne3699bcd57404536a1307e4e56ccd0e0.Id = GenerateRandomId();
+				clone.MarkNew();
+				clone.Id = GenerateRandomId();
 			}
-			return dne3699bcd57404536a1307e4e56ccd0e0;
+			return clone;
 		}
 	}
 	#endregion 

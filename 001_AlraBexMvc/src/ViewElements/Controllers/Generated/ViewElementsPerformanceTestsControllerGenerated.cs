@@ -738,21 +738,21 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         
         {
-            var trigger_7b49d6c8377e4269ac037eb3dd1e7ac7 = new MVCViewElementCallActionTrigger();
+            var refreshTextAreaTrigger = new MVCViewElementCallActionTrigger();
             
-            trigger_7b49d6c8377e4269ac037eb3dd1e7ac7.AreaName = AREA_NAME;
-            trigger_7b49d6c8377e4269ac037eb3dd1e7ac7.ControllerName = "ViewElementsPerformanceTests";
+            refreshTextAreaTrigger.AreaName = AREA_NAME;
+            refreshTextAreaTrigger.ControllerName = "ViewElementsPerformanceTests";
             // This name must match the RefreshTextArea action below. The call is sent as AJAX and
             // blocks the form while it runs.
-            trigger_7b49d6c8377e4269ac037eb3dd1e7ac7.ActionName = "RefreshTextArea";
-            trigger_7b49d6c8377e4269ac037eb3dd1e7ac7.UseAjax = true;
+            refreshTextAreaTrigger.ActionName = "RefreshTextArea";
+            refreshTextAreaTrigger.UseAjax = true;
             
             
-            trigger_7b49d6c8377e4269ac037eb3dd1e7ac7.BlockForm = true;
+            refreshTextAreaTrigger.BlockForm = true;
 
-            trigger_7b49d6c8377e4269ac037eb3dd1e7ac7.Method = HttpVerbs.Get;
+            refreshTextAreaTrigger.Method = HttpVerbs.Get;
 
-            _btnRefreshTextArea.OnClick.Add(trigger_7b49d6c8377e4269ac037eb3dd1e7ac7);
+            _btnRefreshTextArea.OnClick.Add(refreshTextAreaTrigger);
             
             this.ViewData["btnRefreshTextArea"] = _btnRefreshTextArea;
             
@@ -797,21 +797,21 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         
         {
-            var trigger_d7cda7966e756830f056ec210b8f64f7 = new MVCViewElementCallActionTrigger();
+            var refreshTextAreaCustomTrigger = new MVCViewElementCallActionTrigger();
             
-            trigger_d7cda7966e756830f056ec210b8f64f7.AreaName = AREA_NAME;
-            trigger_d7cda7966e756830f056ec210b8f64f7.ControllerName = "ViewElementsPerformanceTests";
+            refreshTextAreaCustomTrigger.AreaName = AREA_NAME;
+            refreshTextAreaCustomTrigger.ControllerName = "ViewElementsPerformanceTests";
             // This names the RefreshTextAreaCustom action, which is routed on this same
             // controller.
-            trigger_d7cda7966e756830f056ec210b8f64f7.ActionName = "RefreshTextAreaCustom";
-            trigger_d7cda7966e756830f056ec210b8f64f7.UseAjax = true;
+            refreshTextAreaCustomTrigger.ActionName = "RefreshTextAreaCustom";
+            refreshTextAreaCustomTrigger.UseAjax = true;
             
             
-            trigger_d7cda7966e756830f056ec210b8f64f7.BlockForm = true;
+            refreshTextAreaCustomTrigger.BlockForm = true;
 
-            trigger_d7cda7966e756830f056ec210b8f64f7.Method = HttpVerbs.Get;
+            refreshTextAreaCustomTrigger.Method = HttpVerbs.Get;
 
-            _btnRefreshTextAreaCustom.OnClick.Add(trigger_d7cda7966e756830f056ec210b8f64f7);
+            _btnRefreshTextAreaCustom.OnClick.Add(refreshTextAreaCustomTrigger);
             
             this.ViewData["btnRefreshTextAreaCustom"] = _btnRefreshTextAreaCustom;
             
@@ -1193,21 +1193,21 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             }
         
         {
-            var trigger_fa212b3a60c478d82a0a63355cc4149a = new MVCViewElementCallActionTrigger();
+            var refreshBatteryWidgetTrigger = new MVCViewElementCallActionTrigger();
             
-            trigger_fa212b3a60c478d82a0a63355cc4149a.AreaName = AREA_NAME;
-            trigger_fa212b3a60c478d82a0a63355cc4149a.ControllerName = "ViewElementsPerformanceTests";
+            refreshBatteryWidgetTrigger.AreaName = AREA_NAME;
+            refreshBatteryWidgetTrigger.ControllerName = "ViewElementsPerformanceTests";
             // This name must match a public action on this controller, here RefreshBatteryWidget,
             // for the AJAX GET to reach it.
-            trigger_fa212b3a60c478d82a0a63355cc4149a.ActionName = "RefreshBatteryWidget";
-            trigger_fa212b3a60c478d82a0a63355cc4149a.UseAjax = true;
+            refreshBatteryWidgetTrigger.ActionName = "RefreshBatteryWidget";
+            refreshBatteryWidgetTrigger.UseAjax = true;
             
             
-            trigger_fa212b3a60c478d82a0a63355cc4149a.BlockForm = true;
+            refreshBatteryWidgetTrigger.BlockForm = true;
             // These arguments are read from the two text boxes when the button is clicked, not
             // when the page is built, and each is URI-encoded. Their names bind to the parameters
             // of RefreshBatteryWidget.
-            trigger_fa212b3a60c478d82a0a63355cc4149a.Arguments = new MVCViewArgumentCollection(new[] 	{
+            refreshBatteryWidgetTrigger.Arguments = new MVCViewArgumentCollection(new[] 	{
 		new MVCViewArgument { 
 		 // This name has to stay equal to the action parameter name currentValue.
 		 Name = "currentValue", 
@@ -1219,9 +1219,9 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 		}
 	});
 
-            trigger_fa212b3a60c478d82a0a63355cc4149a.Method = HttpVerbs.Get;
+            refreshBatteryWidgetTrigger.Method = HttpVerbs.Get;
 
-            _btnBatteryWidgetButton.OnClick.Add(trigger_fa212b3a60c478d82a0a63355cc4149a);
+            _btnBatteryWidgetButton.OnClick.Add(refreshBatteryWidgetTrigger);
             
             this.ViewData["btnBatteryWidgetButton"] = _btnBatteryWidgetButton;
             
