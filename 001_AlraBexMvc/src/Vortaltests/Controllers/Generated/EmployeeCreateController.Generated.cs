@@ -37,15 +37,12 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				StringValueWrapper helpText;
 				helpText = new StringValueWrapper(""); 
 
-				EmployeeCreateControllerGenerated @this;
 				MVCViewSelect tmp;
-				@this = this;
 				tmp = new MVCViewSelect("AlraBex.Vortaltests.EmployeeCreate.frmmainform_fdsFsTasks_fdsFsCurrentTask_selcategoryTask");
 				((MVCViewElement)tmp).Controller = (MVCControllerBase)(this); 
 				((MVCViewElement)tmp).Id = "frmmainform_fdsFsTasks_fdsFsCurrentTask_selcategoryTask"; 
 				((MVCViewNamedElement)tmp).Name = "frmmainform_fdsFsTasks_fdsFsCurrentTask_selcategoryTask"; 
-				MVCViewSelect tmp2 = tmp;
-				((MVCViewElement)tmp2).ValueNode = () => 
+				((MVCViewElement)tmp).ValueNode = () => 
 				{
 					// Read lazily through the delegate, so the select shows whatever category the
 					// model holds when it renders, not when this method ran.
@@ -59,14 +56,13 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				// opens downwards.
 				tmp.LoadMSDropdownScript = false; 
 				tmp.DropDownOrientation = MVCViewEnumDropDownOrientation.Bottom; 
-				MVCViewSelect tmp3 = tmp;
 				TaskCategoriesValueNodeCollection itemsNode;
 				itemsNode = base.Model.TasksEnum;
 				
 				// Each option's posted value is the integer of the enum value, while its text and
 				// sentence code use the enum name. An item whose Value is null makes the cast to
 				// int throw.
-				tmp3.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<TaskCategoriesValueNode, TaskCategoriesDataContract?>(
+				tmp.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<TaskCategoriesValueNode, TaskCategoriesDataContract?>(
 				itemsNode,
 				(item) => new MVCViewOption("AlraBex.Vortaltests.TaskCategories." + item.Value.ToString()) 
 				{ 
@@ -75,7 +71,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 					Selected = (	(base.Model.CurrentTask.Value.Category).HasValue && (base.Model.CurrentTask.Value.Category).Value.Equals(item.Value))
 				});
 				
-				@this._frmmainformFdsFsTasksFdsFsCurrentTaskSelcategoryTask = tmp;
+				_frmmainformFdsFsTasksFdsFsCurrentTaskSelcategoryTask = tmp;
 				// Registers the category sentence codes once, because the option codes above are
 				// built under this prefix.
 				IncludedScreenCodes.AddIfNew("AlraBex.Vortaltests.TaskCategories");
@@ -103,9 +99,6 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				StringValueWrapper helpText; 
 				helpText = new StringValueWrapper("Save");
 
-			    EmployeeCreateControllerGenerated @this;
-				
-				@this = this;
 				MVCViewButton tmp = new MVCViewButton("AlraBex.Vortaltests.EmployeeCreate.frmmainform_fdsFsTasks_fdsFsCurrentTask_btnbtnSave"); 
 				((MVCViewElement)tmp).Controller = (MVCControllerBase)(this); 
 				((MVCViewElement)tmp).Id = "frmmainform_fdsFsTasks_fdsFsCurrentTask_btnbtnSave";
@@ -113,7 +106,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				((MVCViewElement)tmp).HelpText = (IValueWrapper<string>)helpText;
 				((MVCViewElement)tmp).Title = (IValueWrapper<string>)helpText;
 				tmp.Text = (IValueWrapper<string>)helpText;
-				@this._frmmainformFdsFsTasksFdsFsCurrentTaskBtnbtnSave  = tmp;
+				_frmmainformFdsFsTasksFdsFsCurrentTaskBtnbtnSave  = tmp;
 				
 				// Only a format wrapper carries values to pass to the client. With the plain
 				// wrapper set above, this branch is skipped and no data-sentencevalues attribute
@@ -163,8 +156,6 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				StringValueWrapper helpText;
 				helpText = new StringValueWrapper("All Tasks"); 
 
-				EmployeeCreateControllerGenerated @this;
-				@this = this;
 				MVCViewFieldSet tmp = new MVCViewFieldSet("AlraBex.Vortaltests.EmployeeCreate.frmmainform_fdsFsTasks_fdsFsAllTasks"); 
 				((MVCViewElement)tmp).Controller = (MVCControllerBase)(this); 
 				((MVCViewElement)tmp).Id = "frmmainform_fdsFsTasks_fdsFsAllTasks"; 
@@ -173,7 +164,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				((MVCViewElement)tmp).Title = (IValueWrapper<string>)helpText; 
 				tmp.Legend = (IValueWrapper<string>)helpText; 
 				tmp.SentenceCode = "AlraBex.Vortaltests.EmployeeCreate.frmmainform_fdsFsTasks_fdsFsAllTasks.ScreenElementHelpText"; 
-				@this._frmmainformFdsFsTasksFdsFsAllTasks  = tmp;
+				_frmmainformFdsFsTasksFdsFsAllTasks  = tmp;
 				// The child collection is replaced on first build, so the grid is its only child
 				// until something else adds to it.
 				_frmmainformFdsFsTasksFdsFsAllTasks.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -193,13 +184,10 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				StringValueWrapper helpText;
 				helpText = new StringValueWrapper(""); 
 
-				EmployeeCreateControllerGenerated @this;
-				@this = this;
 				MVCViewGrid tmp = new MVCViewGrid("AlraBex.Vortaltests.EmployeeCreate.frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTasks"); 
 				((MVCViewElement)tmp).Controller = (MVCControllerBase)(this); 
 				((MVCViewElement)tmp).Id = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTasks"; 
-				MVCViewGrid tmp2 = tmp;
-				((MVCViewElement)tmp2).ValueNode = () => 
+				((MVCViewElement)tmp).ValueNode = () => 
 				{
 					// The grid's value is read at render time, but the row creator below captures
 					// the task collection right now. If the model's collection is replaced later,
@@ -213,7 +201,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				tmp.TableCssClass = "VortalGrid"; 
 				// Rows cannot be selected, and the sorting links on both headers are turned off.
 				tmp.IsSelectable = false; 
-				@this._frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks  = tmp;
+				_frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks  = tmp;
 				
 				// Both header columns have empty text. Each row column is tied to its header
 				// through HeaderId, so the header Ids and the row HeaderIds must stay identical.
@@ -233,9 +221,8 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				// builders so that each row's elements can be told apart.
 				gridCreator = (int rowIdxGridTasks, TaskModelValueNode item) => 
 				{
-					MVCViewGridRow tmp5 = new MVCViewGridRow(_frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks, rowIdxGridTasks, (string)null); 
-					((MVCViewElement)tmp5).Controller = (MVCControllerBase)(this); 
-					MVCViewGridRow dgRow = tmp5;
+					MVCViewGridRow dgRow = new MVCViewGridRow(_frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks, rowIdxGridTasks, (string)null); 
+					((MVCViewElement)dgRow).Controller = (MVCControllerBase)(this); 
 					((MVCViewElement)dgRow).IsVisible = ((MVCViewElement)_frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks).IsVisible;
 
 					MVCViewGridColumn tmp6 = new MVCViewGridColumn(dgRow, (string)null); 
