@@ -1018,10 +1018,10 @@ namespace AlraBex.Entities.Test
                         EnumNullableAtt = (PrimitiveAttributeEntityLovEnum)br.ReadInt32();
                         break;
                     case 21:
-                        GuidAtt = new Guid(br.ReadBytes((int)BaseEntity.GUID_BYTES_COUNT));
+                        GuidAtt = new Guid(br.ReadBytes(BaseEntity.GUID_BYTES_COUNT));
                         break;
                     case 22:
-                        GuidNullableAtt = new Guid(br.ReadBytes((int)BaseEntity.GUID_BYTES_COUNT));
+                        GuidNullableAtt = new Guid(br.ReadBytes(BaseEntity.GUID_BYTES_COUNT));
                         break;
                     case 24:
                         IntAtt = br.ReadInt32();

@@ -39,19 +39,19 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 
 				MVCViewSelect tmp;
 				tmp = new MVCViewSelect("AlraBex.Vortaltests.EmployeeCreate.frmmainform_fdsFsTasks_fdsFsCurrentTask_selcategoryTask");
-				((MVCViewElement)tmp).Controller = (MVCControllerBase)(this); 
-				((MVCViewElement)tmp).Id = "frmmainform_fdsFsTasks_fdsFsCurrentTask_selcategoryTask"; 
-				((MVCViewNamedElement)tmp).Name = "frmmainform_fdsFsTasks_fdsFsCurrentTask_selcategoryTask"; 
-				((MVCViewElement)tmp).ValueNode = () => 
+				tmp.Controller = this; 
+				tmp.Id = "frmmainform_fdsFsTasks_fdsFsCurrentTask_selcategoryTask"; 
+				tmp.Name = "frmmainform_fdsFsTasks_fdsFsCurrentTask_selcategoryTask"; 
+				tmp.ValueNode = () => 
 				{
 					// Read lazily through the delegate, so the select shows whatever category the
 					// model holds when it renders, not when this method ran.
 					return base.Model.CurrentTask.Value.Category; 
 				}
 				; 
-				((MVCViewElement)tmp).ParentElement = (MVCViewElement)_frmmainformFdsFsTasksFdsFsCurrentTask; 
-				((MVCViewElement)tmp).HelpText = (IValueWrapper<string>)helpText; 
-				((MVCViewElement)tmp).Title = (IValueWrapper<string>)helpText; 
+				tmp.ParentElement = _frmmainformFdsFsTasksFdsFsCurrentTask; 
+				tmp.HelpText = helpText; 
+				tmp.Title = helpText; 
 				// The plain select is rendered without the extra drop-down script, and its list
 				// opens downwards.
 				tmp.LoadMSDropdownScript = false; 
@@ -100,12 +100,12 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				helpText = new StringValueWrapper("Save");
 
 				MVCViewButton tmp = new MVCViewButton("AlraBex.Vortaltests.EmployeeCreate.frmmainform_fdsFsTasks_fdsFsCurrentTask_btnbtnSave"); 
-				((MVCViewElement)tmp).Controller = (MVCControllerBase)(this); 
-				((MVCViewElement)tmp).Id = "frmmainform_fdsFsTasks_fdsFsCurrentTask_btnbtnSave";
-				((MVCViewElement)tmp).ParentElement = (MVCViewElement)_frmmainformFdsFsTasksFdsFsCurrentTask;
-				((MVCViewElement)tmp).HelpText = (IValueWrapper<string>)helpText;
-				((MVCViewElement)tmp).Title = (IValueWrapper<string>)helpText;
-				tmp.Text = (IValueWrapper<string>)helpText;
+				tmp.Controller = this; 
+				tmp.Id = "frmmainform_fdsFsTasks_fdsFsCurrentTask_btnbtnSave";
+				tmp.ParentElement = _frmmainformFdsFsTasksFdsFsCurrentTask;
+				tmp.HelpText = helpText;
+				tmp.Title = helpText;
+				tmp.Text = helpText;
 				_frmmainformFdsFsTasksFdsFsCurrentTaskBtnbtnSave  = tmp;
 				
 				// Only a format wrapper carries values to pass to the client. With the plain
@@ -127,9 +127,9 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 							Value = ((IValueWrapper)(currentValue)).HasValue  ? currentValue.Value : string.Empty 
 						});
 					}
-					((MVCViewElement)_frmmainformFdsFsTasksFdsFsCurrentTaskBtnbtnSave).Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValueList);
+					_frmmainformFdsFsTasksFdsFsCurrentTaskBtnbtnSave.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValueList);
 				}
-				((CustomList<MVCViewElementTrigger>)((MVCViewElement)_frmmainformFdsFsTasksFdsFsCurrentTaskBtnbtnSave).OnClick).Add(new MVCViewElementPostBackTrigger()
+				_frmmainformFdsFsTasksFdsFsCurrentTaskBtnbtnSave.OnClick.Add(new MVCViewElementPostBackTrigger()
 					{
 						AreaName = AreaName, 
 						ControllerName = ControllerName, 
@@ -157,19 +157,19 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				helpText = new StringValueWrapper("All Tasks"); 
 
 				MVCViewFieldSet tmp = new MVCViewFieldSet("AlraBex.Vortaltests.EmployeeCreate.frmmainform_fdsFsTasks_fdsFsAllTasks"); 
-				((MVCViewElement)tmp).Controller = (MVCControllerBase)(this); 
-				((MVCViewElement)tmp).Id = "frmmainform_fdsFsTasks_fdsFsAllTasks"; 
-				((MVCViewElement)tmp).ParentElement = (MVCViewElement)_frmmainformFdsFsTasks; 
-				((MVCViewElement)tmp).HelpText = (IValueWrapper<string>)helpText; 
-				((MVCViewElement)tmp).Title = (IValueWrapper<string>)helpText; 
-				tmp.Legend = (IValueWrapper<string>)helpText; 
+				tmp.Controller = this; 
+				tmp.Id = "frmmainform_fdsFsTasks_fdsFsAllTasks"; 
+				tmp.ParentElement = _frmmainformFdsFsTasks; 
+				tmp.HelpText = helpText; 
+				tmp.Title = helpText; 
+				tmp.Legend = helpText; 
 				tmp.SentenceCode = "AlraBex.Vortaltests.EmployeeCreate.frmmainform_fdsFsTasks_fdsFsAllTasks.ScreenElementHelpText"; 
 				_frmmainformFdsFsTasksFdsFsAllTasks  = tmp;
 				// The child collection is replaced on first build, so the grid is its only child
 				// until something else adds to it.
 				_frmmainformFdsFsTasksFdsFsAllTasks.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				InitializemainformFsTasksFsAllTasksGridTasksElement();
-				((CustomList<MVCViewElement>)((MVCViewCompositeElement<MVCViewElement>)_frmmainformFdsFsTasksFdsFsAllTasks).ChildElements).Add(_frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks);
+				_frmmainformFdsFsTasksFdsFsAllTasks.ChildElements.Add(_frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks);
 			}
 		}
 
@@ -185,9 +185,9 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				helpText = new StringValueWrapper(""); 
 
 				MVCViewGrid tmp = new MVCViewGrid("AlraBex.Vortaltests.EmployeeCreate.frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTasks"); 
-				((MVCViewElement)tmp).Controller = (MVCControllerBase)(this); 
-				((MVCViewElement)tmp).Id = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTasks"; 
-				((MVCViewElement)tmp).ValueNode = () => 
+				tmp.Controller = this; 
+				tmp.Id = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTasks"; 
+				tmp.ValueNode = () => 
 				{
 					// The grid's value is read at render time, but the row creator below captures
 					// the task collection right now. If the model's collection is replaced later,
@@ -195,9 +195,9 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 					return base.Model.CurrentEmployee.Value.Tasks; 
 				}
 				; 
-				((MVCViewElement)tmp).ParentElement = (MVCViewElement)_frmmainformFdsFsTasksFdsFsAllTasks; 
-				((MVCViewElement)tmp).HelpText = (IValueWrapper<string>)helpText; 
-				((MVCViewElement)tmp).Title = (IValueWrapper<string>)helpText; 
+				tmp.ParentElement = _frmmainformFdsFsTasksFdsFsAllTasks; 
+				tmp.HelpText = helpText; 
+				tmp.Title = helpText; 
 				tmp.TableCssClass = "VortalGrid"; 
 				// Rows cannot be selected, and the sorting links on both headers are turned off.
 				tmp.IsSelectable = false; 
@@ -206,36 +206,36 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 				// Both header columns have empty text. Each row column is tied to its header
 				// through HeaderId, so the header Ids and the row HeaderIds must stay identical.
 				MVCViewGridHeaderColumn tmp3 = new MVCViewGridHeaderColumn((string)null);
-				((MVCViewElement)tmp3).Id = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTasks_thTdName"; 
-				tmp3.Text = (IValueWrapper<string>)new StringValueWrapper(string.Empty); 
+				tmp3.Id = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTasks_thTdName"; 
+				tmp3.Text = new StringValueWrapper(string.Empty); 
 				tmp3.DisplayOrderBy = false; 
-				((CustomList<MVCViewGridHeaderColumn>)(_frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks.HeaderColumns)).Add(tmp3);
+				_frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks.HeaderColumns.Add(tmp3);
 
 				MVCViewGridHeaderColumn tmp4 = new MVCViewGridHeaderColumn((string)null);
-				((MVCViewElement)tmp4).Id = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTasks_thTdRemove"; 
-				tmp4.Text = (IValueWrapper<string>)new StringValueWrapper(string.Empty); 
+				tmp4.Id = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTasks_thTdRemove"; 
+				tmp4.Text = new StringValueWrapper(string.Empty); 
 				tmp4.DisplayOrderBy = false; 
-				((CustomList<MVCViewGridHeaderColumn>)(_frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks.HeaderColumns)).Add(tmp4);
+				_frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks.HeaderColumns.Add(tmp4);
 				MVCViewGridRowCreator<TaskModelValueNode> gridCreator;
 				// Called once per task with its zero-based index. The index is passed to the cell
 				// builders so that each row's elements can be told apart.
 				gridCreator = (int rowIdxGridTasks, TaskModelValueNode item) => 
 				{
 					MVCViewGridRow dgRow = new MVCViewGridRow(_frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks, rowIdxGridTasks, (string)null); 
-					((MVCViewElement)dgRow).Controller = (MVCControllerBase)(this); 
-					((MVCViewElement)dgRow).IsVisible = ((MVCViewElement)_frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks).IsVisible;
+					dgRow.Controller = this; 
+					dgRow.IsVisible = _frmmainformFdsFsTasksFdsFsAllTasksGrdGridTasks.IsVisible;
 
 					MVCViewGridColumn tmp6 = new MVCViewGridColumn(dgRow, (string)null); 
-					((MVCViewElement)tmp6).Id = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTaskstd_thTdName"; 
+					tmp6.Id = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTaskstd_thTdName"; 
 					tmp6.HeaderId = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTasks_thTdName"; 
-					((CustomList<MVCViewGridColumn>)(dgRow.Columns)).Add(tmp6);
-					((CustomList<MVCViewElement>)(((MVCViewGridColumn)(tmp6)).Elements)).Add(InitializemainformFsTasksFsAllTasksGridTasksTdNameSpnNameElement((MVCViewGridColumn)(tmp6), item, rowIdxGridTasks));
+					dgRow.Columns.Add(tmp6);
+					tmp6.Elements.Add(InitializemainformFsTasksFsAllTasksGridTasksTdNameSpnNameElement(tmp6, item, rowIdxGridTasks));
 
 					MVCViewGridColumn tmp7 = new MVCViewGridColumn(dgRow, (string)null); 
-					((MVCViewElement)tmp7).Id = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTaskstd_thTdRemove"; 
+					tmp7.Id = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTaskstd_thTdRemove"; 
 					tmp7.HeaderId = "frmmainform_fdsFsTasks_fdsFsAllTasks_grdGridTasks_thTdRemove"; 
-					((CustomList<MVCViewGridColumn>)(dgRow.Columns)).Add(tmp7);
-					((CustomList<MVCViewElement>)(((MVCViewGridColumn)(tmp7)).Elements)).Add(InitializemainformFsTasksFsAllTasksGridTasksTdRemovelnkRemoveElement((MVCViewGridColumn)(tmp7), item, rowIdxGridTasks));
+					dgRow.Columns.Add(tmp7);
+					tmp7.Elements.Add(InitializemainformFsTasksFsAllTasksGridTasksTdRemovelnkRemoveElement(tmp7, item, rowIdxGridTasks));
 					return dgRow;
 				}
 				;
