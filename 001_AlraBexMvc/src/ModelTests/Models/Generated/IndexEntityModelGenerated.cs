@@ -249,7 +249,7 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
         /// </summary>
         public virtual IndexEntityModel Clone(bool markAsNew)
         {
-            var nV = new IndexEntityModel
+            var clone = new IndexEntityModel
             {
                 TextAtt = { Value = this.TextAtt.Value },
 				IntegerAtt = { Value = this.IntegerAtt.Value },
@@ -261,29 +261,29 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 			};
             // Id is copied right after the initializer, before the children are added, so the
             // add handler links them to it; the markAsNew branch below overrides it.
-            nV.Id.Value = Id.Value;
+            clone.Id.Value = Id.Value;
             // An empty or unset composition is left as the new instance's default collection
             // rather than replaced with an empty one.
             if (this.SimpleCompositionOne2Many.HasValue && this.SimpleCompositionOne2Many.Value.ChildNodesCount > 0)
             {
                 
-                nV.SimpleCompositionOne2Many.Value = new NodeBase<SimpleEntityModelValueNode>();
+                clone.SimpleCompositionOne2Many.Value = new NodeBase<SimpleEntityModelValueNode>();
                 foreach (var oldChild in this.SimpleCompositionOne2Many.Value)
                 {
                     
                     // Adding through AddChildNode on the inner collection raises the
-                    // AddedValueItem handler, which sets the cloned child's foreign key to nV.Id.
-                    nV.SimpleCompositionOne2Many.Value.AddChildNode(new SimpleEntityModelValueNode(oldChild.Value.Clone(markAsNew)));
+                    // AddedValueItem handler, which sets the cloned child's foreign key to clone.Id.
+                    clone.SimpleCompositionOne2Many.Value.AddChildNode(new SimpleEntityModelValueNode(oldChild.Value.Clone(markAsNew)));
                 }
             }
-			nV.DefaultLanguage.Value = this.DefaultLanguage.Value;
+			clone.DefaultLanguage.Value = this.DefaultLanguage.Value;
 			
             if (markAsNew)
             {
-                nV.MarkNew();
-                nV.Id = GenerateRandomId();
+                clone.MarkNew();
+                clone.Id = GenerateRandomId();
             }
-            return nV;
+            return clone;
         }
         #endregion
             

@@ -1096,13 +1096,13 @@ namespace AlraBex.Mvc.Test.Controllers.Generated {
             // leaves the model unfilled and the page name unset.
             if (!(base.AvoidCallingInitTransaction)) {
                 AlraBex.Services.Contracts.Test.InitAutoRefreshSampleModelResponseMessage generatedResponse = default(AlraBex.Services.Contracts.Test.InitAutoRefreshSampleModelResponseMessage);
-                using (AlraBex.Services.Contracts.Test.TestServiceClient proxy4 = new AlraBex.Services.Contracts.Test.TestServiceClient()) {
+                using (AlraBex.Services.Contracts.Test.TestServiceClient client = new AlraBex.Services.Contracts.Test.TestServiceClient()) {
                     AlraBex.Services.Contracts.Test.InitAutoRefreshSampleModelRequestMessage generatedRequest = new AlraBex.Services.Contracts.Test.InitAutoRefreshSampleModelRequestMessage(this.CurrentUserContext);
                     // The request is filled before the call, and an override can add fields. The
                     // proxy is disposed by the using block before the model is filled.
                     FillInitModelRequestMessage(generatedRequest);
 
-                    generatedResponse = proxy4.InitAutoRefreshSampleModel(generatedRequest);
+                    generatedResponse = client.InitAutoRefreshSampleModel(generatedRequest);
                 }
                 this.FillModel(generatedResponse);
                 base.Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(this.ScreenCode, "AutoRefreshSample"));

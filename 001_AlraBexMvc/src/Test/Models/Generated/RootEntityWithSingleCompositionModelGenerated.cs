@@ -205,41 +205,41 @@ namespace AlraBex.Mvc.Test.Models.Generated
 
         public virtual RootEntityWithSingleCompositionModel Clone(bool markAsNew)
         {
-            var this__new = new RootEntityWithSingleCompositionModel();
+            var clone = new RootEntityWithSingleCompositionModel();
              // The child is cloned with the same markAsNew flag, so the whole subtree is either
              // copied or turned into new entities together.
-             this__new.SimpleComposition.Value = this.SimpleComposition.HasValue ? this.SimpleComposition.Value.Clone(markAsNew) : null;
+             clone.SimpleComposition.Value = this.SimpleComposition.HasValue ? this.SimpleComposition.Value.Clone(markAsNew) : null;
              // An empty or absent source list leaves the clone's list at its default rather than
              // creating an empty container.
              if (this.ListComposition.HasValue && this.ListComposition.Value.ChildNodesCount > 0)
              {
-                this__new.ListComposition.Value = new NodeBase<ChildEntityListModelValueNode>(); // empty, no el. in list
+                clone.ListComposition.Value = new NodeBase<ChildEntityListModelValueNode>(); // empty, no el. in list
                 foreach (var childNode in this.ListComposition.Value)
                 {
                     // Each clone is wrapped in a new value node; the original nodes are never
                     // shared with the copy.
-                    this__new.ListComposition.Value.AddChildNode(new ChildEntityListModelValueNode(childNode.Value.Clone(markAsNew)));
+                    clone.ListComposition.Value.AddChildNode(new ChildEntityListModelValueNode(childNode.Value.Clone(markAsNew)));
                 }
              }
-             this__new.Name.Value = this.Name.Value;
+             clone.Name.Value = this.Name.Value;
              // The id is copied first and then replaced below when markAsNew is set. The children's
              // parent ids are stamped again once the final id is known.
-             this__new.Id.Value = this.Id.Value;
+             clone.Id.Value = this.Id.Value;
             
 
             if (markAsNew)
             {
-                this__new.MarkNew();
+                clone.MarkNew();
                 // After MarkNew, a fresh random id stands in until Persist returns a
                 // service-assigned one.
-                this__new.Id = GenerateRandomId();
+                clone.Id = GenerateRandomId();
             }
-            if (this__new.SimpleComposition.HasValue)
-                this__new.SimpleComposition.Value.RootEntityWithSingleCompositionSimpleCompositionId.Value = this__new.Id.Value;
-            if (this__new.ListComposition.HasValue)
-                foreach (var childNode in this__new.ListComposition.Value)
-                    childNode.Value.RootEntityWithSingleCompositionListCompositionId.Value = this__new.Id.Value;
-            return this__new;
+            if (clone.SimpleComposition.HasValue)
+                clone.SimpleComposition.Value.RootEntityWithSingleCompositionSimpleCompositionId.Value = clone.Id.Value;
+            if (clone.ListComposition.HasValue)
+                foreach (var childNode in clone.ListComposition.Value)
+                    childNode.Value.RootEntityWithSingleCompositionListCompositionId.Value = clone.Id.Value;
+            return clone;
         }
         #endregion INode Impl
     }
