@@ -436,7 +436,7 @@ namespace AlraBex.Entities.ModelTests{
 			{
 				switch (tokenTypeCode)
 				{
-					case 0:
+					case GO_TO_BASE_SERIALIZATION_TOKEN:
 						{
 							base.DeserializeFieldsFromBinary(br);
 							break;

@@ -618,7 +618,7 @@ namespace AlraBex.Entities.ModelTests
             {
                 switch (f)
                 {
-                    case 0:
+                    case GO_TO_BASE_SERIALIZATION_TOKEN:
                         base.DeserializeFieldsFromBinary(br); 
                         break; 
 					case 2:

@@ -103,7 +103,7 @@ namespace AlraBex.Entities.Sybetec
         protected override void DeserializeFieldsFromBinary(BinaryReader br) {
             for (Int16 token = br.ReadInt16(); token != END_OF_OBJECT_SERIALIZATION_TOKEN && token != END_OF_SERIALIZATION_STREAM_TOKEN; token = br.ReadInt16()) {
                 switch (token) {
-                    case 0:
+                    case GO_TO_BASE_SERIALIZATION_TOKEN:
                         base.DeserializeFieldsFromBinary(br);
                         break;
                     case 10:

@@ -349,7 +349,7 @@ public virtual string TaskName
 				switch (token)
 				{
 					#region base deserialization
-					case 0:
+					case GO_TO_BASE_SERIALIZATION_TOKEN:
 						{
 							base.DeserializeFieldsFromBinary(br);
 							break;

@@ -412,7 +412,7 @@ namespace AlraBex.Entities.Test
 				switch(fieldType)
 				{
 				
-					case 0:
+					case GO_TO_BASE_SERIALIZATION_TOKEN:
 						base.DeserializeFieldsFromBinary(br);
 						break;
 					

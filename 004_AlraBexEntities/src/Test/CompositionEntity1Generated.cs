@@ -152,7 +152,7 @@ namespace AlraBex.Entities.Test
             {
                 switch(fieldIdx)
                 {
-                    case 0:
+                    case GO_TO_BASE_SERIALIZATION_TOKEN:
                         base.DeserializeFieldsFromBinary(br);                        
                         break;
                 }

@@ -21,7 +21,7 @@ namespace AlraBex.Entities.Test
 /// ElementsFullSampleCheckBoxMatrixEntity. Do not edit it, edit only the pertinent child class.
 /// Generated on TestFiles\Tasks\MDA2ORM\AlraBex\AlraBex.Entities.mda</summary>
 	[Serializable]
-	[BaseEntityMetaData(TypeCode = -156156590, XmlElementName = "AlraBex.Entities.Test.ElementsFullSampleCheckBoxMatrixEntity")]
+	[BaseEntityMetaData(TypeCode = CLASS_SERIALIZATION_TYPE_CODE, XmlElementName = "AlraBex.Entities.Test.ElementsFullSampleCheckBoxMatrixEntity")]
 	[System.CodeDom.Compiler.GeneratedCode("MdaStudio.EntityCodeGenerator", "1.0.0.0")]
 	public abstract class ElementsFullSampleCheckBoxMatrixEntityGenerated : BaseEntity
 	{

@@ -191,7 +191,7 @@ namespace AlraBex.Entities.Test
 			{
 				switch(typeCode)
 				{
-					case 0:
+					case GO_TO_BASE_SERIALIZATION_TOKEN:
 					{
 						base.DeserializeFieldsFromBinary(br);																							// DESERIALIZE Base
 						break;

@@ -305,7 +305,7 @@ namespace AlraBex.Entities.Test
             {
                 switch (fieldCode)
                 {
-                    case 0:
+                    case GO_TO_BASE_SERIALIZATION_TOKEN:
                         {
                             base.DeserializeFieldsFromBinary(br);
                             break;

@@ -267,7 +267,7 @@ namespace AlraBex.Entities.Test
 			{
 				switch (code)
 				{
-					case 0:
+					case GO_TO_BASE_SERIALIZATION_TOKEN:
 						//calling base method
 						base.DeserializeFieldsFromBinary(br);	
 						break;

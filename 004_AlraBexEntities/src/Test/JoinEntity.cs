@@ -247,7 +247,7 @@ namespace AlraBex.Entities.Test
             {
                 switch (code)
                 {
-                    case 0: // This means that it's time to read the base entity token.
+                    case GO_TO_BASE_SERIALIZATION_TOKEN: // This means that it's time to read the base entity token.
                         base.DeserializeFieldsFromBinary(br);
                         break;
                     case 10:

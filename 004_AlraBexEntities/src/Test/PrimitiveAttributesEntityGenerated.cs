@@ -972,7 +972,7 @@ namespace AlraBex.Entities.Test
             {
                 switch (token)
                 {
-                    case 0:
+                    case GO_TO_BASE_SERIALIZATION_TOKEN:
                         base.DeserializeFieldsFromBinary(br);
                         break;
                     case 2:
