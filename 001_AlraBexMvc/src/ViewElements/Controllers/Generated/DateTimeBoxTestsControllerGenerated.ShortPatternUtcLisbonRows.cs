@@ -134,22 +134,21 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated {
                 tmp1.Controller = this;
                 tmp1.Id = "dtmbUtcShortPatternBox";
                 tmp1.Name = "dtmbUtcShortPatternBox";
-                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox tmp2 = tmp1;
                 // ValueNode is a deferred lookup that reads the model each time it runs, while
                 // Value below is a snapshot taken now; if Model.UtcDateTime is replaced later,
                 // only ValueNode follows the change.
-                tmp2.ValueNode = () => this.Model.UtcDateTime;
+                tmp1.ValueNode = () => this.Model.UtcDateTime;
                 // The box is disabled because this page is a read-only area; the value is only
                 // displayed, never edited.
-                tmp2.IsEnabled = false;
-                tmp2.HelpText = InitializevalueUtcShortPatternBoxText;
-                tmp2.Title = InitializevalueUtcShortPatternBoxText;
-                tmp2.Value = this.Model.UtcDateTime;
+                tmp1.IsEnabled = false;
+                tmp1.HelpText = InitializevalueUtcShortPatternBoxText;
+                tmp1.Title = InitializevalueUtcShortPatternBoxText;
+                tmp1.Value = this.Model.UtcDateTime;
                 // The time zone code is what makes this row differ from the other zones' rows,
                 // which bind boxes of the same kind to their own model values.
-                tmp2.TimeZoneCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("UTC");
-                tmp2.Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.Short;
-                tmp.@_dtmbUtcShortPatternBox = tmp2;
+                tmp1.TimeZoneCode = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("UTC");
+                tmp1.Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.Short;
+                tmp.@_dtmbUtcShortPatternBox = tmp1;
                 // ValidateWorkingHours is called only after the box is stored in its field, so it
                 // receives the fully configured box along with the model path "Model_UtcDateTime";
                 // the result is wrapped as a fixed boolean on the box.
