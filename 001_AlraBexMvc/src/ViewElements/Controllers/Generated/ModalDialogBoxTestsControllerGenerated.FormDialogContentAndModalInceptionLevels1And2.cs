@@ -90,17 +90,17 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
                 if (_mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyButton2.Text is StringFormatValueWrapper)
                 {
                     var wrapper = _mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyButton2.Text as StringFormatValueWrapper;
-                    var _textParameterValues418 = new List<object>();
+                    var textParameterValues = new List<object>();
                     foreach (var _val in wrapper.Values) {
                         // A value without HasValue becomes an empty string rather than being
                         // skipped, so the list keeps one entry per placeholder in the same
                         // positions.
-                        _textParameterValues418.Add(new { Name = string.Empty, Value = _val.HasValue ? _val.Value.ToString() : "" });
+                        textParameterValues.Add(new { Name = string.Empty, Value = _val.HasValue ? _val.Value.ToString() : "" });
                     }
 
                     // The values are serialized for an HTML attribute so the client side can fill
                     // the format placeholders of the caption.
-                    this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyButton2.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(_textParameterValues418);
+                    this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyButton2.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(textParameterValues);
                 }
 
                 var onClickTriggers404 = this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyButton2.OnClick;
@@ -158,12 +158,12 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
                 if (_mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyPostButton2.Text is StringFormatValueWrapper)
                 {
                     var wrapper = _mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyPostButton2.Text as StringFormatValueWrapper;
-                    var _textParameterValues421 = new List<object>();
+                    var textParameterValues = new List<object>();
                     foreach (var _val in wrapper.Values) {
-                        _textParameterValues421.Add(new { Name = string.Empty, Value = _val.HasValue ? _val.Value.ToString() : "" });
+                        textParameterValues.Add(new { Name = string.Empty, Value = _val.HasValue ? _val.Value.ToString() : "" });
                     }
 
-                    this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyPostButton2.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(_textParameterValues421);
+                    this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyPostButton2.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(textParameterValues);
                 }
 
                 var onClickTriggers419 = this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyPostButton2.OnClick;
@@ -275,12 +275,12 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
                 if (_mdboxModalInceptionLevel1BtnModalInceptionLevel1Button.Text is StringFormatValueWrapper)
                 {
                     var wrapper = _mdboxModalInceptionLevel1BtnModalInceptionLevel1Button.Text as StringFormatValueWrapper;
-                    var _textParameterValues424 = new List<object>();
+                    var textParameterValues = new List<object>();
                     foreach (var _val in wrapper.Values) {
-                        _textParameterValues424.Add(new { Name = string.Empty, Value = _val.HasValue ? _val.Value.ToString() : "" });
+                        textParameterValues.Add(new { Name = string.Empty, Value = _val.HasValue ? _val.Value.ToString() : "" });
                     }
 
-                    this._mdboxModalInceptionLevel1BtnModalInceptionLevel1Button.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(_textParameterValues424);
+                    this._mdboxModalInceptionLevel1BtnModalInceptionLevel1Button.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(textParameterValues);
                 }
 
                 var onClickTriggers425 = this._mdboxModalInceptionLevel1BtnModalInceptionLevel1Button.OnClick;
