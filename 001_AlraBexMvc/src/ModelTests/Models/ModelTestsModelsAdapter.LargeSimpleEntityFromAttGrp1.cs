@@ -132,11 +132,11 @@ namespace AlraBex.Mvc.ModelTests.Models
 				// Keys the existing children by InternalUID so each incoming item either updates
 				// the node already in the tree or adds a new one. ToDictionary throws if two
 				// existing children share an InternalUID.
-				Dictionary<Guid, LargeSimpleEntityModel> tempTMP = list.ToDictionary(o => o.Value.InternalUID, o=> o.Value);
+				Dictionary<Guid, LargeSimpleEntityModel> existingModels = list.ToDictionary(o => o.Value.InternalUID, o=> o.Value);
 				LargeSimpleEntityModel tempModel;
 				foreach (var dc in dcs.Items)
 				{
-					if(!tempTMP.ContainsKey(dc.InternalUID))
+					if(!existingModels.ContainsKey(dc.InternalUID))
 					{
 						// The cast picks the single-entity overload rather than this list
 						// overload.
@@ -144,13 +144,13 @@ namespace AlraBex.Mvc.ModelTests.Models
 						list.AddChildNode(new LargeSimpleEntityModelValueNode(tempModel));
 						// Registering the new model stops a later duplicate InternalUID in the
 						// same batch from adding a second node; it updates this one instead.
-						tempTMP.Add(dc.InternalUID, tempModel);
+						existingModels.Add(dc.InternalUID, tempModel);
 					}
 					else
 					{
 						// The model is updated in place, so the node already in the tree sees the
 						// new values without being replaced.
-						Transform(tempTMP[dc.InternalUID], dc);
+						Transform(existingModels[dc.InternalUID], dc);
 					}
 				}
 			}
