@@ -144,19 +144,19 @@ namespace AlraBex.Mvc.ModelTests.Models
                 list.HasMoreChildNodes = dcs.HasMoreEntities;
                 // ToDictionary throws if two existing nodes share an InternalUID, so the tree must
                 // already hold each id at most once.
-                var exMList = list.ToDictionary(o => o.Value.InternalUID, o => o.Value);
+                var existingModels = list.ToDictionary(o => o.Value.InternalUID, o => o.Value);
                 foreach (var dc in dcs.Items)
                 {
                     // A record whose id is already in the tree updates that model in place; an
                     // unknown id gets null, so the single-record Transform creates a new model.
-                    var m = !exMList.ContainsKey(dc.InternalUID) ? null : exMList[dc.InternalUID];
+                    var m = !existingModels.ContainsKey(dc.InternalUID) ? null : existingModels[dc.InternalUID];
                     m = Transform(m, dc);
                     // Recording each new id means a repeated id later in the same batch updates
                     // the model just added instead of adding a second node.
-                    if (!exMList.ContainsKey(dc.InternalUID))
+                    if (!existingModels.ContainsKey(dc.InternalUID))
                     {
                         list.AddChildNode(new SimpleEntityModelValueNode(m));
-                        exMList.Add(dc.InternalUID, m);
+                        existingModels.Add(dc.InternalUID, m);
                     }
                 }
             }
