@@ -72,14 +72,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 
                 // One wrapper instance is shared by HelpText, Title and Text, so all three show
                 // the same caption.
-                var textValueWrapper417 = new StringValueWrapper("Toggle Select");
+                var textValueWrapper = new StringValueWrapper("Toggle Select");
                 this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyButton2 = new MVCViewButton("AlraBex.ViewElements.ModalDialogBoxTests.btnDummyButton2") {
                     Controller = this, 
                     Id = "mdboxFormDialogBox_frmComplexDialogForm_divComplexDialogContent_btnDummyButton2", 
                     ParentElement = _mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContent, 
-                    HelpText = textValueWrapper417, 
-                    Title = textValueWrapper417, 
-                    Text = textValueWrapper417, 
+                    HelpText = textValueWrapper, 
+                    Title = textValueWrapper, 
+                    Text = textValueWrapper, 
                 };
 
                 #region Parameter values population
@@ -103,13 +103,13 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
                     this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyButton2.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(textParameterValues);
                 }
 
-                var onClickTriggers404 = this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyButton2.OnClick;
+                var onClickTriggers = this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyButton2.OnClick;
 
                 #region Service action triggers population
 
                 // The toggle calls ToggleDummySelect with a GET over Ajax and blocks the form
                 // while the request is pending; it does not post the form fields.
-                onClickTriggers404.Add(new MVCViewElementCallActionTrigger {
+                onClickTriggers.Add(new MVCViewElementCallActionTrigger {
                     AreaName = AREA_NAME, 
                     ControllerName = "ModalDialogBoxTests", 
                     ActionName = "ToggleDummySelect", 
@@ -143,14 +143,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             {
                 #region Element population
 
-                var textValueWrapper420 = new StringValueWrapper("Post Dialog Box Form");
+                var textValueWrapper = new StringValueWrapper("Post Dialog Box Form");
                 this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyPostButton2 = new MVCViewButton("AlraBex.ViewElements.ModalDialogBoxTests.btnDummyPostButton2") {
                     Controller = this, 
                     Id = "mdboxFormDialogBox_frmComplexDialogForm_divComplexDialogContent_btnDummyPostButton2", 
                     ParentElement = _mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContent, 
-                    HelpText = textValueWrapper420, 
-                    Title = textValueWrapper420, 
-                    Text = textValueWrapper420, 
+                    HelpText = textValueWrapper, 
+                    Title = textValueWrapper, 
+                    Text = textValueWrapper, 
                 };
 
                 #region Parameter values population
@@ -166,14 +166,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
                     this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyPostButton2.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(textParameterValues);
                 }
 
-                var onClickTriggers419 = this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyPostButton2.OnClick;
+                var onClickTriggers = this._mdboxFormDialogBoxFrmComplexDialogFormDivComplexDialogContentBtnDummyPostButton2.OnClick;
 
                 #region Post back triggers population
 
                 // Unlike the toggle button, this trigger posts the form (BypassFormSubmit is
                 // false) to SaveDialogBoxForm on the current controller's own area and name, over
                 // Ajax with the form blocked.
-                onClickTriggers419.Add(new MVCViewElementPostBackTrigger {
+                onClickTriggers.Add(new MVCViewElementPostBackTrigger {
                     AreaName = this.AreaName, 
                     ControllerName = this.ControllerName, 
                     BypassFormSubmit = false, 
@@ -208,14 +208,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 
                 // The empty wrapper leaves the element's own help and title text blank; the
                 // visible heading comes from DialogTitle instead.
-                var textValueWrapper422 = new StringValueWrapper("");
+                var textValueWrapper = new StringValueWrapper("");
                 // AutoOpen is false, so this dialog stays closed until a trigger opens it; Esc and
                 // ModalClose both allow closing it, and it is sized 480 by 320.
                 this._mdboxModalInceptionLevel1 = new MVCViewModalDialog("AlraBex.ViewElements.ModalDialogBoxTests.mdboxModalInceptionLevel1ActionsAreaCloseBtn") {
                     Controller = this, 
                     Id = "mdboxModalInceptionLevel1", 
-                    HelpText = textValueWrapper422, 
-                    Title = textValueWrapper422, 
+                    HelpText = textValueWrapper, 
+                    Title = textValueWrapper, 
                     DialogTitle = new StringValueWrapper("Modal Level 1"), 
                     ActionsAreaCloseBtnText = new StringValueWrapper("Close"), 
                     AddTitle = BooleanValueWrapper.TRUE, 
@@ -260,14 +260,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             {
                 #region Element population
 
-                var textValueWrapper423 = new StringValueWrapper("Open Modal Level 2");
+                var textValueWrapper = new StringValueWrapper("Open Modal Level 2");
                 this._mdboxModalInceptionLevel1BtnModalInceptionLevel1Button = new MVCViewButton("AlraBex.ViewElements.ModalDialogBoxTests.btnModalInceptionLevel1Button") {
                     Controller = this, 
                     Id = "mdboxModalInceptionLevel1_btnModalInceptionLevel1Button", 
                     ParentElement = _mdboxModalInceptionLevel1, 
-                    HelpText = textValueWrapper423, 
-                    Title = textValueWrapper423, 
-                    Text = textValueWrapper423, 
+                    HelpText = textValueWrapper, 
+                    Title = textValueWrapper, 
+                    Text = textValueWrapper, 
                 };
 
                 #region Parameter values population
@@ -283,14 +283,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
                     this._mdboxModalInceptionLevel1BtnModalInceptionLevel1Button.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(textParameterValues);
                 }
 
-                var onClickTriggers425 = this._mdboxModalInceptionLevel1BtnModalInceptionLevel1Button.OnClick;
+                var onClickTriggers = this._mdboxModalInceptionLevel1BtnModalInceptionLevel1Button.OnClick;
 
                 #region Modal dialog box actions population
 
                 // The trigger refers to the second dialog only by Id; that Id must match the Id
                 // set in InitializeModalInceptionLevel2Element, and this method does not
                 // initialize that dialog itself.
-                onClickTriggers425.Add(new MVCViewElementOpenModalDialogBoxTrigger {
+                onClickTriggers.Add(new MVCViewElementOpenModalDialogBoxTrigger {
                     ModalDialogId = "mdboxModalInceptionLevel2", 
                     
                 });
@@ -313,14 +313,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
             {
                 #region Element population
 
-                var textValueWrapper426 = new StringValueWrapper("");
+                var textValueWrapper = new StringValueWrapper("");
                 // Same settings as level 1 except a slightly smaller size, 460 by 300, so the
                 // nested dialog fits inside the first one.
                 this._mdboxModalInceptionLevel2 = new MVCViewModalDialog("AlraBex.ViewElements.ModalDialogBoxTests.mdboxModalInceptionLevel2ActionsAreaCloseBtn") {
                     Controller = this, 
                     Id = "mdboxModalInceptionLevel2", 
-                    HelpText = textValueWrapper426, 
-                    Title = textValueWrapper426, 
+                    HelpText = textValueWrapper, 
+                    Title = textValueWrapper, 
                     DialogTitle = new StringValueWrapper("Modal level 2"), 
                     ActionsAreaCloseBtnText = new StringValueWrapper("Close"), 
                     AddTitle = BooleanValueWrapper.TRUE, 
