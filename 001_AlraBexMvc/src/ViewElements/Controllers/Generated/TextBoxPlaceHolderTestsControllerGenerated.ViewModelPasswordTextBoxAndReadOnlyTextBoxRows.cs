@@ -128,10 +128,10 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
         {
             if (_frmMainFormFdsBindedReadOnlyBoxesArea == null)
             {
-                var dynamicValueWrapper11 = new StringValueWrapper(@"Binded ReadOnly TextBoxes Area");
+                var helpText = new StringValueWrapper(@"Binded ReadOnly TextBoxes Area");
                 // One wrapper backs HelpText, Title and Legend. SentenceCode is the element key
                 // followed by ScreenElementHelpText.
-                _frmMainFormFdsBindedReadOnlyBoxesArea = new MVCViewFieldSet(@"AlraBex.ViewElements.TextBoxPlaceHolderTests.frmMainForm_fdsBindedReadOnlyBoxesArea") { Controller = this, Id = @"frmMainForm_fdsBindedReadOnlyBoxesArea", ParentElement = _frmMainForm, HelpText = dynamicValueWrapper11, Title = dynamicValueWrapper11, Legend = dynamicValueWrapper11, SentenceCode = @"AlraBex.ViewElements.TextBoxPlaceHolderTests.frmMainForm_fdsBindedReadOnlyBoxesArea.ScreenElementHelpText" };
+                _frmMainFormFdsBindedReadOnlyBoxesArea = new MVCViewFieldSet(@"AlraBex.ViewElements.TextBoxPlaceHolderTests.frmMainForm_fdsBindedReadOnlyBoxesArea") { Controller = this, Id = @"frmMainForm_fdsBindedReadOnlyBoxesArea", ParentElement = _frmMainForm, HelpText = helpText, Title = helpText, Legend = helpText, SentenceCode = @"AlraBex.ViewElements.TextBoxPlaceHolderTests.frmMainForm_fdsBindedReadOnlyBoxesArea.ScreenElementHelpText" };
                 _frmMainFormFdsBindedReadOnlyBoxesArea.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 // The table must be initialized before it is added, or a null child is added.
                 InitializeMainFormBindedReadOnlyBoxesAreaBindedReadOnlyTextBoxesElement();
