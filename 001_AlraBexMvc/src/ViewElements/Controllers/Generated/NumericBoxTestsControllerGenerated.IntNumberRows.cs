@@ -103,14 +103,14 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 			{
 				// One wrapper is shared by help text, title and text, so all three always show the
 				// same caption.
-				StringValueWrapper textValue17 = new StringValueWrapper("Int Number : ");
+				StringValueWrapper textWrapper = new StringValueWrapper("Int Number : ");
 				_lblIntegerNumericBoxLabel = new MVCViewLabel("AlraBex.ViewElements.NumericBoxTests.lblIntegerNumericBoxLabel")
 				{
 					Controller = this,
 					Id = "lblIntegerNumericBoxLabel",
-					HelpText = textValue17,
-					Title = textValue17,
-					Text = textValue17					
+					HelpText = textWrapper,
+					Title = textWrapper,
+					Text = textWrapper					
 				};
 				
 				// A sentence format needs one entry per placeholder. Each entry carries an empty
@@ -119,16 +119,16 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 				// data-sentencevalues attribute is written.
 				if (_lblIntegerNumericBoxLabel.Text is StringFormatValueWrapper)
 				{
-					List<object> sentenceValuesobject18 = new List<object>();
+					List<object> sentenceValues = new List<object>();
 					var format = (_lblIntegerNumericBoxLabel.Text as StringFormatValueWrapper);
-					foreach (IValueWrapper<string> valueobject18 in format.Values)
+					foreach (IValueWrapper<string> valueWrapper in format.Values)
 					{
-						sentenceValuesobject18.Add(new {
+						sentenceValues.Add(new {
 							value = string.Empty,
-							fallback = valueobject18.HasValue ? valueobject18.Value : string.Empty
+							fallback = valueWrapper.HasValue ? valueWrapper.Value : string.Empty
 					});
 					}
-					_lblIntegerNumericBoxLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValuesobject18);
+					_lblIntegerNumericBoxLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 			
 				// Publishing under the element Id lets the view look the label up by that key. A
@@ -167,13 +167,13 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 			if (_nbxIntegerNumericBox == null)
 			{
 				// The empty wrapper gives the number box no help text and no title.
-				StringValueWrapper textValue19 = new StringValueWrapper("");
+				StringValueWrapper textWrapper = new StringValueWrapper("");
 				_nbxIntegerNumericBox = new MvcViewNumericBox("AlraBex.ViewElements.NumericBoxTests.nbxIntegerNumericBox")
 				{
 					Controller = this,
 					Id = "nbxIntegerNumericBox",
-					HelpText = textValue19,
-					Title = textValue19,
+					HelpText = textWrapper,
+					Title = textWrapper,
 					ValueNode = () => Model.TestIntegerNumber,
 					Name = "nbxIntegerNumericBox"
 				};
@@ -289,30 +289,30 @@ namespace AlraBex.Mvc.ViewElements.Controllers.Generated
 			if (_lblIntegerNumericBoxPostedValueLabel == null)
 			{
 				// One wrapper again feeds help text, title and text of the posted-value caption.
-				StringValueWrapper textValue20 = new StringValueWrapper("Post Int Number : ");
+				StringValueWrapper textWrapper = new StringValueWrapper("Post Int Number : ");
 				_lblIntegerNumericBoxPostedValueLabel = new MVCViewLabel("AlraBex.ViewElements.NumericBoxTests.lblIntegerNumericBoxPostedValueLabel")
 				{
 					Controller = this,
 					Id = "lblIntegerNumericBoxPostedValueLabel",
-					HelpText = textValue20,
-					Title = textValue20,
-					Text = textValue20					
+					HelpText = textWrapper,
+					Title = textWrapper,
+					Text = textWrapper					
 				};
 				
 				// Same placeholder rule as the first label. One entry per format value, with an
 				// empty value and a fallback that is the wrapper text or an empty string.
 				if (_lblIntegerNumericBoxPostedValueLabel.Text is StringFormatValueWrapper)
 				{
-					List<object> sentenceValuesobject21 = new List<object>();
+					List<object> sentenceValues = new List<object>();
 					var format = (_lblIntegerNumericBoxPostedValueLabel.Text as StringFormatValueWrapper);
-					foreach (IValueWrapper<string> valueobject21 in format.Values)
+					foreach (IValueWrapper<string> valueWrapper in format.Values)
 					{
-						sentenceValuesobject21.Add(new {
+						sentenceValues.Add(new {
 							value = string.Empty,
-							fallback = valueobject21.HasValue ? valueobject21.Value : string.Empty
+							fallback = valueWrapper.HasValue ? valueWrapper.Value : string.Empty
 					});
 					}
-					_lblIntegerNumericBoxPostedValueLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValuesobject21);
+					_lblIntegerNumericBoxPostedValueLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
 			
 				// Published under the label Id so the view can find it.
