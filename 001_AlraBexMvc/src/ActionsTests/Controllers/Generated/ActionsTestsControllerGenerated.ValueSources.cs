@@ -122,8 +122,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 
 			Type resultViewModelType = null;
 
-            var switchTmp = viewModelName;
-			switch (switchTmp)
+			switch (viewModelName)
 			{
 				// Only this single view model name is mapped; any other name, including one
 				// differing only in case, reaches the default branch and throws.
