@@ -34,7 +34,6 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 		public virtual void InitializePostedViewModelDateTimeValueElement() {
 			if(_dtmbPostedViewModelDateTimeValue == null) {
 				var helpText = new StringValueWrapper("");
-				var title = helpText;
 					// Help text and title share one wrapper instance, so the tooltip always shows
 					// the same text as the help text, which is empty here.
 					_dtmbPostedViewModelDateTimeValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox("AlraBex.ActionsTests.ActionsTests.dtmbPostedViewModelDateTimeValue") {
@@ -45,7 +44,7 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 					IsEnabled = false,
 					HelpText = helpText,
 				
-					Title = title,
+					Title = helpText,
 				
 					Value = Model.ViewModelDateTimeValue
 				};
@@ -113,13 +112,12 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 		public virtual void InitializeMainFormViewModelElementsFieldSetMainFormViewModelActionsValueRowFieldViewModelActionsFieldSetElement() {
 			if(_frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRowTdFieldFdsViewModelActionsFieldSet == null) {
 				var helpText = new StringValueWrapper("ViewModel Actions");
-				var title = helpText;
 					_frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRowTdFieldFdsViewModelActionsFieldSet = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet("AlraBex.ActionsTests.ActionsTests.frmMainForm_fdsViewModelElementsFieldSet_tblMainForm_trViewModelActionsValueRow_tdField_fdsViewModelActionsFieldSet") {
 					Controller = this,
 					Id = "frmMainForm_fdsViewModelElementsFieldSet_tblMainForm_trViewModelActionsValueRow_tdField_fdsViewModelActionsFieldSet",
 					ParentElement = _frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRowTdField,
 					HelpText = helpText,
-					Title = title,
+					Title = helpText,
 				Legend = helpText, SentenceCode= "AlraBex.ActionsTests.ActionsTests.frmMainForm_fdsViewModelElementsFieldSet_tblMainForm_trViewModelActionsValueRow_tdField_fdsViewModelActionsFieldSet.ScreenElementHelpText"};
 				_frmMainFormFdsViewModelElementsFieldSetTblMainFormTrViewModelActionsValueRowTdFieldFdsViewModelActionsFieldSet.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				// Each button is initialized right before it is added, because its field is null
@@ -139,12 +137,11 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 		public virtual void InitializeViewModelPostActionButtonElement() {
 			if(_btnViewModelPostActionButton == null) {
 				var helpText = new StringValueWrapper("ViewModelPostAction");
-				var title = helpText;
 					_btnViewModelPostActionButton = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("AlraBex.ActionsTests.ActionsTests.btnViewModelPostActionButton") {
 					Controller = this,
 					Id = "btnViewModelPostActionButton",
 					HelpText = helpText,
-					Title = title,
+					Title = helpText,
 					Text = helpText};
 				// Only a format wrapper carries placeholder values. The plain StringValueWrapper
 				// set above skips this block. Any value without a value becomes an empty string,
@@ -187,12 +184,11 @@ namespace AlraBex.Mvc.ActionsTests.Controllers.Generated
 		public virtual void InitializeViewModelPostActionBoundArgumentsButtonElement() {
 			if(_btnViewModelPostActionBoundArgumentsButton == null) {
 				var helpText = new StringValueWrapper("Binded ViewModelPostAction");
-				var title = helpText;
 					_btnViewModelPostActionBoundArgumentsButton = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton("AlraBex.ActionsTests.ActionsTests.btnViewModelPostActionBoundArgumentsButton") {
 					Controller = this,
 					Id = "btnViewModelPostActionBoundArgumentsButton",
 					HelpText = helpText,
-					Title = title,
+					Title = helpText,
 					Text = helpText};
 				if(_btnViewModelPostActionBoundArgumentsButton.Text is StringFormatValueWrapper) {
 					var sentenceValues = new List<object>();
