@@ -64,11 +64,10 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                         Initializestep2ContainerElement();
                         _stpstep2.ChildElements.Add(_stpstep2TblContainer);
                     }
-                    var instance = _stpstep2;
                     {
                         // The label uses the same resource key as the step, while its text is
                         // fixed to "Step2".
-                        instance.AssociatedLabel = new MVCViewLabel("AlraBex.Vortaltests.EmployeeEdit.stpstep2"){ Id = "step2Label", Controller = this, Text = new StringValueWrapper(@"Step2"),  };
+                        _stpstep2.AssociatedLabel = new MVCViewLabel("AlraBex.Vortaltests.EmployeeEdit.stpstep2"){ Id = "step2Label", Controller = this, Text = new StringValueWrapper(@"Step2"),  };
                     }
                     
                     // Registration happens only after the container and label are attached. The
