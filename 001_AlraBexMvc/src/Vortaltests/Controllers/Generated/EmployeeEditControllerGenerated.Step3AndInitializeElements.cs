@@ -82,16 +82,14 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                     Initializestep_3Element();
                     _stpstep3.ChildElements.Add(_fdsstep_3);
                 }
-               var o = _stpstep3;
                  {
-                   var oLabelElement = new MVCViewLabel("AlraBex.Vortaltests.EmployeeEdit.stpstep3")
+                   var labelElement = new MVCViewLabel("AlraBex.Vortaltests.EmployeeEdit.stpstep3")
                    {
                        Id = "step3Label",
                        Controller = this,
                        Text = new StringValueWrapper("Step3"),
                    };
-                   o.AssociatedLabel = oLabelElement;  
-               var step = _stpstep3;
+                   _stpstep3.AssociatedLabel = labelElement;  
                // The label is set on the step before AddStep, so the manager receives the step
                // with its label already attached.
                _stpmStepManager.AddStep(_stpstep3);
@@ -102,7 +100,7 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                  // A step that resource configuration disables or hides is marked StepOver in the
                  // model's step manager, so navigation passes it by. The flags are read after
                  // GetServiceActionConfiguration, which takes the step as an argument.
-                 if (step.DisableByResource == true || step.InvisibleByResource == true) 
+                 if (_stpstep3.DisableByResource == true || _stpstep3.InvisibleByResource == true) 
                  {  
                      this.Model.StepManager.GetStepById("stpstep3").StepOver = true;
                  }
