@@ -533,7 +533,7 @@ namespace AlraBex.Entities.ModelTests
 
             foreach (IndexEntity it in (System.Collections.Generic.List<IndexEntity>)this)
             {
-                dr.SetString(0, it.TextAtt);
+                if (it.TextAtt != null) dr.SetString(0, it.TextAtt); else dr.SetDBNull(0);
                 dr.SetInt32(1, it.IntegerAtt);
                 dr.SetDecimal(2, it.DecimalAtt);
                 dr.SetBoolean(3, it.BooleanAtt);
@@ -548,7 +548,7 @@ namespace AlraBex.Entities.ModelTests
                 {
                     dr.SetDBNull(6);
                 }
-                dr.SetString(7, it.DefaultLanguage);
+                if (it.DefaultLanguage != null) dr.SetString(7, it.DefaultLanguage); else dr.SetDBNull(7);
                 dr.SetInt32(8, it.PersistOrder);
 
                 it.PrepareDataRecord(dr);

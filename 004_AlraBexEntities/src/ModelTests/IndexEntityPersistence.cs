@@ -49,7 +49,7 @@ namespace AlraBex.Entities.ModelTests
             counter = 0;
             foreach(IndexEntity item in this)
             {
-                record.SetString( 0, item.TextAtt );
+                if ( item.TextAtt != null ) { record.SetString( 0, item.TextAtt ); } else { record.SetDBNull( 0 ); }
                 record.SetInt32( 1, item.IntegerAtt );
                 record.SetDecimal( 2, item.DecimalAtt );
                 record.SetBoolean( 3, item.BooleanAtt );
@@ -58,7 +58,7 @@ namespace AlraBex.Entities.ModelTests
                 // A missing wrapper or a null value both become database NULL.
                 if ( item.MultiLangAtt != null && item.MultiLangAtt.Value != null ) { record.SetString( 6, (string) item.MultiLangAtt); } else { record.SetDBNull( 6 ); }
                 record.SetInt64( 7, item.Id );
-                record.SetString( 8, item.DefaultLanguage );
+                if ( item.DefaultLanguage != null ) { record.SetString( 8, item.DefaultLanguage ); } else { record.SetDBNull( 8 ); }
                 record.SetInt32( 9, item.VersionNumber );
                 record.SetInt32( 10, counter++ );
                 // Runs after the standard columns are set.

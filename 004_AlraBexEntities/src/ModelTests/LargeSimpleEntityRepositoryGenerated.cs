@@ -467,9 +467,9 @@ namespace AlraBex.Entities.ModelTests
             SqlDataRecord record = new SqlDataRecord(LargeSimpleEntityRecord);
             foreach (LargeSimpleEntity item in this)
             {
-                record.SetString(0, item.TextAtt);
-				record.SetString(1, item.TextAtt2);
-				record.SetString(2, item.TextAtt3);
+                if (item.TextAtt != null) record.SetString(0, item.TextAtt); else record.SetDBNull(0);
+				if (item.TextAtt2 != null) record.SetString(1, item.TextAtt2); else record.SetDBNull(1);
+				if (item.TextAtt3 != null) record.SetString(2, item.TextAtt3); else record.SetDBNull(2);
 				record.SetInt32(3, item.IntegerAtt);
 				record.SetInt32(4, item.IntegerAtt2);
 				record.SetInt32(5, item.IntegerAtt3);
@@ -559,9 +559,9 @@ namespace AlraBex.Entities.ModelTests
             this.counter = 0;
             foreach (LargeSimpleEntity item in this)
             {
-                record.SetString(0, item.TextAtt);
-				record.SetString(1, item.TextAtt2);
-				record.SetString(2, item.TextAtt3);
+                if (item.TextAtt != null) record.SetString(0, item.TextAtt); else record.SetDBNull(0);
+				if (item.TextAtt2 != null) record.SetString(1, item.TextAtt2); else record.SetDBNull(1);
+				if (item.TextAtt3 != null) record.SetString(2, item.TextAtt3); else record.SetDBNull(2);
 				record.SetInt32(3, item.IntegerAtt);
 				record.SetInt32(4, item.IntegerAtt2);
 				record.SetInt32(5, item.IntegerAtt3);

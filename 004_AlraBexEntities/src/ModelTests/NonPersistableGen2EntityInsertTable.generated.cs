@@ -37,20 +37,20 @@ namespace AlraBex.Entities.ModelTests
 			// record before advancing.
 			foreach(NonPersistableGen2Entity entity in this)
 			{
-				record.SetString(0, entity.TextAtt);
-				record.SetString(1, entity.TextAtt2);
+				if (entity.TextAtt != null) record.SetString(0, entity.TextAtt); else record.SetDBNull(0);
+				if (entity.TextAtt2 != null) record.SetString(1, entity.TextAtt2); else record.SetDBNull(1);
 				record.SetInt32(2, entity.IntegerAtt);
 				record.SetDecimal(3, entity.DecimalAtt);
 				record.SetBoolean(4, entity.BooleanAtt);
 				record.SetDateTime(5, entity.DateAtt);
-				// A null wrapper or a wrapper with a null value both become DBNull; other string
-				// columns pass straight to SetString.
+				// A null wrapper or a wrapper with a null value both become DBNull, as a null text does
+				// in the other string columns.
 				if (entity.MultiLangAtt != null && entity.MultiLangAtt.Value != null)
 					record.SetString(6, (string)entity.MultiLangAtt);
 				else
 					record.SetDBNull(6);
 				record.SetInt64(7, entity.SimpleGen2EntityNonPersistableCompositionOne2ManyId);
-				record.SetString(8, entity.DefaultLanguage);
+				if (entity.DefaultLanguage != null) record.SetString(8, entity.DefaultLanguage); else record.SetDBNull(8);
 				record.SetInt32(9, entity.PersistOrder);
 
 				// Lets the entity adjust the filled record just before it is yielded.

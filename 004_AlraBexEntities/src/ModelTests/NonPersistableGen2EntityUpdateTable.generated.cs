@@ -43,8 +43,8 @@ namespace AlraBex.Entities.ModelTests
 			counter = 0;
 			foreach(NonPersistableGen2Entity entity in this)
 			{
-				record.SetString(0, entity.TextAtt);
-				record.SetString(1, entity.TextAtt2);
+				if (entity.TextAtt != null) record.SetString(0, entity.TextAtt); else record.SetDBNull(0);
+				if (entity.TextAtt2 != null) record.SetString(1, entity.TextAtt2); else record.SetDBNull(1);
 				record.SetInt32(2, entity.IntegerAtt);
 				record.SetDecimal(3, entity.DecimalAtt);
 				record.SetBoolean(4, entity.BooleanAtt);
@@ -55,7 +55,7 @@ namespace AlraBex.Entities.ModelTests
 					record.SetDBNull(6);
 				record.SetInt64(7, entity. Id);
 				record.SetInt64(8, entity.SimpleGen2EntityNonPersistableCompositionOne2ManyId);
-				record.SetString(9, entity.DefaultLanguage);
+				if (entity.DefaultLanguage != null) record.SetString(9, entity.DefaultLanguage); else record.SetDBNull(9);
 				// The version is sent so the update procedure can compare it with the stored row.
 				record.SetInt32(10, entity.VersionNumber);
 				// RowIdx numbers rows 0, 1, 2... in enumeration order, letting the procedure's

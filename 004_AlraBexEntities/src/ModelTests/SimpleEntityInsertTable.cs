@@ -59,7 +59,7 @@ namespace AlraBex.Entities.ModelTests
 			// instead of a number.
 			foreach (SimpleEntity entity in this)
 			{
-				rec.SetString(0, entity.TextAtt);
+				if (entity.TextAtt != null) rec.SetString(0, entity.TextAtt); else rec.SetDBNull(0);
 				rec.SetInt32(1, entity.IntegerAtt);
 				rec.SetDecimal(2, entity.DecimalAtt);
 				rec.SetBoolean(3, entity.BooleanAtt);
@@ -95,7 +95,7 @@ namespace AlraBex.Entities.ModelTests
 					rec.SetInt64(12, entity.IndexEntitySimpleCompositionOne2ManyId.Value);
 				else
 					rec.SetDBNull(12);
-				rec.SetString(13, entity.DefaultLanguage);
+				if (entity.DefaultLanguage != null) rec.SetString(13, entity.DefaultLanguage); else rec.SetDBNull(13);
 				rec.SetInt32(14, entity.PersistOrder);
 
 				// Runs after all standard columns are set, so the entity can adjust or override

@@ -69,7 +69,7 @@ namespace AlraBex.Entities.ModelTests
 			counter = 0;
 			foreach (SimpleEntity entity in this)
 			{
-				rec.SetString(0, entity.TextAtt);
+				if (entity.TextAtt != null) rec.SetString(0, entity.TextAtt); else rec.SetDBNull(0);
 				rec.SetInt32(1, entity.IntegerAtt);
 				rec.SetDecimal(2, entity.DecimalAtt);
 				rec.SetBoolean(3, entity.BooleanAtt);
@@ -106,7 +106,7 @@ namespace AlraBex.Entities.ModelTests
 					rec.SetInt64(13, entity.IndexEntitySimpleCompositionOne2ManyId.Value);
 				else
 					rec.SetDBNull(13);
-				rec.SetString(14, entity.DefaultLanguage);
+				if (entity.DefaultLanguage != null) rec.SetString(14, entity.DefaultLanguage); else rec.SetDBNull(14);
 				rec.SetInt32(15, entity.VersionNumber);
 				// RowIdx numbers rows by position: the first row sent gets 0, the third gets 2,
 				// in every enumeration.

@@ -52,11 +52,11 @@ namespace AlraBex.Entities.ModelTests
     			
     			record.SetInt64(0, item.Id);
     			
-    			record.SetString(1, item.TextAtt);
+    			if (item.TextAtt != null) record.SetString(1, item.TextAtt); else record.SetDBNull(1);
     			
     			record.SetInt32(2, item.IntegerAtt);
     			
-    			record.SetString(3, item.DefaultLanguage);
+    			if (item.DefaultLanguage != null) record.SetString(3, item.DefaultLanguage); else record.SetDBNull(3);
     			
     			record.SetInt32(4, item.VersionNumber);
     			

@@ -62,9 +62,9 @@ namespace AlraBex.Entities.ModelTests
     			
     			// Exactly one value is set for every column on each row, so nothing from the
     			// previous entity carries over in the reused record.
-    			record.SetString(0, item.TextAtt);
+    			if (item.TextAtt != null) record.SetString(0, item.TextAtt); else record.SetDBNull(0);
     			
-    			record.SetString(1, item.TextAtt2);
+    			if (item.TextAtt2 != null) record.SetString(1, item.TextAtt2); else record.SetDBNull(1);
     			
     			record.SetInt32(2, item.IntegerAtt);
     			
@@ -90,7 +90,7 @@ namespace AlraBex.Entities.ModelTests
     			
     			if(item.SimpleGen2EntitySimpleCompositionOne2ManyId != null) record.SetInt64(8, item.SimpleGen2EntitySimpleCompositionOne2ManyId.Value); else record.SetDBNull(8);
     			
-    			record.SetString(9, item.DefaultLanguage);
+    			if(item.DefaultLanguage != null) record.SetString(9, item.DefaultLanguage); else record.SetDBNull(9);
     			
     			record.SetInt32(10, item.PersistOrder);
     			

@@ -66,9 +66,9 @@ namespace AlraBex.Entities.ModelTests
     		foreach (var item in this)
     		{
     			
-    			record.SetString(0, item.TextAtt);
+    			if (item.TextAtt != null) record.SetString(0, item.TextAtt); else record.SetDBNull(0);
     			
-    			record.SetString(1, item.TextAtt2);
+    			if (item.TextAtt2 != null) record.SetString(1, item.TextAtt2); else record.SetDBNull(1);
     			
     			record.SetInt32(2, item.IntegerAtt);
     			
@@ -93,7 +93,7 @@ namespace AlraBex.Entities.ModelTests
     			
     			if(item.SimpleGen2EntitySimpleCompositionOne2ManyId != null) record.SetInt64(9, item.SimpleGen2EntitySimpleCompositionOne2ManyId.Value); else record.SetDBNull(9);
     			
-    			record.SetString(10, item.DefaultLanguage);
+    			if(item.DefaultLanguage != null) record.SetString(10, item.DefaultLanguage); else record.SetDBNull(10);
     			
     			// The version number is sent along with each row.
     			record.SetInt32(11, item.VersionNumber);

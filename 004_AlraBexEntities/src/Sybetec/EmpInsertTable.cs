@@ -34,8 +34,8 @@ namespace AlraBex.Entities.Sybetec
         
             foreach (var item in this)
             {
-                record.SetString(0, item.Name);
-                record.SetString(1, item.UserName);
+                if (item.Name != null) record.SetString(0, item.Name); else record.SetDBNull(0);
+                if (item.UserName != null) record.SetString(1, item.UserName); else record.SetDBNull(1);
                 // Password must not be null, because its Length is read here.
                 record.SetBytes(2, 0, item.Password, 0, item.Password.Length);
                 record.SetInt64(3, item.CurrentRoleId);

@@ -21,7 +21,7 @@ namespace AlraBex.Entities.Sybetec
 			);
 			foreach (Tarefas entity in (List<Tarefas>)this)
 			{
-				record.SetString(0, entity.TaskName);
+				if(entity.TaskName != null) record.SetString(0, entity.TaskName); else record.SetDBNull(0);
 				if(entity.CategoryId != null) record.SetInt64(1, entity.CategoryId.Value); else record.SetDBNull(1);
 				record.SetInt32(2, entity.PersistOrder);
 				entity.PrepareDataRecord(record);
@@ -52,7 +52,7 @@ namespace AlraBex.Entities.Sybetec
 			this.counter = 0;
 			foreach (Tarefas entity in (List<Tarefas>)this)
 			{
-				record.SetString(0, entity.TaskName);
+				if(entity.TaskName != null) record.SetString(0, entity.TaskName); else record.SetDBNull(0);
 				if(entity.CategoryId != null) record.SetInt64(1, entity.CategoryId.Value); else record.SetDBNull(1);
 				record.SetInt64(2, entity.Id);
 				record.SetInt32(3, entity.VersionNumber);

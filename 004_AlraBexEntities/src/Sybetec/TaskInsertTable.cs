@@ -23,7 +23,7 @@ public class TaskInsertTable : InsertTable<Task>, IEnumerable<SqlDataRecord>
         // row before moving to the next one.
         foreach (Task item in this)
         {
-        	record.SetString(0, item.Name);
+        	if (item.Name != null) record.SetString(0, item.Name); else record.SetDBNull(0);
         	record.SetInt32(1, (int)item.Category);
         	// Missing dates are written as DBNull, since SetDateTime cannot take a null value.
         	if(item.NewEndDate != null)

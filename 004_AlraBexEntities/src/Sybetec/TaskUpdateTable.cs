@@ -25,7 +25,7 @@ public class TaskUpdateTable : UpdateTable<Task>, IEnumerable<SqlDataRecord>
         this.counter = 0;
         foreach (Task item in this)
         {
-        	record.SetString(0, item.Name);
+        	if (item.Name != null) record.SetString(0, item.Name); else record.SetDBNull(0);
         	record.SetInt32(1, (int)item.Category);
         	if(item.NewEndDate != null)
         	    record.SetDateTime(2,item.NewEndDate.Value);

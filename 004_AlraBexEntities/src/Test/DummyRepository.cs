@@ -293,7 +293,7 @@ namespace AlraBex.Entities.Test
                 if (__item.Name != null && __item.Name.Value != null) __record.SetString(0, (String)__item.Name); else __record.SetDBNull(0);
                 __record.SetInt32(1, (Int32)__item.State);
                 if ((DateTime?)(__item.ActivationDate) != null) __record.SetDateTime(2, ((DateTime?)(__item.ActivationDate)).Value); else __record.SetDBNull(2);
-                __record.SetString(3, (String)__item.DefaultLanguage);
+                if (__item.DefaultLanguage != null) __record.SetString(3, (String)__item.DefaultLanguage); else __record.SetDBNull(3);
                 __record.SetInt32(4, (Int32)__item.PersistOrder);
                 __item.PrepareDataRecord(__record);
                 yield return __record;
@@ -335,7 +335,7 @@ namespace AlraBex.Entities.Test
                 __record.SetInt32(1, (Int32)__item.State);
                 if ((DateTime?)(__item.ActivationDate) != null) __record.SetDateTime(2, ((DateTime?)(__item.ActivationDate)).Value); else __record.SetDBNull(2);
                 __record.SetInt64(3, (Int64)__item.Id);
-                __record.SetString(4, (String)__item.DefaultLanguage);
+                if (__item.DefaultLanguage != null) __record.SetString(4, (String)__item.DefaultLanguage); else __record.SetDBNull(4);
                 __record.SetInt32(5, (Int32)__item.VersionNumber);
                 __record.SetInt32(6, counter++);
                 __item.PrepareDataRecord(__record);

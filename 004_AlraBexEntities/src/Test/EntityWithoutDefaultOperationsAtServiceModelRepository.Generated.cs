@@ -42,7 +42,7 @@ namespace AlraBex.Entities.Test
 			SqlDataRecord record = new SqlDataRecord(new SqlMetaData("Name", System.Data.SqlDbType.NVarChar,100), new SqlMetaData("PersistOrder", System.Data.SqlDbType.Int));
 			foreach (EntityWithoutDefaultOperationsAtServiceModel entity in this)
 			{
-				record.SetString(0, entity.Name);
+				if (entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
 				record.SetInt32(1, entity.PersistOrder);
 				// Runs after the fixed columns are set, letting the entity add its own values to
 				// the same record.
@@ -74,7 +74,7 @@ namespace AlraBex.Entities.Test
 			counter = 0;
 			foreach (EntityWithoutDefaultOperationsAtServiceModel entity in this)
 			{
-				record.SetString(0, entity.Name);
+				if (entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
 				record.SetInt64(1, entity.Id);
 				record.SetInt32(2, entity.VersionNumber);
 				// RowIdx starts at 0 and rises by one per entity in enumeration order, so the

@@ -21,7 +21,7 @@ namespace AlraBex.Entities.Test
 			);
 			foreach (GrandChildListEntity entity in (List<GrandChildListEntity>)this)
 			{
-				record.SetString(0, entity.Name);
+				if(entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
 				if(entity.ChildEntityListChildrenId != null) record.SetInt64(1, entity.ChildEntityListChildrenId.Value); else record.SetDBNull(1);
 				record.SetInt32(2, entity.PersistOrder);
 				entity.PrepareDataRecord(record);
@@ -52,7 +52,7 @@ namespace AlraBex.Entities.Test
 			this.counter = 0;
 			foreach (GrandChildListEntity entity in (List<GrandChildListEntity>)this)
 			{
-				record.SetString(0, entity.Name);
+				if(entity.Name != null) record.SetString(0, entity.Name); else record.SetDBNull(0);
 				if(entity.ChildEntityListChildrenId != null) record.SetInt64(1, entity.ChildEntityListChildrenId.Value); else record.SetDBNull(1);
 				record.SetInt64(2, entity.Id);
 				record.SetInt32(3, entity.VersionNumber);

@@ -33,7 +33,7 @@ namespace AlraBex.Entities.Test
       foreach (var entity in this)
       {
         // Pass fields into the SqlDataRecord as per the table type schema
-		  record.SetString(0, entity.JoinAttribute);
+		  if (entity.JoinAttribute != null) record.SetString(0, entity.JoinAttribute); else record.SetDBNull(0);
         record.SetInt32(1, entity.PersistOrder);
         
         // This runs after the fields are set, so it can adjust or overwrite them before the row is

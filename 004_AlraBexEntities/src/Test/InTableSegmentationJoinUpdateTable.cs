@@ -37,7 +37,7 @@ namespace AlraBex.Entities.Test
       {
         // Pass fields into the SqlDataRecord as per the table type schema
         
-	      record.SetString(0, entity.JoinAttribute);
+	      if (entity.JoinAttribute != null) record.SetString(0, entity.JoinAttribute); else record.SetDBNull(0);
 	      record.SetInt64(1, entity.Id);
 	      record.SetInt32(2, entity.VersionNumber);
         

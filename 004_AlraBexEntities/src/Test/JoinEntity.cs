@@ -37,7 +37,7 @@ namespace AlraBex.Entities.Test
                 new Microsoft.SqlServer.Server.SqlMetaData("PersistOrder", SqlDbType.Int));
             foreach (InTableSegmentation item in this)
             {
-                rec.SetString(0, item.JoinAttribute);
+                if (item.JoinAttribute != null) rec.SetString(0, item.JoinAttribute); else rec.SetDBNull(0);
                 rec.SetString(1, item.RequiredAttribute);
                 if (item.NullableAttribute != null)
                 {
@@ -84,7 +84,7 @@ namespace AlraBex.Entities.Test
             counter = 0;
             foreach (InTableSegmentation item in this)
             {
-                rec.SetString(0, item.JoinAttribute);
+                if (item.JoinAttribute != null) rec.SetString(0, item.JoinAttribute); else rec.SetDBNull(0);
                 rec.SetInt64(1, item.Id);
                 rec.SetString(2, item.RequiredAttribute);
                 if (item.NullableAttribute != null)

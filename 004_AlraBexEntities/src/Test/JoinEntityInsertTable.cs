@@ -29,7 +29,7 @@ namespace AlraBex.Entities.Test
 				 
             foreach (var entity in this)
             {
-                rec.SetString(0, entity.Name);
+                if (entity.Name != null) rec.SetString(0, entity.Name); else rec.SetDBNull(0);
                 rec.SetInt32(1, entity.PersistOrder);
 
 				entity.PrepareDataRecord(rec);

@@ -32,7 +32,7 @@ namespace AlraBex.Entities.Test
             counter = 0;
             foreach (var entity in this)
             {
-                rec.SetString(0, entity.Name);
+                if (entity.Name != null) rec.SetString(0, entity.Name); else rec.SetDBNull(0);
                 rec.SetInt64(1, entity.Id);
                 rec.SetInt32(2, entity.VersionNumber);
                 // The counter is reset at the start of each enumeration, so a second enumeration

@@ -27,7 +27,7 @@ namespace AlraBex.Entities.Test
 
             foreach (JoinQueryInjection item in this)
             {
-                rec.SetString(0, item.Name);
+                if (item.Name != null) rec.SetString(0, item.Name); else rec.SetDBNull(0);
                 rec.SetInt32(1, item.PersistOrder);
 
                 // This runs after the standard columns are filled, so the item can see or
@@ -64,7 +64,7 @@ namespace AlraBex.Entities.Test
             counter = 0;
             foreach (JoinQueryInjection item in this)
             {
-                rec.SetString(0, item.Name);
+                if (item.Name != null) rec.SetString(0, item.Name); else rec.SetDBNull(0);
                 rec.SetInt64(1, item.Id);
                 rec.SetInt32(2, item.VersionNumber);
                 // Rows get positions 0, 1, 2 and so on in list order on the first pass.

@@ -39,7 +39,7 @@ namespace AlraBex.Entities.Test
 			var sqlDataRecord = new SqlDataRecord(tableDef);
 			foreach (PrefixSegmentation item in this)
 			{
-				sqlDataRecord.SetString(0, item.TestAttribute);
+				if (item.TestAttribute != null) sqlDataRecord.SetString(0, item.TestAttribute); else sqlDataRecord.SetDBNull(0);
 				sqlDataRecord.SetInt32(1, item.PersistOrder);
 				item.PrepareDataRecord(sqlDataRecord);
 				yield return (sqlDataRecord);

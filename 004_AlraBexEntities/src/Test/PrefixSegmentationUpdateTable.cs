@@ -25,7 +25,7 @@ namespace AlraBex.Entities.Test
 			this.counter = 0;
 			foreach (PrefixSegmentation entity in (List<PrefixSegmentation>)this)
 			{
-				record.SetString(0, entity.TestAttribute);
+				if (entity.TestAttribute != null) record.SetString(0, entity.TestAttribute); else record.SetDBNull(0);
 				record.SetInt64(1, entity.Id);
 				record.SetInt32(2, entity.VersionNumber);
 				record.SetInt32(3, this.counter++);
