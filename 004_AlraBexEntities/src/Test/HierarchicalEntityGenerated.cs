@@ -637,8 +637,9 @@ namespace AlraBex.Entities.Test
                     {
                         if (repository == null)
                         {
-                            repository = new HierarchicalEntityRepository(HierarchicalEntity.dataBaseName);                                
-                            repository.Initialize();
+                            HierarchicalEntityRepository newRepository = new HierarchicalEntityRepository(HierarchicalEntity.dataBaseName);
+                            newRepository.Initialize();
+                            repository = newRepository;
                         }
                     }
                 }
