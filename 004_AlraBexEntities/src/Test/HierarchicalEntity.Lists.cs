@@ -35,7 +35,7 @@ namespace AlraBex.Entities.Test
 			// One record is reused for every row, so each nullable column must be set or cleared
 			// on every pass, or a value from the previous entity would leak into this row.
 			var datarecord = new SqlDataRecord(columns);
-		
+			counter = 0;
 			foreach (var entity in this)
 			{
 				if (entity.AgrChildId != null)
@@ -80,8 +80,8 @@ namespace AlraBex.Entities.Test
 					datarecord.SetDBNull(5);
 				}
 				datarecord.SetInt32(6, entity.VersionNumber);
-				// counter is a field, so it keeps growing across enumerations of the same
-				// instance; a second pass starts RowIdx where the last one ended rather than at 0.
+				// counter is a field, reset at the start of each enumeration, so a second pass over
+				// the same instance starts RowIdx at 0 again.
 				datarecord.SetInt32(7, counter); counter ++;
 		
 				// Runs after the standard columns are filled, so the entity can adjust this row

@@ -9,8 +9,8 @@ namespace AlraBex.Entities.Test
     public class RootEntityUpdateTable : UpdateTable<RootEntity>, IEnumerable<SqlDataRecord>
     {
         /// <summary>
-        /// Never reset, so RowIdx keeps counting from the last value when this table is enumerated
-        /// again.
+        /// Reset at the start of each enumeration, so RowIdx starts from 0 again when this table
+        /// is enumerated again.
         /// </summary>
         private int counter;
 
@@ -53,6 +53,7 @@ namespace AlraBex.Entities.Test
 					new SqlMetaData("VersionNumber", SqlDbType.Int),
 					new SqlMetaData("RowIdx", SqlDbType.Int));
 
+            counter = 0;
             // Iterate over the given list
             foreach (RootEntity current in this)
             {
@@ -73,7 +74,7 @@ namespace AlraBex.Entities.Test
 				rec.SetInt64(3, current.Id);
 				
 				rec.SetInt32(4, current.VersionNumber);
-				// Post-increment: the first row ever sent gets RowIdx 0, then 1, 2.
+				// Post-increment: the first row of each enumeration gets RowIdx 0, then 1, 2.
 				rec.SetInt32(5, counter++);
                     
                 // Runs after the standard columns are set, so the entity can overwrite any of
