@@ -550,7 +550,7 @@ namespace AlraBex.Entities.Sybetec
                             }
                             break;
                         case "Password":
-                            if (!object.Equals(GetPersistenceValue("Password"), entityObj.Password))
+                            if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(GetPersistenceValue("Password"), entityObj.Password))
                             {
                                 return false;
                             }

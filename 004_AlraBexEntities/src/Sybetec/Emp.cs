@@ -957,7 +957,7 @@ namespace AlraBex.Entities.Sybetec
 								return false;
 							break;
 						case "Password" :
-							if (!Object.Equals(this.GetPersistenceValue("Password"), other.Password))
+							if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(this.GetPersistenceValue("Password"), other.Password))
 								return false;
 							break;
 						case "UserName" :

@@ -2895,7 +2895,7 @@ Namespace = "AlraBex.Entities.Test.AggregatedEntity"
 				foreach (string propertyName in DirtyProperties) {
 					switch (propertyName) {
 					case "Binary": {
-						if (!object.Equals(this.GetPersistenceValue("Binary"), repositoryVersion.Binary)) return false;
+						if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(this.GetPersistenceValue("Binary"), repositoryVersion.Binary)) return false;
 						break;
 					}
 					case "Boolean": {

@@ -1757,7 +1757,7 @@ namespace AlraBex.Entities.Test
                         default: continue;
                     }
 
-                    if (!object.Equals(GetPersistenceValue(propertyName), otherValue))
+                    if (!System.Collections.StructuralComparisons.StructuralEqualityComparer.Equals(GetPersistenceValue(propertyName), otherValue))
                     {
                         return false;
                     }
