@@ -530,7 +530,7 @@ namespace AlraBex.Entities.ModelTests
 
 		protected override void SerializeFields(BinaryWriter bw)
 		{
-			if (this.AggregationOne2Many != null && this.AggregationOne2Many.Count > 0)
+			if (this.AggregationOne2Many != null && (this.AggregationOne2Many.Count > 0 || this.AggregationOne2ManyRemovedIdsFilled))
 			{
 				bw.Write((Int16)1);
 				int count = this.AggregationOne2ManyIds.Count;
@@ -566,7 +566,7 @@ namespace AlraBex.Entities.ModelTests
 				bw.Write((Int16)2);
 				bw.Write(this.AggregationOne2OneId);
 			}
-			if (this.AggregationZero2Many != null && this.AggregationZero2Many.Count > 0)
+			if (this.AggregationZero2Many != null && (this.AggregationZero2Many.Count > 0 || this.AggregationZero2ManyRemovedIdsFilled))
 			{
 				bw.Write((Int16)3);
 				int count = this.AggregationZero2ManyIds.Count;

@@ -593,7 +593,7 @@ namespace AlraBex.Entities.Test
 				bw.Write(AggregationId);
 			}
 			 //if the aggregationList property is set
-			if (this.AggregationList != null && this.AggregationList.Count > 0)
+			if (this.AggregationList != null && (this.AggregationList.Count > 0 || this.AggregationListRemovedIdsFilled))
 			{
 				bw.Write((Int16)0x2);
 				int propertyItemsCount = this.AggregationListIds.Count;
@@ -631,7 +631,7 @@ namespace AlraBex.Entities.Test
 				bw.Write(NullableAggregationId.Value);
 			}
 			 //if the nullableAggregationList property is set
-			if (this.NullableAggregationList != null && this.NullableAggregationList.Count > 0)
+			if (this.NullableAggregationList != null && (this.NullableAggregationList.Count > 0 || this.NullableAggregationListRemovedIdsFilled))
 			{
 				bw.Write((Int16)0xd);
 				int propertyItemsCount = this.NullableAggregationListIds.Count;

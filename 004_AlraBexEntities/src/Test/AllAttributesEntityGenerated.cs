@@ -901,7 +901,7 @@ namespace AlraBex.Entities.Test {
 			return CLASS_NAME;
 		}
 		protected override void SerializeFields(System.IO.BinaryWriter bw) {
-			if(AddRemoveAggregation != null && AddRemoveAggregation.Count > 0) {
+			if(AddRemoveAggregation != null && (AddRemoveAggregation.Count > 0 || AddRemoveAggregationRemovedIdsFilled)) {
 				bw.Write((short)1);
 				int AddRemoveAggregationIdsCount = AddRemoveAggregationIds.Count;
 				bw.Write(AddRemoveAggregationIdsCount);				int AddRemoveAggregationIdsAddedCount = AddRemoveAggregationIds != null && AddRemoveAggregationIds.AddedIds != null ? AddRemoveAggregationIds.AddedIds.Count : 0;
@@ -1040,7 +1040,7 @@ namespace AlraBex.Entities.Test {
 				bw.Write((short)46);
 				bw.Write((long)Long);
 			}
-			if(MultipleAggregation != null && MultipleAggregation.Count > 0) {
+			if(MultipleAggregation != null && (MultipleAggregation.Count > 0 || MultipleAggregationRemovedIdsFilled)) {
 				bw.Write((short)47);
 				int MultipleAggregationIdsCount = MultipleAggregationIds.Count;
 				bw.Write(MultipleAggregationIdsCount);				int MultipleAggregationIdsAddedCount = MultipleAggregationIds != null && MultipleAggregationIds.AddedIds != null ? MultipleAggregationIds.AddedIds.Count : 0;

@@ -943,7 +943,7 @@ namespace AlraBex.Entities.Test
 			#endregion	
 			
 			#region ListAggregation
-			if (this.ListAggregation != null && this.ListAggregation.Count > 0)
+			if (this.ListAggregation != null && (this.ListAggregation.Count > 0 || this.ListAggregationRemovedIdsFilled))
             {
                 bw.Write((Int16)FieldTokens.ListAggregation);
                 int counter = ListAggregationIds.Count;
@@ -990,7 +990,7 @@ namespace AlraBex.Entities.Test
 			#endregion	
 			
 			#region ListNullableAggregation
-			if (this.ListNullableAggregation != null && this.ListNullableAggregation.Count > 0)
+			if (this.ListNullableAggregation != null && (this.ListNullableAggregation.Count > 0 || this.ListNullableAggregationRemovedIdsFilled))
             {
                 bw.Write((Int16)FieldTokens.ListNullableAggregation);
                 int counter = ListNullableAggregationIds.Count;

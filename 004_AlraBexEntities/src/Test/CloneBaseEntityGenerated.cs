@@ -567,7 +567,7 @@ namespace AlraBex.Entities.Test
 
 		protected override void SerializeFields(BinaryWriter bw)
 		{
-			if (Agg != null && Agg.Count > 0)
+			if (Agg != null && (Agg.Count > 0 || AggRemovedIdsFilled))
 			{
 				bw.Write((Int16)1);
 				int aggCount = AggIds.Count;

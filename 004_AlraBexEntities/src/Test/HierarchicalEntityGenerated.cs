@@ -760,7 +760,7 @@ namespace AlraBex.Entities.Test
 				bw.Write(this.AgrChildId.Value);
 			}
 			//HierarchicalEntity.AgrChildren
-			if(this.AgrChildren != null && this.AgrChildren.Count > 0)
+			if(this.AgrChildren != null && (this.AgrChildren.Count > 0 || this.AgrChildrenRemovedIdsFilled))
 			{
 				bw.Write((short)2);
 				int itemsCount = this.AgrChildrenIds.Count;
@@ -798,7 +798,7 @@ namespace AlraBex.Entities.Test
 				this.Child.SerializeToBinary(bw);
 			}
 			//HierarchicalEntity.Children
-			if(this.Children != null && this.Children.Count > 0)
+			if(this.Children != null && (this.Children.Count > 0 || this.ChildrenRemovedIdsFilled))
 			{
 				bw.Write((short)5);
 				int itemsCount = (this.Children != null) ? this.Children.Count : 0;
