@@ -1202,7 +1202,9 @@ namespace AlraBex.Entities.Test
 			//HierarchicalEntity.AgrChild
 			if(string.Equals(fieldName, "AgrChild"))
 			{
+				reader.Read();
 				this.AgrChildId = new System.Nullable<long>(Convert.ToInt64(reader.Value));
+				reader.Read();
 				return;
 			}
 			//HierarchicalEntity.AgrChildren
@@ -1234,7 +1236,9 @@ namespace AlraBex.Entities.Test
 			//HierarchicalEntity.ReqAgrChild
 			if(string.Equals(fieldName, "ReqAgrChild"))
 			{
+				reader.Read();
 				this.ReqAgrChildId = new System.Nullable<long>(Convert.ToInt64(reader.Value));
+				reader.Read();
 				return;
 			}
 			//HierarchicalEntity.ReqChild
