@@ -1328,14 +1328,14 @@ namespace AlraBex.Entities.ModelTests
 		public override void MergeVersions(BaseEntity entity)
 		{
 		    IndexEntity other = (IndexEntity)entity;
-			this.BooleanAtt = other.BooleanAtt;
-			this.DateAtt = other.DateAtt;
-			this.DecimalAtt = other.DecimalAtt;
-			this.DefaultLanguage = other.DefaultLanguage;
-			this.EnumAtt = other.EnumAtt;
-			this.IntegerAtt = other.IntegerAtt;
-			this.MultiLangAtt = other.MultiLangAtt;
-			this.TextAtt = other.TextAtt;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("BooleanAtt")) this.BooleanAtt = other.BooleanAtt;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("DateAtt")) this.DateAtt = other.DateAtt;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("DecimalAtt")) this.DecimalAtt = other.DecimalAtt;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("DefaultLanguage")) this.DefaultLanguage = other.DefaultLanguage;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("EnumAtt")) this.EnumAtt = other.EnumAtt;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("IntegerAtt")) this.IntegerAtt = other.IntegerAtt;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("MultiLangAtt")) this.MultiLangAtt = other.MultiLangAtt;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("TextAtt")) this.TextAtt = other.TextAtt;
 			
 			this.VersionNumber = other.VersionNumber;
 		}

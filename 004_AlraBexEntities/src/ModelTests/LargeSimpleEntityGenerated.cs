@@ -1699,31 +1699,31 @@ namespace AlraBex.Entities.ModelTests
         }
 
         /// <summary>
-        /// Copies the attributes, modified and previous persisted versions from the instance into this one.
+        /// Copies the attributes not changed locally, and the version number, from the instance into this one.
         /// </summary>
         /// <param name="entity">The entity to copy the attributes from.</param>
         public override void MergeVersions(BaseEntity entity)
         {
 			var e = (LargeSimpleEntity)entity; 
 
-            this.BooleanAtt = e.BooleanAtt;
-            this.BooleanAtt2 = e.BooleanAtt2;
-            this.BooleanAtt3 = e.BooleanAtt3;
-            this.DateAtt = e.DateAtt;
-            this.DateAtt2 = e.DateAtt2;
-            this.DateAtt3 = e.DateAtt3;
-            this.DecimalAtt = e.DecimalAtt;
-            this.DecimalAtt2 = e.DecimalAtt2;
-            this.DecimalAtt3 = e.DecimalAtt3;
-            this.EnumAtt = e.EnumAtt;
-            this.EnumAtt2 = e.EnumAtt2;
-            this.EnumAtt3 = e.EnumAtt3;
-            this.IntegerAtt = e.IntegerAtt;
-            this.IntegerAtt2 = e.IntegerAtt2;
-            this.IntegerAtt3 = e.IntegerAtt3;
-            this.TextAtt = e.TextAtt;
-            this.TextAtt2 = e.TextAtt2;
-            this.TextAtt3 = e.TextAtt3;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("BooleanAtt")) this.BooleanAtt = e.BooleanAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("BooleanAtt2")) this.BooleanAtt2 = e.BooleanAtt2;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("BooleanAtt3")) this.BooleanAtt3 = e.BooleanAtt3;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DateAtt")) this.DateAtt = e.DateAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DateAtt2")) this.DateAtt2 = e.DateAtt2;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DateAtt3")) this.DateAtt3 = e.DateAtt3;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DecimalAtt")) this.DecimalAtt = e.DecimalAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DecimalAtt2")) this.DecimalAtt2 = e.DecimalAtt2;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DecimalAtt3")) this.DecimalAtt3 = e.DecimalAtt3;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("EnumAtt")) this.EnumAtt = e.EnumAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("EnumAtt2")) this.EnumAtt2 = e.EnumAtt2;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("EnumAtt3")) this.EnumAtt3 = e.EnumAtt3;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("IntegerAtt")) this.IntegerAtt = e.IntegerAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("IntegerAtt2")) this.IntegerAtt2 = e.IntegerAtt2;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("IntegerAtt3")) this.IntegerAtt3 = e.IntegerAtt3;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("TextAtt")) this.TextAtt = e.TextAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("TextAtt2")) this.TextAtt2 = e.TextAtt2;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("TextAtt3")) this.TextAtt3 = e.TextAtt3;
             this.VersionNumber = e.VersionNumber;
         }		      		
 		#endregion		

@@ -742,12 +742,12 @@ namespace AlraBex.Entities.ModelTests {
 
         public override void MergeVersions(BaseEntity entity) {
             NonPersistableEntity obj = (NonPersistableEntity) entity;
-            BooleanAtt = obj.BooleanAtt;
-            DateAtt = obj.DateAtt;
-            DecimalAtt = obj.DecimalAtt;
-            IntegerAtt = obj.IntegerAtt;
-            TextAtt = obj.TextAtt;
-            TextAtt2 = obj.TextAtt2;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("BooleanAtt")) BooleanAtt = obj.BooleanAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DateAtt")) DateAtt = obj.DateAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DecimalAtt")) DecimalAtt = obj.DecimalAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("IntegerAtt")) IntegerAtt = obj.IntegerAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("TextAtt")) TextAtt = obj.TextAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("TextAtt2")) TextAtt2 = obj.TextAtt2;
             VersionNumber = obj.VersionNumber;
         }
         #endregion

@@ -983,14 +983,14 @@ namespace AlraBex.Entities.ModelTests {
         
         public override void MergeVersions(BaseEntity entity) {
             NonPersistableGen2Entity entityToMerge = ((NonPersistableGen2Entity)(entity));
-            this.BooleanAtt = entityToMerge.BooleanAtt;
-            this.DateAtt = entityToMerge.DateAtt;
-            this.DecimalAtt = entityToMerge.DecimalAtt;
-            this.DefaultLanguage = entityToMerge.DefaultLanguage;
-            this.IntegerAtt = entityToMerge.IntegerAtt;
-            this.MultiLangAtt = entityToMerge.MultiLangAtt;
-            this.TextAtt = entityToMerge.TextAtt;
-            this.TextAtt2 = entityToMerge.TextAtt2;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("BooleanAtt")) this.BooleanAtt = entityToMerge.BooleanAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DateAtt")) this.DateAtt = entityToMerge.DateAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DecimalAtt")) this.DecimalAtt = entityToMerge.DecimalAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DefaultLanguage")) this.DefaultLanguage = entityToMerge.DefaultLanguage;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("IntegerAtt")) this.IntegerAtt = entityToMerge.IntegerAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("MultiLangAtt")) this.MultiLangAtt = entityToMerge.MultiLangAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("TextAtt")) this.TextAtt = entityToMerge.TextAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("TextAtt2")) this.TextAtt2 = entityToMerge.TextAtt2;
             this.VersionNumber = entityToMerge.VersionNumber;
         }
         

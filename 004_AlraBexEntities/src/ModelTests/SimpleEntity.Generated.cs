@@ -2125,17 +2125,18 @@ namespace AlraBex.Entities.ModelTests {
 
         public override void MergeVersions(BaseEntity entity)
         {
-            // Attribute values and the version number are copied through the setters, so each
-            // difference is recorded as a change; relation ids and the child list are not merged.
+            // Attribute values not changed locally, and the version number, are copied through the
+            // setters, so each difference is recorded as a change; relation ids and the child list
+            // are not merged.
             var currentVal = (SimpleEntity)entity;
-            this.BooleanAtt = currentVal.BooleanAtt;
-            this.DateAtt = currentVal.DateAtt;
-            this.DecimalAtt = currentVal.DecimalAtt;
-            this.DefaultLanguage = currentVal.DefaultLanguage;
-            this.EnumAtt = currentVal.EnumAtt;
-            this.IntegerAtt = currentVal.IntegerAtt;
-            this.MultiLangAtt = currentVal.MultiLangAtt;
-            this.TextAtt = currentVal.TextAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("BooleanAtt")) this.BooleanAtt = currentVal.BooleanAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DateAtt")) this.DateAtt = currentVal.DateAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DecimalAtt")) this.DecimalAtt = currentVal.DecimalAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("DefaultLanguage")) this.DefaultLanguage = currentVal.DefaultLanguage;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("EnumAtt")) this.EnumAtt = currentVal.EnumAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("IntegerAtt")) this.IntegerAtt = currentVal.IntegerAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("MultiLangAtt")) this.MultiLangAtt = currentVal.MultiLangAtt;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("TextAtt")) this.TextAtt = currentVal.TextAtt;
             this.VersionNumber = currentVal.VersionNumber;
             
         }

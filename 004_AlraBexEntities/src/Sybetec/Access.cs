@@ -574,9 +574,9 @@ namespace AlraBex.Entities.Sybetec
 		{
 		    Access entityObj = (Access) entity;
 
-			AccessState = entityObj.AccessState;
-			Password = entityObj.Password;
-			UserName = entityObj.UserName;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("AccessState")) AccessState = entityObj.AccessState;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("Password")) Password = entityObj.Password;
+			if (DirtyProperties == null || !DirtyProperties.ContainsKey("UserName")) UserName = entityObj.UserName;
 			VersionNumber = entityObj.VersionNumber;
         }
 		#endregion

@@ -973,9 +973,9 @@ namespace AlraBex.Entities.Sybetec
 			public override void MergeVersions(BaseEntity entity)
 			{
 				Emp other = (Emp)entity;
-				Name = other.Name;
-				Password = other.Password;
-				UserName = other.UserName;
+				if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) Name = other.Name;
+				if (DirtyProperties == null || !DirtyProperties.ContainsKey("Password")) Password = other.Password;
+				if (DirtyProperties == null || !DirtyProperties.ContainsKey("UserName")) UserName = other.UserName;
 				VersionNumber = other.VersionNumber;
 			}
 			#endregion

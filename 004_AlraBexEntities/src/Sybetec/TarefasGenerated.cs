@@ -804,7 +804,7 @@ public virtual string TaskName
         public override void MergeVersions(BaseEntity entity)
         {
             Tarefas other = (Tarefas)entity;
-            this.TaskName = other.TaskName;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("TaskName")) this.TaskName = other.TaskName;
 
             this.VersionNumber = other.VersionNumber;
         }

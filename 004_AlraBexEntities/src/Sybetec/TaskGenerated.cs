@@ -663,10 +663,10 @@ namespace AlraBex.Entities.Sybetec {
 		public override void MergeVersions(BaseEntity entity)
 		{
 			Task newer = (Task)entity;
-            this.Category = newer.Category;
-            this.Name = newer.Name;
-            this.NewEndDate = newer.NewEndDate;
-            this.NewStartDate = newer.NewStartDate;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("Category")) this.Category = newer.Category;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name")) this.Name = newer.Name;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("NewEndDate")) this.NewEndDate = newer.NewEndDate;
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("NewStartDate")) this.NewStartDate = newer.NewStartDate;
 			this.VersionNumber = newer.VersionNumber;
 		}
 
