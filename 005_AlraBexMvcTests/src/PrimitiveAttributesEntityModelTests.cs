@@ -9,6 +9,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.Practices.Mvc.Tests.TreeModel;
 
 namespace AlraBex.Mvc.Tests
@@ -80,6 +81,19 @@ namespace AlraBex.Mvc.Tests
             // Contains uses reference equality unless INode overrides Equals, so this checks that
             // the BinaryAtt field and the child-list entry are one instance.
             Assert.IsTrue(dataBefore.ChildNodes.Contains<INode>(dataBefore.BinaryAtt), "Asserts that the same instance is referenced on the typed field and inside the child nodes list.");
+        }
+
+        [Test]
+        public void CloneCopiesTheTextListItems()
+        {
+            PrimitiveAttributesEntityModel source = new PrimitiveAttributesEntityModel();
+            source.TextListAtt.Value = new NodeBase<StringValueNode>();
+            source.TextListAtt.Value.AddChildNode(new StringValueNode { Value = "first" });
+
+            PrimitiveAttributesEntityModel clone = source.Clone(false);
+            clone.TextListAtt.Value.First().Value = "changed";
+
+            Assert.AreEqual("first", source.TextListAtt.Value.First().Value);
         }
     }
 }
