@@ -214,6 +214,10 @@ namespace AlraBex.Mvc.Tests.Screens
 
             StringAssert.Contains("<div id=\"grdCustomQueryResultGrid\">", fragment);
             StringAssert.Contains("<td>" + userName + "</td>", fragment);
+
+            string page = site.Post("Vortaltests/EmployeeManagement/CustomQueryResultGridGoToPage", true, "folderName", folder, "folderCode", folder, "pageNumber", "0", "startIdx", "0", "endIdx", "9");
+
+            StringAssert.Contains("<td>" + userName + "</td>", page);
         }
     }
 }

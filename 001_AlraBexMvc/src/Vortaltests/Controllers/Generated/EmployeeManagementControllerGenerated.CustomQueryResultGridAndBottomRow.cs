@@ -55,6 +55,9 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                     // Arguments come from a separate GetAllMvcViewArguments call for each
                     // paginator, so the two triggers share no collection.
                     numberedGrid.PostBackTrigger.Arguments = GetAllMvcViewArguments();
+                    // The folder goes with the page request, whose new model runs the folder's query again.
+                    numberedGrid.PostBackTrigger.Arguments.Add(new MVCViewArgument { Name = "folderName", Value = new StringValueWrapper(FolderFolderName) });
+                    numberedGrid.PostBackTrigger.Arguments.Add(new MVCViewArgument { Name = "folderCode", Value = new StringValueWrapper(FolderFolderCode) });
                     _grdCustomQueryResultGrid.Paginators.Add(numberedGrid);
 
                     //Gradual grid
@@ -64,6 +67,8 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated
                     gradualBindGrid.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";
                     gradualBindGrid.PostBackTrigger.ControllerName = "EmployeeManagement";
                     gradualBindGrid.PostBackTrigger.Arguments = GetAllMvcViewArguments();
+                    gradualBindGrid.PostBackTrigger.Arguments.Add(new MVCViewArgument { Name = "folderName", Value = new StringValueWrapper(FolderFolderName) });
+                    gradualBindGrid.PostBackTrigger.Arguments.Add(new MVCViewArgument { Name = "folderCode", Value = new StringValueWrapper(FolderFolderCode) });
                     _grdCustomQueryResultGrid.Paginators.Add(gradualBindGrid);
 
                     //Setting the gradual grid as the active paginator

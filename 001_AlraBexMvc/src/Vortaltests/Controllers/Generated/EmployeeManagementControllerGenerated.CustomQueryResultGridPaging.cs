@@ -8,8 +8,8 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 	public abstract partial class EmployeeManagementControllerGenerated {
 		#region CustomQueryResultGrid Grid
 		/// <summary>
-		/// Performs Go To page of the custom query result grid, with the same arguments, credit check and
-		/// hook order as ResultListGoToPage.
+		/// Performs Go To page of the custom query result grid, with the arguments of ResultListGoToPage
+		/// and the folder's name and code, and the same credit check and hook order.
 		/// </summary>
 		[AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
 		public ActionResult CustomQueryResultGridGoToPage(
@@ -22,7 +22,9 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 			bool? displayAdvancedParams,
 			EmployeeSearchOrderParamDataContract? orderParam,
 			bool? searchExecuted,
-			string name) {
+			string name,
+			string folderName,
+			string folderCode) {
 			_currentPerspective = perspective;
 			_resultListGoToPageAllWords2Search = allWords2Search;
 			_resultListGoToPagePageNumber = pageNumber;
@@ -33,13 +35,15 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 			_resultListGoToPageOrderParam = orderParam;
 			_resultListGoToPageSearchExecuted = searchExecuted;
 			_resultListGoToPageName = name;
+			_folderFolderName = folderName;
+			_folderFolderCode = folderCode;
 			if(ModelStorageEnabled) {
 				this.ProcessResultListGoToPageBoundArguments();
 				this.UpdateCurrentContextUrl();
 			}
 			if(ModelStorageEnabled == false && base.Model == null) {
-				AvoidCallingInitTransaction = true;
-				this.InitializeModel(false, this.ProcessResultListGoToPageBoundArguments);
+				// The init transaction loads the extra folders, where the page's folder is looked up.
+				this.InitializeModel(true, null, this.ProcessResultListGoToPageBoundArguments);
 				base.Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Employee Management"));
 			}
 			ActionResult actionResult = new EmptyResult();

@@ -245,17 +245,19 @@ namespace AlraBex.Mvc.Vortaltests.Controllers.Generated {
 		/// Performs Go To page
 		/// </summary>
 		protected virtual ActionResult CustomQueryResultGridGoToPageInternal() {		  
-			// Tests and refreshes the matching-results grid and calls PerformSearch rather than
-			// PerformCustomSearch, so the custom query result is neither reloaded nor redrawn
-			// here.
+			// Runs the folder's query again for the requested rows (a new model holds none) and
+			// redraws the custom query result grid.
 			var endIdx = Model.SearchCriteria.Value.EndIdx.Value;
 			var defaultPageSize = Model.EndIndex.HasValue ? Model.EndIndex.Value.Value : int.Parse(System.Configuration.ConfigurationManager.AppSettings["DefaultGridPageSize"]);
-			if(Model.MatchingResult.Value == null || (endIdx > Model.MatchingResult.Value.ChildNodesCount && endIdx > defaultPageSize)) {
+			if(Model.CustomQueryResult.Value == null || Model.CustomQueryResult.Value.ChildNodesCount == 0 || (endIdx > Model.CustomQueryResult.Value.ChildNodesCount && endIdx > defaultPageSize)) {
 				Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
 				Model.EndIndex.Value = (int)endIdx + 1;
-				PerformSearch(ModelStorageEnabled);
+				Model.SelectedFolder.Value = GetSelectedFolder(FolderFolderName, FolderFolderCode);
+				Model.CustomQueryResult.Value = new NodeBase<QueryResultRowModelValueNode>();
+				Model.CustomSearchMode.Value = true;
+				PerformCustomSearch();
 			}
-			RefreshMatchingResultsGrid(Model.PageNumber.Value.Value);
+			RefreshCustomSearchGrid(Model.PageNumber.Value.Value);
 			return new EmptyResult();
 		}
 		
