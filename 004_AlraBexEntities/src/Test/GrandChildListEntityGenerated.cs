@@ -617,7 +617,7 @@ namespace AlraBex.Entities.Test
             GrandChildListEntity other = (GrandChildListEntity)entity;
             // Takes the other's Name unless this entity changed it, and the other's version; call
             // this only after AutoMergeIsPossible has returned true.
-            if (DirtyProperties == null || !DirtyProperties.Contains("Name"))
+            if (DirtyProperties == null || !DirtyProperties.ContainsKey("Name"))
                 Name = other.Name;
             VersionNumber = other.VersionNumber;
         }

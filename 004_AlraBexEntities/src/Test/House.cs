@@ -944,17 +944,7 @@ namespace AlraBex.Entities.Test
 
 		private bool IsDirtyProperty(string propertyName)
 		{
-			if (DirtyProperties != null)
-			{
-				foreach (string dirtyPropertyName in DirtyProperties)
-				{
-					if (dirtyPropertyName == propertyName)
-					{
-						return true;
-					}
-				}
-			}
-			return false;
+			return DirtyProperties != null && DirtyProperties.ContainsKey(propertyName);
 		}
 
 		#endregion

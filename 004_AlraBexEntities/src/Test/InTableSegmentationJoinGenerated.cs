@@ -547,19 +547,10 @@ namespace AlraBex.Entities.Test
 		public override void MergeVersions(BaseEntity entity)
 		{
 			InTableSegmentationJoin modifiedVersion = (InTableSegmentationJoin)entity;
-			if (!IsDirtyProperty("JoinAttribute"))
+			if (this.DirtyProperties == null || !this.DirtyProperties.ContainsKey("JoinAttribute"))
 				this.JoinAttribute = modifiedVersion.JoinAttribute;
 
 			this.VersionNumber = modifiedVersion.VersionNumber;
-		}
-
-		private bool IsDirtyProperty(String propertyName)
-		{
-			if (this.DirtyProperties != null)
-				foreach (String dirtyProperty in this.DirtyProperties)
-					if (String.Equals(dirtyProperty, propertyName))
-						return true;
-			return false;
 		}
 
 		#endregion
