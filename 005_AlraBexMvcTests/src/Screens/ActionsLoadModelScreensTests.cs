@@ -13,6 +13,7 @@ namespace AlraBex.Mvc.Tests.Screens
         [TestCase("ActionsTests/ActionsTests/Index", "id=\"btnViewModelPostActionBoundArgumentsButton\"")]
         [TestCase("ActionsTests/PostActionTests/Index", "<option value=\"4\">4</option>")]
         [TestCase("ModelTests/SimpleGen2EntityTests/Index", "<label id=\"EntityTextAttLabel\">Entity TextAtt</label><textarea id=\"txaEntityTextAtt\"")]
+        [TestCase("ModelTests/SimpleGen2EntityTests/Index", "<input id=\"nbxEntityDecimalAtt\" name=\"nbxEntityDecimalAtt\" type=\"text\" data-mask=\"Decimal\"")]
         [TestCase("LoadTests/LoadTests/Index", "id=\"btnCallExceptionLoadTest\"")]
         public void EntryActionRendersTheScreen(string path, string element)
         {

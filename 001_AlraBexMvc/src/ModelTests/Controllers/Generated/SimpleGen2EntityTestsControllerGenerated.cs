@@ -374,8 +374,8 @@ namespace AlraBex.Mvc.ModelTests.Controllers.Generated
                     Title = (IValueWrapper<string>)_nbxEntityDecimalAtt_toolTip_string_label, 
                 };
 
-                // The mask assigned to this box is Integer.
-                _nbxEntityDecimalAtt.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Integer;
+                // The Decimal mask lets the box take fractional values.
+                _nbxEntityDecimalAtt.MaskType = Fenlalio.CommonLibrary.Common.NumberDataMask.Decimal;
                 _nbxEntityDecimalAtt.Value = Model.Entity.Value.DecimalAtt;
                 if (Model.Entity.Value.DecimalAtt != null && Model.Entity.Value.DecimalAtt.MinValue != null && Model.Entity.Value.DecimalAtt.MinValue.HasValue) {
                     _nbxEntityDecimalAtt.MinValue = Model.Entity.Value.DecimalAtt.MinValue;
