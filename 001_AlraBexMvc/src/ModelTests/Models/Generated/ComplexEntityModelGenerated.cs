@@ -55,8 +55,8 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 
 		private void CompositionsOnAddedValueItem(CompositeEntityModelValueNode childNode)
 		{
-			// The parent Id is read when the item is added, so children added before a markAsNew
-			// clone gets its fresh Id keep the old value.
+			// The parent Id is read when the item is added; a later change of Id does not reach
+			// the children.
 			childNode.Value.ComplexEntityCompositionsId.Value=Id.Value;
 		}
 
@@ -146,6 +146,12 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 
 			// Id is set before the children, so the handlers below give them this Id.
 			result.Id.Value = Id.Value; 
+			if (markAsNew)
+      {
+        // A new Id is made here before the children are added, so their parent ids take it.
+        result.MarkNew();
+        result.Id = GenerateRandomId();
+      }
 
 			// Unlike the aggregate entity, children here are deep-cloned with the same markAsNew
 			// flag.
@@ -168,13 +174,6 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 				}
 			}
 
-			if (markAsNew)
-      {
-        // A new Id is made here after children were linked; their parent ids are not updated to
-        // it.
-        result.MarkNew();
-        result.Id = GenerateRandomId();
-      }
 			return result;
 		}
 

@@ -207,6 +207,13 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 			 // Id is copied before the children are placed, so the handlers set their parent ids
 			 // to it.
 			 node.Id.Value = this.Id.Value;
+		     // A new copy gets a fresh random id and new state before its children are placed, so
+		     // they carry the new parent id.
+		     if (markAsNew)
+		     {
+		         node.MarkNew();
+		         node.Id = MVCEntityModelBase.GenerateRandomId();
+		     }
 			 node.CompositionZero2One.Value = CompositionZero2One.HasValue ? CompositionZero2One.Value.Clone(markAsNew) : null;
 			 // An empty or missing collection is left as the new node's default rather than
 			 // copied.
@@ -226,14 +233,6 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 			     }
 			 }
 			 node.ComplexEntityCompositionsId.Value = this.ComplexEntityCompositionsId.Value;
-
-		     // A new copy gets a fresh random id and new state; its children still carry the old
-		     // parent id.
-		     if (markAsNew)
-		     {
-		         node.MarkNew();
-		         node.Id = MVCEntityModelBase.GenerateRandomId();
-		     }
 
 		     return node;
 		}

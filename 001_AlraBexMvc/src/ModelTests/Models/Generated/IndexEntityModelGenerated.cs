@@ -262,6 +262,11 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
             // Id is copied right after the initializer, before the children are added, so the
             // add handler links them to it; the markAsNew branch below overrides it.
             clone.Id.Value = Id.Value;
+            if (markAsNew)
+            {
+                clone.MarkNew();
+                clone.Id = GenerateRandomId();
+            }
             // An empty or unset composition is left as the new instance's default collection
             // rather than replaced with an empty one.
             if (this.SimpleCompositionOne2Many.HasValue && this.SimpleCompositionOne2Many.Value.ChildNodesCount > 0)
@@ -278,11 +283,6 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
             }
 			clone.DefaultLanguage.Value = this.DefaultLanguage.Value;
 			
-            if (markAsNew)
-            {
-                clone.MarkNew();
-                clone.Id = GenerateRandomId();
-            }
             return clone;
         }
         #endregion

@@ -329,6 +329,13 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 			node.MultiLangAtt.Value = MultiLangAtt.Value;
 			// Id is copied before the children are added, so the add handler links them to it.
 			node.Id.Value = Id.Value;
+			// MarkNew runs first, then Id is swapped for a random one, so the copy cannot share
+			// the source's key.
+			if (markAsNew)
+			{
+				node.MarkNew();
+				node.Id = MVCEntityModelBase.GenerateRandomId();
+			}
 			// A missing or empty child collection is left unset on the clone, so no empty
 			// container is made.
 			if (SimpleCompositionOne2Many.HasValue && SimpleCompositionOne2Many.Value.ChildNodesCount > 0)
@@ -342,7 +349,7 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 					node.SimpleCompositionOne2Many.Value.AddChildNode(new SimpleEntityModelValueNode(item.Value.Clone(markAsNew)));
 				}
 			}
-			// The foreign keys are copied as they are; only a markAsNew clone replaces Id below.
+			// The foreign keys are copied as they are; only a markAsNew clone replaced Id above.
 			node.SimpleEntitySimpleCompositionOne2ManyId.Value = SimpleEntitySimpleCompositionOne2ManyId.Value;
 			node.CompositeEntityCompositionZero2OneId.Value = CompositeEntityCompositionZero2OneId.Value;
 			node.CompositeEntityCompositionZero2ManyId.Value = CompositeEntityCompositionZero2ManyId.Value;
@@ -350,13 +357,6 @@ namespace AlraBex.Mvc.ModelTests.Models.Generated
 			node.CompositeEntityCompositionOne2ManyId.Value = CompositeEntityCompositionOne2ManyId.Value;
 			node.IndexEntitySimpleCompositionOne2ManyId.Value = IndexEntitySimpleCompositionOne2ManyId.Value;
 			node.DefaultLanguage.Value = DefaultLanguage.Value;
-			// MarkNew runs first, then Id is swapped for a random one, so the copy cannot share
-			// the source's key.
-			if (markAsNew)
-			{
-				node.MarkNew();
-				node.Id = MVCEntityModelBase.GenerateRandomId();
-			}
 
 			return node;
 		}

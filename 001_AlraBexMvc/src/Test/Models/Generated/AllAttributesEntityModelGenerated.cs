@@ -601,12 +601,16 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			
 				
 			// This runs after every value is copied, so the copied Id is overwritten with a random
-			// one. Composed children keep the owner ids they were given during copying; they are
-			// not restamped with the random Id.
+			// one, and the composed children are restamped with it.
 			if (markAsNew)
 			{
 				instance.MarkNew();
 				instance.Id = MVCEntityModelBase.GenerateRandomId();
+				if (instance.Composition.HasValue)
+					instance.Composition.Value.AllAttributesEntityCompositionId.Value = instance.Id.Value;
+				if (instance.MultipleComposition.HasValue)
+					foreach (var childNode in instance.MultipleComposition.Value)
+						childNode.Value.AllAttributesEntityMultipleCompositionId.Value = instance.Id.Value;
 			}
 			return instance;
 		}

@@ -151,6 +151,14 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			// Id is copied first, so the add handler links the grandchildren to it, and replaced
 			// below when markAsNew is set.
 			model.Id.Value = Id.Value;
+            // If marking as new, reset Id and change state
+            if (markAsNew)
+            {
+                model.MarkNew();
+                // The Id node itself is replaced rather than its Value being set, so the Id from
+                // the copy above is discarded.
+                model.Id = MVCEntityModelBase.GenerateRandomId();
+            }
 
             // When the source has no value or no items, the clone keeps the collection its own
             // constructor created.
@@ -170,15 +178,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			model.ParentId.Value = ParentId.Value;
 			model.RootEntityListCompositionId.Value = RootEntityListCompositionId.Value;
 			model.RootEntityWithSingleCompositionListCompositionId.Value = RootEntityWithSingleCompositionListCompositionId.Value;
-
-            // If marking as new, reset Id and change state
-            if (markAsNew)
-            {
-                model.MarkNew();
-                // The Id node itself is replaced rather than its Value being set, so the Id from
-                // the copy above is discarded.
-                model.Id = MVCEntityModelBase.GenerateRandomId();
-            }
 
             return model;
         }

@@ -166,6 +166,14 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			// Id is copied before the grandchildren are added, so the add handler links them to
 			// it; it is replaced below when markAsNew is set.
 			model.Id.Value = Id.Value;
+            // If marking as new, reset Id and change state
+            if (markAsNew)
+            {
+                model.MarkNew();
+                // The Id node is replaced with a generated one, so the copied Id does not carry
+                // over to a new record.
+                model.Id = MVCEntityModelBase.GenerateRandomId();
+            }
 
             // An empty or unset source collection leaves the clone with the collection its
             // constructor created.
@@ -186,15 +194,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			model.RootEntitySimpleNullableCompositionId.Value = RootEntitySimpleNullableCompositionId.Value;
 			model.RootEntityListNullableCompositionId.Value = RootEntityListNullableCompositionId.Value;
 			model.RootEntityWithSingleCompositionSimpleCompositionId.Value = RootEntityWithSingleCompositionSimpleCompositionId.Value;
-
-            // If marking as new, reset Id and change state
-            if (markAsNew)
-            {
-                model.MarkNew();
-                // The Id node is replaced with a generated one, so the copied Id does not carry
-                // over to a new record.
-                model.Id = MVCEntityModelBase.GenerateRandomId();
-            }
 
             return model;
         }

@@ -137,6 +137,12 @@ namespace AlraBex.Mvc.Test.Models.Generated
             // The Id is copied before the children are added, so the parent id set while adding
             // is this Id.
             clone.Id.Value = this.Id.Value;
+            if(markAsNew)
+            {
+                clone.MarkNew();
+                // The new Id is made before the children are added, so their parent id is this Id.
+                clone.Id = GenerateRandomId();
+            }
             if(Comp.HasValue && this.Comp.Value.ChildNodesCount > 0)
             {
                 clone.Comp.Value = new NodeBase<CloneBaseEntityModelValueNode>();
@@ -148,14 +154,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
                 }
             }
             clone.UniqueIdentifier.Value = this.UniqueIdentifier.Value;
-            
-            if(markAsNew)
-            {
-                clone.MarkNew();
-                // The children keep the parent id they had when copied; this new Id does not reach
-                // them here.
-                clone.Id = GenerateRandomId();
-            }
             
             return clone;
         }

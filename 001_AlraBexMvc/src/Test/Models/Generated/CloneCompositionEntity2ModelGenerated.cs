@@ -120,15 +120,15 @@ namespace AlraBex.Mvc.Test.Models.Generated {
             // The id is copied first so a plain clone keeps its identity and the contained clone
             // is linked to it. The block below replaces it only for a new clone.
             newObj.Id.Value = this.Id.Value;
+            if (markAsNew) {
+                newObj.MarkNew();
+                // Runs after MarkNew so the clone ends up new with a random id, and before Comp is
+                // set, so the contained clone is linked to it.
+                newObj.Id = MVCEntityModelBase.GenerateRandomId();
+            }
             // Deep-copies the contained entity and passes markAsNew down, so a new clone gets new
             // children too. An empty Comp stays empty.
             newObj.Comp.Value = (this.Comp.HasValue ? this.Comp.Value.Clone(markAsNew) : null);
-            if (markAsNew) {
-                newObj.MarkNew();
-                // Runs after MarkNew so the clone ends up new with a random id. The contained
-                // clone got its own id earlier.
-                newObj.Id = MVCEntityModelBase.GenerateRandomId();
-            }
             return newObj;
         }
     }

@@ -111,13 +111,13 @@ namespace AlraBex.Mvc.Test.Models.Generated {
             // The source id is kept unless the clone is marked new below; it is copied before Comp
             // so the contained clone is linked to it.
             newObj.Id.Value = this.Id.Value;
-            // Recursive clone, with markAsNew passed down. A Comp with no value stays null.
-            newObj.Comp.Value = (this.Comp.HasValue ? this.Comp.Value.Clone(markAsNew) : null);
             if (markAsNew) {
                 newObj.MarkNew();
                 // The random id replaces the copied one only for new clones.
                 newObj.Id = MVCEntityModelBase.GenerateRandomId();
             }
+            // Recursive clone, with markAsNew passed down. A Comp with no value stays null.
+            newObj.Comp.Value = (this.Comp.HasValue ? this.Comp.Value.Clone(markAsNew) : null);
             return newObj;
         }
     }

@@ -109,6 +109,12 @@ namespace AlraBex.Mvc.Test.Models.Generated {
             newObj.Name.Value = this.Name.Value;
             // Copied before the items are added, so the item links below take this value.
             newObj.Id.Value = this.Id.Value;
+            if (markAsNew) {
+                newObj.MarkNew();
+                // New clones get a random id after MarkNew, before the items are added, so their
+                // links take it.
+                newObj.Id = MVCEntityModelBase.GenerateRandomId();
+            }
             // A source with no collection, or an empty one, leaves the clone's Comp without a
             // value instead of holding an empty collection.
             if ((this.Comp.HasValue 
@@ -121,12 +127,6 @@ namespace AlraBex.Mvc.Test.Models.Generated {
                     // above.
                     newObj.Comp.Value.AddChildNode(new CloneBaseEntityModelValueNode(loopItem.Value.Clone(markAsNew)));
                 }
-            }
-            if (markAsNew) {
-                newObj.MarkNew();
-                // New clones get a random id after MarkNew. The items cloned above keep whatever
-                // link they were given when added.
-                newObj.Id = MVCEntityModelBase.GenerateRandomId();
             }
             return newObj;
         }

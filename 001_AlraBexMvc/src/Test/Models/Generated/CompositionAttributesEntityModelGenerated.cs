@@ -152,6 +152,11 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			// The id is copied first so a plain clone keeps this entity's identity and its
 			// children are linked to it; markAsNew then overrides it.
 			clone.Id.Value = this.Id.Value;
+			if(markAsNew)
+			{
+				clone.MarkNew();
+				clone.Id =MVCEntityModelBase.GenerateRandomId(); 
+			}
 
 			clone.Composition.Value = this.Composition.HasValue ? this.Composition.Value.Clone(markAsNew) : null;			
 			// An empty or absent list is left as the clone's default, so no empty collection is
@@ -166,11 +171,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
 					itemNode.Value	.Clone(markAsNew)
 					));
 				}
-			}
-			if(markAsNew)
-			{
-				clone.MarkNew();
-				clone.Id =MVCEntityModelBase.GenerateRandomId(); 
 			}
 			
 			return clone; 

@@ -262,6 +262,13 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			// The Id is copied first: adding a child below and assigning Child and ReqChild fire
 			// the copy's handlers, which stamp the clone's back-reference ids with returnValue.Id.
 			returnValue.Id.Value = Id.Value;
+			if (markAsNew)
+			{
+				// The Id is replaced before the children are added, so they are stamped with the new
+				// Id; the back-reference ids copied below still point at this entity's own owners.
+				returnValue.MarkNew();
+				returnValue.Id = GenerateRandomId();
+			}
 			//...reference nodes
 			if (Children.HasValue && Children.Value.ChildNodesCount > 0)
 			{
@@ -292,14 +299,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			returnValue.HierarchicalEntityChildrenId.Value = HierarchicalEntityChildrenId.Value;
 			returnValue.HierarchicalEntityChildId.Value = HierarchicalEntityChildId.Value;
 			returnValue.HierarchicalEntityReqChildId.Value = HierarchicalEntityReqChildId.Value;
-			if (markAsNew)
-			{
-				// The Id is replaced after the fields are copied, so the copied back-reference ids
-				// still point at the original entities, and child ids stamped earlier hold the old
-				// value.
-				returnValue.MarkNew();
-				returnValue.Id = GenerateRandomId();
-			}
 			return returnValue;
 		}
 		#endregion ICloneable

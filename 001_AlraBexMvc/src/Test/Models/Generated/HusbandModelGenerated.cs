@@ -335,6 +335,13 @@ namespace AlraBex.Mvc.Test.Models.Generated
             // Id is copied before the children so that they are linked to it and, unless
             // markAsNew is set, the clone matches this record.
             clone.Id.Value = Id.Value;
+            if (markAsNew)
+            {
+                // A copy marked as new is given a random Id, which replaces the one copied above.
+                clone.MarkNew();
+                // Random id. Id = 0 may collide with entities with manually set Id
+                clone.Id = GenerateRandomId();
+            }
             
             // Linked marriages are cloned deeply; with no value the clone keeps its empty node.
             clone.SimpleMarriage.Value = SimpleMarriage.HasValue ? SimpleMarriage.Value.Clone(markAsNew) : default(MarriageModel);
@@ -367,13 +374,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
                 {
                     clone.Houses.Value.AddChildNode(new HouseModelValueNode(item.Value.Clone(markAsNew)));
                 }
-            }
-            if (markAsNew)
-            {
-                // A copy marked as new is given a random Id, which replaces the one copied above.
-                clone.MarkNew();
-                // Random id. Id = 0 may collide with entities with manually set Id
-                clone.Id = GenerateRandomId();
             }
 
             return clone;

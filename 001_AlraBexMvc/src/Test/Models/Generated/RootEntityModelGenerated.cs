@@ -343,6 +343,13 @@ namespace AlraBex.Mvc.Test.Models.Generated
 			// The Id is copied first so a plain Clone keeps the same identity; it is overwritten
 			// below only when markAsNew is true.
 			clone.Id.Value = Id.Value;
+			// MarkNew runs before the fresh random Id is assigned, both before the children are
+			// added, so their back-links take the new Id.
+			if (markAsNew)
+			{
+				clone.MarkNew();
+				clone.Id = GenerateRandomId();
+			}
 			clone.SimpleAggregationId.Value = SimpleAggregationId.Value;
 			clone.SimpleNullableAggregationId.Value = SimpleNullableAggregationId.Value;
 			// An empty list is not copied, so the clone's list keeps its default value rather than
@@ -401,13 +408,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
 					clone.ChildEntities.Value.AddChildNode(new ITestEntityModelValueNode(item.Value.Clone(markAsNew)));
 				}
 
-			}
-			// MarkNew runs before the fresh random Id is assigned; the children's back-links set
-			// earlier from the copied Id are not updated by this step.
-			if (markAsNew)
-			{
-				clone.MarkNew();
-				clone.Id = GenerateRandomId();
 			}
 			return clone;
 		}

@@ -65,8 +65,8 @@ namespace AlraBex.Mvc.Test.Models.Generated
 		    //New foreign ids should be set
 		    if (args.NewValue != null)
 		    {
-		        // Copies this wife's current id. If the wife is new and its id changes later (as
-		        // in Clone with markAsNew), this value is not updated.
+		        // Copies this wife's current id. If the wife's id changes later, this value is not
+		        // updated.
 		        args.NewValue.WifeSimpleMarriageId.Value = this.Id.Value;
 		    }
 		}
@@ -302,6 +302,13 @@ namespace AlraBex.Mvc.Test.Models.Generated
 
 			// The id is copied before the children, so their handlers run with it.
 			result.Id.Value = this.Id.Value;
+            // MarkNew comes before the new random id, so Persist then sends a create rather than
+            // an update.
+            if (markAsNew)
+            {
+                result.MarkNew();
+                result.Id = WifeModel.GenerateRandomId();
+            }
 
             // Nested models are cloned too, with the same markAsNew flag, so a deep "new" copy
             // gives children fresh ids as well.
@@ -328,13 +335,6 @@ namespace AlraBex.Mvc.Test.Models.Generated
             }
             result.Houses.Value = this.Houses.HasValue ? this.Houses.Value.Clone(markAsNew) : null;
 
-            // MarkNew comes before the new random id, so Persist then sends a create rather than
-            // an update.
-            if (markAsNew)
-            {
-                result.MarkNew();
-                result.Id = WifeModel.GenerateRandomId();
-            }
             return result;
         }
 		#endregion

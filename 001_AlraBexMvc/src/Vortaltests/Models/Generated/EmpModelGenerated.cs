@@ -138,9 +138,14 @@ namespace AlraBex.Mvc.Vortaltests.Models.Generated
         public virtual EmpModel Clone(bool markAsNew)
         {
             EmpModel newObject = new EmpModel();
-            // The id is copied first, so adding the tasks below links them to it, and replaced
-            // only when the copy is marked new.
+            // The id is copied first, and replaced at once when the copy is marked new, so adding
+            // the tasks below links them to the final id.
             newObject.Id.Value = this.Id.Value;
+            if (markAsNew)
+            {
+                newObject.MarkNew();
+                newObject.Id = MVCEntityModelBase.GenerateRandomId();
+            }
             newObject.Name.Value = this.Name.Value;
             newObject.UserName.Value = this.UserName.Value;
             newObject.Password.Value = this.Password.Value;
@@ -154,11 +159,6 @@ namespace AlraBex.Mvc.Vortaltests.Models.Generated
                     // Each task is cloned, so the copy never shares task models with the source.
                     newObject.Tasks.Value.AddChildNode(new TaskModelValueNode(childNode.Value.Clone(markAsNew)));
                 }
-            }
-            if (markAsNew)
-            {
-                newObject.MarkNew();
-                newObject.Id = MVCEntityModelBase.GenerateRandomId();
             }
             return newObject;
         }
