@@ -146,7 +146,7 @@ namespace AlraBex.Entities.Test
 		}
 		protected override string GetCUDProcedureName()
 		{
-			return "[dbo].[PrefixSegmentationBulkCUD]";
+			return string.Intern(string.Format("[dbo].[{0}_PrefixSegmentationBulkCUD]", Fenlalio.CommonLibrary.BusinessTransactions.BusinessTransaction.CurrentContext.PersistencePrefix));
 		}
 #endregion
 
